@@ -1,0 +1,25 @@
+using Android.App;
+using Android.Content;
+using Android.OS;
+using Android.Runtime;
+using Android.Views;
+using Android.Widget;
+using Velrivel.Core;
+using Velrivel.Core.Droid;
+using Xamarin.Forms;
+using Xamarin.Forms.Platform.Android;
+using DatePicker = Xamarin.Forms.DatePicker;
+
+[assembly: ExportRenderer (typeof (Velrivel.Forms.CDatePicker), typeof (Velrivel.Core.Droid.DatePickerRendererImpl))]
+namespace Velrivel.Core.Droid
+{
+    public class DatePickerRendererImpl : DatePickerRenderer
+    {
+        protected override void OnElementChanged(ElementChangedEventArgs<DatePicker> e)
+        {
+            base.OnElementChanged(e);
+            ((TextView)Control).SetTextColor(Velrivel.CMSApi.Helper.GetColorForString(Velrivel.CMSApi.Configuration.I.GetValue("CCheckbox_color")));
+            Control.Background.SetColorFilter(Velrivel.CMSApi.Helper.GetColorForString(Velrivel.CMSApi.Configuration.I.GetValue("CCheckbox_action_color")), Android.Graphics.PorterDuff.Mode.SrcIn);
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using Android.Content;
+using Android.Graphics;
+using Android.Media;
+using Android.OS;
+using Android.Runtime;
+using Android.Util;
+using Android.Views;
+using Android.Widget;
+using Velrivel.Core.Droid;
+using Xamarin.Forms;
+using Xamarin.Forms.Platform.Android;
+using View = Android.Views.View;
+namespace Velrivel.Core.Droid
+{
+    public class Renderer_ContentManagerPicker
+    {
+    }
+}

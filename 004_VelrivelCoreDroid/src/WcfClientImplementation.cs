@@ -1,0 +1,39 @@
+using Xamarin.Forms;
+
+using Android.Net;
+
+
+using System.Xml.Serialization;
+
+
+using System.ServiceModel;
+using System.ServiceModel.Channels;
+
+using System.Security.Cryptography;
+
+
+using System.Xml.Schema;
+
+
+using MobileCMS_DTO.Helpers;
+using MobileCMS_DTO;
+using Velrivel.CMSApi;
+
+
+
+
+namespace Velrivel.Core.Droid
+{
+	public class WcfClientImplementation : Velrivel.Core.PCL.IWcfClient
+	{
+		
+		public MobileCMSServiceReference.MobileCMSServiceClient GetWcfClient(){
+
+				return CMSApi.WcfServiceUtil.CreateWcfClient(
+					   Core.PCL.Helpers.WCF_Base, 
+					   MobileCMS_DTO.Helpers.Constants.WCF_Version_Tag);
+		}
+
+
+	}
+}

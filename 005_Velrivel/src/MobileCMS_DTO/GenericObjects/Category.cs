@@ -1,0 +1,26 @@
+using System;
+
+using JsonIgnore = System.Xml.Serialization.XmlIgnoreAttribute;
+
+
+namespace MobileCMS_DTO.GenericObjects
+{
+    public class Category : MobileCMS_DTO.Objects.ContribContentObject, IEquatable<Category>
+    {
+        public Category()
+        {
+        }
+        public Category(string name)
+        {
+            this.Name = name;
+        }
+        public bool Equals(Category other)
+        {
+            return this.Name.Equals(other.Name);
+        }
+        public override int GetHashCode()
+        {
+            return this.Name == null ? 0 : this.Name.GetHashCode();
+        }
+    }
+}

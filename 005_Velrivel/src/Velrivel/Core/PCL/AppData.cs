@@ -1,0 +1,41 @@
+using MobileCMS_DTO.Objects;
+using Xamarin.Forms;
+
+namespace Velrivel.Core.PCL
+{
+    public class AppData
+    {
+        private static AppData instance = null;
+
+        public MobileCMS_DTO.Objects.AppConfig Config { get; set; }
+
+        public static AppData I
+        {
+            get
+            {
+                if (instance == null)
+                {
+                    instance = new AppData();
+                    instance.Init();
+                }
+
+                return instance;
+            }
+        }
+
+        public IAppConfig AppConfigInterface
+        {
+            get
+            {
+                var appConfig = DependencyService.Get<IAppConfig>();
+                return appConfig;
+            }
+        }
+
+        private void Init()
+        {
+            ConfigLoader configLoader = new ConfigLoader();
+            Config = configLoader.LoadAppConfig();
+        }
+    }
+}

@@ -1,0 +1,24 @@
+using System;
+using Xamarin.Forms;
+
+namespace Velrivel.Core.PCL
+{
+	public class ColorHelper
+	{
+		public static Color GetColorForString(string rect)
+		{
+			var array = rect.Split(',');
+			if (array.Length < 4)
+			{
+				return Color.Transparent;
+			}
+
+			var r = Convert.ToDouble(array[0].Trim());
+			var g = Convert.ToDouble(array[1].Trim());
+			var b = Convert.ToDouble(array[2].Trim());
+			var a = Convert.ToDouble(array[3].Trim());
+
+			return new Color(r / 255, g / 255, b / 255, a / 255);
+		}
+	}
+}

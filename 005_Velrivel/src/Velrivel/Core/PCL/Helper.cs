@@ -1,0 +1,12 @@
+using Xamarin.Forms;
+
+namespace Velrivel.Core.PCL
+{
+	public class Helper
+	{
+		public static string HashSHA512(string ToHash)
+		{
+			return DependencyService.Get<IHash>().HashSHA512(ToHash);
+		}
+	}
+}

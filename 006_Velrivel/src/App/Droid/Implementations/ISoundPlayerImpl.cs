@@ -1,0 +1,24 @@
+using System.IO;
+using Android.Media;
+using Velrivel.Views.Interfaces;
+using Java.Net;
+
+namespace Velrivel.App.Droid.Implementations
+{
+    public class ISoundPlayerImpl : ISoundPlayer
+    {
+        protected MediaPlayer player;
+
+        public void PlaySound(System.IO.Stream stream)
+        {
+            PlayBeep();
+        }
+
+        private void PlayBeep()
+        {
+            var toneGenerator = new ToneGenerator(Android.Media.Stream.Music, 100); // Last param represents a percentage
+            toneGenerator.StartTone(Tone.CdmaPip, 1000);  // There are different types of tones available
+        }
+    }
+
+}

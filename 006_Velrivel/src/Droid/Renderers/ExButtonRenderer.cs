@@ -1,0 +1,52 @@
+using Velrivel.Views.Controls;
+using Xamarin.Forms;
+using Xamarin.Forms.Platform.Android;
+using AndroidApp = Android.App.Application;
+
+namespace Velrivel.Droid.Renderers
+{
+    public class ExButtonRenderer : ButtonRenderer
+    {
+        public static Android.Content.Context CurrentContext { get; set; }
+
+        public ExButtonRenderer(Android.Content.Context context) : base(context)
+        {
+            CurrentContext = context;
+        }
+
+
+        protected override void OnElementChanged(ElementChangedEventArgs<Button> e)
+        {
+            base.OnElementChanged(e);
+
+            this.UpdateAllCaps();
+
+            ExButton button = Element as ExButton;
+
+            if (button == null)
+            {
+                return;
+            }
+
+            if (!this.Element.IsEnabled)
+            {
+                ((Android.Widget.TextView)Control).SetTextColor(Android.Graphics.Color.White);
+            }
+        }
+
+        protected override void OnElementPropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
+        {
+            base.OnElementPropertyChanged(sender, e);
+
+            if (e.PropertyName == ExButton.AllCapsProperty.PropertyName)
+            {
+                this.UpdateAllCaps();
+            }
+        }
+
+        private void UpdateAllCaps()
+        {
+            ((Android.Widget.TextView)Control).SetAllCaps((bool)Element.GetValue(ExButton.AllCapsProperty));
+        }
+    }
+}

@@ -1,0 +1,35 @@
+using System;
+using Android.Content;
+using Android.Gms.Maps.Model;
+using Velrivel.Forms.Maps;
+using Velrivel.Views.Controls.ExMap;
+using Xamarin.Forms;
+using Xamarin.Forms.Maps.Android;
+using Xamarin.Forms.Platform.Android;
+
+namespace Velrivel.Droid.Renderers
+{
+    public class MapsRenderer : MapRenderer
+    {
+        public MapsRenderer(Context context) : base(context)
+        {
+        }
+
+        protected override MarkerOptions CreateMarker(Xamarin.Forms.Maps.Pin pin)
+        {
+            MarkerOptions result = base.CreateMarker(pin);
+            result = result.SetPosition(new Android.Gms.Maps.Model.LatLng(pin.Position.Latitude, pin.Position.Longitude));
+            if (pin is CustomPin)
+            {
+                Color pinColor = (pin as CustomPin).Color;
+                if (!pinColor.Equals(Color.Default))
+                {
+                    float color = pinColor.ToAndroid().GetHue();
+                    color = color % 360;
+                    result = result.SetIcon(BitmapDescriptorFactory.DefaultMarker(color));
+                }
+            }
+            return result;
+        }
+    }
+}

@@ -1,0 +1,31 @@
+#region Imports
+
+using MobileCMS_DTO.Objects;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+#endregion
+
+namespace Velrivel.Forms
+{
+    public partial class GymExercisesGroupPage : CContentPage
+    {
+        private GymExercisesGroupDataModel DataModel;
+
+        public GymExercisesGroupPage(AppSection section, GymExercisesGroupDataModel exercisesGroupDataModel) : base(section)
+        {
+            this.DataModel = exercisesGroupDataModel;
+            InitializeComponent();
+        }
+
+        protected override void OnAppearing()
+        {
+            base.OnAppearing();
+            this.BindingContext = DataModel;
+        }
+
+        private void OnItemTapped(object sender, ItemTappedEventArgs e)
+        {
+        }
+    }
+}

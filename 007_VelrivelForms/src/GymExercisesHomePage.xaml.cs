@@ -1,0 +1,32 @@
+using MobileCMS_DTO.Objects;
+using System;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace Velrivel.Forms
+{
+    public partial class GymExercisesHomePage : CContentPage
+    {
+        public GymExercisesHomePage(AppSection section) : base(section)
+        {            
+            InitializeComponent();
+        }
+
+        void OnExercisesTapped(object sender, EventArgs e)
+        {
+            Navigation.PushAsync(new GymExercisesGroupPage(Section ,new GymExercisesGroupDataModel(Section.SectionType, ExerciseType.Exercise)));
+        }
+        void OnWorkoutsTapped(object sender, EventArgs e)
+        {            
+            Navigation.PushAsync(new GymExercisesGroupPage(Section, new GymExercisesGroupDataModel(Section.SectionType, ExerciseType.Workout)));
+        }
+        void OnStopwatchTapped(object sender, EventArgs e)
+        {
+            Navigation.PushAsync(new GymExercisesStopwatch(Section));
+        }
+        void OnFavoritesTapped(object sender, EventArgs e)
+        {            
+            Navigation.PushAsync(new GymExercisesFavoritesPage(Section));
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Velrivel.Forms.Interfaces
+{
+    public interface IMediaService
+    {
+        byte[] ResizeImage(byte[] image, int maxSize);
+    }
+}

@@ -1,0 +1,11 @@
+/*
+ * Contract with two ways to show a popup text message, Alert and AlertLong.
+ */
+using Xamarin.Forms;
+
+namespace Velrivel.Forms.Interfaces {
+	public interface IMessage {
+		void Alert(string Message);
+		void AlertLong(string Message);
+	}
+}

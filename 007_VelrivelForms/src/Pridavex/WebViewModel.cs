@@ -1,0 +1,13 @@
+using Xamarin.Forms;
+
+namespace Velrivel.Forms.Pridavex 
+{
+    public class WebViewModel 
+    {
+        public HtmlWebViewSource Html { get; set; }
+
+        public WebViewModel () 
+        {
+        }
+    }
+}

@@ -1,0 +1,807 @@
+namespace Velrivel.Forms {
+    using System.Reflection;
+    
+    
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
+    internal class Strings {
+        
+        private static global::System.Resources.ResourceManager resourceMan;
+        
+        private static global::System.Globalization.CultureInfo resourceCulture;
+        
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
+        internal Strings() {
+        }
+        
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        internal static global::System.Resources.ResourceManager ResourceManager {
+            get {
+                if ((object.ReferenceEquals(resourceMan, null))) {
+                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("Velrivel.Forms.Strings", typeof(Strings).GetTypeInfo().Assembly);
+                    resourceMan = temp;
+                }
+                return resourceMan;
+            }
+        }
+        
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        internal static global::System.Globalization.CultureInfo Culture {
+            get {
+                return resourceCulture;
+            }
+            set {
+                resourceCulture = value;
+            }
+        }
+        
+        internal static string accomodatie_contactdetails {
+            get {
+                return ResourceManager.GetString("accomodatie_contactdetails", resourceCulture);
+            }
+        }
+        
+        internal static string accomodatie_phone {
+            get {
+                return ResourceManager.GetString("accomodatie_phone", resourceCulture);
+            }
+        }
+        
+        internal static string accomodatie_email {
+            get {
+                return ResourceManager.GetString("accomodatie_email", resourceCulture);
+            }
+        }
+        
+        internal static string accomodatie_website {
+            get {
+                return ResourceManager.GetString("accomodatie_website", resourceCulture);
+            }
+        }
+        
+        internal static string accomodatie_availablewithlimitation {
+            get {
+                return ResourceManager.GetString("accomodatie_availablewithlimitation", resourceCulture);
+            }
+        }
+        
+        internal static string accomodatie_eadoperatoravailable {
+            get {
+                return ResourceManager.GetString("accomodatie_eadoperatoravailable", resourceCulture);
+            }
+        }
+        
+        internal static string accomodatie_availableprovisions {
+            get {
+                return ResourceManager.GetString("accomodatie_availableprovisions", resourceCulture);
+            }
+        }
+        
+        internal static string verenigingen_withdisability {
+            get {
+                return ResourceManager.GetString("verenigingen_withdisability", resourceCulture);
+            }
+        }
+        
+        internal static string verenigingen_withdisabilitypossible {
+            get {
+                return ResourceManager.GetString("verenigingen_withdisabilitypossible", resourceCulture);
+            }
+        }
+        
+        internal static string verenigingen_withdisabilitynotpossible {
+            get {
+                return ResourceManager.GetString("verenigingen_withdisabilitynotpossible", resourceCulture);
+            }
+        }
+
+		internal static string verenigingen_targetages {
+			get {
+				return ResourceManager.GetString("verenigingen_targetages", resourceCulture);
+			}
+		}
+
+		internal static string verenigingen_moreinfo {
+			get {
+				return ResourceManager.GetString("verenigingen_moreinfo", resourceCulture);
+			}
+		}
+
+		internal static string verenigingen_generalinfo {
+			get {
+				return ResourceManager.GetString("verenigingen_generalinfo", resourceCulture);
+			}
+		}
+
+		internal static string verenigingen_trailperiod {
+			get {
+				return ResourceManager.GetString("verenigingen_trailperiod", resourceCulture);
+			}
+		}
+		
+		internal static string verenigingen_expectingmembers {
+			get {
+				return ResourceManager.GetString("verenigingen_expectingmembers", resourceCulture);
+			}
+		}
+
+		internal static string verenigingen_email {
+			get {
+				return ResourceManager.GetString("verenigingen_email", resourceCulture);
+			}
+		}
+
+		internal static string verenigingen_website {
+			get {
+				return ResourceManager.GetString("verenigingen_website", resourceCulture);
+			}
+		}
+
+		internal static string verenigingen_accomodaties {
+			get {
+				return ResourceManager.GetString("verenigingen_accomodaties", resourceCulture);
+			}
+		}
+
+		internal static string verenigingen_sport {
+			get {
+				return ResourceManager.GetString("verenigingen_sport", resourceCulture);
+			}
+		}
+
+		internal static string verenigingen_title {
+			get {
+				return ResourceManager.GetString("verenigingen_title", resourceCulture);
+			}
+		}
+
+		internal static string verenigingen_subtitle {
+			get {
+				return ResourceManager.GetString("verenigingen_subtitle", resourceCulture);
+			}
+		}
+
+		internal static string verenigingen_sportfiltertitle {
+			get {
+				return ResourceManager.GetString("verenigingen_sportfiltertitle", resourceCulture);
+			}
+		}
+
+		internal static string verenigingen_targetfiltertitle {
+			get {
+				return ResourceManager.GetString("verenigingen_targetfiltertitle", resourceCulture);
+			}
+		}
+
+		internal static string verenigingen_limitsfiltertitle {
+			get {
+				return ResourceManager.GetString("verenigingen_limitsfiltertitle", resourceCulture);
+			}
+		}
+
+		internal static string verenigingen_verwachtingonbekend {
+			get {
+				return ResourceManager.GetString("verenigingen_verwachtingonbekend", resourceCulture);
+			}
+		}
+
+        internal static string verenigingen_verwachtinggeenverwachting {
+			get {
+				return ResourceManager.GetString("verenigingen_verwachtinggeenverwachting", resourceCulture);
+			}
+		}
+
+		internal static string verenigingen_verwachtingsporterskeus {
+			get {
+				return ResourceManager.GetString("verenigingen_verwachtingsporterskeus", resourceCulture);
+			}
+		}
+
+		internal static string verenigingen_verwachtingvoldoendevrijwilligers {
+			get {
+				return ResourceManager.GetString("verenigingen_verwachtingvoldoendevrijwilligers", resourceCulture);
+			}
+		}
+        		
+        internal static string verenigingen_targetagesunknown {
+			get {
+				return ResourceManager.GetString("verenigingen_targetagesunknown", resourceCulture);
+			}
+		}
+
+		internal static string verenigingeninfo_sporttype {
+			get {
+				return ResourceManager.GetString("verenigingeninfo_sporttype", resourceCulture);
+			}
+		}
+
+		internal static string verenigingeninfo_activitytype {
+			get {
+				return ResourceManager.GetString("verenigingeninfo_activitytype", resourceCulture);
+			}
+		}
+
+		internal static string verenigingeninfo_limittype {
+			get {
+				return ResourceManager.GetString("verenigingeninfo_limittype", resourceCulture);
+			}
+		}
+
+		internal static string verenigingeninfo_level {
+			get {
+				return ResourceManager.GetString("verenigingeninfo_level", resourceCulture);
+			}
+		}
+
+		internal static string verenigingeninfo_mentorlevel {
+			get {
+				return ResourceManager.GetString("verenigingeninfo_mentorlevel", resourceCulture);
+			}
+		}
+
+		internal static string verenigingeninfo_mentor {
+			get {
+				return ResourceManager.GetString("verenigingeninfo_mentor", resourceCulture);
+			}
+		}
+
+        internal static string verenigingeninfo_mentorphone {
+			get {
+				return ResourceManager.GetString("verenigingeninfo_mentorphone", resourceCulture);
+			}
+		}
+
+		internal static string verenigingeninfo_waitinglist {
+			get {
+				return ResourceManager.GetString("verenigingeninfo_waitinglist", resourceCulture);
+			}
+		}
+
+		internal static string verenigingeninfo_timemoment {
+			get {
+				return ResourceManager.GetString("verenigingeninfo_timemoment", resourceCulture);
+			}
+		}
+
+		internal static string verenigingeninfo_ensurance {
+			get {
+				return ResourceManager.GetString("verenigingeninfo_ensurance", resourceCulture);
+			}
+		}
+
+		internal static string verenigingeninfo_costs {
+			get {
+				return ResourceManager.GetString("verenigingeninfo_costs", resourceCulture);
+			}
+		}
+
+		internal static string verenigingeninfo_wheelchairaccessible {
+			get {
+				return ResourceManager.GetString("verenigingeninfo_wheelchairaccessible", resourceCulture);
+			}
+		}
+
+		internal static string verenigingeninfo_firstaidpresent {
+			get {
+				return ResourceManager.GetString("verenigingeninfo_firstaidpresent", resourceCulture);
+			}
+		}
+		
+		internal static string maps_switchtolist {
+			get {
+				return ResourceManager.GetString("maps_switchtolist", resourceCulture);
+			}
+		}
+		
+		internal static string list_switchtomaps {
+			get {
+				return ResourceManager.GetString("list_switchtomaps", resourceCulture);
+			}
+		}
+		
+		internal static string llvs_nosubscriptionsfound {
+			get {
+				return ResourceManager.GetString("llvs_nosubscriptionsfound", resourceCulture);
+			}
+		}
+		
+		internal static string llvs_notloggedin {
+			get {
+				return ResourceManager.GetString("llvs_notloggedin", resourceCulture);
+			}
+		}
+		
+		internal static string daltavo_cardnumber {
+			get {
+				return ResourceManager.GetString("daltavo_cardnumber", resourceCulture);
+			}
+		}
+		
+		internal static string daltavo_postcode {
+			get {
+				return ResourceManager.GetString("daltavo_postcode", resourceCulture);
+			}
+		}
+		
+		internal static string daltavo_cellphone {
+			get {
+				return ResourceManager.GetString("daltavo_cellphone", resourceCulture);
+			}
+		}
+		
+		internal static string daltavo_email {
+			get {
+				return ResourceManager.GetString("daltavo_email", resourceCulture);
+			}
+		}
+		
+		internal static string daltavo_childcareoptional {
+			get {
+				return ResourceManager.GetString("daltavo_childcareoptional", resourceCulture);
+			}
+		}
+		
+		internal static string daltavo_childname {
+			get {
+				return ResourceManager.GetString("daltavo_childname", resourceCulture);
+			}
+		}
+		
+		internal static string daltavo_childage {
+			get {
+				return ResourceManager.GetString("daltavo_childage", resourceCulture);
+			}
+		}
+		
+		internal static string daltavo_childagemonths {
+			get {
+				return ResourceManager.GetString("daltavo_childagemonths", resourceCulture);
+			}
+		}
+		
+		internal static string daltavo_detailtime {
+			get {
+				return ResourceManager.GetString("daltavo_detailtime", resourceCulture);
+			}
+		}
+		
+		internal static string daltavo_detaillocation {
+			get {
+				return ResourceManager.GetString("daltavo_detaillocation", resourceCulture);
+			}
+		}
+		
+		internal static string daltavo_detailvenue {
+			get {
+				return ResourceManager.GetString("daltavo_detailvenue", resourceCulture);
+			}
+		}
+		
+		internal static string daltavo_detaildate {
+			get {
+				return ResourceManager.GetString("daltavo_detaildate", resourceCulture);
+			}
+		}
+		
+		internal static string daltavo_detailaddtoagenda {
+			get {
+				return ResourceManager.GetString("daltavo_detailaddtoagenda", resourceCulture);
+			}
+		}
+		
+		internal static string daltavo_detailshare {
+			get {
+				return ResourceManager.GetString("daltavo_detailshare", resourceCulture);
+			}
+		}
+		
+		internal static string daltavo_detailsignup {
+			get {
+				return ResourceManager.GetString("daltavo_detailsignup", resourceCulture);
+			}
+		}
+		
+		internal static string daltavo_detailsignoff {
+			get {
+				return ResourceManager.GetString("daltavo_detailsignoff", resourceCulture);
+			}
+		}
+		
+		internal static string daltavo_alertagendatitle {
+			get {
+				return ResourceManager.GetString("daltavo_alertagendatitle", resourceCulture);
+			}
+		}
+		
+		internal static string daltavo_alertagendamessage {
+			get {
+				return ResourceManager.GetString("daltavo_alertagendamessage", resourceCulture);
+			}
+		}
+		
+		internal static string daltavo_detailsignupsuccess {
+			get {
+				return ResourceManager.GetString("daltavo_detailsignupsuccess", resourceCulture);
+			}
+		}
+		
+		internal static string daltavo_detailsignoffsuccess {
+			get {
+				return ResourceManager.GetString("daltavo_detailsignoffsuccess", resourceCulture);
+			}
+		}
+		
+		internal static string daltavo_detailsignuptitle {
+			get {
+				return ResourceManager.GetString("daltavo_detailsignuptitle", resourceCulture);
+			}
+		}
+		
+		internal static string daltavo_detailsignupmessage {
+			get {
+				return ResourceManager.GetString("daltavo_detailsignupmessage", resourceCulture);
+			}
+		}
+		
+		internal static string daltavo_detailsignofftitle {
+			get {
+				return ResourceManager.GetString("daltavo_detailsignofftitle", resourceCulture);
+			}
+		}
+		
+		internal static string daltavo_detailsignoffmessage {
+			get {
+				return ResourceManager.GetString("daltavo_detailsignoffmessage", resourceCulture);
+			}
+		}
+		
+		internal static string daltavo_detailsharetext {
+			get {
+				return ResourceManager.GetString("daltavo_detailsharetext", resourceCulture);
+			}
+		}
+		
+		internal static string daltavo_detailsharetextsc {
+			get {
+				return ResourceManager.GetString("daltavo_detailsharetextsc", resourceCulture);
+			}
+		}
+		
+		internal static string daltavo_loginwelcome {
+			get {
+				return ResourceManager.GetString("daltavo_loginwelcome", resourceCulture);
+			}
+		}
+		
+		internal static string daltavo_logindescription {
+			get {
+				return ResourceManager.GetString("daltavo_logindescription", resourceCulture);
+			}
+		}
+		
+		internal static string daltavo_login {
+			get {
+				return ResourceManager.GetString("daltavo_login", resourceCulture);
+			}
+		}
+		
+		internal static string daltavo_loginnotamember {
+			get {
+				return ResourceManager.GetString("daltavo_loginnotamember", resourceCulture);
+			}
+		}
+		
+		internal static string daltavo_profilemyprofile {
+			get {
+				return ResourceManager.GetString("daltavo_profilemyprofile", resourceCulture);
+			}
+		}
+		
+		internal static string daltavo_profilemyagenda {
+			get {
+				return ResourceManager.GetString("daltavo_profilemyagenda", resourceCulture);
+			}
+		}
+		
+		internal static string daltavo_profilecontactdetails {
+			get {
+				return ResourceManager.GetString("daltavo_profilecontactdetails", resourceCulture);
+			}
+		}
+		
+		internal static string daltavo_profilechangedetails {
+			get {
+				return ResourceManager.GetString("daltavo_profilechangedetails", resourceCulture);
+			}
+		}
+		
+		internal static string daltavo_profilelogout {
+			get {
+				return ResourceManager.GetString("daltavo_profilelogout", resourceCulture);
+			}
+		}
+		
+		internal static string daltavo_profilesavesuccess {
+			get {
+				return ResourceManager.GetString("daltavo_profilesavesuccess", resourceCulture);
+			}
+		}
+		
+		internal static string daltavo_profilesavenotice {
+			get {
+				return ResourceManager.GetString("daltavo_profilesavenotice", resourceCulture);
+			}
+		}
+		
+		internal static string daltavo_profilenoreservationsfound {
+			get {
+				return ResourceManager.GetString("daltavo_profilenoreservationsfound", resourceCulture);
+			}
+		}
+		
+		internal static string daltavo_genericinfo {
+			get {
+				return ResourceManager.GetString("daltavo_genericinfo", resourceCulture);
+			}
+		}
+		
+		internal static string daltavo_editprofiledescription {
+			get {
+				return ResourceManager.GetString("daltavo_editprofiledescription", resourceCulture);
+			}
+		}
+		
+		internal static string daltavo_childdescription {
+			get {
+				return ResourceManager.GetString("daltavo_childdescription", resourceCulture);
+			}
+		}
+		
+		internal static string daltavo_childagedescription {
+			get {
+				return ResourceManager.GetString("daltavo_childagedescription", resourceCulture);
+			}
+		}
+		
+		internal static string daltavo_childreservate {
+			get {
+				return ResourceManager.GetString("daltavo_childreservate", resourceCulture);
+			}
+		}
+		
+		internal static string daltavo_filterdescription {
+			get {
+				return ResourceManager.GetString("daltavo_filterdescription", resourceCulture);
+			}
+		}
+		
+		internal static string daltavo_profilecancel {
+			get {
+				return ResourceManager.GetString("daltavo_profilecancel", resourceCulture);
+			}
+		}
+		
+		internal static string daltavo_profilesave {
+			get {
+				return ResourceManager.GetString("daltavo_profilesave", resourceCulture);
+			}
+		}
+		
+		internal static string daltavo_venueschoose {
+			get {
+				return ResourceManager.GetString("daltavo_venueschoose", resourceCulture);
+			}
+		}
+
+       internal static string daltavo_filterchangedate {
+			get {
+				return ResourceManager.GetString("daltavo_filterchangedate", resourceCulture);
+			}
+		}
+       
+				
+		internal static string daltavo_login_nomemberidset {
+			get {
+				return ResourceManager.GetString("daltavo_login_nomemberidset", resourceCulture);
+			}
+		}
+		
+		internal static string daltavo_login_nopostcodeset {
+			get {
+				return ResourceManager.GetString("daltavo_login_nopostcodeset", resourceCulture);
+			}
+		}
+		
+		internal static string daltavo_login_membernotfound {
+			get {
+				return ResourceManager.GetString("daltavo_login_membernotfound", resourceCulture);
+			}
+		}
+		
+		internal static string daltavo_login_success {
+			get {
+				return ResourceManager.GetString("daltavo_login_success", resourceCulture);
+			}
+		}
+		
+		internal static string daltavo_detailregisterfailed {
+			get {
+				return ResourceManager.GetString("daltavo_detailregisterfailed", resourceCulture);
+			}
+		}
+		
+		internal static string daltavo_detailregisterfailed_full {
+			get {
+				return ResourceManager.GetString("daltavo_detailregisterfailed_full", resourceCulture);
+			}
+		}
+		
+		internal static string daltavo_detailregisterfailed_exceededmaxsubscriptions {
+			get {
+				return ResourceManager.GetString("daltavo_detailregisterfailed_exceededmaxsubscriptions", resourceCulture);
+			}
+		}
+		
+		internal static string daltavo_detailregisterfailed_cannotsubscribeinthepast {
+			get {
+				return ResourceManager.GetString("daltavo_detailregisterfailed_cannotsubscribeinthepast", resourceCulture);
+			}
+		}
+		
+		internal static string daltavo_detailregisterfailed_alreadysubscribed {
+			get {
+				return ResourceManager.GetString("daltavo_detailregisterfailed_alreadysubscribed", resourceCulture);
+			}
+		}
+		
+		internal static string daltavo_login_logoffsuccess {
+			get {
+				return ResourceManager.GetString("daltavo_login_logoffsuccess", resourceCulture);
+			}
+		}
+		
+		internal static string daltavo_lessoncanceled {
+			get {
+				return ResourceManager.GetString("daltavo_lessoncanceled", resourceCulture);
+			}
+		}
+		
+		internal static string daltavo_lessonfull {
+			get {
+				return ResourceManager.GetString("daltavo_lessonfull", resourceCulture);
+			}
+		}
+
+        internal static string daltavo_lessonavailableplaces1 {
+			get {
+				return ResourceManager.GetString("daltavo_lessonavailableplaces1", resourceCulture);
+			}
+		}
+		
+				internal static string daltavo_lessonavailableplaces2 {
+			get {
+				return ResourceManager.GetString("daltavo_lessonavailableplaces2", resourceCulture);
+			}
+		}
+		
+				internal static string daltavo_lessonavailableplaces3 {
+			get {
+				return ResourceManager.GetString("daltavo_lessonavailableplaces3", resourceCulture);
+			}
+		}
+		
+		internal static string daltavo_changecontact {
+			get {
+				return ResourceManager.GetString("daltavo_changecontact", resourceCulture);
+			}
+		}
+		
+		internal static string daltavo_changecontacttext {
+			get {
+				return ResourceManager.GetString("daltavo_changecontacttext", resourceCulture);
+			}
+		}
+		
+		internal static string training_addfavoritebuttonname {
+			get {
+				return ResourceManager.GetString("training_addfavoritebuttonname", resourceCulture);
+			}
+		}
+		
+		internal static string training_addfavoritetitle {
+			get {
+				return ResourceManager.GetString("training_addfavoritetitle", resourceCulture);
+			}
+		}
+		
+		internal static string training_favoriteadded {
+			get {
+				return ResourceManager.GetString("training_favoriteadded", resourceCulture);
+			}
+		}
+
+		internal static string messages_popup_title {
+			get {
+				return ResourceManager.GetString("messages_popup_title", resourceCulture);
+			}
+		}
+
+		internal static string messages_type_push {
+			get {
+				return ResourceManager.GetString("messages_type_push", resourceCulture);
+			}
+		}
+
+		internal static string messages_type_notification {
+			get {
+				return ResourceManager.GetString("messages_type_notification", resourceCulture);
+			}
+		}
+
+		internal static string messages_type_notification_title {
+			get {
+				return ResourceManager.GetString("messages_type_notification_title", resourceCulture);
+			}
+		}
+
+		internal static string messages_description {
+			get {
+				return ResourceManager.GetString("messages_description", resourceCulture);
+			}
+		}
+
+		internal static string hour {
+			get {
+				return ResourceManager.GetString("hour", resourceCulture);
+			}
+		}
+		
+		internal static string detailaddtoagenda {
+			get {
+				return ResourceManager.GetString("detailaddtoagenda", resourceCulture);
+			}
+		}
+		
+		internal static string detailshare {
+			get {
+				return ResourceManager.GetString("detailshare", resourceCulture);
+			}
+		}
+		
+		internal static string detailsignup {
+			get {
+				return ResourceManager.GetString("detailsignup", resourceCulture);
+			}
+		}
+		
+		internal static string alertagendatitle {
+			get {
+				return ResourceManager.GetString("alertagendatitle", resourceCulture);
+			}
+		}
+		
+		internal static string alertagendamessage {
+			get {
+				return ResourceManager.GetString("alertagendamessage", resourceCulture);
+			}
+		}
+		
+		internal static string detailsharetext {
+			get {
+				return ResourceManager.GetString("detailsharetext", resourceCulture);
+			}
+		}
+		
+		internal static string detailsharetextsc {
+			get {
+				return ResourceManager.GetString("detailsharetextsc", resourceCulture);
+			}
+		}
+		
+		internal static string Groepslessen {
+			get {
+				return ResourceManager.GetString("Groepslessen", resourceCulture);
+			}
+		}
+    }
+}

@@ -1,0 +1,25 @@
+using Velrivel.Forms.View_Models;
+using MobileCMS_DTO.Objects;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace Velrivel.Forms
+{
+  [XamlFilePath("Views/VerenigingenDetailInfoPage.xaml")]
+  public partial class VerenigingenDetailInfoPage : CContentPage
+  {
+    private VerenigingModel Model;
+    public VerenigingenDetailInfoPage(AppSection section, VerenigingModel verenigingModel)
+      : base(section)
+    {
+      Model = verenigingModel;
+      InitializeComponent();
+    }
+
+    protected override void OnAppearing()
+    {
+      base.OnAppearing();
+      BindingContext = Model;
+    }
+  }
+}

@@ -1,0 +1,25 @@
+/*
+ * Code-behind for the content manager help page; it only loads its XAML layout and holds no state
+ * or logic.
+ */
+using Xamarin.Forms;
+using Velrivel.Core.PCL;
+using MobileCMSServiceReference;
+using MobileCMS_DTO.Objects;
+using MobileCMS_DTO.GenericObjects;
+using MobileCMS_DTO.Interfaces;
+
+namespace Velrivel.Forms.Views_ContentManager
+{
+	public partial class ContentManagerHelpPage : CContentPage
+	{
+		public ContentManagerHelpPage ()
+		{
+			InitializeComponent ();
+
+		}
+
+
+	}
+
+}

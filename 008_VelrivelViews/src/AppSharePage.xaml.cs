@@ -1,0 +1,45 @@
+using Xamarin.Forms;
+
+
+
+using Velrivel.AppLogic.Base;
+
+using Velrivel.Core.PCL;
+
+using MobileCMS_DTO.Objects;
+
+
+
+using Velrivel.Views.Base;
+
+using Velrivel.Views.Logic;
+
+using Velrivel.Views.Detail.Base;
+
+using Velrivel.Views.Objects;
+
+using Velrivel.Views.Models.Content;
+
+
+
+namespace Velrivel.Views
+
+{
+	public partial class AppSharePage : BaseContentPage
+
+	{
+
+        public AppSharePage(ResourceBaseModel model) : base(null, model)
+
+		{
+
+			InitializeComponent();
+
+            model.NavbarInitMaxSize = false;
+
+            base.BindingContext = model;
+
+		}
+
+	}
+}

@@ -1,0 +1,20 @@
+/*
+ * Page base that pads its content by the model's content inset, applied once in the constructor.
+ */
+using Velrivel.AppLogic.Base;
+using Velrivel.Models;
+using MobileCMS_DTO.Objects;
+using Xamarin.Forms;
+
+namespace Velrivel.Views.Base
+{
+    public class BasePaddingContentPage:BaseContentPage
+    {
+        public BasePaddingContentPage(AppSection section, BaseModel model):base(section, model)
+        {
+            this.Padding = Model.ContentInset;
+        }
+    
+        
+    }
+}

@@ -1,0 +1,25 @@
+/*
+ * Shows one carousel item by giving the page's content view a template taken from the page's
+ * resources.
+ */
+using Xamarin.Forms;
+using Velrivel.Views.Models.DailyInfo;
+using Velrivel.Views.Controls;
+using Velrivel.Views.Objects.Gyms;
+using Velrivel.Views.Objects;
+using MobileCMS_DTO.Objects;
+using Velrivel.Views.Base;
+using MobileCMS_DTO.Dtos.Gyms;
+
+namespace Velrivel.Views
+{
+    public partial class CarouselItemPage : BaseContentPage
+    {
+        public CarouselItemPage(AppSection section, ContentItem item) : base(section, null)
+        {
+            InitializeComponent();
+            // This lookup needs InitializeComponent to have run first, and an absent key throws.
+            contentView.DataTemplate = (DataTemplate)base.Resources["CarouselTemplate1"];
+        }
+    }
+}

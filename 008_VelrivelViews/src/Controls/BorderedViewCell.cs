@@ -1,0 +1,70 @@
+using Xamarin.Forms;
+using FFImageLoading.Forms;
+using Velrivel.Views.Graphics;
+using SkiaSharp.Views.Forms;
+using SkiaSharp;
+using Microcharts;
+
+namespace Velrivel.Views.Controls
+{
+    public class BorderedViewCell : ViewCell
+    {
+        public BorderedViewCell()
+        {
+            Height = 200;
+            
+            Xamarin.Forms.Grid grid = new Xamarin.Forms.Grid();
+            grid.VerticalOptions = LayoutOptions.FillAndExpand;
+            grid.HorizontalOptions = LayoutOptions.FillAndExpand;
+
+            grid.RowDefinitions.Add(new RowDefinition { Height = new GridLength(1, GridUnitType.Star) });
+            grid.ColumnDefinitions.Add(new ColumnDefinition { Width = new GridLength(1, GridUnitType.Star) });
+
+            var image = new CachedImage
+            {
+                HorizontalOptions = Xamarin.Forms.LayoutOptions.FillAndExpand,
+                VerticalOptions = Xamarin.Forms.LayoutOptions.FillAndExpand,
+                Aspect = Xamarin.Forms.Aspect.AspectFill,
+                HeightRequest = 200
+            };
+            image.SetBinding(CachedImage.SourceProperty, "Image");
+            grid.Children.Add(image, 0, 0);
+
+            var listImage = new SKCanvasView()
+            {
+                Rotation = 180,
+                HeightRequest = 50,
+                WidthRequest = 200,
+                VerticalOptions = LayoutOptions.StartAndExpand
+            };
+
+            var listImage2 = new SKCanvasView()
+            {
+                VerticalOptions = LayoutOptions.EndAndExpand,
+                Margin = -1
+            };
+
+            grid.Children.Add(listImage, 0, 0);
+            grid.Children.Add(listImage2, 0, 0);
+
+            listImage.PaintSurface += (sender, e) => ContentImageOverlay.DrawListOverlay(e.Surface, e.Info, null);
+            listImage2.PaintSurface += (sender, e) => ContentImageOverlay.DrawListOverlay(e.Surface, e.Info, null);
+
+            var headerLabel = new ExLabel
+            {
+                HorizontalOptions = LayoutOptions.Center,
+                VerticalOptions = LayoutOptions.Center,
+                HorizontalTextAlignment = TextAlignment.Center,
+                ShadowColor = Xamarin.Forms.Color.Black,
+                ShadowRadius = 4,
+                ShadowOpacity = 1,
+                ShadowOffset = new Point(0, 0)
+            };
+            headerLabel.SetBinding(Label.TextProperty, "Title");
+            headerLabel.SetDynamicResource(ExLabel.StyleProperty, "Label-FntBig-Hsz1-Clr6");
+            grid.Children.Add(headerLabel);
+            
+            this.View = grid;
+        }
+    }
+}

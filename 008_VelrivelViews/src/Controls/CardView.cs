@@ -1,0 +1,53 @@
+/*
+ * A Frame with four bindable shadow settings: color, radius, opacity and offset. The defaults are
+ * a transparent color, a radius of zero, full opacity and no offset, so by default the settings
+ * describe no visible shadow.
+ */
+using Xamarin.Forms;
+
+namespace Velrivel.Views.Controls
+{
+    public class CardView : Frame
+    {
+        /// <summary>
+        /// The generic Create overload takes the property name from the lambda, which here is
+        /// ShadowColor.
+        /// </summary>
+        public static readonly BindableProperty ShadowColorProperty =
+            BindableProperty.Create<CardView, Color>(p => p.ShadowColor, Color.Transparent);
+
+        public Color ShadowColor
+        {
+            get { return (Color)GetValue(ShadowColorProperty); }
+            set { SetValue(ShadowColorProperty, value); }
+        }
+
+
+        public static readonly BindableProperty ShadowRadiusProperty =
+            BindableProperty.Create<CardView, float>(p => p.ShadowRadius, 0.0f);
+
+        public float ShadowRadius
+        {
+            get { return (float)GetValue(ShadowRadiusProperty); }
+            set { SetValue(ShadowRadiusProperty, value); }
+        }
+
+
+        public static readonly BindableProperty ShadowOpacityProperty =
+            BindableProperty.Create<CardView, float>(p => p.ShadowOpacity, 1.0f);
+
+        public float ShadowOpacity
+        {
+            get { return (float)GetValue(ShadowOpacityProperty); }
+            set { SetValue(ShadowOpacityProperty, value); }
+        }
+
+        public static readonly BindableProperty ShadowOffsetProperty =
+            BindableProperty.Create<CardView, Point>(p => p.ShadowOffset, Point.Zero);
+        public Point ShadowOffset
+        {
+            get { return (Point)GetValue(ShadowOffsetProperty); }
+            set { SetValue(ShadowOffsetProperty, value); }
+        }
+    }
+}

@@ -1,0 +1,8 @@
+namespace Velrivel.Views.Controls
+{
+    public enum CarouselAnimation
+    {
+        HorizontalSlide,
+        Fade
+    }
+}

@@ -1,0 +1,12 @@
+using Xamarin.Forms;
+
+namespace Velrivel.Views.Controls
+{
+    public class CarouselViewEx : CarouselView
+    {
+        public CarouselViewEx()
+        {
+
+        }
+    }
+}

@@ -1,0 +1,27 @@
+using Xamarin.Forms;
+
+namespace Velrivel.Views.Controls
+{
+	public class ExEntry : Entry
+	{
+        public ExEntry ()
+		{
+			
+		}
+
+        public bool AutoCapitalize
+        {
+            get
+            {
+                return (bool)GetValue(AutoCapitalizeProperty);
+            }
+            set
+            {
+                SetValue(AutoCapitalizeProperty, value);
+            }
+        }
+
+        public static readonly BindableProperty AutoCapitalizeProperty =
+            BindableProperty.Create<ExEntry, bool>(p => p.AutoCapitalize, true); 
+    }
+}

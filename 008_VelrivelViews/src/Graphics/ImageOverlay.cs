@@ -1,0 +1,9 @@
+namespace Velrivel.Views.Graphics
+{
+    public class ImageOverlay
+    {
+        public ImageOverlay()
+        {
+        }
+    }
+}

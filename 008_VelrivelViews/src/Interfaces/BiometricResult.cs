@@ -1,0 +1,9 @@
+namespace Velrivel.Views.Interfaces
+{
+    public enum BiometricResult
+    {
+        NoBiometricsAvailable,
+        Successful,
+        Failed
+    }
+}

@@ -1,0 +1,15 @@
+using System.Threading.Tasks;
+
+namespace Velrivel.Views.Interfaces
+{
+    public interface IBrowser
+    {
+        /// <summary>
+        /// Opens a url into the browser outside of the application.
+        /// </summary>
+        /// <returns>True or False in dependency if the browser exists or not.</returns>
+        /// <param name="url">The url which needs to be inserted into the browser.</param>
+        Task<bool> OpenUrl(string url);
+		void Close();
+    }
+}

@@ -1,0 +1,8 @@
+namespace Velrivel.Views.Interfaces
+{
+    public interface IDeviceInfo
+    {
+        string GetDeviceModel();
+        string GetDeviceInfo();
+    }
+}

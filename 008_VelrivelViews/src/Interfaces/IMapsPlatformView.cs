@@ -1,0 +1,11 @@
+using Microsoft.Maui.Controls.Maps;
+
+namespace Velrivel.Views.Interfaces;
+
+/// <summary>
+/// Exposes the map control so a view model can drive it.
+/// </summary>
+public interface IMapsPlatformView
+{
+    Map Mapping { get; }
+}

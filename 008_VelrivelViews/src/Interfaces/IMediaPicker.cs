@@ -1,0 +1,13 @@
+using System;
+using System.IO;
+using Xamarin.Forms;
+
+namespace Velrivel.Views.Interfaces
+{
+    public interface IMediaPicker
+    {
+        void GetImageStreamAsync(Action<Stream> callback);
+        void TakePicture(Action<Stream> callback);
+        byte[] RotateImage(byte[] image);
+    }
+}

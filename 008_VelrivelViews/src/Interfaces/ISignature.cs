@@ -1,0 +1,12 @@
+using System;
+
+using Velrivel.AppLogic.Objects;
+using Velrivel.Views.Models.Content;
+
+namespace Velrivel.Views.Interfaces
+{
+  public interface ISignature
+  {
+    void GetSignature(FormModel model, Action<Element> element);
+  }
+}

@@ -1,0 +1,17 @@
+using Velrivel.Views.Models.Content;
+
+using MobileCMS_DTO.Objects;
+
+using Xamarin.Forms;
+
+namespace Velrivel.Views.Logic.Login
+{
+  public interface ILoginLogic
+  {
+    bool NeedsLogin(AppSection section, bool isFirstPage);
+
+    bool IsLoggedIn(AppSection section);
+
+    LoginModel GetModel(AppSection section, Page page);
+  }
+}

@@ -1,0 +1,11 @@
+using Translations;
+namespace Velrivel.Views.Logic.Translate
+{
+    public class Translate
+    {
+        public Translate()
+        {
+           
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace Velrivel.Views.Menu
+{
+  public enum MenuPosition
+  {
+    Start,
+    Center,
+    End
+  }
+}

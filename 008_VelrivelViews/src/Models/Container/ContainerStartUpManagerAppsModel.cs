@@ -1,0 +1,28 @@
+using BusinessApps.XF.Core;
+using Velrivel.AppLogic.Base;
+using Velrivel.Models;
+using Velrivel.Views.App;
+using Velrivel.Views.Data.Database;
+using Velrivel.Views.Data.Loader;
+using Velrivel.Views.Helper;
+using Velrivel.Views.Logic.Navigation.Deeplink;
+using MobileCMS_DTO;
+using MobileCMS_DTO.Objects;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Graphics;
+using Microsoft.Maui.Graphics.Text;
+using Velrivel.Views.Logic.Login;
+
+namespace Velrivel.Views.Models.Container
+{
+	/// <summary>
+	/// This container model adds no members, so its behaviour is all inherited from BaseModel.
+	/// </summary>
+	public class ContainerStartUpManagerAppsModel: BaseModel
+	{
+		public ContainerStartUpManagerAppsModel()
+		{
+
+		}
+	}
+}

@@ -1,0 +1,37 @@
+using Velrivel.AppLogic.Services.API;
+using Velrivel.Core.PCL.Services;
+using Velrivel.Core.PCL.Services.Device;
+using Velrivel.Views.Logic;
+using Velrivel.Views.Objects;
+using Velrivel.Views.Pages;
+using MobileCMS_DTO;
+using MobileCMS_DTO.Objects;
+using Xamarin.Forms;
+
+namespace Velrivel.Views.Models.Content
+{
+    public class BusinessPartnerItemsModel : ContentItemsModel, IContentItemsModel
+    {
+        public BusinessPartnerItemsModel(AppSection section) : base(section)
+        {
+        }
+
+        public override void UpdateData()
+        {
+            
+            LoadContent();
+            
+        }
+
+        public void OnItemTapped(object item)
+        {
+            ItemSelected(item);
+        }
+
+        public override void ItemSelected(object item)
+        {
+            OpenWebViewDetail(item, true);
+            
+        }
+    }
+}

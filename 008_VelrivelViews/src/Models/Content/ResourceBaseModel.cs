@@ -1,0 +1,20 @@
+namespace Velrivel.Views.Models.Content
+{
+    public class ResourceBaseModel : Velrivel.Models.BaseModel
+    {
+        #region Properties
+
+        public Xamarin.Forms.ResourceDictionary Resources { get; set; }
+
+        #endregion Properties
+
+        #region Constructor
+
+        public ResourceBaseModel()
+        {
+            NavbarInitMaxSize = false;
+        }
+
+        #endregion Constructor
+    }
+}

@@ -1,0 +1,27 @@
+using Velrivel.Views.Objects;
+using MobileCMS.Views;
+using MobileCMS_DTO.Objects;
+using Xamarin.Forms;
+
+namespace Velrivel.Views.Models.Content
+{
+	public class SwimPrisatorPersonalModel : ContentItemsModel
+	{
+		public DataTemplate DetailTemplate { get; set;  }
+
+		public SwimPrisatorPersonalModel(AppSection section, ResourceDictionary resources) : base(section)
+		{
+			Section = section;
+            Resources = resources;
+        }
+
+		public override void LoadContent()
+		{
+		}
+
+
+
+		
+
+	}
+}

@@ -1,0 +1,24 @@
+using Velrivel.AppLogic.Base;
+using Velrivel.AppLogic.Config;
+using Velrivel.AppLogic.Services.API;
+using Velrivel.Core.PCL;
+using Velrivel.Core.PCL.Services;
+using Velrivel.Models;
+using MobileCMS_DTO.CollectionRequest;
+using MobileCMS_DTO.Objects;
+using Xamarin.Forms;
+
+namespace Velrivel.Views.Models.Custom.PrisatorWebshop
+{
+    public class CartModel : BaseModel
+    {
+        public AppSection _section;
+
+        public ResourceDictionary Resources { get; set; }
+
+        public CartModel(AppSection section, ResourceDictionary resources)
+        {
+            _section = section;
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using System.IO;
+using Xamarin.Forms;
+
+namespace Velrivel.Views.Models.Generic
+{
+    public class ImageScanItem: BaseDocumentScanItem
+    {
+        public ImageScanItem(System.Func<Stream> stream) : base(stream) { }
+
+        protected override Stream GetDocumentStream()
+        {
+            return _stream();
+        }
+    }
+}

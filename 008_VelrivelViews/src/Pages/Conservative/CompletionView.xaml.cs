@@ -1,0 +1,13 @@
+using Velrivel.Views.Logic.Converter;
+using Velrivel.Views.ViewModels;
+using FFImageLoading.Maui;
+
+namespace Velrivel.Views.Pages.Conservative {
+
+    public partial class CompletionView : ContentView {
+        public CompletionView() {
+            InitializeComponent();
+        }
+    }
+
+}

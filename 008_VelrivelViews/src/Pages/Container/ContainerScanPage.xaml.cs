@@ -1,0 +1,18 @@
+/*
+ * Scan page that only loads its XAML and applies the shared container resources.
+ */
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace Velrivel.Views.Pages.Container
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class ContainerScanPage : ContentPage
+    {
+        public ContainerScanPage()
+        {
+            InitializeComponent();
+            Resources = new ContainerResources();
+        }
+    }
+}

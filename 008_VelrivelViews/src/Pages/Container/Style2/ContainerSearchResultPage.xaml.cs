@@ -1,0 +1,34 @@
+/*
+ * Page that binds its XAML to the passed-in model, hides the navigation bar, and asks the model to
+ * load data each time the page appears.
+ */
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+using Velrivel.Views.Models.Container.Style2;
+
+
+namespace Velrivel.Views.Pages.Container.Style2
+{
+    public partial class ContainerSearchResultPage : ContentPage
+    {
+        readonly ContainerSearchResultModel model;
+
+
+        public ContainerSearchResultPage(ContainerSearchResultModel model)
+        {
+            InitializeComponent();
+            this.model = model;
+            NavigationPage.SetHasNavigationBar(this, false);
+
+            BindingContext = model;
+        }
+
+
+        protected override void OnAppearing()
+        {
+            // This runs on every appearance, so returning to this page reloads the list.
+            model.LoadData();
+        }
+    }
+}

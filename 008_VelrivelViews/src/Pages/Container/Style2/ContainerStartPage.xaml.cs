@@ -1,0 +1,29 @@
+/*
+ * Makes one model the binding context that feeds the page's text, colors, images and commands,
+ * then hides the navigation bar.
+ */
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+using Velrivel.Views.Models.Container.Style2;
+
+namespace Velrivel.Views.Pages.Container.Style2
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class ContainerStartPage : ContentPage
+    {
+        ContainerStartModel model;
+
+        public ContainerStartPage()
+        {
+            model = new ContainerStartModel();
+            BindingContext = model;
+
+
+            InitializeComponent();
+            NavigationPage.SetHasNavigationBar(this, false);
+            // Hands the model this page's INavigation instance.
+            model.Navigation = Navigation;
+        }
+    }
+}

@@ -1,0 +1,52 @@
+/*
+ * Shows a fitness overview bound to a LifeFitnessModel, which also gets this page's navigation.
+ * Callers push data into the page afterwards. SetModel first drops the page just below this one
+ * from the stack, then sets nickname and calories and rebuilds the weekly activity chart. SetGoal
+ * only updates the goal and rebuilds the chart.
+ */
+using Velrivel.Views.Base;
+using Velrivel.Views.Controls;
+using Velrivel.Views.Models.Content;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace Velrivel.Views.Pages.Detail.Gym
+{
+    public partial class GymLifeFitnessPage : BaseContentPage
+    {
+        private LifeFitnessModel _model;
+        
+        public GymLifeFitnessPage(MobileCMS_DTO.Objects.AppSection section, LifeFitnessModel model) : base(section, model)
+        {
+            InitializeComponent();
+            Section = section;
+
+            _model = model;
+            _model.Navigation = Navigation;
+            BindingContext = _model;
+        }
+
+        public void RemoveLogin()
+        {
+            // Removes the second-to-last stack entry, the page just below this one, so the stack
+            // must hold at least two pages.
+            Navigation.RemovePage(Navigation.NavigationStack[Navigation.NavigationStack.Count - 2]);
+        }
+
+        public void SetModel(string nickname, string calories)
+        {
+            RemoveLogin();
+            _model.NickName = nickname;
+            _model.Callories = calories;
+            // The chart is rebuilt after both fields are set, so it reflects the new values.
+            _model.SetWeeklyActivityChart();
+        }
+
+        public void SetGoal(string goal)
+        {
+            _model.Goal = goal;
+            _model.SetWeeklyActivityChart();
+        }
+
+    }
+}

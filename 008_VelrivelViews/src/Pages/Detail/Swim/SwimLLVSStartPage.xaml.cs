@@ -1,0 +1,20 @@
+/*
+ * Start page of the lesson section; it records the section and hands the model to the base page
+ * without binding it here.
+ */
+using Velrivel.Views.Base;
+using Velrivel.Views.Models.Swim;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace Velrivel.Views.Pages.Detail.Swim
+{
+    public partial class SwimLLVSStartPage : BaseContentPage
+    {
+        public SwimLLVSStartPage(MobileCMS_DTO.Objects.AppSection section, SwimLLVSStartModel model) : base(section, model)
+        {
+            InitializeComponent();
+            Section = section;
+        }
+    }
+}

@@ -1,0 +1,22 @@
+/*
+ * Shows the webshop order history. The page keeps no reference to the model and only hands it to
+ * the base page.
+ */
+using Velrivel.Views.Base;
+using Velrivel.Views.Controls;
+using Velrivel.Views.Models.Swim;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace Velrivel.Views.Pages.Detail.Swim
+{
+    public partial class SwimPrisatorWebshopOrderHistoryPage : BaseContentPage
+    {        
+        public SwimPrisatorWebshopOrderHistoryPage(MobileCMS_DTO.Objects.AppSection section, SwimPrisatorWebshopOrderHistoryModel model) : base(section, model)
+        {
+            InitializeComponent();
+            // Content is loaded once, at construction, not on each appearance.
+            model.LoadContent();
+        }
+    }
+}

@@ -1,0 +1,8 @@
+using Velrivel.Views.Base;
+
+namespace Velrivel.Views.Pages.Generic.Chat
+{
+	public partial class CreateChatV2Page : BaseContentPage
+	{
+	}
+}

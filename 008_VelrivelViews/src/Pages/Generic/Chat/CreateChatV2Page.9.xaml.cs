@@ -1,0 +1,41 @@
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+using Velrivel.Views.Base;
+using Velrivel.Views.Controls;
+using Velrivel.Views.Pages.Generic.User;
+
+namespace Velrivel.Views.Pages.Generic.Chat
+{
+    [XamlFilePath("Pages/Generic/Chat/CreateChatV2Page.xaml")]
+    public partial class CreateChatV2Page : BaseContentPage
+    {
+        private View CreateChildItemView()
+        {
+            var displayNameLabel = new ExLabel();
+            displayNameLabel.SetBinding(Label.TextProperty, "DisplayName");
+            displayNameLabel.SetDynamicResource(VisualElement.StyleProperty, "Label-FntBig-Bsz1-Clr6-Bld");
+
+            var parentsLayout = new StackLayout
+            {
+                Orientation = StackOrientation.Vertical,
+                HorizontalOptions = LayoutOptions.FillAndExpand
+            };
+            parentsLayout.SetBinding(BindableLayout.ItemsSourceProperty, "Parents");
+            BindableLayout.SetItemTemplate(parentsLayout, new DataTemplate(CreateParentItemView));
+
+            var container = new StackLayout
+            {
+                Orientation = StackOrientation.Vertical,
+                BackgroundColor = Color.FromRgb(250, 250, 251),
+                Padding = new Thickness(10),
+                Margin = new Thickness(0, 5),
+                HorizontalOptions = LayoutOptions.FillAndExpand
+            };
+            container.Children.Add(displayNameLabel);
+            container.Children.Add(parentsLayout);
+
+            return container;
+        }
+    }
+}

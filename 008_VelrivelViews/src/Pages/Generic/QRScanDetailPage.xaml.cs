@@ -1,0 +1,33 @@
+using Velrivel.Resources;
+using Velrivel.Views.Base;
+using Velrivel.Views.Models.Generic;
+using MobileCMS_DTO.Objects;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Storage;
+using System.Net.NetworkInformation;
+
+namespace Velrivel.Views.Pages.Generic;
+
+public partial class QRScanDetailPage : BaseContentPage
+{
+    public AppSection section { get; }
+    public QRScanModel QRScanModel { get; }
+
+    public QRScanDetailPage(AppSection section, QRScanModel model) : base(section, model)
+    {
+        InitializeComponent();
+        this.section = section;
+        this.QRScanModel = model;
+        BindingContext = model;
+    }
+
+    protected override void OnAppearing()
+    {
+        base.OnAppearing();
+        // Needs at least two pages on the stack; Count - 2 is the page just below this one. This
+        // runs on every appearance, so each return here removes whichever page is then below it.
+        Navigation.RemovePage(Navigation.NavigationStack[Navigation.NavigationStack.Count - 2]); //remove ScanPage
+        // The source is set after the removal, each time the page appears.
+        view.Source = (WebViewSource)QRScanModel.Result;
+    }
+}

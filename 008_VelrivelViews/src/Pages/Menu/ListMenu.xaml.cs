@@ -1,0 +1,100 @@
+using System;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+using MobileCMS_DTO.Objects;
+using Velrivel.AppLogic.Base;
+using Velrivel.Views.Models;
+
+using Velrivel.Views.Controls;
+
+using Velrivel.Views.Base;
+
+
+namespace Velrivel.Views.Pages.Menu
+{
+	public partial class ListMenu : BaseMenuPage
+	{
+		ListMenuModel _model;
+		bool isSubMenu;
+
+		public ListMenu(AppSection section)
+		{
+			InitializeComponent();
+
+			if (section == null) {
+				_model = new ListMenuModel(Resources, Navigation);
+				isSubMenu = false;
+			}
+			else {
+				_model = new ListMenuModel(Resources, Navigation, section);
+				isSubMenu = true;
+			}
+
+			_menuModel = _model;
+
+			_model.Navigation = Navigation;
+
+			BindingContext = _model;
+
+			SetMenuOptions();
+		}
+
+		protected override void OnAppearing()
+		{
+			base.OnAppearing();
+			listView.OnScrolled += (sender, e) => {
+                var headerBackgroundColor = _model.HeaderBackgroundColor;
+                if (listView.ScrollY < 0)
+                {
+                    headerBox.BackgroundColor = Color.FromRgba(headerBackgroundColor.R, headerBackgroundColor.G, headerBackgroundColor.B, 0);
+                }
+                else
+                {
+                    
+                    var alpha = (headerBackgroundColor.A / 50) * listView.ScrollY;
+
+                    if (listView.ScrollY > 50)
+                    {
+                        alpha = headerBackgroundColor.A;
+                    }
+
+                    headerBox.BackgroundColor = Color.FromRgba(headerBackgroundColor.R, headerBackgroundColor.G, headerBackgroundColor.B, alpha);
+                }
+			};
+		}
+
+		void SetMenuOptions()
+		{
+			header.HeightRequest = 0;
+
+			var marginTop = App.Logic.GetValue(Settings.MenuTopMarginSetting);
+
+			if (!string.IsNullOrEmpty(marginTop)) {
+				var marginTopInt = 0;
+				try {
+					marginTopInt = int.Parse(marginTop);
+
+					if (App.Logic.IsiPhoneX)
+						marginTopInt += 50;
+
+					if (isSubMenu)
+						marginTopInt += 60;
+
+				}
+				catch (Exception) {
+				}
+				if (marginTopInt > 0)
+					header.HeightRequest = marginTopInt;
+			}
+
+			headerBox.BackgroundColor = Color.FromRgba(_model.HeaderBackgroundColor.R, _model.HeaderBackgroundColor.G, _model.HeaderBackgroundColor.B, 0);
+
+		}
+
+		void OnItemTapped(object sender, ItemTappedEventArgs e)
+		{
+			_model.OnItemTapped(e.Item);
+			listView.SelectedItem = null;
+		}
+	}
+}

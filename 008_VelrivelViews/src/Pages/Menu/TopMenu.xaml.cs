@@ -1,0 +1,34 @@
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+using Velrivel.Core.Interfaces;
+using MobileCMS_DTO.Objects;
+using Velrivel.AppLogic.Base;
+using Velrivel.Views.Models;
+using Velrivel.Views.Base;
+using Velrivel.Views.Controls;
+using Velrivel.Views.Helper;
+
+namespace Velrivel.Views.Pages.Menu
+{
+	public partial class TopMenu : BaseMenuPage
+	{
+		TopMenuModel _model;
+
+		public TopMenu(AppSection section)
+		{
+            InitializeComponent();
+
+            if (section == null) {
+                _model = new TopMenuModel(Resources, Navigation);
+            }
+            else {
+                _model = new TopMenuModel(Resources, Navigation, section);
+            }
+
+            _menuModel = _model;
+
+            BindingContext = _model;
+			
+		}
+	}
+}

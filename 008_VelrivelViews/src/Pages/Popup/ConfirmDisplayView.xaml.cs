@@ -1,0 +1,16 @@
+using Velrivel.Views.Models.PopupDisplays;
+using Mopups.Pages;
+
+namespace Velrivel.Views.Pages.Popup;
+
+public partial class ConfirmDisplayView : PopupPage
+{
+    public ConfirmDisplayViewModel DisplayModel { get; private set; }
+    
+    public ConfirmDisplayView(string title,string message, string cancel, string confirm)
+    {
+        InitializeComponent();
+        DisplayModel = new ConfirmDisplayViewModel(title,message,cancel,confirm);
+        BindingContext = DisplayModel;
+    }
+}

@@ -1,0 +1,12 @@
+using Velrivel.Views.Models.Settings;
+using MobileCMS_DTO.Objects;
+
+namespace Velrivel.Views.Pages.Settings;
+
+public partial class IconSelectorPage : Base.BaseContentPage
+{
+    public IconSelectorPage(AppSection section, IconSelectorModel model) : base(section, model)
+    {
+        InitializeComponent();
+    }
+}

@@ -1,0 +1,23 @@
+/*
+ * Shows a booking's details by passing the section and a model built from the booking to the base
+ * page, then loading the XAML layout.
+ */
+using Velrivel.Views.Base;
+using MobileCMS_DTO.Objects;
+using MobileCMSServiceReference;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace Velrivel.Views.Pages.ValdeZo.BookingExpert
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class BookingInformation : BaseContentPage
+    {
+        public BookingInformation(AppSection section, Booking booking) : base(section, new Models.ValdeZo.BookingExpert.BookingInformationModel(booking))
+        {
+            // Runs after the base constructor, so the model already exists when the XAML elements
+            // are created.
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using Velrivel.Views.Base;
+using Velrivel.Views.Models.ValdeZo.BookingExpert;
+using MobileCMS_DTO;
+using MobileCMS_DTO.Objects;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace Velrivel.Views.Pages.ValdeZo.BookingExpert
+{
+	[XamlCompilation(XamlCompilationOptions.Compile)]
+	public partial class LoginPage : BaseContentPage
+	{
+		public LoginPage(AppSection section, ContentType greatContentType) : base(section, new LoginModel(greatContentType))
+		{
+			InitializeComponent();
+		}
+	}
+}

@@ -1,0 +1,21 @@
+using Velrivel.Views.Base;
+using Velrivel.Views.Models.ValdeZo.BookingExpert;
+using MobileCMS_DTO;
+using MobileCMS_DTO.Objects;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace Velrivel.Views.Pages.ValdeZo.BookingExpert
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class ThirdPartyLoader : BaseContentPage
+    {
+
+        private ContentType GreatContentType;
+
+        public ThirdPartyLoader(AppSection section, ContentType greatContentType) : base(section, new ThirdPartyLoaderModel(section, greatContentType))
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,21 @@
+/*
+ * Builds a payment screen for one app section, passing the section and a null second argument to
+ * the base page.
+ */
+using Velrivel.Core.Enums;
+using Velrivel.Core.System;
+using Velrivel.Core.System.ControllerParams;
+using Velrivel.Views.Base;
+using MobileCMS_DTO.Objects;
+using Rg.Plugins.Popup.Services;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace Velrivel.Views {
+    public partial class PaymentPage : BaseContentPage {
+        public PaymentPage(AppSection section) : base(section, null) {
+            // Loads the markup layout, so controls declared there exist before the page is shown.
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,25 @@
+/*
+ * Login page with no content; on the back button it pops itself off the navigation stack and
+ * returns false, which leaves default back handling enabled.
+ */
+using Velrivel.AppLogic.Base;
+using Velrivel.Views.Helper;
+using Velrivel.Views.Objects.Content;
+using Xamarin.Forms;
+
+namespace Velrivel.Views
+{
+    public class SocialLoginPage : ContentPage
+    {
+        public SocialLoginPage()
+        {
+
+        }
+
+        protected override bool OnBackButtonPressed()
+        {
+            Navigation.PopAsync();
+            return false;
+        }
+    }
+}

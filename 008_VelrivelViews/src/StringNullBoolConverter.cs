@@ -1,0 +1,18 @@
+using System;
+using System.Globalization;
+using Xamarin.Forms;
+
+public class StringNullBoolConverter : IValueConverter
+{
+    public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
+    {
+        string str = value as string;
+
+        return !string.IsNullOrWhiteSpace(str);
+    }
+
+    public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
+    {
+        throw new NotImplementedException();
+    }
+}
