@@ -31,19 +31,19 @@ using MobileCMS_DTO;
 using MobileCMS_DTO.GenericObjects;
 using MobileCMS_DTO.Objects;
 using Rg.Plugins.Popup.Services;
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
 
 namespace Velrivel.App
 {
-    public partial class App : Xamarin.Forms.Application
+    public partial class App : Microsoft.Maui.Controls.Application
     {
         public App()
         {
             this.InitializeComponent();
             // On Android the window resizes when the soft keyboard opens instead of panning, so
             // inputs near the bottom stay visible.
-            Xamarin.Forms.PlatformConfiguration.AndroidSpecific.Application.SetWindowSoftInputModeAdjust(this, Xamarin.Forms.PlatformConfiguration.AndroidSpecific.WindowSoftInputModeAdjust.Resize);
+            Microsoft.Maui.Controls.PlatformConfiguration.AndroidSpecific.Application.SetWindowSoftInputModeAdjust(this, Microsoft.Maui.Controls.PlatformConfiguration.AndroidSpecific.WindowSoftInputModeAdjust.Resize);
         }
 
         public void Start()
@@ -137,7 +137,7 @@ namespace Velrivel.App
 
             if (menuConfiguration.FirstPage != null)
             {
-                Page mainPage = global::Xamarin.Forms.Application.Current.MainPage;
+                Page mainPage = global::Microsoft.Maui.Controls.Application.Current.MainPage;
     
                 // With no main page yet, a navigation page rooted at the menu's first page is
                 // built. It is installed as MainPage only after the push is queued below.
@@ -176,7 +176,7 @@ namespace Velrivel.App
                         // new main page is installed if one was built.
                         Device.BeginInvokeOnMainThread(async () =>
                         {
-                            IMenuModel menuModel = Xamarin.Forms.Application.Current.MainPage?.Navigation?.NavigationStack?.FirstOrDefault()?.BindingContext as IMenuModel;
+                            IMenuModel menuModel = Microsoft.Maui.Controls.Application.Current.MainPage?.Navigation?.NavigationStack?.FirstOrDefault()?.BindingContext as IMenuModel;
                             menuModel?.ClearNotification(sectionItem);
 
                             await mainPage.Navigation.PushAsync(detailPage);
@@ -185,7 +185,7 @@ namespace Velrivel.App
                         Device.BeginInvokeOnMainThread(() =>
                         {
                             if (replaceMainPage) 
-                                Xamarin.Forms.Application.Current.MainPage = mainPage;
+                                Microsoft.Maui.Controls.Application.Current.MainPage = mainPage;
                         });
                     }
                     else
@@ -195,7 +195,7 @@ namespace Velrivel.App
                             // The root page of the current stack is expected to carry an
                             // IMenuModel as binding context; the badge is cleared only when it
                             // does.
-                            IMenuModel menuModel = Xamarin.Forms.Application.Current.MainPage.Navigation.NavigationStack.First().BindingContext as IMenuModel;
+                            IMenuModel menuModel = Microsoft.Maui.Controls.Application.Current.MainPage.Navigation.NavigationStack.First().BindingContext as IMenuModel;
                             menuModel?.ClearNotification(sectionItem);
 
                             await mainPage.Navigation.PushAsync(newPage.Result);
@@ -259,10 +259,10 @@ namespace Velrivel.App
         {
             // An onboarding page that is on screen is told to resume before the start tasks run
             // again.
-            if (Xamarin.Forms.Application.Current.MainPage is BaseNavigationPage)
+            if (Microsoft.Maui.Controls.Application.Current.MainPage is BaseNavigationPage)
             {
-                if ((Xamarin.Forms.Application.Current.MainPage as BaseNavigationPage).CurrentPage is OnBoardingBasePage)
-                    ((Xamarin.Forms.Application.Current.MainPage as BaseNavigationPage).CurrentPage as OnBoardingBasePage).Resume();
+                if ((Microsoft.Maui.Controls.Application.Current.MainPage as BaseNavigationPage).CurrentPage is OnBoardingBasePage)
+                    ((Microsoft.Maui.Controls.Application.Current.MainPage as BaseNavigationPage).CurrentPage as OnBoardingBasePage).Resume();
             }
 	        
 	        bool inOnboarding = UserData.GetInt("onboarding_done", 0) == 0;
@@ -313,7 +313,7 @@ namespace Velrivel.App
 
 			        StartLogic logic = new StartLogic();
 
-			        Xamarin.Forms.Application.Current.MainPage = logic.GetFirstPage(false);
+			        Microsoft.Maui.Controls.Application.Current.MainPage = logic.GetFirstPage(false);
 		        });
 	        }
             var rootPage = (Application.Current.MainPage as Velrivel.Views.Pages.Base.BaseNavigationPage)?.RootPage;
@@ -402,7 +402,7 @@ namespace Velrivel.App
 				if (inOnboarding) return;
 				await Task.Delay(1000);
 
-				PollLoader.CheckForActivePoll(Xamarin.Forms.Application.Current.MainPage.Navigation);
+				PollLoader.CheckForActivePoll(Microsoft.Maui.Controls.Application.Current.MainPage.Navigation);
 				System.Diagnostics.Debug.WriteLine("task poll end " + DateTime.Now.ToString());
 			});
 			
@@ -568,7 +568,7 @@ namespace Velrivel.App
 			{
 				await Task.Delay(1500);
 
-				App app = global::Xamarin.Forms.Application.Current as App;
+				App app = global::Microsoft.Maui.Controls.Application.Current as App;
 				bool showAlert = true;
 
 				int showPI = AppLogic.Base.App.LocalData.GetIntWithoutPrefix("deeplink_pi", 0);
@@ -651,7 +651,7 @@ namespace Velrivel.App
 
 		private async void AlertAndOpenDeeplink(string sectionName, string sectionId, string contentId, string message = "")
 		{
-			App app = global::Xamarin.Forms.Application.Current as App;
+			App app = global::Microsoft.Maui.Controls.Application.Current as App;
 
 			var translation = TranslationDictionary.Translation; 
 			// The push_received_message translation is used as a format string with the section

@@ -15,8 +15,8 @@ using Velrivel.Views.Interfaces;
 using Microsoft.Extensions.Http;
 using ParentCom.Rest.Client;
 using Polly;
-using Xamarin.Essentials;
-using Xamarin.Forms;
+using Microsoft.Maui.ApplicationModel;
+using Microsoft.Maui.Controls;
 
 namespace Velrivel.App
 {

@@ -1,6 +1,5 @@
 using Velrivel.Views.Interfaces;
-using Velrivel.Views.Managers;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace Velrivel.AppLogic
 {

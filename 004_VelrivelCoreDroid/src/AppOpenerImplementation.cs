@@ -32,7 +32,7 @@ namespace Velrivel.Core.Droid
 			Application.Context.StartActivity(intent);
 		}
 
-		public void Share(string Text, Uri Link, Uri ImageUrl, Xamarin.Forms.Page page)
+		public void Share(string Text, Uri Link, Uri ImageUrl, Microsoft.Maui.Controls.Page page)
 		{
 			var state = new ShareState();
 			state.LinkUri = Link;

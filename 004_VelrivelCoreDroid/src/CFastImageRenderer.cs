@@ -5,8 +5,8 @@ using Velrivel.Forms;
 using Velrivel.Forms.Helpers;
 using com.refractored.monodroidtoolkit.imageloader;
 using System.ComponentModel;
-using Xamarin.Forms;
-using Xamarin.Forms.Platform.Android;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Compatibility.Platform.Android;
 
 namespace Velrivel.Core.Droid
 {

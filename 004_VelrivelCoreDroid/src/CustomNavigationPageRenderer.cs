@@ -4,10 +4,10 @@ using Velrivel.CMSApi;
 using Velrivel.Core.PCL.Helpers;
 using Velrivel.Forms;
 using Velrivel.Forms.Resources;
-using Xamarin.Forms;
-using Xamarin.Forms.Platform.Android;
-using Color = Xamarin.Forms.Color;
-using ToolbarItem = Xamarin.Forms.ToolbarItem;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Compatibility.Platform.Android;
+using Color = Microsoft.Maui.Graphics.Color;
+using ToolbarItem = Microsoft.Maui.Controls.ToolbarItem;
 
 namespace Velrivel.Core.Droid
 {

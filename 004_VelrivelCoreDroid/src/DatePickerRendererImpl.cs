@@ -6,9 +6,9 @@ using Android.Views;
 using Android.Widget;
 using Velrivel.Core;
 using Velrivel.Core.Droid;
-using Xamarin.Forms;
-using Xamarin.Forms.Platform.Android;
-using DatePicker = Xamarin.Forms.DatePicker;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Compatibility.Platform.Android;
+using DatePicker = Microsoft.Maui.Controls.DatePicker;
 
 [assembly: ExportRenderer (typeof (Velrivel.Forms.CDatePicker), typeof (Velrivel.Core.Droid.DatePickerRendererImpl))]
 namespace Velrivel.Core.Droid

@@ -1,7 +1,7 @@
 using Android.Content;
 using Android.Util;
-using Xamarin.Forms.Platform.Android;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls.Compatibility.Platform.Android;
+using Microsoft.Maui.Controls;
 using Android.Graphics;
 using Velrivel.Core.Droid;
 using Color = Android.Graphics.Color;

@@ -1,6 +1,6 @@
 using Android.Widget;
-using Xamarin.Forms.Platform.Android;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls.Compatibility.Platform.Android;
+using Microsoft.Maui.Controls;
 using Velrivel.Forms;
 using Velrivel.CMSApi;
 
@@ -8,7 +8,7 @@ namespace Velrivel.Core.Droid
 {
     public class EntryRendererImpl : EntryRenderer
     {
-        protected override void OnElementChanged(ElementChangedEventArgs<Xamarin.Forms.Entry> e)
+        protected override void OnElementChanged(ElementChangedEventArgs<Microsoft.Maui.Controls.Entry> e)
         {
             base.OnElementChanged(e);
 

@@ -1,5 +1,5 @@
 using Velrivel.Core.PCL;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace Velrivel.Core.Droid
 {

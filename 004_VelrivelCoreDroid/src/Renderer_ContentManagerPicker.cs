@@ -7,8 +7,8 @@ using Android.Util;
 using Android.Views;
 using Android.Widget;
 using Velrivel.Core.Droid;
-using Xamarin.Forms;
-using Xamarin.Forms.Platform.Android;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Compatibility.Platform.Android;
 using View = Android.Views.View;
 namespace Velrivel.Core.Droid
 {

@@ -1,5 +1,5 @@
-using Xamarin.Forms;
-using Xamarin.Forms.Platform.Android;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Compatibility.Platform.Android;
 
 namespace Velrivel.Core.Droid
 {

@@ -1,10 +1,10 @@
 using System;
 using System.IO;
 using System.Linq;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 using Velrivel.Forms;
 using Velrivel.Core.Droid;
-using Xamarin.Forms.Platform.Android;
+using Microsoft.Maui.Controls.Compatibility.Platform.Android;
 using Android.Webkit;
 using Android.App;
 using Android.Content;

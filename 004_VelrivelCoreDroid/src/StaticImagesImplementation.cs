@@ -87,7 +87,7 @@ namespace Velrivel.Core.Droid
 
 		}
 
-		public Stream GetColoredPixel(Xamarin.Forms.Color color)
+		public Stream GetColoredPixel(Microsoft.Maui.Graphics.Color color)
 		{
 			var pixel = Bitmap.CreateBitmap(100, 100, Bitmap.Config.Argb8888);
 			new Canvas(pixel).DrawColor(Android.Graphics.Color.Argb((int)(color.A * 255), (int)(color.R * 255), (int)(color.G * 255), (int)(color.B * 255)));

@@ -4,10 +4,10 @@ using Android.OS;
 using Android.Runtime;
 using Android.Views;
 using Android.Widget;
-using Xamarin.Forms;
-using Xamarin.Forms.Platform.Android;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Compatibility.Platform.Android;
 using ASwitch = Android.Widget.Switch;
-using FSwitch = Xamarin.Forms.Switch;
+using FSwitch = Microsoft.Maui.Controls.Switch;
 
 [assembly: ExportRenderer(typeof(Velrivel.Forms.CSwitch), typeof(Velrivel.Core.Droid.SwitchRendererImpl))]
 namespace Velrivel.Core.Droid

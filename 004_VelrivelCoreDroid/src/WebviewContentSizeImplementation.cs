@@ -1,5 +1,5 @@
 using System;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 using Java;
 using Android.Webkit;
 using Java.Interop;

@@ -13,7 +13,7 @@ using Velrivel.Core.PCL;
 using AutoMapper;
 using System.ComponentModel;
 using MobileCMSServiceReference;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace Velrivel.Forms
 {
@@ -96,7 +96,7 @@ namespace Velrivel.Forms
                         {
                             // If the alert cannot be shown, Android falls back to a toast; other
                             // platforms show nothing.
-                            try { await Xamarin.Forms.Application.Current.MainPage.DisplayAlert(Translation["pi_tryagain"], Translation["pi_child_added_fail"], Translation["pi_ok"]); } 
+                            try { await Microsoft.Maui.Controls.Application.Current.MainPage.DisplayAlert(Translation["pi_tryagain"], Translation["pi_child_added_fail"], Translation["pi_ok"]); } 
                             catch (Exception) { if (Device.OS == TargetPlatform.Android) { DataHelper.ShowAndroidToast(Translation["pi_child_added_fail"]); } }
                         });
                     }
@@ -107,11 +107,11 @@ namespace Velrivel.Forms
                         {
                             // Account info is reloaded so the new child appears in it.
                             UsersGroupsModel.I.GetAccountInfo(null);
-                            try { await Xamarin.Forms.Application.Current.MainPage.DisplayAlert(Translation["pi_succes"], Translation["pi_child_added_succes"], Translation["pi_ok"]); }
+                            try { await Microsoft.Maui.Controls.Application.Current.MainPage.DisplayAlert(Translation["pi_succes"], Translation["pi_child_added_succes"], Translation["pi_ok"]); }
                             catch (Exception) { if (Device.OS == TargetPlatform.Android) DataHelper.ShowAndroidToast(Translation["pi_child_added_succes"]); }
                             // Because the alert is awaited first, the page closes only after the
                             // user dismisses the success message.
-                            await  Xamarin.Forms.Application.Current.MainPage.Navigation.PopAsync();
+                            await  Microsoft.Maui.Controls.Application.Current.MainPage.Navigation.PopAsync();
                         });
                     }
                     

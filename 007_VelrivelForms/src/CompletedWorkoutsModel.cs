@@ -3,7 +3,7 @@
  * Points and PointsString raise PropertyChanged on every set so bound views refresh; PointsString
  * shows "--" until a value is assigned.
  */
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 namespace Velrivel.Forms
 {
 	public class CompletedWorkoutsModel : MainDataModel,System.ComponentModel.INotifyPropertyChanged

@@ -6,8 +6,8 @@
  */
 using MobileCMS_DTO.Objects;
 using System;
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
 using Velrivel.Core.PCL;
 
 namespace Velrivel.Forms

@@ -3,11 +3,11 @@ using XLabs.Enum;
 using System;
 using System.IO;
 using Velrivel.Forms.Helpers;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 using Arg = MobileCMS_DTO.Arguments;
 using Velrivel.AppLogic;
 using Velrivel.Core.PCL;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls.Xaml;
 using Velrivel.Forms.Dialogs;
 using Velrivel.Forms.Services;
 using Velrivel.Forms.Controls;
@@ -53,7 +53,7 @@ namespace Velrivel.Forms
 						{
 							Model.PopBack = false;
 
-							Xamarin.Forms.Application.Current.MainPage.Navigation.PopAsync (true);
+							Microsoft.Maui.Controls.Application.Current.MainPage.Navigation.PopAsync (true);
 						});
 					}
 				});
@@ -78,7 +78,7 @@ namespace Velrivel.Forms
 
 			BindingContext = Model;
 
-			var screenWidth = Xamarin.Forms.Application.Current.MainPage.Width - 80;
+			var screenWidth = Microsoft.Maui.Controls.Application.Current.MainPage.Width - 80;
 
 			if(Section.SectionType == Constants.ContentManagerTypes.DISCOUNTS && AppData.I.Config.ApiLevel >= 10)
 			{

@@ -11,7 +11,7 @@ using MobileCMS_DTO.Objects;
 using Newtonsoft.Json;
 using System;
 using System.Linq;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 using Velrivel.Core.PCL;
 using Velrivel.Forms;
 using Velrivel.Forms.Views_ContentManager;

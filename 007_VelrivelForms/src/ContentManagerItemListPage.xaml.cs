@@ -1,6 +1,6 @@
 using System;
 
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 using Velrivel.Core.PCL;
 
 namespace Velrivel.Forms

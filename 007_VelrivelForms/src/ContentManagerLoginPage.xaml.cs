@@ -1,8 +1,8 @@
 using System;
 using MobileCMSServiceReference;
 using MobileCMS_DTO;
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
 using MobileCMS_DTO.Objects;
 using Velrivel.Core.PCL;
 using Velrivel.Core.PCL.JsonObjects;

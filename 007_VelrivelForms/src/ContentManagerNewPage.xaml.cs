@@ -2,14 +2,14 @@ using System;
 using System.IO;
 using Velrivel.Core.PCL;
 using Velrivel.Forms.Helpers ;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 using Velrivel.Forms.Resources;
 
 namespace Velrivel.Forms
 {
-	// Learn more about making custom code visible in the Xamarin.Forms previewer
+	// Learn more about making custom code visible in the Microsoft.Maui.Controls previewer
 	// by visiting https://aka.ms/xamarinforms-previewer
-	[Xamarin.Forms.Xaml.XamlFilePath("Views_ContentManager/ContentManagerNewPage.xaml")]
+	[Microsoft.Maui.Controls.Xaml.XamlFilePath("Views_ContentManager/ContentManagerNewPage.xaml")]
 	public partial class ContentManagerNewPage : CContentPage
 	{
 

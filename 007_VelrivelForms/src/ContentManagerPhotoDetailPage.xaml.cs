@@ -11,8 +11,8 @@ using System.IO;
 using MobileCMS_DTO.GenericObjects;
 using MobileCMSServiceReference;
 using Plugin.Media.Abstractions;
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
 using ContentType = MobileCMS_DTO.ContentType;
 
 namespace Velrivel.Forms

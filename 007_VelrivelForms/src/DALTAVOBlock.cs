@@ -6,7 +6,7 @@
  * stream-backed image on every read.
  */
 using System;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 using Velrivel.Core.PCL;
 using XLabs;
 using ImageCircle.Forms.Plugin.Abstractions;

@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
 using Velrivel.Core.PCL;
 using System.Diagnostics;
 
@@ -72,7 +72,7 @@ namespace Velrivel.Forms
 
             Action<object> successCallback = (json) =>
             {
-                Xamarin.Forms.Device.BeginInvokeOnMainThread(() =>
+                Microsoft.Maui.Controls.Device.BeginInvokeOnMainThread(() =>
                 {
                     try
                     {
@@ -190,10 +190,10 @@ namespace Velrivel.Forms
                 await Task.Delay(30);
 
                 DateLayout.TranslationX = 200 * Direction;
-                DateLayout.FadeTo(1, 80, Xamarin.Forms.Easing.CubicOut);
-                listView.FadeTo(1, 200, Xamarin.Forms.Easing.CubicOut);
+                DateLayout.FadeTo(1, 80, Microsoft.Maui.Easing.CubicOut);
+                listView.FadeTo(1, 200, Microsoft.Maui.Easing.CubicOut);
 
-                await DateLayout.TranslateTo(0, DateLayout.TranslationY, 100, Xamarin.Forms.Easing.CubicOut);
+                await DateLayout.TranslateTo(0, DateLayout.TranslationY, 100, Microsoft.Maui.Easing.CubicOut);
             }
             catch { }
         }

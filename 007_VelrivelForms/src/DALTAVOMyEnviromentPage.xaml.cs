@@ -9,8 +9,8 @@ using System;
 using Velrivel.Core.PCL;
 using Velrivel.Forms;
 using MobileCMS_DTO.Objects;
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
 
 namespace Velrivel.Forms
 {

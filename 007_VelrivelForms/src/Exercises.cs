@@ -3,7 +3,7 @@
  * flags, timestamp strings, a name, an image and a movie string.
  */
 using Velrivel.Core.PCL;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace Velrivel.Forms
 {

@@ -2,8 +2,8 @@ using System;
 using Velrivel.Forms.View_Models;
 using MobileCMS_DTO;
 using MobileCMS_DTO.Objects;
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
 
 namespace Velrivel.Forms
 {

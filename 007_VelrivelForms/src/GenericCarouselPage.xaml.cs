@@ -10,8 +10,8 @@ using System.Text;
 using Velrivel.Core.PCL;
 using Velrivel.Forms;
 using MobileCMS_DTO.Objects;
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
 
 namespace Velrivel.Forms
 {
@@ -61,16 +61,16 @@ namespace Velrivel.Forms
                     {
                         // Each URL gets its own page, so the number of carousel pages equals the
                         // number of URLs.
-                        var newContPage = new Xamarin.Forms.ContentPage();
+                        var newContPage = new Microsoft.Maui.Controls.ContentPage();
                         var stacklColor = new StackLayout()
                         {
                             VerticalOptions = LayoutOptions.FillAndExpand,
                             HorizontalOptions = LayoutOptions.FillAndExpand,
-                            BackgroundColor = Xamarin.Forms.Color.Black
+                            BackgroundColor = Microsoft.Maui.Graphics.Color.Black
                         };
                         newContPage.Content = stacklColor;
 
-                        var image = new Xamarin.Forms.Image()
+                        var image = new Microsoft.Maui.Controls.Image()
                         {
                             Source = ImageSource.FromUri(new Uri(url)),
                             HorizontalOptions = LayoutOptions.FillAndExpand,
@@ -84,12 +84,12 @@ namespace Velrivel.Forms
             }
             catch (Exception)
             {
-                var newContPage = new Xamarin.Forms.ContentPage();
+                var newContPage = new Microsoft.Maui.Controls.ContentPage();
                 var stacklColor = new StackLayout()
                 {
                     VerticalOptions = LayoutOptions.FillAndExpand,
                     HorizontalOptions = LayoutOptions.FillAndExpand,
-                    BackgroundColor = Xamarin.Forms.Color.Black
+                    BackgroundColor = Microsoft.Maui.Graphics.Color.Black
                 };
                 newContPage.Content = stacklColor;
             }

@@ -1,8 +1,8 @@
 #region Imports
 
 using MobileCMS_DTO.Objects;
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
 
 #endregion
 

@@ -3,8 +3,8 @@
 using Velrivel.Core.PCL;
 using MobileCMS_DTO.Objects;
 using System;
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
 
 #endregion
 

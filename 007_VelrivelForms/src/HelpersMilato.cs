@@ -13,7 +13,7 @@ using Velrivel.Core.PCL;
 using System.Net;
 using System.Net.Http;
 using System.IO;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.Diagnostics;

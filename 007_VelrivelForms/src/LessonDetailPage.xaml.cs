@@ -3,7 +3,7 @@
  * for that lesson inside a modal navigation page.
  */
 using System;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 using MobileCMS_DTO.Objects;
 

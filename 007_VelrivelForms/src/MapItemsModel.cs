@@ -13,8 +13,8 @@ using Newtonsoft.Json;
 using XLabs.Ioc;
 using XLabs.Platform.Device;
 using XLabs.Platform.Services;
-using Xamarin.Forms;
-using Xamarin.Forms.Maps;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Maps;
 
 namespace Velrivel.Forms
 {
@@ -118,9 +118,9 @@ namespace Velrivel.Forms
                         // Determine zoomfactor...
                         string zoomFactorSetting = Velrivel.Core.PCL.DataHelper.GetAppConfigSetting("MapsZoomFactorForms");
                         if (double.TryParse(zoomFactorSetting, out zoomFactor) && !string.IsNullOrEmpty(zoomFactorSetting))
-                            _MapsPosition = MapSpan.FromCenterAndRadius((Position)Position, Xamarin.Forms.Maps.Distance.FromKilometers(zoomFactor));
+                            _MapsPosition = MapSpan.FromCenterAndRadius((Position)Position, Microsoft.Maui.Controls.Maps.Distance.FromKilometers(zoomFactor));
                         else
-                            _MapsPosition = MapSpan.FromCenterAndRadius((Position)Position, Xamarin.Forms.Maps.Distance.FromKilometers(zoomLevel));
+                            _MapsPosition = MapSpan.FromCenterAndRadius((Position)Position, Microsoft.Maui.Controls.Maps.Distance.FromKilometers(zoomLevel));
                     }
                 }
                 return _MapsPosition;

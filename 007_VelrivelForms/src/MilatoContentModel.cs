@@ -7,7 +7,7 @@ using Velrivel.Core.PCL;
 using MobileCMS_DTO.Collections;
 using MobileCMS_DTO.Objects;
 using Newtonsoft.Json.Linq;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace Velrivel.Forms
 {

@@ -11,8 +11,8 @@ using System.Linq;
 using System.Text;
 using Velrivel.Core.PCL;
 using MobileCMS_DTO.Objects;
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
 using Debug = System.Diagnostics.Debug;
 
 namespace Velrivel.Forms

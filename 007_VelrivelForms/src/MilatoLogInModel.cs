@@ -10,7 +10,7 @@ using System.Windows.Input;
 using MobileCMS_DTO.Objects;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace Velrivel.Forms
 {

@@ -1,8 +1,8 @@
 using Velrivel;
 using Velrivel.Forms.Resources;
 using MobileCMS_DTO;
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
 using Velrivel.Core.PCL;
 
 namespace Velrivel.Forms

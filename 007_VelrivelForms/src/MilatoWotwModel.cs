@@ -6,8 +6,8 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using ImageCircle.Forms.Plugin.Abstractions;
 
-using Xamarin.Forms;
-using Xamarin.Forms.Maps;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Maps;
 using System.Windows.Input;
 using System.ComponentModel;
 

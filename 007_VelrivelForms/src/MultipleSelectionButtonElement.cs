@@ -1,8 +1,8 @@
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
 
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
 
 namespace Velrivel.Forms
 {

@@ -5,7 +5,7 @@
  * is popped. The relation picker is filled with translated labels in ChildRelation enum order, and
  * leaving the page resets the flag to "false".
  */
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 using Velrivel.Core.PCL;
 using XLabs.Forms.Controls;
 using MobileCMSServiceReference;
@@ -24,7 +24,7 @@ using XLabs.Forms;
 using XLabs.Platform;
 using XLabs;
 using Plugin.ImageEdit;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls.Xaml;
 
 namespace Velrivel.Forms
 {

@@ -1,7 +1,7 @@
 using MobileCMSServiceReference;
 using System.Collections.Generic;
 using System.IO;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace Velrivel.Forms
 {

@@ -18,7 +18,7 @@ using System.Net;
 using Velrivel.Core.PCL;
 using MobileCMS_DTO;
 using MobileCMS_DTO.Objects;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace Velrivel.Forms
 {

@@ -2,8 +2,8 @@ using System.Collections.Generic;
 using System.Linq;
 using Velrivel.Core.PCL;
 using MobileCMS_DTO.Objects;
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
 
 namespace Velrivel.Forms
 {
@@ -18,7 +18,7 @@ namespace Velrivel.Forms
 
 		public async void showDisplay()
 		{
-			var appConfig = Xamarin.Forms.DependencyService.Get<IAppConfig>().GetAppConfig();
+			var appConfig = Microsoft.Maui.Controls.DependencyService.Get<IAppConfig>().GetAppConfig();
 
 			var disableLoginRequest = appConfig.AppSettings.Find(x => x.Key == "DisableLoginRequest");
 
@@ -30,7 +30,7 @@ namespace Velrivel.Forms
 					{
 						try
 						{
-							var answer = await Xamarin.Forms.Application.Current.MainPage.DisplayActionSheet(model.Translation["pi_options"], model.Translation["pi_back"], null, model.Translation["pi_logout"]);
+							var answer = await Microsoft.Maui.Controls.Application.Current.MainPage.DisplayActionSheet(model.Translation["pi_options"], model.Translation["pi_back"], null, model.Translation["pi_logout"]);
 
 							if (answer == model.Translation["pi_logout"])
 							{
@@ -81,9 +81,9 @@ namespace Velrivel.Forms
 				{
 					try
 					{
-						var page = (Xamarin.Forms.Application.Current.MainPage as CNavigationPage).CurrentPage;
+						var page = (Microsoft.Maui.Controls.Application.Current.MainPage as CNavigationPage).CurrentPage;
 
-						Anwser = await Xamarin.Forms.Application.Current.MainPage.DisplayActionSheet(model.Translation["pi_options"], model.Translation["pi_back"], null, model.Translation["pi_logout"], model.Translation["pi_add_child"]);
+						Anwser = await Microsoft.Maui.Controls.Application.Current.MainPage.DisplayActionSheet(model.Translation["pi_options"], model.Translation["pi_back"], null, model.Translation["pi_logout"], model.Translation["pi_add_child"]);
                         
 						if (Anwser != null)
 						{

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 using Velrivel.Core.PCL;
 using Velrivel.Core.Extensions;
@@ -8,7 +8,7 @@ using Velrivel.Core.Services;
 using MobileCMS_DTO;
 using MobileCMS_DTO.Objects;
 using Velrivel.Core.Repository;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls.Xaml;
 
 namespace Velrivel.Forms
 {

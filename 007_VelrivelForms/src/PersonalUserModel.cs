@@ -2,7 +2,7 @@ using MobileCMS_DTO;
 using System;
 using System.Collections.Generic;
 using MobileCMSServiceReference;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 using Velrivel.Core.PCL;
 using System.ComponentModel;
 

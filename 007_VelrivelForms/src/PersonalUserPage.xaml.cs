@@ -1,7 +1,7 @@
 using MobileCMSServiceReference;
 using System;
 using System.Text;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 using Velrivel.Core.PCL;
 
 namespace Velrivel.Forms

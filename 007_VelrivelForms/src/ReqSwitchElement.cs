@@ -1,5 +1,5 @@
 using Velrivel.Forms;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace Velrivel.Forms
 {

@@ -1,8 +1,8 @@
 using Velrivel.Core.PCL;
 using Velrivel.Forms.DataModels_Personal_Inbox;
 using System;
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
 
 namespace Velrivel.Forms
 {

@@ -1,10 +1,10 @@
 #region Imports
 
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
 using MobileCMS_DTO.Objects;
 using Velrivel.Core.PCL;
-using Xamarin.Forms.Maps;
+using Microsoft.Maui.Controls.Maps;
 using XLabs.Platform.Services.Media;
 using MobileCMS_DTO;
 

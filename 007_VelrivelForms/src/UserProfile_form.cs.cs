@@ -1,6 +1,6 @@
 using System;
 using XLabs.Forms.Controls;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 using MobileCMS_DTO.Objects;
 using ServiceRequests;
 using ImageCircle.Forms.Plugin.Abstractions;

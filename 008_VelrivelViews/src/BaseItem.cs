@@ -2,7 +2,7 @@ using System;
 
 using System.ComponentModel;
 
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 
 

@@ -3,14 +3,14 @@ using Velrivel.Views.Base;
 using Velrivel.Views.Controls;
 using Velrivel.Views.Logic;
 using System;
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
 using MobileCMS_DTO.Enums;
 using Velrivel.AppLogic.Base;
 using Velrivel.Resources;
 using System.Linq.Expressions;
 using Velrivel.AppLogic;
-using Xamarin.Forms.Internals;
+using Microsoft.Maui.Controls.Internals;
 
 namespace Velrivel.Views
 {

@@ -2,7 +2,7 @@
  * Shows one carousel item by giving the page's content view a template taken from the page's
  * resources.
  */
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 using Velrivel.Views.Models.DailyInfo;
 using Velrivel.Views.Controls;
 using Velrivel.Views.Objects.Gyms;

@@ -3,7 +3,7 @@
  * navigation and binds the page to it, and the model reloads its content each time the page
  * appears.
  */
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 using Velrivel.Views.Controls;
 using MobileCMS_DTO.Objects;
 using Velrivel.Views.Base;

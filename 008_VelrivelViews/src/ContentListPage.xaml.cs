@@ -21,7 +21,7 @@ using MobileCMS_DTO.Objects;
 
 namespace Velrivel.Views
 {
-    using Xamarin.Forms;
+    using Microsoft.Maui.Controls;
     using System;
     using System.Linq;
 

@@ -5,7 +5,7 @@
  * InfoVisible.
  */
 using System;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 using Velrivel.Views.Objects;
 using Velrivel.Views.Logic;
 using Velrivel.AppLogic.Base;

@@ -5,7 +5,7 @@ using Velrivel.AppLogic.Base;
 
 using MobileCMS_DTO.Objects;
 
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 using MobileCMSServiceReference; 
 
@@ -181,7 +181,7 @@ namespace Velrivel.Views
 
                    
 
-                    Xamarin.Forms.Device.BeginInvokeOnMainThread(() => {
+                    Microsoft.Maui.Controls.Device.BeginInvokeOnMainThread(() => {
 
 
 

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 using Velrivel.AppLogic.Base;
 using Velrivel.Views.Logic.Converter;
 using MobileCMS_DTO.Objects;

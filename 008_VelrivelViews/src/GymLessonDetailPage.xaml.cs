@@ -9,7 +9,7 @@ using Velrivel.Views.Models.Gym;
 using Velrivel.Views.Objects;
 using MobileCMS_DTO.Dtos;
 using MobileCMS_DTO.Objects;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace Velrivel.Views
 {

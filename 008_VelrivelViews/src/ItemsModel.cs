@@ -6,7 +6,7 @@ using Velrivel.Views.Logic.Views;
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace Velrivel.Views
 {

@@ -5,7 +5,7 @@
  */
 using MobileCMS_DTO.Objects;
 using System.Collections.Generic;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 using Velrivel.Models;
 using Velrivel.Views.Logic;
 using Velrivel.Models.Objects;

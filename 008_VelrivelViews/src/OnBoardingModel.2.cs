@@ -5,27 +5,18 @@
  * then saves logged-in data through LoginLogic.
  */
 using MobileCMS_DTO.Objects;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 using System.ComponentModel;
 using Velrivel.Views.Objects;
 using Velrivel.Views.Logic;
-using MobileCMS_Velrivel_API;
 using Velrivel.Forms;
 using Velrivel.Models;
 using Velrivel.Views;
 using Rg.Plugins.Popup.Services;
-using Velrivel.Views.Popups;
-using Velrivel.Resources;
-using MobileCMS_Velrivel_API.Helper;
 using CarouselView.FormsPlugin.Abstractions;
 using Velrivel.Views.Logic.Login;
-using Velrivel.Models.Loading;
 using Velrivel.AppLogic.Base;
-using Velrivel.Api;
 using MobileCMS_DTO;
-using Velrivel.Conf.Api;
-using Velrivel.Api.Calls;
-using Velrivel.Api.LogicData;
 
 namespace Velrivel.Views
 {

@@ -12,14 +12,11 @@ using MobileCMS_DTO.Objects;
 
 
 
-using Velrivel.Forms.MapLocation;
-
-using Velrivel.AppLogic.Base.Command;
 
 
-using Xamarin.Forms;
 
-using Velrivel.AppLogic.Caching;
+using Microsoft.Maui.Controls;
+
 
 using ZXing.Net.Mobile.Forms;
 

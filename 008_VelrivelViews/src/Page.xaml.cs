@@ -7,7 +7,7 @@
 using Velrivel.Views.Themes;
 using System;
 using System.Collections.Generic;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace Velrivel.Views
 {

@@ -8,8 +8,8 @@ using Velrivel.Core.System.ControllerParams;
 using Velrivel.Views.Base;
 using MobileCMS_DTO.Objects;
 using Rg.Plugins.Popup.Services;
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
 
 namespace Velrivel.Views {
     public partial class PaymentPage : BaseContentPage {

@@ -1,7 +1,7 @@
 using System;
 
 
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 using Velrivel.Core.PCL;
 

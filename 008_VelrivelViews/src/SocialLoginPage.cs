@@ -5,7 +5,7 @@
 using Velrivel.AppLogic.Base;
 using Velrivel.Views.Helper;
 using Velrivel.Views.Objects.Content;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace Velrivel.Views
 {

@@ -3,7 +3,7 @@ using Velrivel.Views.Data.Loader;
 using Velrivel.Views.Logic;
 using System;
 using System.Text;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 namespace Velrivel.Views
 {
     public class SocialMediaModel : Models.BaseModel

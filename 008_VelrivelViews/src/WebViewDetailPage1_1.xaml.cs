@@ -16,7 +16,7 @@ using System.Linq;
 
 using System;
 
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 
 

@@ -3,7 +3,7 @@ using Velrivel.Views.Logic;
 
 
 using Velrivel.Views.Objects;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 using MobileCMS_DTO.Objects;
 
 namespace Velrivel.Views

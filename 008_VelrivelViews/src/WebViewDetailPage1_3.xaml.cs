@@ -2,7 +2,7 @@ using System;
 
 
 
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 using SkiaSharp.Views.Forms;
 using Velrivel.Views.Logic;
 using Velrivel.Views.Graphics;

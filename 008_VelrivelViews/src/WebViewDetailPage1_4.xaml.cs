@@ -5,7 +5,7 @@ using System;
 using Velrivel.Views.Objects;
 using Velrivel.Views.Logic;
 
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 using MobileCMS_DTO.Objects;
 
 namespace Velrivel.Views

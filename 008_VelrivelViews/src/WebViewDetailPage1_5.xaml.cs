@@ -4,7 +4,7 @@ using System;
 
 using SkiaSharp;
 using SkiaSharp.Views.Forms;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 using Velrivel.Views.Objects;
 using Velrivel.Views.Logic;
 using MobileCMS_DTO.Objects;

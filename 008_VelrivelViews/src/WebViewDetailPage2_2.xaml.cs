@@ -6,7 +6,7 @@ using Velrivel.Core;
 using Velrivel.Views.Logic;
 using Velrivel.Views.Graphics;
 
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 using SkiaSharp.Views.Forms;
 using MobileCMS_DTO.Objects;
 

@@ -11,8 +11,8 @@ using FFImageLoading.Forms;
 using MobileCMS_DTO.Objects;
 using SkiaSharp.Views.Forms;
 using System;
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
 
 namespace Velrivel.Views
 {

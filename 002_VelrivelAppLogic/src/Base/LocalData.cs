@@ -1,5 +1,4 @@
 using System;
-using Velrivel.WebApiDto;
 using Velrivel.Core.PCL;
 
 namespace Velrivel.AppLogic.Base

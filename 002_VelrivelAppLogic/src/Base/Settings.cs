@@ -1,7 +1,6 @@
 using System;
-using Velrivel.WebApiDto;
 
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 using System.ServiceModel;
 using Velrivel.Core.PCL;
 
@@ -332,7 +331,7 @@ namespace Velrivel.AppLogic.Base
 					result = ColorHelper.GetColorForString(color);
 				}
 
-				if (this.NavigationBarColor == App.Settings.Color1) result = Color.White;
+				if (this.NavigationBarColor == App.Settings.Color1) result = Colors.White;
 
 				return result;
 			}

@@ -1,5 +1,5 @@
 namespace MobileCMSServiceReference {
-    using Xamarin.Forms;
+    using Microsoft.Maui.Controls;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThrough()]

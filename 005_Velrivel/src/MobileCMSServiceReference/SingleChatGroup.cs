@@ -93,7 +93,7 @@ namespace MobileCMSServiceReference
 
         public void UpdateCount()
         {
-            Xamarin.Forms.Device.BeginInvokeOnMainThread(() =>
+            Microsoft.Maui.Controls.Device.BeginInvokeOnMainThread(() =>
             {
                 UpdateParentsCount();
                 UpdateTeacherCount();

@@ -248,5 +248,296 @@ namespace MobileCMS_DTO {
         GalralinPosts = 1000100,
 
         CyreVanScreener = 1001000,
+
+        /// <summary>
+        /// Kinds the app code names beyond the bands above, numbered from 2000000 on.
+        /// </summary>
+        AantalInHetZwembad = 2000000,
+
+        AppLogic = 2000001,
+
+        ArlasKlikschema = 2000002,
+
+        ArticleList = 2000003,
+
+        Attendify = 2000004,
+
+        BenFitWebView = 2000005,
+
+        BodySupportWebView = 2000006,
+
+        BookingLogin = 2000007,
+
+        BookingProductsLogin = 2000008,
+
+        BookingSaltoLogin = 2000009,
+
+        BosbotsGezondheidPolisBekijken = 2000010,
+
+        Branches = 2000011,
+
+        BusinessPartnerList = 2000012,
+
+        CCSAutoInformation = 2000013,
+
+        CCSOnlineAanvraagFormulier = 2000014,
+
+        CalbeviaIntakePage = 2000015,
+
+        CalbeviaLPLPage = 2000016,
+
+        CalbeviaMailboxPage = 2000017,
+
+        CalbeviaNewsletterPage = 2000018,
+
+        CalbeviaPersonalPhotoPage = 2000019,
+
+        Calendar = 2000020,
+
+        CardSwimsuit = 2000021,
+
+        Chat = 2000022,
+
+        ChatAttachment = 2000023,
+
+        ChatOverview = 2000024,
+
+        ChatSection = 2000025,
+
+        ClaimForms = 2000026,
+
+        ClassBoardSection = 2000027,
+
+        Classboard = 2000028,
+
+        ClassboardMessage = 2000029,
+
+        CommentBlog = 2000030,
+
+        ContactList = 2000031,
+
+        ContactPage = 2000032,
+
+        Container = 2000033,
+
+        Content = 2000034,
+
+        CosmosActivitySchedule = 2000035,
+
+        CosmosSelectionApp = 2000036,
+
+        DigitalGymProgram = 2000037,
+
+        DigitalGymsipulatorPage = 2000038,
+
+        Document = 2000039,
+
+        DpdAssuranceArnhem = 2000040,
+
+        DpdAssuranceHengelo = 2000041,
+
+        DynamicHtml = 2000042,
+
+        Event = 2000043,
+
+        EventItemList = 2000044,
+
+        EventList = 2000045,
+
+        ExhibitorList = 2000046,
+
+        ExtendedGymLessons = 2000047,
+
+        ExternalLink = 2000048,
+
+        FetchContent = 2000049,
+
+        File_Application_Profiles_Image = 2000050,
+
+        Filter = 2000051,
+
+        FilterPage = 2000052,
+
+        FitForFunPage1 = 2000053,
+
+        FitForFunPage3 = 2000054,
+
+        FitForFunProfile2 = 2000055,
+
+        FixedPersonalInbox = 2000056,
+
+        Form = 2000057,
+
+        Fotos = 2000058,
+
+        FunOnTrainerPage = 2000059,
+
+        FuneralFavoritesPage = 2000060,
+
+        GezondheidPolisBekijkenVrouweCasper = 2000061,
+
+        GroupCalendar = 2000062,
+
+        Groups = 2000063,
+
+        GymNHNAppointmentOverview = 2000064,
+
+        HRM = 2000065,
+
+        Header = 2000066,
+
+        HealthCoachProgram = 2000067,
+
+        HealthCoachWebView = 2000068,
+
+        HubSidoreAppointments = 2000069,
+
+        InformationCOA = 2000070,
+
+        InsuranceClaimsPage = 2000071,
+
+        InsuranceContactInfoDetail = 2000072,
+
+        InsuranceDocumentScan = 2000073,
+
+        InsuranceDocumentsPage = 2000074,
+
+        InsuranceInvoicesPage = 2000075,
+
+        InsurancePartsListPage = 2000076,
+
+        InsurancePersonalInfoDetail = 2000077,
+
+        InsurancePolicyPage = 2000078,
+
+        Inzendingen = 2000079,
+
+        ItemList = 2000080,
+
+        JouwZoekmachine = 2000081,
+
+        KlikschemaWebView = 2000082,
+
+        LLVSStart = 2000083,
+
+        Link = 2000084,
+
+        List = 2000085,
+
+        Lms = 2000086,
+
+        LoadStatus = 2000087,
+
+        Login = 2000088,
+
+        MemberCard = 2000089,
+
+        MemberList = 2000090,
+
+        MemoryGameWebView = 2000091,
+
+        Menu = 2000092,
+
+        MessageUser = 2000093,
+
+        MilatoWebView = 2000094,
+
+        MultiSectionFormPage = 2000095,
+
+        MyAccount = 2000096,
+
+        MyVitaleWebView = 2000097,
+
+        NewsList = 2000098,
+
+        PIAccountMessage = 2000099,
+
+        PIGroupMessageCategory = 2000100,
+
+        PIStudentMessage = 2000101,
+
+        PKGroups = 2000102,
+
+        PKStudenten = 2000103,
+
+        Page = 2000104,
+
+        Personal = 2000105,
+
+        PersonalInboxMessages = 2000106,
+
+        PersonalInboxPersonalPage = 2000107,
+
+        PersonalInboxProfileList = 2000108,
+
+        PersonalInboxSection = 2000109,
+
+        Photo = 2000110,
+
+        PhotoList = 2000111,
+
+        PrikbordCategory = 2000112,
+
+        PrikbordPost = 2000113,
+
+        PrisatorAddPayment = 2000114,
+
+        PrisatorOrderPaymentHistoryPage = 2000115,
+
+        PrisatorSelectPersonPage = 2000116,
+
+        PrisatorWebshopProductOverview = 2000117,
+
+        ProductList = 2000118,
+
+        PublicInformation = 2000119,
+
+        PushNotificationPage = 2000120,
+
+        ResultEntries = 2000121,
+
+        SafeDriveInsuranceAssurance = 2000122,
+
+        SchoolGesprekWebView = 2000123,
+
+        SchuifpuzzelGameWebView = 2000124,
+
+        Selection = 2000125,
+
+        SettingPage = 2000126,
+
+        ShoppingBoard_Products = 2000127,
+
+        SingleItem = 2000128,
+
+        Sportlink = 2000129,
+
+        SwimLessonCards = 2000130,
+
+        SwimPersonalTrainings = 2000131,
+
+        SwimScheduleApp = 2000132,
+
+        SynergyPlaylistHelper = 2000133,
+
+        TableContent = 2000134,
+
+        TainosiQuickLinks = 2000135,
+
+        ThirdPartyBuchnerLogin = 2000136,
+
+        ThirdPartyLorenzoLogin = 2000137,
+
+        ThirdPartyRituLogin = 2000138,
+
+        URLScheme = 2000139,
+
+        VaccineDaily = 2000140,
+
+        VideoListPage = 2000141,
+
+        WalletEvents = 2000142,
+
+        WebView = 2000143,
     }
 }

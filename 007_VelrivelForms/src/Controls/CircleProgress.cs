@@ -5,7 +5,7 @@
  * handler then rebuilds the whole picture from the current values.
  */
 using SkiaSharp.Views.Forms;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace Velrivel.Forms.Controls {
 	class CircleProgress : ContentView {

@@ -7,7 +7,7 @@
 using System;
 using System.IO;
 using FFImageLoading.Svg.Forms;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace Velrivel.Forms.Controls {
 	public class RecordVideoControl : View {

@@ -2,7 +2,7 @@
  * An Image with a bindable TintColor that defaults to black; the class itself only stores the
  * value.
  */
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace Velrivel.Forms.Controls {
 	public class TintImage : Image {

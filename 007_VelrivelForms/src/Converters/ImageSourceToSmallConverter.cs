@@ -4,7 +4,7 @@
  */
 using System;
 using System.Globalization;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace Velrivel.Forms.Converters {
 	public class ImageSourceToSmallConverter : IValueConverter {

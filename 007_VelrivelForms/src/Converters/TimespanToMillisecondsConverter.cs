@@ -3,7 +3,7 @@
  */
 using System;
 using System.Globalization;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace Velrivel.Forms.Converters {
 	class TimespanToMillisecondsConverter : IValueConverter {

@@ -6,7 +6,7 @@ using System;
 using System.ComponentModel;
 using Velrivel.Core.PCL;
 using MobileCMSServiceReference;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace Velrivel.Forms.DataModels_ContentManager
 {

@@ -12,7 +12,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using Velrivel.Core.PCL;
 using MobileCMSServiceReference;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 using Velrivel.AppLogic;
 using MobileCMS_DTO.Objects;
 using MobileCMS_DTO.GenericObjects;
@@ -194,7 +194,7 @@ namespace Velrivel.Forms.DataModels_ContentManager
 						});
 					}catch(Exception){
 						Device.BeginInvokeOnMainThread(() => {				
-							if(Device.OS == Xamarin.Forms.TargetPlatform.Android)
+							if(Device.OS == Microsoft.Maui.Controls.TargetPlatform.Android)
 								DataHelper.ShowAndroidToast("Probeer opnieuw uw pushbericht te versturen");
 						});	
 					}
@@ -208,7 +208,7 @@ namespace Velrivel.Forms.DataModels_ContentManager
 						});
 					}catch(Exception){
 						Device.BeginInvokeOnMainThread(() => {				
-							if(Device.OS == Xamarin.Forms.TargetPlatform.Android)
+							if(Device.OS == Microsoft.Maui.Controls.TargetPlatform.Android)
 								DataHelper.ShowAndroidToast("Het pushbericht is verzonden, dit bericht staat in de wachtrij om naar uw gebruikers te worden verzonden.");
 						});	
 					}

@@ -1,7 +1,7 @@
 /*
  * Contract with two ways to show a popup text message, Alert and AlertLong.
  */
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace Velrivel.Forms.Interfaces {
 	public interface IMessage {

@@ -1,8 +1,8 @@
 using Velrivel.Forms.Galralin;
 using MobileCMS_DTO.Objects;
 using System;
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
 
 namespace Velrivel.Forms.Pridavex 
 {

@@ -3,8 +3,8 @@ using Velrivel.MobileServices;
 using Velrivel.MobileServices.Models;
 using MobileCMS_DTO.Objects;
 using MobileCMSServiceReference;
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
 using Velrivel.Core.PCL;
 
 namespace Velrivel.Forms.Pridavex

@@ -2,8 +2,8 @@ using Velrivel.Core.PCL;
 using MobileCMS_DTO.Objects;
 using System;
 using System.Linq;
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
 
 namespace Velrivel.Forms.Pridavex {
     [XamlFilePath("Views_Custom_Pridavex/TicketDetailPage.xaml")]

@@ -3,8 +3,8 @@ using MobileCMS_DTO.Objects;
 using System;
 using System.Collections.Generic;
 using System.Text;
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
 
 namespace Velrivel.Forms.Pridavex {
     [XamlFilePath("Views_Custom_Pridavex/TicketListPage.xaml")]

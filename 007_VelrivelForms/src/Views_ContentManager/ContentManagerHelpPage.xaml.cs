@@ -2,7 +2,7 @@
  * Code-behind for the content manager help page; it only loads its XAML layout and holds no state
  * or logic.
  */
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 using Velrivel.Core.PCL;
 using MobileCMSServiceReference;
 using MobileCMS_DTO.Objects;

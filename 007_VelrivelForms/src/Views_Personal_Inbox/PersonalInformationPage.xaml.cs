@@ -4,7 +4,7 @@
  * the info button offers removal after a confirmation sheet.
  */
 using System;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 using MobileCMSServiceReference;
 using MobileCMS_DTO.Interfaces;
 using MobileCMS_DTO.Objects;

@@ -9,7 +9,7 @@ using Velrivel.AppLogic.Base;
 using Velrivel.Core.Data;
 using Velrivel.Models;
 using MobileCMS_DTO.Objects;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 using CarouselView.FormsPlugin.Abstractions;
 using XamarinLib;
 using FFImageLoading.Forms;

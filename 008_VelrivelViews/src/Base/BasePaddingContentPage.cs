@@ -4,7 +4,7 @@
 using Velrivel.AppLogic.Base;
 using Velrivel.Models;
 using MobileCMS_DTO.Objects;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace Velrivel.Views.Base
 {

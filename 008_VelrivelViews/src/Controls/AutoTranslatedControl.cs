@@ -1,7 +1,7 @@
 using Velrivel.AppLogic.Base;
 using System;
 using System.Windows.Input;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace Velrivel.Views.Controls
 {

@@ -1,4 +1,4 @@
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 using FFImageLoading.Forms;
 using Velrivel.Views.Graphics;
 using SkiaSharp.Views.Forms;
@@ -13,7 +13,7 @@ namespace Velrivel.Views.Controls
         {
             Height = 200;
             
-            Xamarin.Forms.Grid grid = new Xamarin.Forms.Grid();
+            Microsoft.Maui.Controls.Grid grid = new Microsoft.Maui.Controls.Grid();
             grid.VerticalOptions = LayoutOptions.FillAndExpand;
             grid.HorizontalOptions = LayoutOptions.FillAndExpand;
 
@@ -22,9 +22,9 @@ namespace Velrivel.Views.Controls
 
             var image = new CachedImage
             {
-                HorizontalOptions = Xamarin.Forms.LayoutOptions.FillAndExpand,
-                VerticalOptions = Xamarin.Forms.LayoutOptions.FillAndExpand,
-                Aspect = Xamarin.Forms.Aspect.AspectFill,
+                HorizontalOptions = Microsoft.Maui.Controls.LayoutOptions.FillAndExpand,
+                VerticalOptions = Microsoft.Maui.Controls.LayoutOptions.FillAndExpand,
+                Aspect = Microsoft.Maui.Aspect.AspectFill,
                 HeightRequest = 200
             };
             image.SetBinding(CachedImage.SourceProperty, "Image");
@@ -55,7 +55,7 @@ namespace Velrivel.Views.Controls
                 HorizontalOptions = LayoutOptions.Center,
                 VerticalOptions = LayoutOptions.Center,
                 HorizontalTextAlignment = TextAlignment.Center,
-                ShadowColor = Xamarin.Forms.Color.Black,
+                ShadowColor = Microsoft.Maui.Graphics.Color.Black,
                 ShadowRadius = 4,
                 ShadowOpacity = 1,
                 ShadowOffset = new Point(0, 0)

@@ -3,7 +3,7 @@
  * a transparent color, a radius of zero, full opacity and no offset, so by default the settings
  * describe no visible shadow.
  */
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace Velrivel.Views.Controls
 {

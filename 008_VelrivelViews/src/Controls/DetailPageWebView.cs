@@ -1,7 +1,7 @@
 using System.IO;
 using System.Diagnostics;
 
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace Velrivel.Views.Controls
 {

@@ -1,5 +1,5 @@
 using System;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 using System.Collections.Generic;
 using FFImageLoading.Forms;
 using System.ComponentModel;

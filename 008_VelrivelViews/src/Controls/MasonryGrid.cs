@@ -11,7 +11,7 @@ using MobileCMS_DTO.Objects;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Collections;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 using Velrivel.Views.Objects;
 
 namespace Velrivel.Views.Controls
@@ -62,7 +62,7 @@ namespace Velrivel.Views.Controls
                         TapGestureRecognizer clickee = new TapGestureRecognizer();
                         // Section is read when the tap happens, not when the view is built. A
                         // later change to Section therefore applies to items already shown.
-                        clickee.Command = new Command(() => { Page p = PageFactory.GetDetailPage((b as MasonryGrid).Section, item as ContentItem); Xamarin.Forms.Application.Current.MainPage.Navigation.PushAsync(p); });
+                        clickee.Command = new Command(() => { Page p = PageFactory.GetDetailPage((b as MasonryGrid).Section, item as ContentItem); Microsoft.Maui.Controls.Application.Current.MainPage.Navigation.PushAsync(p); });
                         v.GestureRecognizers.Add(clickee);
                         
                         // Each view binds to its own item, so the template's bindings show that
@@ -76,7 +76,7 @@ namespace Velrivel.Views.Controls
                         View v = (b as MasonryGrid).ItemTemplate.CreateContent() as View;
 
                         TapGestureRecognizer clickee = new TapGestureRecognizer();
-                        clickee.Command = new Command(() => { Page p = PageFactory.GetDetailPage((b as MasonryGrid).Section, item as ContentItem); Xamarin.Forms.Application.Current.MainPage.Navigation.PushAsync(p); });
+                        clickee.Command = new Command(() => { Page p = PageFactory.GetDetailPage((b as MasonryGrid).Section, item as ContentItem); Microsoft.Maui.Controls.Application.Current.MainPage.Navigation.PushAsync(p); });
                         v.GestureRecognizers.Add(clickee);
 
                         v.BindingContext = item;

@@ -3,7 +3,7 @@
  * filled in from a translation key.
  */
 using System.Collections.Generic;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 using Velrivel.Models;
 
 namespace Velrivel.Views.Controls

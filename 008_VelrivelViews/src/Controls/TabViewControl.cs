@@ -13,7 +13,7 @@ using Newtonsoft.Json.Linq;
 using System.Collections.Generic;
 using System.Linq;
 using System;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 using CarouselView.FormsPlugin.Abstractions;
 
 namespace Velrivel.Views.Controls

@@ -2,7 +2,7 @@
  * A content view whose content is built from the DataTemplate assigned to it. The content is
  * rebuilt each time a new template is set.
  */
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace Velrivel.Views.Controls
 {

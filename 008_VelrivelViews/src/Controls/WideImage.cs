@@ -2,7 +2,7 @@
  * An image that fills the available width, sits at the top, keeps its aspect ratio and always
  * requests a height of 500.
  */
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace Velrivel.Views.Controls
 {

@@ -5,7 +5,7 @@ using System;
 using System.IO;
 using System.Reflection;
 using System.Text;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 using static Velrivel.AppLogic.Base.App;
 using static MobileCMS_DTO.Objects.ModuleDTO;
 using Velrivel.Views.Helper;

@@ -8,7 +8,7 @@
  * first argument.
  */
 using System.Collections.Generic;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace Velrivel.Views.Helper
 {

@@ -1,7 +1,7 @@
 using Velrivel.AppLogic.Base;
 using System;
 using System.Collections.Generic;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace Velrivel.Views.Helper
 {

@@ -1,7 +1,7 @@
 using MobileCMS_DTO;
 using Velrivel.AppLogic.Base;
 using Velrivel.Core.PCL;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace Velrivel.Views.Helper
 {

@@ -2,7 +2,7 @@ using System;
 using MobileCMSServiceReference;
 using Velrivel.AppLogic;
 using Velrivel.AppLogic.Base;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace Velrivel.Views.Helper
 {

@@ -5,7 +5,7 @@ using Velrivel.Views.Objects;
 using System;
 using System.Linq;
 using System.Threading.Tasks;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace Velrivel.Views.Helper
 {

@@ -1,5 +1,4 @@
 using Velrivel.AppLogic.Base;
-using Velrivel.Core.PCL.Interfaces.Framework;
 using Velrivel.Models;
 using Velrivel.Views.Objects;
 using System;
@@ -8,7 +7,6 @@ using System.Linq;
 using System.Text;
 using System.Resources;
 using System.Reflection;
-using Velrivel.Core.PCL.Interfaces;
 
 namespace Velrivel.Views.Helper
 {

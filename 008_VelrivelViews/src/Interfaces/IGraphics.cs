@@ -1,6 +1,6 @@
 using System.IO;
 using Velrivel.Scanning.Library.Entities;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace Velrivel.Views.Interfaces
 {

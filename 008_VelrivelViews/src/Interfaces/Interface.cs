@@ -1,9 +1,9 @@
 /*
- * Gives app code one static place to reach platform services registered with Xamarin.Forms'
+ * Gives app code one static place to reach platform services registered with Microsoft.Maui.Controls'
  * DependencyService. Each property looks its service up again on every read rather than storing
  * it, so callers get whatever implementation the platform project registered.
  */
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 namespace Velrivel.Views.Interfaces
 {
     /// <summary>
@@ -32,7 +32,7 @@ namespace Velrivel.Views.Interfaces
         public static IDeviceInfo DeviceInfo => DependencyService.Get<IDeviceInfo>();
 
         /// <summary>
-        /// Inside this class, the name Device means this property, not Xamarin.Forms.Device.
+        /// Inside this class, the name Device means this property, not Microsoft.Maui.Controls.Device.
         /// </summary>
         public static IDevice Device => DependencyService.Get<IDevice>();
 

@@ -7,7 +7,7 @@ using Velrivel.Models;
 using Velrivel.Views.Interfaces;
 using Velrivel.Views.Models.Container;
 using MobileCMS_DTO.Objects;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace Velrivel.Views.Logic
 {

@@ -1,6 +1,6 @@
 using System;
 using Velrivel.AppLogic.Base;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace Velrivel.Views.Logic
 {

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 using MobileCMS_DTO;
 using MobileCMS_DTO.Objects;
 using Velrivel.Views.Pages.Menu;

@@ -1,6 +1,6 @@
 using Velrivel.AppLogic.Base;
 using Velrivel.Models;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace Velrivel.Views.Logic
 {

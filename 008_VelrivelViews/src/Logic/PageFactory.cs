@@ -6,7 +6,7 @@ using System.Text;
 using System.Threading.Tasks;
 using MobileCMS_DTO;
 using MobileCMS_DTO.Objects;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 using Velrivel.Views.Logic.Login;
 using Velrivel.Views.Logic.Data;
 using Velrivel.Views.Logic.Menu;

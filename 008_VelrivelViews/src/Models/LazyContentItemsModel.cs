@@ -9,7 +9,7 @@ using Velrivel.Views.Data.Loader;
 using Velrivel.Views.Objects;
 using MobileCms.DTO.Objects;
 using MobileCMS_DTO.Objects;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace Velrivel.Views.Models
 {

@@ -1,5 +1,5 @@
 using Newtonsoft.Json;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 namespace Velrivel.Views.Persistence
 {
     /// <summary>

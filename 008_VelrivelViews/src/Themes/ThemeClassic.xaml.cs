@@ -3,15 +3,11 @@
  * styles and values defined in the markup.
  */
 using Velrivel.AppLogic.Base;
-using Velrivel.Core.Data;
 using MobileCMS_DTO;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 using Velrivel.Views.Logic;
-using Velrivel.Views.Extensions;
 using MobileCMS_DTO.Objects;
 using Velrivel.Views.Helper;
-using MobileCMS_DTO.Objects.Menu;
-using Velrivel.Views.Logic.Meeting;
 
 namespace Velrivel.Views.Themes
 {

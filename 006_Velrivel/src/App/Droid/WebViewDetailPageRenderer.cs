@@ -10,9 +10,9 @@ using Velrivel.App.Droid;
 using Velrivel.Views.Interfaces;
 using Velrivel.Views.Controls;
 using Velrivel.Droid.Implementations.CustomActivities;
-using Xamarin.Forms;
-using Xamarin.Forms.Platform.Android;
-using WebView = Xamarin.Forms.WebView;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Compatibility.Platform.Android;
+using WebView = Microsoft.Maui.Controls.WebView;
 using Context = Android.Content.Context;
 
 [assembly: ExportRenderer(typeof(Velrivel.Views.Controls.DetailPageWebView), typeof(WebViewDetailPageRenderer))]

@@ -216,7 +216,7 @@ namespace Velrivel.Droid.Controls
             _camera.CreateCaptureSession(new List<Surface>() { _surfaceView.Holder.Surface, recorderSurface }, new CameraCaptureCallbackState(
                 (ccs) =>
                 {
-                    Xamarin.Forms.Device.BeginInvokeOnMainThread(() =>
+                    Microsoft.Maui.Controls.Device.BeginInvokeOnMainThread(() =>
                     {
                         try
                         {
@@ -243,7 +243,7 @@ namespace Velrivel.Droid.Controls
 
         public void StopRecord()
         {
-            Xamarin.Forms.Device.BeginInvokeOnMainThread(() =>
+            Microsoft.Maui.Controls.Device.BeginInvokeOnMainThread(() =>
             {
                 if (_recorder != null)
                 {

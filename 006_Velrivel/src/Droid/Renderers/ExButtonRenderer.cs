@@ -1,6 +1,6 @@
 using Velrivel.Views.Controls;
-using Xamarin.Forms;
-using Xamarin.Forms.Platform.Android;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Compatibility.Platform.Android;
 using AndroidApp = Android.App.Application;
 
 namespace Velrivel.Droid.Renderers

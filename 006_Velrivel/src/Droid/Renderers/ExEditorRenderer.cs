@@ -1,6 +1,6 @@
 using System.ComponentModel;
-using Xamarin.Forms;
-using Xamarin.Forms.Platform.Android;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Compatibility.Platform.Android;
 using Android.Graphics.Drawables;
 
 namespace Velrivel.Droid.Renderers

@@ -6,8 +6,8 @@ using Android.Views;
 using Velrivel.AppLogic.Base;
 using Velrivel.Droid.Helpers;
 using Velrivel.Views.Controls;
-using Xamarin.Forms;
-using Xamarin.Forms.Platform.Android;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Compatibility.Platform.Android;
 using AndroidApp = Android.App.Application;
 
 namespace Velrivel.Droid.Renderers
@@ -24,7 +24,7 @@ namespace Velrivel.Droid.Renderers
 
             if (Control != null)
             {
-                Xamarin.Forms.Color androidColor = Element is ExEntry entry && !entry.TextEntryColor.IsDefault
+                Microsoft.Maui.Graphics.Color androidColor = Element is ExEntry entry && !entry.TextEntryColor.IsDefault
                     ? entry.TextEntryColor
                     : App.Settings.Color6;
 

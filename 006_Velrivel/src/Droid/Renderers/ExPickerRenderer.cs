@@ -1,8 +1,8 @@
 using System.ComponentModel;
 using Velrivel.AppLogic.Base;
 using Velrivel.Views.Controls;
-using Xamarin.Forms;
-using Xamarin.Forms.Platform.Android;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Compatibility.Platform.Android;
 
 namespace Velrivel.Droid.Renderers
 {

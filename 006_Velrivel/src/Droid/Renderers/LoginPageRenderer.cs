@@ -11,8 +11,8 @@ using Velrivel.Views;
 using Velrivel.Views.Base;
 using MobileCMSServiceReference;
 using Xamarin.Auth;
-using Xamarin.Forms;
-using Xamarin.Forms.Platform.Android;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Compatibility.Platform.Android;
 using AndroidApp = Android.App.Application;
 
 namespace Velrivel.Droid.Renderers

@@ -3,9 +3,9 @@ using Android.Content;
 using Android.Gms.Maps.Model;
 using Velrivel.Forms.Maps;
 using Velrivel.Views.Controls.ExMap;
-using Xamarin.Forms;
-using Xamarin.Forms.Maps.Android;
-using Xamarin.Forms.Platform.Android;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Maps.Android;
+using Microsoft.Maui.Controls.Compatibility.Platform.Android;
 
 namespace Velrivel.Droid.Renderers
 {
@@ -15,7 +15,7 @@ namespace Velrivel.Droid.Renderers
         {
         }
 
-        protected override MarkerOptions CreateMarker(Xamarin.Forms.Maps.Pin pin)
+        protected override MarkerOptions CreateMarker(Microsoft.Maui.Controls.Maps.Pin pin)
         {
             MarkerOptions result = base.CreateMarker(pin);
             result = result.SetPosition(new Android.Gms.Maps.Model.LatLng(pin.Position.Latitude, pin.Position.Longitude));

@@ -5,8 +5,8 @@ using Velrivel.Forms.Controls;
 using System;
 using System.Linq;
 using System.Threading.Tasks;
-using Xamarin.Forms;
-using Xamarin.Forms.Platform.Android;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Compatibility.Platform.Android;
 
 namespace Velrivel.Droid.Renderers
 {
@@ -34,7 +34,7 @@ namespace Velrivel.Droid.Renderers
                         }
                         else
                         {
-                            var navigation = Xamarin.Forms.Application.Current.MainPage.Navigation;
+                            var navigation = Microsoft.Maui.Controls.Application.Current.MainPage.Navigation;
                             if (navigation.ModalStack.Any())
                             {
                                 navigation.PopModalAsync();

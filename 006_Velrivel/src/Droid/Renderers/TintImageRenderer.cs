@@ -1,8 +1,8 @@
 using System.ComponentModel;
 using Android.Graphics;
 using Velrivel.Forms.Controls;
-using Xamarin.Forms;
-using Xamarin.Forms.Platform.Android;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Compatibility.Platform.Android;
 
 namespace Velrivel.Droid.Renderers
 {
@@ -36,7 +36,7 @@ namespace Velrivel.Droid.Renderers
                 return;
             }
 
-            if (((TintImage)this.Element).TintColor.Equals(Xamarin.Forms.Color.Transparent))
+            if (((TintImage)this.Element).TintColor.Equals(Microsoft.Maui.Graphics.Color.Transparent))
             {
                 if (Control.ColorFilter != null)
                 {

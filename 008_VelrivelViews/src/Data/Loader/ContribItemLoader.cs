@@ -6,7 +6,7 @@ using Velrivel.Views.Objects;
 using System.Collections.Generic;
 using Velrivel.Views.Logic;
 using System.Collections;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 using Velrivel.AppLogic;
 using MobileCMSServiceReference;
 using Velrivel.AppLogic.Base;

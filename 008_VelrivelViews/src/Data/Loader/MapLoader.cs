@@ -6,7 +6,7 @@ using MobileCMSServiceReference;
 using System;
 using System.IO;
 using System.Threading.Tasks;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace Velrivel.Views.Data.Loader
 {

@@ -12,7 +12,7 @@ using Velrivel.Views.Objects;
 using Velrivel.AppLogic.Base;
 using System.Diagnostics;
 using Velrivel.Core.PCL;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace Velrivel.Views.Data.Loader
 {

@@ -12,7 +12,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Linq;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace Velrivel.Views.Data.Loader
 {
@@ -191,7 +191,7 @@ namespace Velrivel.Views.Data.Loader
                                     case DisplayTypeEnum.Alert:
                                         Device.BeginInvokeOnMainThread(async () =>
                                         {
-                                            await Xamarin.Forms.Application.Current.MainPage.DisplayAlert(string.Empty, not.Message, Translation["generic_ok"]);
+                                            await Microsoft.Maui.Controls.Application.Current.MainPage.DisplayAlert(string.Empty, not.Message, Translation["generic_ok"]);
                                         });
                                         break;
                                     case DisplayTypeEnum.Popup:

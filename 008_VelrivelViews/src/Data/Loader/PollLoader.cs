@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Diagnostics;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 using MobileCMSServiceReference;
 using Velrivel.AppLogic;
 using Velrivel.AppLogic.Base;

@@ -13,7 +13,7 @@ using Velrivel.Views.Resx;
 using Velrivel.Views.Settings;
 using MobileCMSServiceReference;
 using MvvmHelpers;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace Velrivel.Views.Data.Loader
 {

@@ -1,6 +1,6 @@
 using System;
 using System.Linq;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 using System.Reflection;
 using Velrivel.Views.Themes;
 using Velrivel.Views.Logic;

@@ -11,7 +11,7 @@ using Velrivel.Views.Objects;
 using Velrivel.Views.Objects.Singletons;
 using MobileCMSServiceReference;
 using MobileCMS_DTO.Helpers;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 using Student = MobileCMSServiceReference.Student;
 
 namespace Velrivel.Views.Data.Loader

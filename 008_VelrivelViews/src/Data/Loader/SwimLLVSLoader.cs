@@ -8,7 +8,7 @@ using Velrivel.Views.Controls.Prisator.Swim;
 using Velrivel.Views.Models.Swim;
 using Velrivel.Views.Resx;
 using MobileCMSServiceReference;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace Velrivel.Views.Data.Loader
 {

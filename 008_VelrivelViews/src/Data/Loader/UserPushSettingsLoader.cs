@@ -8,7 +8,7 @@ using Velrivel.AppLogic.Base;
 using Velrivel.Models;
 using System.Diagnostics;
 using Velrivel.Core.PCL;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace Velrivel.Views.Data.Loader
 {

@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
 
 using FFImageLoading.Forms;
 #region Velrivel Namespaces
@@ -120,12 +120,12 @@ namespace Velrivel.Views.Detail.Base
 
                 if (e.ScrollY < 0)
                 {
-                    Image.Aspect = Xamarin.Forms.Aspect.AspectFill;
+                    Image.Aspect = Microsoft.Maui.Aspect.AspectFill;
                     Image.HeightRequest = originalImageHeight - e.ScrollY;
                 }
                 else
                 {
-                    Image.Aspect = Xamarin.Forms.Aspect.AspectFit;
+                    Image.Aspect = Microsoft.Maui.Aspect.AspectFit;
                 }
 
                 // sets header position and size

@@ -4,7 +4,7 @@ using Velrivel.Forms.Graphic;
 using Velrivel.Views.Interfaces;
 using Velrivel.Views.Logic.Data;
 using MobileCMS_DTO.Objects;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace Velrivel.Views.Logic.Data
 {

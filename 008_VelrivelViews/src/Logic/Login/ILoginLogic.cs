@@ -2,7 +2,7 @@ using Velrivel.Views.Models.Content;
 
 using MobileCMS_DTO.Objects;
 
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace Velrivel.Views.Logic.Login
 {

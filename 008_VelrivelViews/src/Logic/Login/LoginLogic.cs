@@ -5,7 +5,7 @@ using Velrivel.AppLogic.Base;
 using Velrivel.AppLogic;
 using MobileCMS_DTO;
 using MobileCMS_DTO.Objects;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 using Microsoft.AppCenter.Crashes;
 using Velrivel.Views.Interfaces;
 

@@ -4,7 +4,7 @@ using Velrivel.Views.Models.Login;
 using Velrivel.Views.Pages.Generic;
 using MobileCMS_DTO.Objects;
 using System.Threading.Tasks;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace Velrivel.Views.Logic.Login
 {

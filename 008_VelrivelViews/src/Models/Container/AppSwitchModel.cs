@@ -6,7 +6,7 @@ using MobileCMSServiceReference;
 using MobileCMS_DTO.Objects;
 using System.Collections.Generic;
 using System.Linq;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 using AppConfig = MobileCMS_DTO.Objects.AppConfig;
 
 namespace Velrivel.Views.Models.Container

@@ -2,7 +2,7 @@ using Velrivel.AppLogic.Base;
 using Velrivel.Views.Interfaces;
 using Velrivel.Views.Pages.Container.Style3;
 using System.Linq;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace Velrivel.Views.Models.Container
 {

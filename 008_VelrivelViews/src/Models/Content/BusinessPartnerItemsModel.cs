@@ -6,7 +6,7 @@ using Velrivel.Views.Objects;
 using Velrivel.Views.Pages;
 using MobileCMS_DTO;
 using MobileCMS_DTO.Objects;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace Velrivel.Views.Models.Content
 {

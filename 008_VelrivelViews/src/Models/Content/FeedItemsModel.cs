@@ -7,7 +7,7 @@ using Velrivel.Views.Helper;
 using Velrivel.Views.Logic;
 using Velrivel.Views.Objects;
 using MobileCMS_DTO.Objects;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace Velrivel.Views.Models.Content
 {

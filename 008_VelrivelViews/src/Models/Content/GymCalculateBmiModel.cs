@@ -9,7 +9,7 @@ using Velrivel.Views.Objects;
 using MobileCMS.Views;
 using MobileCMS_DTO;
 using MobileCMS_DTO.Objects;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace Velrivel.Views.Models.Content
 {

@@ -36,7 +36,7 @@ namespace Velrivel.Views.Models.Content
         string _row5Max;
         string _row5Min;
 
-        public Xamarin.Forms.Command ThresholdButtonCommand { get; set; }
+        public Microsoft.Maui.Controls.Command ThresholdButtonCommand { get; set; }
 
         public string ThresholdButtonText { get; set; }
         public string TableDescription { get; set; }
@@ -313,7 +313,7 @@ namespace Velrivel.Views.Models.Content
         {
             if (isHeartratePage)
             {
-                ThresholdButtonCommand = new Xamarin.Forms.Command(Heartrate_Clicked);
+                ThresholdButtonCommand = new Microsoft.Maui.Controls.Command(Heartrate_Clicked);
 
                 ThresholdButtonText = Translation["tests_hearthratebtn"];
             }
@@ -321,7 +321,7 @@ namespace Velrivel.Views.Models.Content
             {
                 ShowThresholdInfo = true;
 
-                ThresholdButtonCommand = new Xamarin.Forms.Command(AerobicThreshold_Clicked);
+                ThresholdButtonCommand = new Microsoft.Maui.Controls.Command(AerobicThreshold_Clicked);
 
                 ThresholdButtonText = Translation["tests_thresholdbtn"];
             }

@@ -10,7 +10,7 @@ using Velrivel.Views.Helper;
 using Velrivel.Views.Objects;
 using MobileCMS.Views;
 using MobileCMS_DTO;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 using static System.String;
 
 namespace Velrivel.Views.Models.Content

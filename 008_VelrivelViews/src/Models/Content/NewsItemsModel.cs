@@ -5,7 +5,7 @@ using Velrivel.Views.Pages;
 using Velrivel.Views.Pages.Custom;
 using Velrivel.Views.Pages.Detail;
 using MobileCMS_DTO.Objects;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace Velrivel.Views.Models.Content
 {

@@ -6,7 +6,7 @@ using Velrivel.Views.Objects;
 using Velrivel.Views.Objects.Singletons;
 using MobileCMS_DTO.Objects;
 using MobileCMSServiceReference;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace Velrivel.Views.Models.Content
 {

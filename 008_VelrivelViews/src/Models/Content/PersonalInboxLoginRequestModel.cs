@@ -12,9 +12,9 @@ using DataHelper = Velrivel.Core.PCL.DataHelper;
 using UserData = Velrivel.Core.PCL.UserData;
 using System.Collections.ObjectModel;
 using MobileCMSServiceReference;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 using System.Text.RegularExpressions;
-using Xamarin.Forms.Internals;
+using Microsoft.Maui.Controls.Internals;
 
 namespace Velrivel.Views.Models.Content
 {

@@ -1,7 +1,7 @@
 using System.Runtime.CompilerServices;
 using Velrivel.Core.PCL;
 using Velrivel.Models;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace Velrivel.Views.Models.Content
 {

@@ -4,7 +4,7 @@ namespace Velrivel.Views.Models.Content
     {
         #region Properties
 
-        public Xamarin.Forms.ResourceDictionary Resources { get; set; }
+        public Microsoft.Maui.Controls.ResourceDictionary Resources { get; set; }
 
         #endregion Properties
 

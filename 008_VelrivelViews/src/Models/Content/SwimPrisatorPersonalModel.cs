@@ -1,7 +1,7 @@
 using Velrivel.Views.Objects;
 using MobileCMS.Views;
 using MobileCMS_DTO.Objects;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace Velrivel.Views.Models.Content
 {

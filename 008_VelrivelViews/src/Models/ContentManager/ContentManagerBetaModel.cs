@@ -19,8 +19,8 @@ namespace Velrivel.Views.Models.ContentManager
     using System.Reflection;
     using System.Text;
     using System.Threading.Tasks;
-    using Xamarin.Essentials;
-    using Xamarin.Forms;
+    using Microsoft.Maui.ApplicationModel;
+    using Microsoft.Maui.Controls;
 
     public class ContentManagerBetaModel:BaseModel
     {

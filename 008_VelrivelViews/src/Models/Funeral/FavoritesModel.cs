@@ -7,7 +7,7 @@ using Velrivel.AppLogic.Base;
 using Velrivel.Views.Helper;
 using Velrivel.Views.Logic;
 using Velrivel.Views.Objects;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 using Velrivel.Views.Interfaces.Interface;
 
 namespace Velrivel.Views.Models.Funeral

@@ -9,7 +9,7 @@ using MobileCMSServiceReference;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace Velrivel.Views.Models.Generic
 {

@@ -4,7 +4,7 @@ using System.Threading.Tasks;
 using Velrivel.Scanning.Library.Entities;
 using Velrivel.Views.Helper;
 using Velrivel.Views.Interfaces;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 using Point = Velrivel.Scanning.Library.Entities.Point;
 
 namespace Velrivel.Views.Models.Generic

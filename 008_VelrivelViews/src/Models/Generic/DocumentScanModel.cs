@@ -24,7 +24,7 @@ using FFImageLoading.Svg.Forms;
 using Microsoft.AppCenter.Crashes;
 using PdfSharpCore.Drawing;
 using PdfSharpCore.Pdf;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace Velrivel.Views.Models.Generic
 {

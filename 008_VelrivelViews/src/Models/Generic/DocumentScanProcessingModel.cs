@@ -5,7 +5,7 @@ namespace Velrivel.Views.Models.Generic
     using Velrivel.Models;
     using Velrivel.Scanning.Library;
     using Velrivel.Views.Pages.Generic;
-    using Xamarin.Forms;
+    using Microsoft.Maui.Controls;
 
     /// <summary>
     /// Document scan processing model

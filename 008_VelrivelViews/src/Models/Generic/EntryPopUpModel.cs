@@ -1,7 +1,7 @@
 using Velrivel.Models;
 using Rg.Plugins.Popup.Services;
 using System;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace Velrivel.Views.Models.Generic
 {
@@ -44,7 +44,7 @@ namespace Velrivel.Views.Models.Generic
             {
                 Device.BeginInvokeOnMainThread(() =>
                 {
-                    Xamarin.Forms.Application.Current.MainPage.DisplayAlert(string.Empty, Translation["login_missingmessage"], Translation["generic_ok"]);
+                    Microsoft.Maui.Controls.Application.Current.MainPage.DisplayAlert(string.Empty, Translation["login_missingmessage"], Translation["generic_ok"]);
                 });
             }
         }

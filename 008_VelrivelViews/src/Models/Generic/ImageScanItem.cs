@@ -1,5 +1,5 @@
 using System.IO;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace Velrivel.Views.Models.Generic
 {

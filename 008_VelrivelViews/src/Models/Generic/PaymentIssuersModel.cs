@@ -10,7 +10,7 @@ namespace Velrivel.Views.Models.Generic
     using Velrivel.Core.PCL;
     using Velrivel.Views.Data.Loader;
     using MobileCMSServiceReference;
-    using Xamarin.Forms;
+    using Microsoft.Maui.Controls;
 
     /// <summary>
     /// Payment issuers model

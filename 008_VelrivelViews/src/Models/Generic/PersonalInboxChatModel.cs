@@ -16,7 +16,7 @@ using Velrivel.Views.Data.UI;
 using Velrivel.Views.Helper;
 using Velrivel.Views.Objects;
 using MobileCMSServiceReference;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace Velrivel.Views.Models.Generic
 {

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using Velrivel.AppLogic.Base;
 using Velrivel.Models;
 using Velrivel.Views.Data.Loader;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace Velrivel.Views.Models.Generic
 {
@@ -93,7 +93,7 @@ namespace Velrivel.Views.Models.Generic
 
         private async void ExecuteGoBack(object obj)
         {
-            var result = await Xamarin.Forms.Application.Current.MainPage.DisplayAlert(string.Empty, Translation["poll_reminder"], Translation["generic_yes"], Translation["generic_no"]);
+            var result = await Microsoft.Maui.Controls.Application.Current.MainPage.DisplayAlert(string.Empty, Translation["poll_reminder"], Translation["generic_yes"], Translation["generic_no"]);
             if (!result)
             {
                 App.LocalData.SetBool($"skip_poll_{PollId}", true);

@@ -1,6 +1,6 @@
 using Velrivel.Models;
 using Rg.Plugins.Popup.Pages;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace Velrivel.Views.Models.Generic
 {

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using MobileCMS_DTO.Objects;
 using System.Runtime.CompilerServices;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 using Velrivel.Views.Ui.Views;
 using Velrivel.AppLogic.Managers;
 using System.Xml.Serialization;

@@ -8,7 +8,7 @@ using Velrivel.Views.Helper;
 using Velrivel.Views.Interfaces;
 using MobileCMSServiceReference;
 using Velrivel.Views.Objects;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 using System.Linq;
 using System.Net;
 using System.Collections.Generic;

@@ -8,7 +8,7 @@ using Velrivel.Views.Logic;
 using Velrivel.Views.Objects;
 using MobileCMS_DTO.Objects;
 using MobileCMSServiceReference;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace Velrivel.Views.Models.Insurance
 {

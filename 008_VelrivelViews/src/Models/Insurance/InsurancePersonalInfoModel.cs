@@ -2,7 +2,7 @@ using MobileCMSServiceReference;
 using Velrivel.Views.Data.Loader;
 using System.IO;
 using System.Linq;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 using System.Collections.Generic;
 using Velrivel.Views.Objects;
 using Velrivel.AppLogic.Base;

@@ -6,8 +6,8 @@ using Velrivel.Views.Data.Loader;
 using Velrivel.Views.Interfaces;
 using Velrivel.Views.Objects;
 using MobileCMSServiceReference;
-using Xamarin.Forms;
-using Device = Xamarin.Forms.Device;
+using Microsoft.Maui.Controls;
+using Device = Microsoft.Maui.Controls.Device;
 
 namespace Velrivel.Views.Models.Insurance
 {

@@ -1,6 +1,6 @@
 using MobileCMSServiceReference;
 using System.Linq;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 using System.Collections.Generic;
 using Velrivel.Views.Objects;
 using Velrivel.Views.Logic;

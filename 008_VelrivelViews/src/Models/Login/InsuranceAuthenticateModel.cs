@@ -24,7 +24,7 @@ namespace Velrivel.Views.Models.Login
         /// </summary>
         /// <param name="section">The tile's configuration object.</param>
         /// <param name="pageToLoad">The page to load after login.</param>
-        public InsuranceAuthenticateModel(MobileCMS_DTO.Objects.AppSection section, Xamarin.Forms.Page pageToLoad)
+        public InsuranceAuthenticateModel(MobileCMS_DTO.Objects.AppSection section, Microsoft.Maui.Controls.Page pageToLoad)
         {
             Section = section;
             if (pageToLoad != null)
@@ -188,9 +188,9 @@ namespace Velrivel.Views.Models.Login
         /// Initializes this instance.
         /// </summary>
         /// <param name="pageToLoad">Page to load after login.</param>
-        private void Init(Xamarin.Forms.Page pageToLoad)
+        private void Init(Microsoft.Maui.Controls.Page pageToLoad)
         {
-            LoginCommand = new Xamarin.Forms.Command(() =>
+            LoginCommand = new Microsoft.Maui.Controls.Command(() =>
             {
                 if (LoginHelper.CheckFieldsFilled(UserValue, PassValue) || (this.HideSecondInput && !string.IsNullOrWhiteSpace(UserValue)))
                 {
@@ -207,8 +207,8 @@ namespace Velrivel.Views.Models.Login
                 }
                 else
                 {
-                    Xamarin.Forms.Device.BeginInvokeOnMainThread(async () => {
-                        await Xamarin.Forms.Application.Current.MainPage.DisplayAlert(string.Empty, Translation["login_missingmessage"], Translation["generic_ok"]);
+                    Microsoft.Maui.Controls.Device.BeginInvokeOnMainThread(async () => {
+                        await Microsoft.Maui.Controls.Application.Current.MainPage.DisplayAlert(string.Empty, Translation["login_missingmessage"], Translation["generic_ok"]);
                     });
                 }
             });
@@ -228,14 +228,14 @@ namespace Velrivel.Views.Models.Login
 
             if (error)
             {
-                Xamarin.Forms.Device.BeginInvokeOnMainThread(async () => {
-                    await Xamarin.Forms.Application.Current.MainPage.DisplayAlert(string.Empty, Translation["login_socialerror"], Translation["generic_ok"]);
+                Microsoft.Maui.Controls.Device.BeginInvokeOnMainThread(async () => {
+                    await Microsoft.Maui.Controls.Application.Current.MainPage.DisplayAlert(string.Empty, Translation["login_socialerror"], Translation["generic_ok"]);
                 });
             }
             else if (string.IsNullOrWhiteSpace(idString))
             {
-                Xamarin.Forms.Device.BeginInvokeOnMainThread(async () => {
-                    await Xamarin.Forms.Application.Current.MainPage.DisplayAlert(string.Empty, Translation["login_errormessage"], Translation["generic_ok"]);
+                Microsoft.Maui.Controls.Device.BeginInvokeOnMainThread(async () => {
+                    await Microsoft.Maui.Controls.Application.Current.MainPage.DisplayAlert(string.Empty, Translation["login_errormessage"], Translation["generic_ok"]);
                 });
             }
             else
@@ -255,7 +255,7 @@ namespace Velrivel.Views.Models.Login
 
                 UpdateThirdPartyData(idString, InsuranceLoader.GetThirdPartyType());
 
-                Xamarin.Forms.Device.BeginInvokeOnMainThread(() => {
+                Microsoft.Maui.Controls.Device.BeginInvokeOnMainThread(() => {
                     lastCallback?.Invoke();
                 });
             }

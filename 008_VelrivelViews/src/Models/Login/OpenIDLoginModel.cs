@@ -1,7 +1,7 @@
 using System;
 using MobileCMSServiceReference;
 using MobileCMS_DTO.Objects;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 using Velrivel.Views.Pages.Content;
 using Velrivel.AppLogic.Base;
 using Velrivel.Views.Data.Loader;

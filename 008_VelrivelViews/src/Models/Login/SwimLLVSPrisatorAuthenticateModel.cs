@@ -3,7 +3,7 @@ using Velrivel.Views.Helper;
 using MobileCMS_DTO.Objects;
 using Rg.Plugins.Popup.Services;
 using System;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace Velrivel.Views.Models.Login
 {

@@ -1,6 +1,6 @@
 using Velrivel.Models.Interfaces;
 using Velrivel.Views.Data.Loader;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace Velrivel.Views.Models.Menu
 {

@@ -11,7 +11,7 @@ namespace Velrivel.Views.Models.OnBoarding
     using Velrivel.Models;
     using Velrivel.Views.Data.Extensions;
     using Velrivel.Views.Pages.OnBoarding;
-    using Xamarin.Forms;
+    using Microsoft.Maui.Controls;
 
     /// <summary>
     /// The onboarding select languag model.

@@ -3,7 +3,7 @@ using System.Diagnostics;
 
 using Microsoft.AppCenter.Crashes;
 using Velrivel.AppLogic;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 using Velrivel.Views.Pages;
 using Velrivel.AppLogic.Base;
 using Velrivel.Views.Interfaces;
@@ -34,7 +34,7 @@ namespace Velrivel.Views.Models.OnBoarding
         /// The push button's background color.
         /// </summary>
         /// <value>The push button color.</value>
-        public Xamarin.Forms.Color PushButtonColor { get; set; }
+        public Microsoft.Maui.Graphics.Color PushButtonColor { get; set; }
 
         /// <summary>
         /// Whether the push button is clickable.

@@ -16,8 +16,8 @@ using Velrivel.Views.Pages.ChangePassword;
 using Velrivel.Views.Pages.Tour;
 using MobileCMS_DTO.Objects;
 using SignaturePad.Forms;
-using Xamarin.Forms;
-using Xamarin.Forms.Internals;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Internals;
 using XFShapeView;
 using LocalStorage = Velrivel.Views.Logic.LocalData.LocalStorage;
 

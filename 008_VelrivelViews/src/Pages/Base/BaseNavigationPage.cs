@@ -6,7 +6,7 @@ using Velrivel.AppLogic.Base;
 using Velrivel.Views.Helper;
 using MobileCMS_DTO.Objects;
 using Newtonsoft.Json;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace Velrivel.Views.Pages.Base
 {
@@ -28,7 +28,7 @@ namespace Velrivel.Views.Pages.Base
                 if (RootPage is Views.Base.BaseMenuPage)
                 {
 
-                    var items = Xamarin.Forms.Application.Current.MainPage.ToolbarItems;
+                    var items = Microsoft.Maui.Controls.Application.Current.MainPage.ToolbarItems;
                     items.Add(new ToolbarItem
                     {
                         Text = string.Empty,

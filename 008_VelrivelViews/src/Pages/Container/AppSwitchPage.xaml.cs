@@ -1,5 +1,5 @@
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
 using Velrivel.Views.Models.Container;
 
 namespace Velrivel.Views.Pages.Container

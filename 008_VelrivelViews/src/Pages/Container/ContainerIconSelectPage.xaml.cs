@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 using Velrivel.AppLogic.Base;
 using Velrivel.Views.Controls;

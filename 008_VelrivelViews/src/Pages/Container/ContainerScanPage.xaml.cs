@@ -1,8 +1,8 @@
 /*
  * Scan page that only loads its XAML and applies the shared container resources.
  */
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
 
 namespace Velrivel.Views.Pages.Container
 {

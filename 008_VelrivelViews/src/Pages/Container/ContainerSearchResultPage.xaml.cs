@@ -7,8 +7,8 @@ using Velrivel.Views.Helper;
 using Velrivel.Views.Interfaces;
 using Velrivel.Views.Models.Container;
 using Velrivel.Views.Pages.Container;
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
 
 namespace Velrivel.Views.Pages.Container
 {

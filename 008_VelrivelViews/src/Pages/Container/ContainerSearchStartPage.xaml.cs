@@ -13,8 +13,8 @@ using Velrivel.Views.Models.Container;
 using Velrivel.Views.Scanning;
 using ZXing.Net.Mobile.Forms;
 using MobileCMS_DTO.Objects;
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
 using Velrivel.AppLogic.Base;
 using Velrivel.Views.Pages.Container;
 

@@ -19,8 +19,8 @@ using Velrivel.Views.Logic;
 using Velrivel.Views.Models.Container;
 using Velrivel.Views.Pages.Container;
 using MobileCMSServiceReference;
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
 using MobileCMS_DTO.Objects;
 
 namespace Velrivel.Views.Pages.Container

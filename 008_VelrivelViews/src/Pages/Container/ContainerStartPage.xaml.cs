@@ -9,8 +9,8 @@ using Velrivel.Views.Controls;
 using Velrivel.Views.Models.Container;
 using Velrivel.Views.Pages.Container;
 using MobileCMS_DTO.Objects;
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
 using Velrivel.AppLogic.Base;
 
 

@@ -7,8 +7,8 @@ using Velrivel.Views.Logic;
 using Velrivel.Views.Models.Container;
 using MobileCMSServiceReference;
 using MobileCMS_DTO.Objects;
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
 using ZXing;
 using ZXing.Net.Mobile.Forms;
 

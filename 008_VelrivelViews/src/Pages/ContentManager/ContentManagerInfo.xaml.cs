@@ -2,8 +2,8 @@
  * Builds the info screen from its compiled XAML, hands the section and model to the base page,
  * then keeps the model.
  */
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
 using Velrivel.Views.Base;
 using Velrivel.Views.Models.ContentManager;
 using MobileCMS_DTO.Objects;

@@ -10,8 +10,8 @@ using System.Linq;
 using Velrivel.Views.Base;
 using Velrivel.Views.Models.Content;
 
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
 using Velrivel.Views.Data.Loader;
 using Velrivel.Views.Objects;
 using System.Collections.Generic;

@@ -3,7 +3,7 @@ using Velrivel.Views.Helper;
 using Velrivel.Views.Interfaces;
 using Velrivel.Views.Interfaces.Interface;
 using Velrivel.Views.Objects;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 using Velrivel.Views.Controls;
 using Velrivel.Views.Base;
 

@@ -5,7 +5,7 @@
  */
 using System;
 using Rg.Plugins.Popup.Services;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 using Velrivel.Views.Models.Content.WebView;
 
 namespace Velrivel.Views.Pages.Generic

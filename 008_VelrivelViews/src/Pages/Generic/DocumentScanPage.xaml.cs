@@ -5,7 +5,7 @@
  */
 using System;
 using Velrivel.Views.Models.Generic;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 using Velrivel.Views.Base;
 using FFImageLoading.Forms;
 

@@ -7,8 +7,8 @@ using FFImageLoading.Forms.CachedImageEvents;
 using Velrivel.Views.Base;
 using MobileCMS_DTO.Objects;
 using Velrivel.Views.Models.Generic;
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
 
 namespace Velrivel.Views.Pages.Generic
 {

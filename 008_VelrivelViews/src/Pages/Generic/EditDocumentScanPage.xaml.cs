@@ -15,8 +15,8 @@ using Velrivel.Views.Base;
 using Velrivel.Views.Models;
 using Velrivel.Views.Models.Generic;
 using Velrivel.Views.Objects;
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
 using MobileCMS_DTO.Objects;
 
 namespace Velrivel.Views.Pages.Generic

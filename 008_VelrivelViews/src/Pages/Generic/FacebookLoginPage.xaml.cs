@@ -3,7 +3,7 @@
  * for that section or pop back.
  */
 using MobileCMS_DTO.Objects;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 using Velrivel.Views.Base;
 using Velrivel.Views.Logic;
 using Velrivel.Views.Models.Content;

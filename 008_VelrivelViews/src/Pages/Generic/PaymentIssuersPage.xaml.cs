@@ -7,7 +7,7 @@ using System.Collections.Generic;
 using MobileCMSServiceReference;
 using Velrivel.Views.Models.Generic;
 
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 using Velrivel.Views.Base;
 using Velrivel.AppLogic.Base;
 using MobileCMS_DTO.Objects;

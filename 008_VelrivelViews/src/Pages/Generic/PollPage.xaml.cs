@@ -2,8 +2,8 @@
  * Poll page that binds to its model, passes the chosen picker option to the model as text, and
  * shows an alert when nothing is chosen.
  */
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
 using Velrivel.Views.Base;
 using Velrivel.Views.Models.Generic;
 

@@ -8,7 +8,7 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using Velrivel.Views.Models.Content;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 using Velrivel.AppLogic.Objects;
 using Velrivel.AppLogic.Interfaces;
 using Velrivel.AppLogic.Base;

@@ -7,8 +7,8 @@ using Velrivel.Views.Base;
 using Velrivel.Views.Models.Content;
 using Velrivel.Views.Objects.Singletons;
 using Velrivel.Views.Widgets;
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
 
 namespace Velrivel.Views.Pages.Generic
 {

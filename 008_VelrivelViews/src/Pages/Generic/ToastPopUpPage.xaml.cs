@@ -8,8 +8,8 @@ using System.Diagnostics;
 
 using Velrivel.Views.Models.Generic;
 
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
 
 using Rg.Plugins.Popup.Pages;
 using Rg.Plugins.Popup.Services;

@@ -3,7 +3,7 @@
  * context is set here.
  */
 using Velrivel.Views.Base;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls.Xaml;
 using Velrivel.Views.Models.Gym;
 using MobileCMS_DTO.Objects;
 

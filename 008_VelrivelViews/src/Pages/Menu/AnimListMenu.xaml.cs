@@ -7,8 +7,8 @@
  * matches its section's index.
  */
 using System;
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
 using System.Collections.ObjectModel;
 
 namespace Velrivel.Views.Pages.Menu

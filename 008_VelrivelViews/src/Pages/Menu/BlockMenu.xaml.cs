@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
 using MobileCMS_DTO.Objects;
 using Velrivel.Core.Interfaces;
 using Velrivel.AppLogic.Base;

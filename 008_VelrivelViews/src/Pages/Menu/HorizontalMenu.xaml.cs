@@ -1,6 +1,6 @@
 using System.Linq;
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
 using Velrivel.Core.Interfaces;
 using MobileCMS_DTO.Objects;
 using Velrivel.AppLogic.Base;

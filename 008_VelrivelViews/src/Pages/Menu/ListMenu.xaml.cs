@@ -1,6 +1,6 @@
 using System;
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
 using MobileCMS_DTO.Objects;
 using Velrivel.AppLogic.Base;
 using Velrivel.Views.Models;

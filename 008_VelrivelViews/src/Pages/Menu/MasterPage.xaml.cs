@@ -5,8 +5,8 @@
 using Velrivel.Views.Logic;
 using MobileCMS_DTO.Objects;
 using System;
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
 
 namespace Velrivel.Views.Pages.Menu
 {

@@ -1,4 +1,4 @@
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 using Velrivel.Views.Models;
 using Velrivel.AppLogic.Base;
 using Velrivel.Views.Base;

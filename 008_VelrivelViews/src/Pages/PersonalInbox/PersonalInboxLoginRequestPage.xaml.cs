@@ -8,8 +8,8 @@
  */
 using Velrivel.Views.Controls;
 using Velrivel.Views.Models.Content;
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
 using Velrivel.Views.Base;
 using MobileCMS_DTO.Objects;
 

@@ -6,8 +6,8 @@
 using Velrivel.Views.Models.Content;
 using Velrivel.Views.Base;
 using MobileCMS_DTO.Objects;
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
 using MobileCMS_DTO.Utils;
 
 namespace Velrivel.Views.Pages.PersonalInbox

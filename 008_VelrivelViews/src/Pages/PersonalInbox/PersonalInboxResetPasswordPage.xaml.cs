@@ -5,8 +5,8 @@
 using Velrivel.Views.Base;
 using Velrivel.Views.Logic;
 using Velrivel.Views.Models.Content;
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
 using MobileCMS_DTO.Objects;
 
 namespace Velrivel.Views.Pages.PersonalInbox

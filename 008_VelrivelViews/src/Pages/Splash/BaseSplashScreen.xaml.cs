@@ -9,9 +9,8 @@ using MobileCMS_DTO.Objects;
 using System;
 using System.IO;
 using System.Reflection;
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
-using Velrivel.Resources;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
 using Velrivel.Core.PCL;
 using FFImageLoading.Svg.Forms;
 

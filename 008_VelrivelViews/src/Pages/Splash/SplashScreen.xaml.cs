@@ -10,11 +10,10 @@ using System.Reflection;
 using System.Threading.Tasks;
 using Velrivel.AppLogic.Base;
 using Velrivel.Core.PCL;
-using Velrivel.Resources;
 using Velrivel.Views.Interfaces;
 using FFImageLoading.Svg.Forms;
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
 
 namespace Velrivel.Views.Pages.Splash
 {

@@ -1,8 +1,8 @@
 using System;
 using Velrivel.Views.Base;
 using Velrivel.Views.Models.Tour;
-using Xamarin.Essentials;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.ApplicationModel;
+using Microsoft.Maui.Controls.Xaml;
 
 namespace Velrivel.Views.Pages.Tour
 {

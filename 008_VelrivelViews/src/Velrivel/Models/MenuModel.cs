@@ -3,22 +3,17 @@ using MobileCMS_DTO.Objects;
 using System;
 using System.Linq;
 
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 using System.Collections.Generic;
 using FFImageLoading.Forms;
 using System.Collections.ObjectModel;
 using Velrivel.AppLogic.Base;
 using Velrivel.Views;
 using Velrivel.Views.Logic;
-using Velrivel.AppLogic.Call;
 using Velrivel.Views.Interfaces;
-using Velrivel.AppLogic.Service;
 using Velrivel.Core.PCL;
 using FFImageLoading;
 using FFImageLoading.Views;
-using Velrivel.AppLogic.Service.CMS;
-using Velrivel.AppLogic.Model;
-using Velrivel.Core.PCL.Network;
 using Velrivel.Core.PCL.Serializer;
 using static Velrivel.Core.PCL.Serializer.ObjectSerializer;
 using System.Globalization;
@@ -430,7 +425,7 @@ namespace Velrivel.Models
                 {
                     var page = await PageFactory.Get(section.Object);
                     if (page != null)
-                        await Xamarin.Forms.Application.Current.MainPage.Navigation.PushAsync(page);
+                        await Microsoft.Maui.Controls.Application.Current.MainPage.Navigation.PushAsync(page);
                 });
                 if (!string.IsNullOrEmpty(res))
                     await Navigation.NavigationStack.First().DisplayAlert(Translation["alert_generictitle"], res, Translation["generic_ok"]);

@@ -7,8 +7,8 @@ using Android.Content.PM;
 using Android.OS;
 using Android.Graphics;
 
-using Xamarin.Forms;
-using Xamarin.Forms.Platform.Android;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Compatibility.Platform.Android;
 using Android.Runtime;
 using Android.Content;
 
@@ -67,7 +67,7 @@ namespace Velrivel.App.Droid
 
             #endregion
 
-            //tell the Xamarin.Forms Resources to grab ids from 
+            //tell the Microsoft.Maui.Controls Resources to grab ids from 
             //this assembly (where this method exists)
             TabLayoutResource = Resource.Layout.Tabbar;
             ToolbarResource = Resource.Layout.Toolbar;
@@ -92,7 +92,7 @@ namespace Velrivel.App.Droid
             Velrivel.Droid.Implementations.CustomActivities.ContainerActivity.ActivityType = typeof(MainActivity);
             Velrivel.Droid.Helpers.RequestPermissionsHelper.Activity = this;
 
-            Xamarin.Forms.Forms.Init(this, bundle);
+            Microsoft.Maui.Controls.Compatibility.Forms.Init(this, bundle);
             Xamarin.FormsMaps.Init(this, bundle);
             Rg.Plugins.Popup.Popup.Init(this, bundle);
             FFImageLoading.Forms.Droid.CachedImageRenderer.Init(enableFastRenderer: true);

@@ -1,5 +1,5 @@
 using System;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace Velrivel.Core.PCL
 {
@@ -10,7 +10,7 @@ namespace Velrivel.Core.PCL
 			var array = rect.Split(',');
 			if (array.Length < 4)
 			{
-				return Color.Transparent;
+				return Colors.Transparent;
 			}
 
 			var r = Convert.ToDouble(array[0].Trim());
@@ -18,7 +18,7 @@ namespace Velrivel.Core.PCL
 			var b = Convert.ToDouble(array[2].Trim());
 			var a = Convert.ToDouble(array[3].Trim());
 
-			return new Color(r / 255, g / 255, b / 255, a / 255);
+			return new Color((float)(r / 255), (float)(g / 255), (float)(b / 255), (float)(a / 255));
 		}
 	}
 }

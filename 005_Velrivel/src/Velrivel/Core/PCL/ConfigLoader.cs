@@ -1,7 +1,7 @@
 using System;
 using Velrivel.Core.PCL.Serializer;
 using MobileCMS_DTO.Objects;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace Velrivel.Core.PCL
 {

@@ -13,7 +13,7 @@ using Velrivel.Droid.Implementations.CustomActivities;
 using Velrivel.Views.Helper;
 using Velrivel.Views.Interfaces;
 using Java.Lang;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 using System;
 
 
@@ -25,7 +25,7 @@ using Android.Webkit;
 
 using Android.Content;
 
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 
 namespace Velrivel.App.Droid.Implementations

@@ -27,8 +27,8 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using System.Threading.Tasks;
-using Xamarin.Forms;
-using Xamarin.Forms.Platform.Android;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Compatibility.Platform.Android;
 using static Android.Content.Res.Resources;
 using KeyguardManager = Android.App.KeyguardManager;
 using Application = Android.App.Application;
@@ -231,7 +231,7 @@ namespace Velrivel.App.Droid.Implementations
 
 		}
 
-		public System.IO.Stream GetColoredImage(System.IO.Stream image, Xamarin.Forms.Color color)
+		public System.IO.Stream GetColoredImage(System.IO.Stream image, Microsoft.Maui.Graphics.Color color)
 		{
             try
             {
@@ -299,7 +299,7 @@ namespace Velrivel.App.Droid.Implementations
         }
         public byte[] RotateImage(byte[] image, int angle = 90, bool rotationNeeded = false)
         {
-            string deviceManufacturer = Xamarin.Essentials.DeviceInfo.Manufacturer.ToLower();
+            string deviceManufacturer = Microsoft.Maui.ApplicationModel.DeviceInfo.Manufacturer.ToLower();
             Bitmap srcBmp = BitmapFactory.DecodeByteArray(image, 0, image.Length);
             srcBmp = Rotate(angle, srcBmp);
             MemoryStream ms = new MemoryStream();

@@ -10,7 +10,7 @@ using System.Threading.Tasks;
 using Velrivel.AppLogic.Media;
 using Velrivel.Droid.Implementations.CustomActivities;
 using Velrivel.Views;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 using Velrivel.Views.Interfaces;
 using Android.OS;
 

@@ -4,7 +4,7 @@ using Android.OS;
 using AndroidX.Core.App;
 using Velrivel.Droid.Implementations.CustomActivities;
 using Velrivel.Views.Interfaces;
-using Xamarin.Essentials;
+using Microsoft.Maui.ApplicationModel;
 
 namespace Velrivel.App.Droid.Implementations
 {

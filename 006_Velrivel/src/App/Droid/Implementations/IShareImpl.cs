@@ -12,8 +12,8 @@ using Velrivel.Droid.Implementations.CustomActivities;
 using Velrivel.Views;
 using Java.IO;
 using Java.Nio;
-using Xamarin.Forms;
-using Xamarin.Essentials;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.ApplicationModel;
 
 
 namespace Velrivel.App.Droid.Implementations

@@ -5,9 +5,9 @@ using Android.OS;
 using AndroidX.Core.View;
 using Velrivel.App.Droid.Renderers;
 using Velrivel.Views.Controls;
-using Xamarin.Forms;
-using Xamarin.Forms.Platform.Android;
-using Xamarin.Forms.Platform.Android.AppCompat;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Compatibility.Platform.Android;
+using Microsoft.Maui.Controls.Compatibility.Platform.Android.AppCompat;
 using AView = Android.Views.View;
 using CardView = Velrivel.Views.Controls.CardView;
 

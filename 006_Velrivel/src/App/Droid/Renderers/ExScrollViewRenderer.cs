@@ -1,5 +1,5 @@
 using Android.Content;
-using Xamarin.Forms.Platform.Android;
+using Microsoft.Maui.Controls.Compatibility.Platform.Android;
 
 namespace Velrivel.App.Droid.Renderers
 {

@@ -2,7 +2,7 @@ using Velrivel.Views.Helper;
 using ParentCom.Rest.Client;
 using System;
 using System.Globalization;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace Velrivel.Views.Data.Convert.Rest
 {

@@ -2,7 +2,7 @@ using MobileCMSServiceReference;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace Velrivel.Views.Models.Container.Style3
 {

@@ -3,7 +3,7 @@ using ParentCom.Rest.Client;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 using MobileCMSServiceReference;
 using System.Threading.Tasks;
 using Velrivel.Views.Helper;

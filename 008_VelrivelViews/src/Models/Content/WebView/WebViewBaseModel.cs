@@ -1,5 +1,5 @@
 using Velrivel.Models;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace Velrivel.Views.Models.Content.WebView
 {

@@ -6,7 +6,7 @@ using Velrivel.Core.PCL.Services;
 using Velrivel.Models;
 using MobileCMS_DTO.CollectionRequest;
 using MobileCMS_DTO.Objects;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace Velrivel.Views.Models.Custom.PrisatorWebshop
 {

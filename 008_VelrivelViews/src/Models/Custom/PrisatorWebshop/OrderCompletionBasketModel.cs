@@ -7,7 +7,7 @@ using MobileCMSServiceReference;
 using System;
 using System.Collections.ObjectModel;
 using System.Linq;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace Velrivel.Views.Models.Custom.PrisatorWebshop
 {

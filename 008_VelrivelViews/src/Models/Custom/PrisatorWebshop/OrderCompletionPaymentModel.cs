@@ -24,7 +24,7 @@ using Velrivel.AppLogic.Base;
 using Velrivel.Core.PCL;
 using Velrivel.Views.Data.Loader;
 using Velrivel.Views.Objects.Payment;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 using Velrivel.Views.Pages.Detail.Swim;
 using Velrivel.Views.Models.Swim;
 using MobileCMS_DTO.Objects;

@@ -11,7 +11,7 @@ using MobileCMS_DTO.Accounts;
 using MobileCMSServiceReference;
 using Velrivel.AppLogic;
 using Velrivel.AppLogic.Base;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace Velrivel.Views.Models.Generic.Chat
 {

@@ -10,7 +10,7 @@ using Velrivel.Models;
 using Velrivel.Views.Data.Loader;
 using Velrivel.Views.Pages.Generic;
 using Velrivel.Views.Services;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace Velrivel.Views.Models.Generic.Chat
 {

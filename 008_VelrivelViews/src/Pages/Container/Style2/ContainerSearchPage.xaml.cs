@@ -1,5 +1,5 @@
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
 
 namespace Velrivel.Views.Pages.Container.Style2
 {

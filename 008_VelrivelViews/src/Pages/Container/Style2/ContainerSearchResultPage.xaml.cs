@@ -2,8 +2,8 @@
  * Page that binds its XAML to the passed-in model, hides the navigation bar, and asks the model to
  * load data each time the page appears.
  */
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
 
 using Velrivel.Views.Models.Container.Style2;
 

@@ -2,8 +2,8 @@
  * Shows the container setup screen without a navigation bar and binds it to a model built from the
  * given item.
  */
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
 using Velrivel.Views.Models.Container;
 using Velrivel.Views.Models.Container.Style2;
 

@@ -2,8 +2,8 @@
  * Makes one model the binding context that feeds the page's text, colors, images and commands,
  * then hides the navigation bar.
  */
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
 
 using Velrivel.Views.Models.Container.Style2;
 

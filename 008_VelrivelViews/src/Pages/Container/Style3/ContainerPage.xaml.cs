@@ -1,7 +1,7 @@
 using System;
 using System.Threading.Tasks;
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
 using Velrivel.Views.Models.Container.Style3;
 
 namespace Velrivel.Views.Pages.Container.Style3

@@ -2,8 +2,8 @@ using System.Collections.Generic;
 using Velrivel.Views.Controls;
 using Velrivel.Views.Models.Container.Style3;
 using FFImageLoading.Forms;
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
 
 namespace Velrivel.Views.Pages.Container.Style3
 {

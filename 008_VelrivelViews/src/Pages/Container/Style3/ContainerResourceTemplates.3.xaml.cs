@@ -1,7 +1,7 @@
 using System;
 using Velrivel.Views.Controls;
-using Xamarin.Forms;
-using Xamarin.Forms.Internals;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Internals;
 
 namespace Velrivel.Views.Pages.Container.Style3
 {

@@ -4,10 +4,10 @@ using System.Reflection;
 using Velrivel.Views.Controls;
 using Velrivel.Views.Data.MarkupExtensions;
 using FFImageLoading.Forms;
-using Xamarin.Forms;
-using Xamarin.Forms.Internals;
-using Xamarin.Forms.Xaml;
-using Xamarin.Forms.Xaml.Internals;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Internals;
+using Microsoft.Maui.Controls.Xaml;
+using Microsoft.Maui.Controls.Xaml.Internals;
 
 namespace Velrivel.Views.Pages.Container.Style3
 {

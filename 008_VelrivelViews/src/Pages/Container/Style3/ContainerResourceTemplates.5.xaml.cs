@@ -1,7 +1,7 @@
 using Velrivel.Views.Controls;
 using Velrivel.Views.Logic.Converter;
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
 
 namespace Velrivel.Views.Pages.Container.Style3
 {

@@ -1,12 +1,12 @@
 using Velrivel.Views.Controls;
 using FFImageLoading.Forms;
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
 
 namespace Velrivel.Views.Pages.Container.Style3
 {
 	[XamlFilePath("Pages/Container/Style3/ContainerResourceTemplates.xaml")]
-	public partial class ContainerResourceTemplates : global::Xamarin.Forms.ResourceDictionary
+	public partial class ContainerResourceTemplates : global::Microsoft.Maui.Controls.ResourceDictionary
 	{
 		private object LoadPushNotificationTemplate()
 		{

@@ -1,11 +1,11 @@
 using Velrivel.Views.Controls;
 using Velrivel.Views.Data.MarkupExtensions;
 using FFImageLoading.Forms;
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
 
 namespace Velrivel.Views.Pages.Container.Style3 {
-    public partial class ContainerResourceTemplates : global::Xamarin.Forms.ResourceDictionary {
+    public partial class ContainerResourceTemplates : global::Microsoft.Maui.Controls.ResourceDictionary {
 
         private StackLayout CreateAppLogoChooser() {
             var mainStack = new StackLayout {

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using FFImageLoading.Forms;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 using Velrivel.Views.Controls;
 
 namespace Velrivel.Views.Pages.Container.Style3 {

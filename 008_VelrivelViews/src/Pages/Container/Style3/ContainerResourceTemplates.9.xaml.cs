@@ -5,7 +5,7 @@ using Velrivel.Views.Controls;
 using Velrivel.Views.Helper;
 using FFImageLoading.Forms;
 using MobileCMSServiceReference;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace Velrivel.Views.Pages.Container.Style3
 {

@@ -8,7 +8,7 @@ using Velrivel.Views.Helper;
 using Velrivel.Views.Models.Custom.PrisatorWebshop;
 using MobileCMS_DTO.Objects;
 using System;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace Velrivel.Views.Pages.Custom.PrisatorWebshop
 {

@@ -8,8 +8,8 @@ using Velrivel.Views.Helper;
 using Velrivel.Views.Models.Custom.PrisatorWebshop;
 using Velrivel.Views.Pages.Base;
 using MobileCMS_DTO.Objects;
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
 using MobileCMSServiceReference;
 using System.ServiceModel;
 

@@ -9,7 +9,7 @@ using Velrivel.Views.Helper;
 using Velrivel.Views.Models.Custom.PrisatorWebshop;
 using MobileCMS_DTO;
 using MobileCMS_DTO.Objects;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 using XamarinLib;
 
 namespace Velrivel.Views.Pages.Custom.PrisatorWebshop

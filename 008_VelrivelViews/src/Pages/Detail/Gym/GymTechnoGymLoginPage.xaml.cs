@@ -7,7 +7,7 @@ using Velrivel.Models;
 using Velrivel.Views.Base;
 using Velrivel.Views.Models.Content;
 using MobileCMS_DTO.Objects;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace Velrivel.Views.Pages.Detail.Gym
 {

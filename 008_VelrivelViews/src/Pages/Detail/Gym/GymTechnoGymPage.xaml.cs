@@ -11,8 +11,8 @@ using Microcharts;
 using Velrivel.Views.Base;
 using Velrivel.Views.Models.Content;
 
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
 
 using SkiaSharp;
 using Velrivel.AppLogic.Base;

@@ -4,8 +4,8 @@
  */
 using Velrivel.Views.Base;
 using Velrivel.Views.Models.Insurance;
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
 
 namespace Velrivel.Views.Pages.Detail.Insurance
 {

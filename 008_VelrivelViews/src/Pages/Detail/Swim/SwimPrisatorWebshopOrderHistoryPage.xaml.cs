@@ -5,8 +5,8 @@
 using Velrivel.Views.Base;
 using Velrivel.Views.Controls;
 using Velrivel.Views.Models.Swim;
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
 
 namespace Velrivel.Views.Pages.Detail.Swim
 {

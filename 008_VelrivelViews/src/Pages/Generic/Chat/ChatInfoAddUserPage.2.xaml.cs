@@ -20,7 +20,7 @@ using Newtonsoft.Json;
 using MiteVo.Rest.ApiForms.Messages;
 using SkiaSharp;
 using SkiaSharp.Extended.Svg;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace Velrivel.Views.Pages.Generic.Chat
 {
@@ -28,7 +28,7 @@ namespace Velrivel.Views.Pages.Generic.Chat
 	{
 		private void InitializeComponent()
 		{
-			SetValue(Xamarin.Forms.PlatformConfiguration.iOSSpecific.Page.UseSafeAreaProperty, true);
+			SetValue(Microsoft.Maui.Controls.PlatformConfiguration.iOSSpecific.Page.UseSafeAreaProperty, true);
 			Padding = new Thickness(0);
 
 			MainStack = new StackLayout { StyleId = "MainStack" };

@@ -2,8 +2,8 @@ using Velrivel.AppLogic.Util;
 using Velrivel.Forms;
 using Velrivel.Views.Base;
 using Velrivel.Views.Controls;
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
 
 namespace Velrivel.Views.Pages.Generic.Chat
 {

@@ -7,10 +7,10 @@ using Velrivel.Views.Data.MarkupExtensions;
 
 using FFImageLoading.Forms;
 
-using Xamarin.Forms;
-using Xamarin.Forms.Internals;
-using Xamarin.Forms.Xaml;
-using Xamarin.Forms.Xaml.Internals;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Internals;
+using Microsoft.Maui.Controls.Xaml;
+using Microsoft.Maui.Controls.Xaml.Internals;
 
 namespace Velrivel.Views.Pages.Generic.Chat
 {
@@ -34,8 +34,8 @@ namespace Velrivel.Views.Pages.Generic.Chat
                     var selectionCircle = new ExFrame();
                     var selectionFill = new ExFrame();
 
-                    var nameScope = new Xamarin.Forms.Internals.NameScope();
-                    Xamarin.Forms.Internals.NameScope.SetNameScope(frame, nameScope);
+                    var nameScope = new Microsoft.Maui.Controls.Internals.NameScope();
+                    Microsoft.Maui.Controls.Internals.NameScope.SetNameScope(frame, nameScope);
                     ((INameScope)nameScope).RegisterName("CollapseIcon", collapseIcon);
                     if (collapseIcon.StyleId == null)
                         collapseIcon.StyleId = "CollapseIcon";
@@ -203,11 +203,11 @@ namespace Velrivel.Views.Pages.Generic.Chat
 
                     var namespaces = new XmlNamespaceResolver();
                     namespaces.Add("base", "clr-namespace:Velrivel.Views.Base");
-                    namespaces.Add("", "http://xamarin.com/schemas/2014/forms");
+                    namespaces.Add("", "http://schemas.microsoft.com/dotnet/2021/maui");
                     namespaces.Add("x", "http://schemas.microsoft.com/winfx/2009/xaml");
                     namespaces.Add("controls", "clr-namespace:Velrivel.Views.Controls");
                     namespaces.Add("ext", "clr-namespace:Velrivel.Views.Data.MarkupExtensions");
-                    namespaces.Add("ios", "clr-namespace:Xamarin.Forms.PlatformConfiguration.iOSSpecific;assembly=Xamarin.Forms.Core");
+                    namespaces.Add("ios", "clr-namespace:Microsoft.Maui.Controls.PlatformConfiguration.iOSSpecific;assembly=Microsoft.Maui.Controls");
                     serviceProvider.Add(typeof(IXamlTypeResolver), new XamlTypeResolver(namespaces, typeof(xc).GetTypeInfo().Assembly));
                     serviceProvider.Add(typeof(IXmlLineInfoProvider), new XmlLineInfoProvider(new XmlLineInfo(line, column)));
                     return serviceProvider;

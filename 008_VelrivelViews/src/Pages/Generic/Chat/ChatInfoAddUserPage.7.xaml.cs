@@ -1,6 +1,6 @@
 using Velrivel.Views.Base;
 using Velrivel.Views.Controls;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace Velrivel.Views.Pages.Generic.Chat
 {

@@ -6,9 +6,9 @@ using Velrivel.Views.Base;
 using Velrivel.Views.Controls;
 using Velrivel.Views.Data.MarkupExtensions;
 using FFImageLoading.Forms;
-using Xamarin.Forms;
-using Xamarin.Forms.Internals;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Internals;
+using Microsoft.Maui.Controls.Xaml;
 
 namespace Velrivel.Views.Pages.Generic.Chat
 {

@@ -4,8 +4,8 @@ using Velrivel.Resources;
 using Velrivel.Core;
 using Velrivel.Views.Models.Generic.Chat;
 using MobileCMS_DTO.Objects;
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
 
 namespace Velrivel.Views.Pages.Generic.Chat
 { 

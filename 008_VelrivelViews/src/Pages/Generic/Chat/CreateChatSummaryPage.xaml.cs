@@ -2,8 +2,8 @@ using Velrivel.Views.Base;
 using Velrivel.Views.Models.Generic.Chat;
 using MobileCMS_DTO.Objects;
 using System.ComponentModel;
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
 
 namespace Velrivel.Views.Pages.Generic.Chat
 {

@@ -3,8 +3,8 @@ using Velrivel.Views.Base;
 using Velrivel.Views.Controls;
 using Velrivel.Views.Data.MarkupExtensions;
 using FFImageLoading.Forms;
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
 
 namespace Velrivel.Views.Pages.Generic.Chat
 {

@@ -5,10 +5,10 @@ namespace Velrivel.Views.Pages.Generic.Chat
     {
             private void __InitComponentRuntime()
             {
-                Xamarin.Forms.Xaml.Extensions.LoadFromXaml(this, typeof (global::Velrivel.Views.Pages.Generic.Chat.CreateChatV2Page));
-                MainStack = global::Xamarin.Forms.NameScopeExtensions.FindByName<global::Xamarin.Forms.Grid>(this, "MainStack");
-                TeachersView = global::Xamarin.Forms.NameScopeExtensions.FindByName<global::Velrivel.Views.Controls.ExScrollView>(this, "TeachersView");
-                ParentScrollView = global::Xamarin.Forms.NameScopeExtensions.FindByName<global::Velrivel.Views.Controls.ExScrollView>(this, "ParentScrollView");
+                Microsoft.Maui.Controls.Xaml.Extensions.LoadFromXaml(this, typeof (global::Velrivel.Views.Pages.Generic.Chat.CreateChatV2Page));
+                MainStack = global::Microsoft.Maui.Controls.NameScopeExtensions.FindByName<global::Microsoft.Maui.Controls.Grid>(this, "MainStack");
+                TeachersView = global::Microsoft.Maui.Controls.NameScopeExtensions.FindByName<global::Velrivel.Views.Controls.ExScrollView>(this, "TeachersView");
+                ParentScrollView = global::Microsoft.Maui.Controls.NameScopeExtensions.FindByName<global::Velrivel.Views.Controls.ExScrollView>(this, "ParentScrollView");
             }
 
             private sealed partial class TeacherGroupTemplate
@@ -22,64 +22,64 @@ namespace Velrivel.Views.Pages.Generic.Chat
 
                 internal object LoadDataTemplate()
                 {
-                    var labelTemplate = new global::Xamarin.Forms.DataTemplate();
-                    var teacherTemplate = new global::Xamarin.Forms.DataTemplate();
-                    var teacherList = new global::Xamarin.Forms.StackLayout();
+                    var labelTemplate = new global::Microsoft.Maui.Controls.DataTemplate();
+                    var teacherTemplate = new global::Microsoft.Maui.Controls.DataTemplate();
+                    var teacherList = new global::Microsoft.Maui.Controls.StackLayout();
                     var teacherFrame = new global::Velrivel.Views.Controls.ExFrame();
                     var collapseView = new global::Velrivel.Views.Controls.CollapseView();
                     var separator = new global::Velrivel.Views.Controls.ExFrame();
-                    var groupStack = new global::Xamarin.Forms.StackLayout();
+                    var groupStack = new global::Microsoft.Maui.Controls.StackLayout();
 
-                    var nameScope = new global::Xamarin.Forms.Internals.NameScope();
-                    global::Xamarin.Forms.Internals.NameScope.SetNameScope(groupStack, nameScope);
-                    ((global::Xamarin.Forms.Internals.INameScope)nameScope).RegisterName("CollapseView", collapseView);
+                    var nameScope = new global::Microsoft.Maui.Controls.Internals.NameScope();
+                    global::Microsoft.Maui.Controls.Internals.NameScope.SetNameScope(groupStack, nameScope);
+                    ((global::Microsoft.Maui.Controls.Internals.INameScope)nameScope).RegisterName("CollapseView", collapseView);
                     if (collapseView.StyleId == null)
                     {
                         collapseView.StyleId = "CollapseView";
                     }
 
-                    groupStack.Orientation = global::Xamarin.Forms.StackOrientation.Vertical;
-                    groupStack.HorizontalOptions = global::Xamarin.Forms.LayoutOptions.FillAndExpand;
-                    groupStack.VerticalOptions = global::Xamarin.Forms.LayoutOptions.StartAndExpand;
+                    groupStack.Orientation = global::Microsoft.Maui.Controls.StackOrientation.Vertical;
+                    groupStack.HorizontalOptions = global::Microsoft.Maui.Controls.LayoutOptions.FillAndExpand;
+                    groupStack.VerticalOptions = global::Microsoft.Maui.Controls.LayoutOptions.StartAndExpand;
 
-                    collapseView.SetBinding(global::Velrivel.Views.Controls.CollapseView.LabelProperty, new global::Xamarin.Forms.Binding("GroupName"));
-                    collapseView.SetBinding(global::Velrivel.Views.Controls.CollapseView.SubLabelProperty, new global::Xamarin.Forms.Binding("TeacherCount"));
+                    collapseView.SetBinding(global::Velrivel.Views.Controls.CollapseView.LabelProperty, new global::Microsoft.Maui.Controls.Binding("GroupName"));
+                    collapseView.SetBinding(global::Velrivel.Views.Controls.CollapseView.SubLabelProperty, new global::Microsoft.Maui.Controls.Binding("TeacherCount"));
 
                     var groupLabel = new GroupLabelTemplate
                     {
                         parentValues = CombineParentValues(parentValues, labelTemplate, collapseView, groupStack),
                         root = root
                     };
-                    ((global::Xamarin.Forms.Internals.IDataTemplate)labelTemplate).LoadTemplate = groupLabel.LoadDataTemplate;
+                    ((global::Microsoft.Maui.Controls.Internals.IDataTemplate)labelTemplate).LoadTemplate = groupLabel.LoadDataTemplate;
                     collapseView.SetValue(global::Velrivel.Views.Controls.CollapseView.LabelTemplateProperty, labelTemplate);
 
                     teacherFrame.HasShadow = false;
-                    teacherFrame.Padding = new global::Xamarin.Forms.Thickness(0);
-                    teacherFrame.Margin = new global::Xamarin.Forms.Thickness(0);
-                    teacherFrame.SetBinding(global::Xamarin.Forms.BindableObject.BindingContextProperty, new global::Xamarin.Forms.Binding("BindingContext", source: collapseView));
+                    teacherFrame.Padding = new global::Microsoft.Maui.Thickness(0);
+                    teacherFrame.Margin = new global::Microsoft.Maui.Thickness(0);
+                    teacherFrame.SetBinding(global::Microsoft.Maui.Controls.BindableObject.BindingContextProperty, new global::Microsoft.Maui.Controls.Binding("BindingContext", source: collapseView));
 
-                    teacherList.Orientation = global::Xamarin.Forms.StackOrientation.Vertical;
-                    teacherList.SetBinding(global::Xamarin.Forms.BindableLayout.ItemsSourceProperty, new global::Xamarin.Forms.Binding("Teachers"));
+                    teacherList.Orientation = global::Microsoft.Maui.Controls.StackOrientation.Vertical;
+                    teacherList.SetBinding(global::Microsoft.Maui.Controls.BindableLayout.ItemsSourceProperty, new global::Microsoft.Maui.Controls.Binding("Teachers"));
 
                     var teacherItem = new TeacherItemTemplate
                     {
                         parentValues = CombineParentValues(parentValues, teacherTemplate, teacherList, teacherFrame, collapseView, groupStack),
                         root = root
                     };
-                    ((global::Xamarin.Forms.Internals.IDataTemplate)teacherTemplate).LoadTemplate = teacherItem.LoadDataTemplate;
-                    global::Xamarin.Forms.BindableLayout.SetItemTemplate(teacherList, teacherTemplate);
+                    ((global::Microsoft.Maui.Controls.Internals.IDataTemplate)teacherTemplate).LoadTemplate = teacherItem.LoadDataTemplate;
+                    global::Microsoft.Maui.Controls.BindableLayout.SetItemTemplate(teacherList, teacherTemplate);
 
                     teacherFrame.Content = teacherList;
                     collapseView.SetValue(global::Velrivel.Views.Controls.CollapseView.ExpandedViewProperty, teacherFrame);
                     groupStack.Children.Add(collapseView);
 
                     separator.HasShadow = false;
-                    separator.HorizontalOptions = global::Xamarin.Forms.LayoutOptions.FillAndExpand;
+                    separator.HorizontalOptions = global::Microsoft.Maui.Controls.LayoutOptions.FillAndExpand;
                     separator.CornerRadius = 0f;
-                    separator.VerticalOptions = global::Xamarin.Forms.LayoutOptions.Start;
-                    separator.Padding = new global::Xamarin.Forms.Thickness(0);
+                    separator.VerticalOptions = global::Microsoft.Maui.Controls.LayoutOptions.Start;
+                    separator.Padding = new global::Microsoft.Maui.Thickness(0);
                     separator.HeightRequest = 1;
-                    separator.BackgroundColor = global::Xamarin.Forms.Color.FromRgb(236, 236, 242);
+                    separator.BackgroundColor = global::Microsoft.Maui.Graphics.Color.FromRgb(236, 236, 242);
                     groupStack.Children.Add(separator);
 
                     return groupStack;

@@ -17,9 +17,9 @@ using Velrivel.Views.Pages.Generic.ClassPages;
 using Velrivel;
 using MobileCMSServiceReference;
 using Newtonsoft.Json;
-using Xamarin.Essentials;
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.ApplicationModel;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
 using Velrivel.Core.WebServices.Velrivel;
 using Velrivel.Core.Platform.Storage.MediaStorage.v1;
 using Velrivel.Core.ImageCompressor;
@@ -31,7 +31,7 @@ using Newtonsoft.Json.Linq;
 using Velrivel.Views.Controls;
 using Velrivel.Views.Data.MarkupExtensions;
 using FFImageLoading.Forms;
-using Xamarin.Forms.Internals;
+using Microsoft.Maui.Controls.Internals;
 
 namespace Velrivel.Views.Pages.Generic.Chat
 {

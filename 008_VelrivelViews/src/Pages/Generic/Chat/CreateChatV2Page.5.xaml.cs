@@ -4,8 +4,8 @@ using Velrivel.Utils;
 using Velrivel.Views.Base;
 using Velrivel.Views.Pages.Generic.Agreements;
 using Rg.Plugins.Popup.Extensions;
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
 
 namespace Velrivel.Views.Pages.Generic.Chat
 {

@@ -1,8 +1,8 @@
 using System;
 using Velrivel.Views.Base;
 using Velrivel.Views.Controls;
-using Xamarin.Forms;
-using Xamarin.Forms.Internals;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Internals;
 
 namespace Velrivel.Views.Pages.Generic.Chat
 {

@@ -11,9 +11,9 @@ using FFImageLoading.Forms;
 using Rg.Plugins.Popup.Services;
 using System;
 using System.Net.Http;
-using Xamarin.Forms;
-using Xamarin.Forms.Internals;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Internals;
+using Microsoft.Maui.Controls.Xaml;
 
 namespace Velrivel.Views.Pages.Generic.Chat
 {

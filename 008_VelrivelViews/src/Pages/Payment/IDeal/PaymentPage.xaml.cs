@@ -5,8 +5,8 @@
 using MobileCMS_DTO.Objects;
 using Velrivel.Views.Base;
 using Velrivel.Views.Models.Payment.IDeal;
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
 
 namespace Velrivel.Views.Pages.Payment.IDeal
 {

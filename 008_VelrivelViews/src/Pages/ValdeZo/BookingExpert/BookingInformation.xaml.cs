@@ -5,8 +5,8 @@
 using Velrivel.Views.Base;
 using MobileCMS_DTO.Objects;
 using MobileCMSServiceReference;
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
 
 namespace Velrivel.Views.Pages.ValdeZo.BookingExpert
 {

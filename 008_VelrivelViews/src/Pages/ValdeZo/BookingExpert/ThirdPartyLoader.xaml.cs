@@ -2,8 +2,8 @@ using Velrivel.Views.Base;
 using Velrivel.Views.Models.ValdeZo.BookingExpert;
 using MobileCMS_DTO;
 using MobileCMS_DTO.Objects;
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
 
 namespace Velrivel.Views.Pages.ValdeZo.BookingExpert
 {

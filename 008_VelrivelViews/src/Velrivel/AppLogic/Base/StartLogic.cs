@@ -4,7 +4,6 @@ using System.Diagnostics;
 using System.Linq;
 using System.Threading.Tasks;
 using Velrivel.AppLogic.Base;
-using Velrivel.AppLogic.Models.Content;
 using Velrivel.Core.PCL;
 using Velrivel.Core.PCL.Serializer;
 using Velrivel.Forms;
@@ -15,9 +14,8 @@ using Velrivel.Views.Models.Container;
 using Velrivel.Views.Pages.Base;
 using Velrivel.Views.Pages.Container;
 using Velrivel.Views.Pages.Splash;
-using Velrivel.Views.Pages.TabBar;
 using MobileCMSServiceReference;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace Velrivel.AppLogic.Base
 {
@@ -78,12 +76,12 @@ namespace Velrivel.AppLogic.Base
                 App.LocalData.SetIntWithoutPrefix("AppUpgrade", oldContainerApp.AppId);
 
                 //delete
-                if (Xamarin.Forms.Device.RuntimePlatform == Xamarin.Forms.Device.iOS)
+                if (Microsoft.Maui.Controls.Device.RuntimePlatform == Microsoft.Maui.Controls.Device.iOS)
                 {
                     Velrivel.Views.Interfaces.Interface.File.Delete("appconfig.xml");
                 }
 
-                if (Xamarin.Forms.Device.RuntimePlatform == Xamarin.Forms.Device.Android)
+                if (Microsoft.Maui.Controls.Device.RuntimePlatform == Microsoft.Maui.Controls.Device.Android)
                 {
                     App.LocalData.SetStringWithoutPrefix("fileNameAppConfig", "");
                 }
@@ -158,7 +156,7 @@ namespace Velrivel.AppLogic.Base
                                     taskSource.SetResult(config);
 
                                     StartLogic startLogic = new StartLogic();
-                                    Xamarin.Forms.Application.Current.MainPage = startLogic.GetFirstPage(false);
+                                    Microsoft.Maui.Controls.Application.Current.MainPage = startLogic.GetFirstPage(false);
                                 });
 
                                 Device.BeginInvokeOnMainThread(moveMainPage);
@@ -172,9 +170,9 @@ namespace Velrivel.AppLogic.Base
 
                         ContainerLogic containerLogic = new ContainerLogic(containerItem);
 
-                        if (Xamarin.Forms.Device.RuntimePlatform == Xamarin.Forms.Device.iOS)
+                        if (Microsoft.Maui.Controls.Device.RuntimePlatform == Microsoft.Maui.Controls.Device.iOS)
                             containerLogic.SaveGraphicsiOS(move);
-                        else if (Xamarin.Forms.Device.RuntimePlatform == Xamarin.Forms.Device.Android)
+                        else if (Microsoft.Maui.Controls.Device.RuntimePlatform == Microsoft.Maui.Controls.Device.Android)
                             containerLogic.SaveGraphicsAndroid(move);
 
 

@@ -3,8 +3,8 @@ using Android.Graphics;
 using Velrivel.App.Base;
 using Velrivel.AppLogic.Base;
 using Velrivel.Views.Interfaces;
-using Xamarin.Forms;
-using Xamarin.Forms.Platform.Android.AppCompat;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Compatibility.Platform.Android.AppCompat;
 using Toolbar = Android.Support.V7.Widget.Toolbar;
 using Android.Content;
 using Android.App;
@@ -35,7 +35,7 @@ namespace Velrivel.App.Droid.Renderers
 
         #region Methods
 
-        protected override void OnElementChanged(Xamarin.Forms.Platform.Android.ElementChangedEventArgs<NavigationPage> e)
+        protected override void OnElementChanged(Microsoft.Maui.Controls.Compatibility.Platform.Android.ElementChangedEventArgs<NavigationPage> e)
         {
             base.OnElementChanged(e);
 

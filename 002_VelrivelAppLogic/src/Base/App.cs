@@ -1,0 +1,101 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Microsoft.Maui.Controls;
+using MobileCMS_DTO;
+using MobileCMS_DTO.GenericObjects;
+using MobileCMS_DTO.Objects;
+
+namespace Velrivel.AppLogic.Base
+{
+	/// <summary>
+	/// Static entry to the running app: its config and resources (I), the config logic, local data,
+	/// colour settings and the selected branch.
+	/// </summary>
+	public class App
+	{
+		public static App I { get; } = new App();
+		public static AppLogicData Logic { get; } = new AppLogicData();
+		public static LocalData LocalData { get; } = new LocalData();
+		public static Settings Settings { get; } = new Settings();
+		public static AppBranchData BranchData { get; } = new AppBranchData();
+		public static Application Current => Application.Current;
+
+		public AppConfig Config { get; set; }
+		public ResourceDictionary Resources { get; set; }
+	}
+
+	public class AppLogicData
+	{
+		public bool IsContainer { get; set; }
+		public bool IsiPhoneX { get; set; }
+
+		KeyValue Find(string key) => App.I.Config?.AppSettings?.FirstOrDefault(s => s.Key == key);
+
+		public string GetValue(string key, string defaultValue = null) => Find(key)?.Value ?? defaultValue;
+
+		public bool GetBoolValue(string key)
+		{
+			string value = GetValue(key);
+			return value == "1" || string.Equals(value, "true", StringComparison.OrdinalIgnoreCase);
+		}
+
+		public int GetIntValue(string key, int defaultValue = 0) => int.TryParse(GetValue(key), out int value) ? value : defaultValue;
+
+		public double GetDoubleValue(string key) => double.TryParse(GetValue(key), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out double value) ? value : 0;
+
+		public void SetValue(string key, string value)
+		{
+			KeyValue setting = Find(key);
+			if (setting == null)
+				App.I.Config.AppSettings.Add(new KeyValue { Key = key, Value = value });
+			else
+				setting.Value = value;
+		}
+
+		public bool AppIsInApp() => App.I.Config.IsInApp;
+
+		public bool AppHasBranches() => GetSection(ContentType.Branches) != null;
+
+		public AppSection GetSection(string id) => AllSections().FirstOrDefault(s => s.Id == id);
+
+		public AppSection GetSection(ContentType type) => AllSections().FirstOrDefault(s => s.SectionType == type);
+
+		IEnumerable<AppSection> AllSections()
+		{
+			var sections = new List<AppSection>();
+			var todo = new Queue<AppSection>(App.I.Config?.AppSections ?? new List<AppSection>());
+			while (todo.Count > 0)
+			{
+				AppSection section = todo.Dequeue();
+				sections.Add(section);
+				section.ChildSections?.ForEach(todo.Enqueue);
+			}
+			return sections;
+		}
+	}
+
+	public class AppBranchData
+	{
+		Branch _selectedBranch;
+
+		public Branch SelectedBranch
+		{
+			get { return _selectedBranch; }
+			set
+			{
+				_selectedBranch = value;
+				App.LocalData.SetInt(LocalData.USER_SELECTED_BRANCH, value?.ContribId ?? 0);
+				App.LocalData.SetString(LocalData.BRANCH_NAME, value?.Name ?? string.Empty);
+			}
+		}
+
+		public int? GetSelectedBranchIdInt()
+		{
+			int id = App.LocalData.GetInt(LocalData.USER_SELECTED_BRANCH, 0);
+			return id > 0 ? id : (int?)null;
+		}
+
+		public string GetSelectedBranchIdStr() => GetSelectedBranchIdInt()?.ToString() ?? string.Empty;
+	}
+}

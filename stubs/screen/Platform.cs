@@ -1,0 +1,110 @@
+// Stand-in for the platform side of MAUI: a do-nothing handler for the window and the shown pages
+// (so alerts leave the page's queue) and the alert, action sheet and prompt "dialogs" the screen shows.
+using System.Reflection;
+using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Maui.Controls.Internals;
+using Microsoft.Maui.Handlers;
+
+namespace Velrivel.Screen
+{
+    internal sealed class ScreenHandler : IViewHandler, IWindowHandler
+    {
+        public static readonly IMauiContext Context = CreateContext();
+
+        IElement _view;
+
+        public IMauiContext MauiContext { get; private set; }
+        public IElement VirtualView => _view;
+        IView IViewHandler.VirtualView => _view as IView;
+        IWindow IWindowHandler.VirtualView => _view as IWindow;
+        public object PlatformView => this;
+        public object ContainerView => null;
+        public bool HasContainer { get; set; }
+
+        static readonly FieldInfo PendingActions = typeof(Page).GetField("_pendingActions", BindingFlags.Instance | BindingFlags.NonPublic);
+        static readonly MethodInfo FlushPendingActions = typeof(Page).GetMethod("FlushPendingActions", BindingFlags.Instance | BindingFlags.NonPublic);
+
+        public static void Attach(Element element)
+        {
+            if (element.Handler == null)
+            {
+                var handler = new ScreenHandler();
+                handler.SetMauiContext(Context);
+                element.Handler = handler;
+            }
+            // Alerts asked for before the page was on the screen wait in its queue, which MAUI empties on
+            // NavigatedTo; that has passed by the time the page is shown here, so empty it now.
+            if (element is Page { Window: not null } page && PendingActions.GetValue(page) is List<Action> { Count: > 0 })
+                FlushPendingActions.Invoke(page, new object[] { page, EventArgs.Empty });
+        }
+
+        public void SetMauiContext(IMauiContext mauiContext) => MauiContext = mauiContext;
+        public void SetVirtualView(IElement view) => _view = view;
+        public void UpdateValue(string property) { }
+        // A navigation page asks its platform view to show the new stack; here it is shown at once.
+        public void Invoke(string command, object args)
+        {
+            if (command == nameof(IStackNavigation.RequestNavigation) && _view is IStackNavigation stack && args is NavigationRequest request)
+                stack.NavigationFinished(request.NavigationStack);
+        }
+        public void DisconnectHandler() => _view = null;
+        public Size GetDesiredSize(double widthConstraint, double heightConstraint) => Size.Zero;
+        public void PlatformArrange(Rect frame) { }
+
+        // The window's alert manager looks these up by key in the handler's services.
+        static IMauiContext CreateContext()
+        {
+            var services = new ServiceCollection();
+            services.AddKeyedSingleton<Func<Page, AlertArguments, Task<bool>>>("Microsoft.Maui.Controls.DisplayAlert",
+                (_, _) => (page, a) => Dialog.Show(new Dialog(a.Title, a.Message, null, a.Accept, a.Cancel), d => d.Choice != null && d.Choice == a.Accept));
+            services.AddKeyedSingleton<Func<Page, ActionSheetArguments, Task<string>>>("Microsoft.Maui.Controls.DisplayActionSheet",
+                (_, _) => (page, a) => Dialog.Show(new Dialog(a.Title, null, null, (a.Buttons ?? Enumerable.Empty<string>()).Append(a.Destruction).Append(a.Cancel).ToArray()) { Kind = "choose", BackAnswer = a.Cancel }, d => d.Choice));
+            services.AddKeyedSingleton<Func<Page, PromptArguments, Task<string>>>("Microsoft.Maui.Controls.DisplayPrompt",
+                (_, _) => (page, a) => Dialog.Show(new Dialog(a.Title, a.Message, a.Placeholder ?? "", a.Accept, a.Cancel) { Kind = "prompt", Text = a.InitialValue }, d => d.Choice == a.Accept ? d.Text ?? "" : null));
+            return new MauiContext(services.BuildServiceProvider());
+        }
+    }
+
+    // An alert, action sheet or prompt waiting for its answer; the first pending one is shown on top.
+    internal sealed class Dialog
+    {
+        public static readonly List<Dialog> Pending = new List<Dialog>();
+
+        Action _complete;
+
+        public Dialog(string title, string message, string placeholder, params string[] buttons)
+        {
+            Title = title;
+            Message = message;
+            Placeholder = placeholder;
+            Buttons = buttons.Where(b => !string.IsNullOrEmpty(b)).ToList();
+        }
+
+        public string Title { get; }
+        public string Message { get; }
+        public string Placeholder { get; }
+        public IList<string> Buttons { get; }
+        public bool IsPrompt => Placeholder != null;
+        public string Text { get; set; }
+        public string Choice { get; private set; }
+        public string BackAnswer { get; set; }
+        public string Kind { get; set; } = "alert";
+
+        public static Task<T> Show<T>(Dialog dialog, Func<Dialog, T> result)
+        {
+            var tcs = new TaskCompletionSource<T>(TaskCreationOptions.RunContinuationsAsynchronously);
+            dialog._complete = () => tcs.TrySetResult(result(dialog));
+            lock (Pending)
+                Pending.Add(dialog);
+            return tcs.Task;
+        }
+
+        public void Close(string choice)
+        {
+            Choice = choice;
+            lock (Pending)
+                Pending.Remove(this);
+            _complete();
+        }
+    }
+}
