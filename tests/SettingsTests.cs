@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using MobileCMS_DTO.Objects;
 using Velrivel.AppLogic.Base;
 
-namespace Velrivel.Tests
+namespace VelrivelTests
 {
     public class SettingsTests
     {

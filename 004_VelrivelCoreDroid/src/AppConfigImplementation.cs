@@ -9,6 +9,7 @@ using Velrivel.Core.PCL;
 using MobileCMS_DTO.GenericObjects;
 using MobileCMS_DTO.Objects;
 
+[assembly: Microsoft.Maui.Controls.Dependency(typeof(Velrivel.Core.Droid.AppConfigImplementation))]
 namespace Velrivel.Core.Droid
 {
     public class AppConfigImplementation : IAppConfig

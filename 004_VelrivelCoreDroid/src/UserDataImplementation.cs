@@ -11,6 +11,7 @@ using Newtonsoft.Json;
 using System.IO.Compression;
 using Velrivel.CMSApi;
 
+[assembly: Microsoft.Maui.Controls.Dependency(typeof(Velrivel.Core.Droid.UserDataImplementation))]
 namespace Velrivel.Core.Droid
 {
 	public class UserDataImplementation : Core.PCL.IUserData

@@ -77,9 +77,8 @@ namespace CommunityToolkit.Maui.Views
 
         public Task CaptureImage(CancellationToken token)
         {
-            token.ThrowIfCancellationRequested();
             var frame = Frame;
-            if (frame != null)
+            if (frame != null && !token.IsCancellationRequested)
                 MediaCaptured?.Invoke(this, new MediaCapturedEventArgs(new MemoryStream(frame, writable: false)));
             return Task.CompletedTask;
         }

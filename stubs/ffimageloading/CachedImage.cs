@@ -14,14 +14,22 @@ namespace FFImageLoading.Maui
             BindableProperty.Create(nameof(DownsampleToViewSize), typeof(bool), typeof(CachedImage), false);
 
         static readonly List<WeakReference<CachedImage>> images = new List<WeakReference<CachedImage>>();
+        static int pruneAt = 256;
 
         public CachedImage()
         {
             lock (images)
+            {
+                if (images.Count >= pruneAt)
+                {
+                    images.RemoveAll(r => !r.TryGetTarget(out _));
+                    pruneAt = Math.Max(256, images.Count * 2);
+                }
                 images.Add(new WeakReference<CachedImage>(this));
+            }
         }
 
-        /// <summary>Shown instead of Source when Source cannot be loaded.</summary>
+        /// <summary>The image a renderer shows when Source cannot be loaded.</summary>
         public ImageSource ErrorPlaceholder
         {
             get => (ImageSource)GetValue(ErrorPlaceholderProperty);
@@ -69,7 +77,12 @@ namespace FFImageLoading.Maui
             }
 
             foreach (var image in stale)
-                image.Dispatcher.Dispatch(image.ReloadImage);
+            {
+                if (image.Dispatcher != null)
+                    image.Dispatcher.Dispatch(image.ReloadImage);
+                else
+                    image.ReloadImage();
+            }
             return Task.CompletedTask;
         }
 

@@ -1,6 +1,4 @@
 namespace MobileCMSServiceReference {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class MobileCMSServiceClient : System.ServiceModel.ClientBase<IMobileCMSService>, IMobileCMSService {
         
         public void GetAssuranceInvoicesAsync(GetAssuranceInvoicesRequest request, object userState) {

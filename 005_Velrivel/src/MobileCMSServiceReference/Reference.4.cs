@@ -52,6 +52,10 @@ namespace MobileCMSServiceReference {
         CMS = 30,
         
         None = 10000,
+        
+        Teacher = 40,
+        
+        Consultant = 41,
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
@@ -69,6 +73,9 @@ namespace MobileCMSServiceReference {
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         Deleted = 3,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Activated = 4,
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
@@ -80,6 +87,9 @@ namespace MobileCMSServiceReference {
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         Group = 1,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Single = 2,
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]

@@ -100,6 +100,51 @@ namespace MobileCMSServiceReference {
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         InterfaceFasterForward = 304,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Default = 1000,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        None = 1001,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Prisator = 1002,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        CCS = 1003,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Anva = 1004,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        AnvaPelmeza = 1005,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Unit4 = 1006,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        FasterForward = 1007,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Assurance300 = 1008,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Assurance304 = 1009,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        GreatBooking = 1010,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Evdaren = 1011,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Bookzo = 1012,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ElmeliaAbaCustomer = 1013,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        McmCtMobileAppBaseIntegration = 1014,
     }
     
 
@@ -130,6 +175,27 @@ namespace MobileCMSServiceReference {
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         InvalidUserName = 7,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        TokenDoesntMatch = 8,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        TokenHasExpired = 9,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Succes = 10,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Invalid_Token = 11,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Invalid_New_Password = 12,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Token_Expired = 13,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Unexepected_Error = 14,
     }
     
 
@@ -202,5 +268,14 @@ namespace MobileCMSServiceReference {
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         None = 100000,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Anva = 21,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        CCS = 22,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        SwimLLVSAcceptNews = 23,
     }
 }

@@ -1,8 +1,5 @@
 using System.Runtime.CompilerServices;
 using Microsoft.Maui.Controls;
-using MobileCMS_DTO.Helper;
-using MobileCMS_DTO.ServiceCommands;
-using static BusinessApps.Localization.Translation;
 
 namespace Velrivel.Views.Objects
 {
