@@ -10,7 +10,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Velrivel.Core.PCL;
-using AutoMapper;
 using System.ComponentModel;
 using MobileCMSServiceReference;
 using Microsoft.Maui.Controls;

@@ -11,7 +11,6 @@ using MobileCMS_DTO;
 using Velrivel.Core.PCL;
 using MobileCMSServiceReference;
 using MobileCMS_DTO.GenericObjects;
-using Velrivel.Forms.Forms_Custom.Shared_Custom.Branch;
 using MobileCMS_DTO.Objects;
 using Velrivel.AppLogic;
 

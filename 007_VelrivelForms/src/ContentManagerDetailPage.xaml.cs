@@ -2,18 +2,14 @@ using MobileCMS_DTO;
 using XLabs.Enum;
 using System;
 using System.IO;
-using Velrivel.Forms.Helpers;
 using Microsoft.Maui.Controls;
 using Arg = MobileCMS_DTO.Arguments;
 using Velrivel.AppLogic;
 using Velrivel.Core.PCL;
 using Microsoft.Maui.Controls.Xaml;
-using Velrivel.Forms.Dialogs;
-using Velrivel.Forms.Services;
 using Velrivel.Forms.Controls;
 using System.Linq;
 using MobileCMS_DTO.Objects;
-using Velrivel.Forms.Views_Omni;
 using System.Threading;
 
 namespace Velrivel.Forms

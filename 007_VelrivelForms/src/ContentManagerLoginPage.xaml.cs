@@ -5,7 +5,6 @@ using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Xaml;
 using MobileCMS_DTO.Objects;
 using Velrivel.Core.PCL;
-using Velrivel.Core.PCL.JsonObjects;
 using Velrivel.Forms.Views_ContentManager;
 
 namespace Velrivel.Forms

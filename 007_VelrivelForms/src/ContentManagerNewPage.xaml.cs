@@ -1,9 +1,7 @@
 using System;
 using System.IO;
 using Velrivel.Core.PCL;
-using Velrivel.Forms.Helpers ;
 using Microsoft.Maui.Controls;
-using Velrivel.Forms.Resources;
 
 namespace Velrivel.Forms
 {

@@ -4,7 +4,6 @@ using MobileCMS_DTO;
 using MobileCMS_DTO.Objects;
 using Velrivel.Core;
 using Velrivel.Core.PCL;
-using Velrivel.Forms.Helpers;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;

@@ -6,10 +6,8 @@ using Microsoft.Maui.Controls.Xaml;
 using Velrivel.Core.PCL;
 using System.Diagnostics;
 
-using Velrivel.AppLogic.Basics;
 using MobileCMS_DTO.Objects;
 
-using Velrivel.AppLogic.Management;
 using Velrivel.Core;
 using Velrivel.Forms;
 

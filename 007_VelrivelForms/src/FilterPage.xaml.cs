@@ -1,5 +1,4 @@
 using System;
-using Velrivel.Forms.View_Models;
 using MobileCMS_DTO;
 using MobileCMS_DTO.Objects;
 using Microsoft.Maui.Controls;

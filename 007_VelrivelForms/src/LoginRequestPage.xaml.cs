@@ -8,10 +8,8 @@ using System.Collections.Generic;
 using Microsoft.Maui.Controls.Xaml;
 using Velrivel.Forms;
 using Velrivel.Core.PCL;
-using Velrivel.AppLogic.LoginPages;
 using MobileCMSServiceReference;
 using Newtonsoft.Json;
-using Velrivel.Core.PCL.Rest;
 using XLabs.Forms.Controls;
 using System.Diagnostics;
 

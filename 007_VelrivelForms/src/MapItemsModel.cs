@@ -7,7 +7,6 @@ using System.Net.Http;
 using System.Security.Authentication;
 using Velrivel.AppLogic;
 using Velrivel.Core.PCL;
-using MobileCMS_DTO.Modules;
 using MobileCMS_DTO.Objects;
 using Newtonsoft.Json;
 using XLabs.Ioc;

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using Velrivel.Core.PCL;
-using MobileCMS_DTO.Collections;
 using MobileCMS_DTO.Objects;
 using Newtonsoft.Json.Linq;
 using Microsoft.Maui.Controls;

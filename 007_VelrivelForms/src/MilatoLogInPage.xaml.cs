@@ -1,5 +1,4 @@
 using Velrivel;
-using Velrivel.Forms.Resources;
 using MobileCMS_DTO;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Xaml;

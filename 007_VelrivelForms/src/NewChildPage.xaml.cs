@@ -11,14 +11,12 @@ using XLabs.Forms.Controls;
 using MobileCMSServiceReference;
 using System.Collections.Generic;
 using System;
-using DataAccess;
 
 using System.Net.Http;
 using Newtonsoft.Json;
 using System.Text;
 using System.Net.Http.Headers;
 using System.Linq;
-using AppLogic;
 using MobileCMS_DTO.Objects;
 using XLabs.Forms;
 using XLabs.Platform;

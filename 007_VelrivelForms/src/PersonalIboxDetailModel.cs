@@ -9,15 +9,11 @@
  */
 using System;
 using Velrivel.Core.PCL;
-using CMS_BLL;
-using AppLogic;
 using System.Net.Http;
 using Newtonsoft.Json;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Xaml;
 using MobileCMS_DTO.Objects;
-using CMS_BLL.Blocks;
-using Velrivel.Forms.Resources;
 using System.Runtime.CompilerServices;
 using System.ComponentModel;
 using System.Reflection;

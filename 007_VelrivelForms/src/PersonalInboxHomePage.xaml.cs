@@ -3,11 +3,8 @@ using System.Collections.Generic;
 using Microsoft.Maui.Controls;
 
 using Velrivel.Core.PCL;
-using Velrivel.Core.Extensions;
-using Velrivel.Core.Services;
 using MobileCMS_DTO;
 using MobileCMS_DTO.Objects;
-using Velrivel.Core.Repository;
 using Microsoft.Maui.Controls.Xaml;
 
 namespace Velrivel.Forms

@@ -1,4 +1,3 @@
-using Velrivel.Forms.View_Models;
 using MobileCMS_DTO.Objects;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Xaml;

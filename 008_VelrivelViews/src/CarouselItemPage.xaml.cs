@@ -3,13 +3,10 @@
  * resources.
  */
 using Microsoft.Maui.Controls;
-using Velrivel.Views.Models.DailyInfo;
 using Velrivel.Views.Controls;
-using Velrivel.Views.Objects.Gyms;
 using Velrivel.Views.Objects;
 using MobileCMS_DTO.Objects;
 using Velrivel.Views.Base;
-using MobileCMS_DTO.Dtos.Gyms;
 
 namespace Velrivel.Views
 {

@@ -9,7 +9,6 @@ using MobileCMS_DTO.Objects;
 using Velrivel.Views.Base;
 using Velrivel.Core;
 using Newtonsoft.Json.Linq;
-using Velrivel.Views.Templates;
 
 namespace Velrivel.Views
 {

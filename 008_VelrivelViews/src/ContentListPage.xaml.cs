@@ -15,8 +15,6 @@ using Velrivel.Views.Logic;
 using Velrivel.Views.Models;
 using Velrivel.Views.Models.Content;
 using Velrivel.Views.Models.Gym;
-using Velrivel.Views.Objects.Content;
-using Velrivel.Views.Objects.Partners;
 using MobileCMS_DTO.Objects;
 
 namespace Velrivel.Views

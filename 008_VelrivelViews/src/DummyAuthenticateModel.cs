@@ -9,29 +9,17 @@ using Microsoft.Maui.Controls;
 using Velrivel.Views.Objects;
 using Velrivel.Views.Logic;
 using Velrivel.AppLogic.Base;
-using MobileCMS_Velrivel_API;
 using System.Net.Http;
 using Velrivel.AppLogic;
 using Velrivel.Models;
-using MobileCMS_Velrivel_API.Exceptions;
-using MobileCMS_Velrivel_API.PostObjects;
 using MobileCMS_DTO.Objects;
 using Velrivel.Forms;
 using Velrivel.Views.Helper;
-using MobileCMS_Velrivel_API.Help;
-using MobileCMS_Velrivel_API.Objects;
 using CarouselView.FormsPlugin.Abstractions;
-using Velrivel.Resources;
 using Velrivel.Views.Logic.Login;
 using Newtonsoft.Json;
-using Velrivel.Views.Popups;
 using Rg.Plugins.Popup.Services;
 using System.Net.Http.Headers;
-using Velrivel.Views.Helpers;
-using Velrivel.Views.Extensions;
-using Velrivel.Api;
-using Velrivel.Conf.Api;
-using Velrivel.Api.Json.JsonNetObjects;
 
 namespace Velrivel.Views
 {

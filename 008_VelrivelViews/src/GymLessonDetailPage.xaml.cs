@@ -7,7 +7,6 @@ using Velrivel.Views.Base;
 using Velrivel.Views.Controls;
 using Velrivel.Views.Models.Gym;
 using Velrivel.Views.Objects;
-using MobileCMS_DTO.Dtos;
 using MobileCMS_DTO.Objects;
 using Microsoft.Maui.Controls;
 

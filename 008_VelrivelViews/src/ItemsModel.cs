@@ -1,8 +1,6 @@
 using Velrivel.Models;
 using Velrivel.Views.Controls;
 using Velrivel.Views.Data;
-using Velrivel.Views.MasterDetail;
-using Velrivel.Views.Logic.Views;
 using System;
 using System.Collections;
 using System.Collections.Generic;

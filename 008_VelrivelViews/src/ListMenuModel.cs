@@ -8,7 +8,6 @@ using System.Collections.Generic;
 using Microsoft.Maui.Controls;
 using Velrivel.Models;
 using Velrivel.Views.Logic;
-using Velrivel.Models.Objects;
 
 namespace Velrivel.Views
 {

@@ -2,9 +2,6 @@
  * Builds a payment screen for one app section, passing the section and a null second argument to
  * the base page.
  */
-using Velrivel.Core.Enums;
-using Velrivel.Core.System;
-using Velrivel.Core.System.ControllerParams;
 using Velrivel.Views.Base;
 using MobileCMS_DTO.Objects;
 using Rg.Plugins.Popup.Services;

@@ -4,7 +4,6 @@
  */
 using Velrivel.AppLogic.Base;
 using Velrivel.Views.Helper;
-using Velrivel.Views.Objects.Content;
 using Microsoft.Maui.Controls;
 
 namespace Velrivel.Views

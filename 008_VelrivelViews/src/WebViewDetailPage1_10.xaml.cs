@@ -1,9 +1,7 @@
 using Velrivel.Views.Controls;
 using Velrivel.Views.Detail.Base;
-using Velrivel.Views.Detail.ContentView;
 using Velrivel.Views.Logic;
 using Velrivel.Views.Objects;
-using Velrivel.Views.Pages.Detail.ContentView;
 using Maui.MaterialFrame;
 using MobileCMS_DTO.Objects;
 using SkiaSharp;

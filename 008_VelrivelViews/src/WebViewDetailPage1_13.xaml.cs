@@ -2,7 +2,6 @@ using Velrivel.Views.Detail.Base;
 using Velrivel.Views.Logic;
 using Velrivel.Views.Objects;
 using MobileCMS_DTO.Objects;
-using MobileCMS_Common.Enums;
 
 using Velrivel.Views.Controls;
 

@@ -1,6 +1,4 @@
 using AlohaKit.Animations;
-using Velrivel.Views.Core;
-using Velrivel.Wrapper;
 using MobileCMS_DTO.Objects;
 using Velrivel.Views.Objects;
 using Velrivel.Views.Controls;

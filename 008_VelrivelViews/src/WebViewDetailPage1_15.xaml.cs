@@ -4,7 +4,6 @@ using Velrivel.Views.Logic;
 using Velrivel.Views.Objects;
 using MobileCMS_DTO.Objects;
 using Microsoft.Maui.Controls.PlatformConfiguration.iOSSpecific;
-using MobileCMS_DTO.Enums;
 
 namespace Velrivel.Views;
 

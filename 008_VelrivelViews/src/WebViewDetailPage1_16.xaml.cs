@@ -1,21 +1,11 @@
 using FFImageLoading.Maui;
-using MelvoLor.Core.Collections;
-using MelvoLor.Core.Extensions;
 using Velrivel.Views.Interfaces;
 using MobileCMS_DTO.Objects;
-using MelvoLor.Core.Helper;
-using MelvoLor.Core.Library;
-using MelvoLor.Core.Model;
-using MelvoLor.Core.Settings;
-using Velrivel.Logic;
-using Velrivel.Resources;
 using Velrivel.Views.Detail.Base;
-using Velrivel.Views.Extensions;
 using Velrivel.Views.Logic;
 using Velrivel.Views.Objects;
 using Velrivel.Views.Pages;
 using Sharpnado.MaterialFrame;
-using BusinessApps.Core.Library;
 using CommunityToolkit.Mvvm.Input;
 
 namespace Velrivel.Views;

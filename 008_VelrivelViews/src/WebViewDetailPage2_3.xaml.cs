@@ -6,7 +6,6 @@
  * is built.
  */
 using Velrivel.Views.Detail.Base;
-using Velrivel.Views.Logic.MenuLogic;
 using FFImageLoading.Forms;
 using MobileCMS_DTO.Objects;
 using SkiaSharp.Views.Forms;

@@ -7,7 +7,6 @@
  * ControlTemplateFactory default.
  */
 using Velrivel.Views.Detail.Base;
-using Velrivel.Views.Logic.MenuLogic;
 using FFImageLoading.Forms;
 using MobileCMS_DTO.Objects;
 using SkiaSharp.Views.Forms;

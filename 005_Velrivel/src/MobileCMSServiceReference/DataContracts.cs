@@ -107,49 +107,11 @@ namespace MobileCMSServiceReference {
     [System.Runtime.Serialization.DataContractAttribute(Name="ContribContent", Namespace="http://schemas.datacontract.org/2004/07/MobileCMS_DTO.Objects")]
     public class ContribContent {
         
-        private Unknown Bool1Field;
-        
-        private Unknown ContribIdField;
-        
-        private string DescriptionField;
-        
         private int IdField;
-        
-        private string NameField;
         
         private string ObjectField;
         
-        private Unknown TypeField;
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public Unknown Bool1 {
-            get {
-                return this.Bool1Field;
-            }
-            set {
-                this.Bool1Field = value;
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public Unknown ContribId {
-            get {
-                return this.ContribIdField;
-            }
-            set {
-                this.ContribIdField = value;
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string Description {
-            get {
-                return this.DescriptionField;
-            }
-            set {
-                this.DescriptionField = value;
-            }
-        }
+        private int TypeField;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public int Id {
@@ -158,16 +120,6 @@ namespace MobileCMSServiceReference {
             }
             set {
                 this.IdField = value;
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string Name {
-            get {
-                return this.NameField;
-            }
-            set {
-                this.NameField = value;
             }
         }
         
@@ -182,7 +134,7 @@ namespace MobileCMSServiceReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Unknown Type {
+        public int Type {
             get {
                 return this.TypeField;
             }
@@ -255,15 +207,19 @@ namespace MobileCMSServiceReference {
         
         private int IdField;
         
+        private ChatMessage LastMessageField;
+        
         private ChatMessage[] MessagesField;
         
         private ChatParticipant[] ParticipantsField;
         
-        private Unknown StatusField;
+        private ChatStatus StatusField;
         
         private string SubjectField;
         
         private ChatType TypeField;
+        
+        private int UnreadMessagesCountField;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Nullable<int> ContextContentId {
@@ -282,6 +238,16 @@ namespace MobileCMSServiceReference {
             }
             set {
                 this.IdField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public ChatMessage LastMessage {
+            get {
+                return this.LastMessageField;
+            }
+            set {
+                this.LastMessageField = value;
             }
         }
         
@@ -306,7 +272,7 @@ namespace MobileCMSServiceReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Unknown Status {
+        public ChatStatus Status {
             get {
                 return this.StatusField;
             }
@@ -334,6 +300,16 @@ namespace MobileCMSServiceReference {
                 this.TypeField = value;
             }
         }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int UnreadMessagesCount {
+            get {
+                return this.UnreadMessagesCountField;
+            }
+            set {
+                this.UnreadMessagesCountField = value;
+            }
+        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
@@ -345,7 +321,7 @@ namespace MobileCMSServiceReference {
         
         private string DisplayNameField;
         
-        private Unknown IsTeacherField;
+        private bool IsTeacherField;
         
         private int LoginIdField;
         
@@ -380,7 +356,7 @@ namespace MobileCMSServiceReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Unknown IsTeacher {
+        public bool IsTeacher {
             get {
                 return this.IsTeacherField;
             }
@@ -511,9 +487,9 @@ namespace MobileCMSServiceReference {
         
         private string BSN4Field;
         
-        private Unknown BirthdateField;
+        private System.DateTime BirthdateField;
         
-        private Unknown RelationField;
+        private ChildRelation RelationField;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string BSN4 {
@@ -526,7 +502,7 @@ namespace MobileCMSServiceReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Unknown Birthdate {
+        public System.DateTime Birthdate {
             get {
                 return this.BirthdateField;
             }
@@ -536,7 +512,7 @@ namespace MobileCMSServiceReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Unknown Relation {
+        public ChildRelation Relation {
             get {
                 return this.RelationField;
             }
@@ -634,12 +610,6 @@ namespace MobileCMSServiceReference {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="TourResult", Namespace="http://schemas.datacontract.org/2004/07/MobileCMS_DTO.Objects")]
     public class TourResult {
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="Unknown", Namespace="http://schemas.datacontract.org/2004/07/MobileCMS_DTO.Objects")]
-    public class Unknown {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
@@ -803,15 +773,27 @@ namespace MobileCMSServiceReference {
     [System.Runtime.Serialization.DataContractAttribute(Name="Subscription", Namespace="http://schemas.datacontract.org/2004/07/MobileCMS_DTO.Objects")]
     public class Subscription {
         
-        private Unknown IdField;
+        private string IdField;
+        
+        private string NameField;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Unknown Id {
+        public string Id {
             get {
                 return this.IdField;
             }
             set {
                 this.IdField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name {
+            get {
+                return this.NameField;
+            }
+            set {
+                this.NameField = value;
             }
         }
     }
@@ -820,18 +802,116 @@ namespace MobileCMSServiceReference {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="Article", Namespace="http://schemas.datacontract.org/2004/07/MobileCMS_DTO.Objects")]
     public class Article {
+        
+        private string NameField;
+        
+        private decimal PriceField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name {
+            get {
+                return this.NameField;
+            }
+            set {
+                this.NameField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal Price {
+            get {
+                return this.PriceField;
+            }
+            set {
+                this.PriceField = value;
+            }
+        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="Basket", Namespace="http://schemas.datacontract.org/2004/07/MobileCMS_DTO.Objects")]
     public class Basket {
+        
+        private Anonymous AnonymousPersonField;
+        
+        private string CustomerIdField;
+        
+        private BasketItem[] ItemsField;
+        
+        private decimal PriceField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public Anonymous AnonymousPerson {
+            get {
+                return this.AnonymousPersonField;
+            }
+            set {
+                this.AnonymousPersonField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string CustomerId {
+            get {
+                return this.CustomerIdField;
+            }
+            set {
+                this.CustomerIdField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public BasketItem[] Items {
+            get {
+                return this.ItemsField;
+            }
+            set {
+                this.ItemsField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal Price {
+            get {
+                return this.PriceField;
+            }
+            set {
+                this.PriceField = value;
+            }
+        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ArticleSale))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(SubscriptionProlongation))]
     [System.Runtime.Serialization.DataContractAttribute(Name="BasketItem", Namespace="http://schemas.datacontract.org/2004/07/MobileCMS_DTO.Objects")]
     public class BasketItem {
+        
+        private int QuantityField;
+        
+        private decimal UnitPriceField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int Quantity {
+            get {
+                return this.QuantityField;
+            }
+            set {
+                this.QuantityField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal UnitPrice {
+            get {
+                return this.UnitPriceField;
+            }
+            set {
+                this.UnitPriceField = value;
+            }
+        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
@@ -841,7 +921,7 @@ namespace MobileCMSServiceReference {
         
         private Address AddressField;
         
-        private Unknown BirthdateField;
+        private System.Nullable<System.DateTime> BirthdateField;
         
         private string EmailField;
         
@@ -878,7 +958,7 @@ namespace MobileCMSServiceReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Unknown Birthdate {
+        public System.Nullable<System.DateTime> Birthdate {
             get {
                 return this.BirthdateField;
             }
@@ -1127,7 +1207,7 @@ namespace MobileCMSServiceReference {
     [System.Runtime.Serialization.DataContractAttribute(Name="AssuranceDocument", Namespace="http://schemas.datacontract.org/2004/07/MobileCMS_DTO.Objects")]
     public class AssuranceDocument {
         
-        private Unknown AssuranceDocumentTypeField;
+        private AssuranceDocumentType AssuranceDocumentTypeField;
         
         private byte[] BlobField;
         
@@ -1138,7 +1218,7 @@ namespace MobileCMSServiceReference {
         private string IdField;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Unknown AssuranceDocumentType {
+        public AssuranceDocumentType AssuranceDocumentType {
             get {
                 return this.AssuranceDocumentTypeField;
             }
@@ -1841,10 +1921,10 @@ namespace MobileCMSServiceReference {
     [System.Runtime.Serialization.DataContractAttribute(Name="Booking", Namespace="http://schemas.datacontract.org/2004/07/MobileCMS_DTO.Objects")]
     public class Booking {
         
-        private Unknown DetailsField;
+        private BookingDetails[] DetailsField;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Unknown Details {
+        public BookingDetails[] Details {
             get {
                 return this.DetailsField;
             }
@@ -1859,12 +1939,12 @@ namespace MobileCMSServiceReference {
     [System.Runtime.Serialization.DataContractAttribute(Name="Participant", Namespace="http://schemas.datacontract.org/2004/07/MobileCMS_DTO.Objects")]
     public class Participant {
         
-        private Unknown BookingStatusField;
+        private string BookingStatusField;
         
         private long CustomerIdField;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Unknown BookingStatus {
+        public string BookingStatus {
             get {
                 return this.BookingStatusField;
             }
@@ -1887,7 +1967,7 @@ namespace MobileCMSServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="SportivityLessonsResponse", Namespace="http://schemas.datacontract.org/2004/07/MobileCMS_DTO.Objects")]
-    public class SportivityLessonsResponse {
+    public class SportivityLessonsResponse : SportivityResponse {
         
         private LessonObject[] LessonObjectsField;
         
@@ -1909,27 +1989,27 @@ namespace MobileCMSServiceReference {
         
         private string BiographyField;
         
-        private Unknown BirthdayField;
+        private string BirthdayField;
         
-        private Unknown FirstNameField;
+        private string FirstNameField;
         
-        private Unknown GroupsField;
+        private int[] GroupsField;
         
-        private Unknown LastNameField;
+        private string LastNameField;
         
-        private Unknown LoginIdField;
+        private int LoginIdField;
         
-        private Unknown MailAddressField;
+        private string MailAddressField;
         
-        private Unknown PhoneField;
+        private string PhoneField;
         
-        private Unknown ProfileImageField;
+        private string ProfileImageField;
         
-        private Unknown ShowBirthdayField;
+        private bool ShowBirthdayField;
         
-        private Unknown ShowMailAddressField;
+        private bool ShowMailAddressField;
         
-        private Unknown ShowPhoneField;
+        private bool ShowPhoneField;
         
         private string SubtitleField;
         
@@ -1946,7 +2026,7 @@ namespace MobileCMSServiceReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Unknown Birthday {
+        public string Birthday {
             get {
                 return this.BirthdayField;
             }
@@ -1956,7 +2036,7 @@ namespace MobileCMSServiceReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Unknown FirstName {
+        public string FirstName {
             get {
                 return this.FirstNameField;
             }
@@ -1966,7 +2046,7 @@ namespace MobileCMSServiceReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Unknown Groups {
+        public int[] Groups {
             get {
                 return this.GroupsField;
             }
@@ -1976,7 +2056,7 @@ namespace MobileCMSServiceReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Unknown LastName {
+        public string LastName {
             get {
                 return this.LastNameField;
             }
@@ -1986,7 +2066,7 @@ namespace MobileCMSServiceReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Unknown LoginId {
+        public int LoginId {
             get {
                 return this.LoginIdField;
             }
@@ -1996,7 +2076,7 @@ namespace MobileCMSServiceReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Unknown MailAddress {
+        public string MailAddress {
             get {
                 return this.MailAddressField;
             }
@@ -2006,7 +2086,7 @@ namespace MobileCMSServiceReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Unknown Phone {
+        public string Phone {
             get {
                 return this.PhoneField;
             }
@@ -2016,7 +2096,7 @@ namespace MobileCMSServiceReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Unknown ProfileImage {
+        public string ProfileImage {
             get {
                 return this.ProfileImageField;
             }
@@ -2026,7 +2106,7 @@ namespace MobileCMSServiceReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Unknown ShowBirthday {
+        public bool ShowBirthday {
             get {
                 return this.ShowBirthdayField;
             }
@@ -2036,7 +2116,7 @@ namespace MobileCMSServiceReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Unknown ShowMailAddress {
+        public bool ShowMailAddress {
             get {
                 return this.ShowMailAddressField;
             }
@@ -2046,7 +2126,7 @@ namespace MobileCMSServiceReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Unknown ShowPhone {
+        public bool ShowPhone {
             get {
                 return this.ShowPhoneField;
             }
@@ -2139,32 +2219,7 @@ namespace MobileCMSServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetSportivityAccessByQRResponse", Namespace="http://schemas.datacontract.org/2004/07/MobileCMS_DTO.Objects")]
-    public class GetSportivityAccessByQRResponse {
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="Gender", Namespace="http://schemas.datacontract.org/2004/07/MobileCMS_DTO.Objects")]
-    public enum Gender : int {
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        Unknown = 0,
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        Male = 1,
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        Female = 2,
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="DisplayTypeEnum", Namespace="http://schemas.datacontract.org/2004/07/MobileCMS_DTO.Objects")]
-    public enum DisplayTypeEnum : int {
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        Alert = 0,
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        Popup = 1,
+    public class GetSportivityAccessByQRResponse : SportivityResponse {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
@@ -2330,50 +2385,6 @@ namespace MobileCMSServiceReference {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="InsurancePolicyType", Namespace="http://schemas.datacontract.org/2004/07/MobileCMS_DTO.Objects")]
-    public enum InsurancePolicyType : int {
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        Travel = 0,
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        Car = 1,
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        Home = 2,
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        HomeInsurance = 3,
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        ContentsInsurance = 4,
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        Accident = 5,
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        Sickness = 6,
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        Retirement = 7,
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        Life = 8,
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        Funeral = 9,
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        Indemnity = 10,
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        Capital = 11,
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        Pensions = 12,
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="InsurancePackage", Namespace="http://schemas.datacontract.org/2004/07/MobileCMS_DTO.Objects")]
     public class InsurancePackage {
@@ -2519,6 +2530,530 @@ namespace MobileCMSServiceReference {
             }
             set {
                 this.QuantityRequiredField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="AssuranceInvoice", Namespace="http://schemas.datacontract.org/2004/07/MobileCMS_DTO.Objects")]
+    public class AssuranceInvoice {
+        
+        private System.Nullable<decimal> AmountField;
+        
+        private string DescriptionField;
+        
+        private System.Nullable<System.DateTime> DueDateField;
+        
+        private int IdField;
+        
+        private System.Nullable<System.DateTime> InvoiceDateField;
+        
+        private string StatusField;
+        
+        private System.Nullable<decimal> TaxAmountField;
+        
+        private System.Nullable<decimal> TotalAmountField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<decimal> Amount {
+            get {
+                return this.AmountField;
+            }
+            set {
+                this.AmountField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Description {
+            get {
+                return this.DescriptionField;
+            }
+            set {
+                this.DescriptionField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<System.DateTime> DueDate {
+            get {
+                return this.DueDateField;
+            }
+            set {
+                this.DueDateField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int Id {
+            get {
+                return this.IdField;
+            }
+            set {
+                this.IdField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<System.DateTime> InvoiceDate {
+            get {
+                return this.InvoiceDateField;
+            }
+            set {
+                this.InvoiceDateField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Status {
+            get {
+                return this.StatusField;
+            }
+            set {
+                this.StatusField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<decimal> TaxAmount {
+            get {
+                return this.TaxAmountField;
+            }
+            set {
+                this.TaxAmountField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<decimal> TotalAmount {
+            get {
+                return this.TotalAmountField;
+            }
+            set {
+                this.TotalAmountField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="InsuranceClaim", Namespace="http://schemas.datacontract.org/2004/07/MobileCMS_DTO.Objects")]
+    public class InsuranceClaim {
+        
+        private string Detail1Field;
+        
+        private string Detail2Field;
+        
+        private System.Collections.Generic.Dictionary<string,string> ExtraDetailInfoField;
+        
+        private InsuranceClaimStatus StatusField;
+        
+        private string StatusTextField;
+        
+        private string TitleField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Detail1 {
+            get {
+                return this.Detail1Field;
+            }
+            set {
+                this.Detail1Field = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Detail2 {
+            get {
+                return this.Detail2Field;
+            }
+            set {
+                this.Detail2Field = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Collections.Generic.Dictionary<string,string> ExtraDetailInfo {
+            get {
+                return this.ExtraDetailInfoField;
+            }
+            set {
+                this.ExtraDetailInfoField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public InsuranceClaimStatus Status {
+            get {
+                return this.StatusField;
+            }
+            set {
+                this.StatusField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string StatusText {
+            get {
+                return this.StatusTextField;
+            }
+            set {
+                this.StatusTextField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Title {
+            get {
+                return this.TitleField;
+            }
+            set {
+                this.TitleField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="AssurancePart", Namespace="http://schemas.datacontract.org/2004/07/MobileCMS_DTO.Objects")]
+    public class AssurancePart {
+        
+        private bool CanUploadDocumentField;
+        
+        private string DescriptionField;
+        
+        private string Detail1Field;
+        
+        private string Detail2Field;
+        
+        private string DocumentIdField;
+        
+        private System.Collections.Generic.Dictionary<string,string> ExtraDetailInfoField;
+        
+        private string GroupHeaderField;
+        
+        private int IdField;
+        
+        private System.Nullable<bool> IsDeclinedField;
+        
+        private AssurancePartDocumentStatus StatusField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool CanUploadDocument {
+            get {
+                return this.CanUploadDocumentField;
+            }
+            set {
+                this.CanUploadDocumentField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Description {
+            get {
+                return this.DescriptionField;
+            }
+            set {
+                this.DescriptionField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Detail1 {
+            get {
+                return this.Detail1Field;
+            }
+            set {
+                this.Detail1Field = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Detail2 {
+            get {
+                return this.Detail2Field;
+            }
+            set {
+                this.Detail2Field = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string DocumentId {
+            get {
+                return this.DocumentIdField;
+            }
+            set {
+                this.DocumentIdField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Collections.Generic.Dictionary<string,string> ExtraDetailInfo {
+            get {
+                return this.ExtraDetailInfoField;
+            }
+            set {
+                this.ExtraDetailInfoField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string GroupHeader {
+            get {
+                return this.GroupHeaderField;
+            }
+            set {
+                this.GroupHeaderField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int Id {
+            get {
+                return this.IdField;
+            }
+            set {
+                this.IdField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<bool> IsDeclined {
+            get {
+                return this.IsDeclinedField;
+            }
+            set {
+                this.IsDeclinedField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public AssurancePartDocumentStatus Status {
+            get {
+                return this.StatusField;
+            }
+            set {
+                this.StatusField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="BookingDetails", Namespace="http://schemas.datacontract.org/2004/07/MobileCMS_DTO.Objects")]
+    public class BookingDetails {
+        
+        private System.Collections.Generic.Dictionary<string,string> DetailsField;
+        
+        private string TitleField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Collections.Generic.Dictionary<string,string> Details {
+            get {
+                return this.DetailsField;
+            }
+            set {
+                this.DetailsField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Title {
+            get {
+                return this.TitleField;
+            }
+            set {
+                this.TitleField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Connection", Namespace="http://schemas.datacontract.org/2004/07/MobileCMS_DTO.Objects")]
+    public class Connection {
+        
+        private int ContentTypeField;
+        
+        private int ContribIdField;
+        
+        private string DescriptionField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int ContentType {
+            get {
+                return this.ContentTypeField;
+            }
+            set {
+                this.ContentTypeField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int ContribId {
+            get {
+                return this.ContribIdField;
+            }
+            set {
+                this.ContribIdField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Description {
+            get {
+                return this.DescriptionField;
+            }
+            set {
+                this.DescriptionField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ArticleSale", Namespace="http://schemas.datacontract.org/2004/07/MobileCMS_DTO.Objects")]
+    public class ArticleSale : BasketItem {
+        
+        private Article ArticleField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public Article Article {
+            get {
+                return this.ArticleField;
+            }
+            set {
+                this.ArticleField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="SubscriptionProlongation", Namespace="http://schemas.datacontract.org/2004/07/MobileCMS_DTO.Objects")]
+    public class SubscriptionProlongation : BasketItem {
+        
+        private string SubscriptionIdField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string SubscriptionId {
+            get {
+                return this.SubscriptionIdField;
+            }
+            set {
+                this.SubscriptionIdField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Anonymous", Namespace="http://schemas.datacontract.org/2004/07/MobileCMS_DTO.Objects")]
+    public class Anonymous {
+        
+        private string EmailField;
+        
+        private string FirstNameField;
+        
+        private string NameField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Email {
+            get {
+                return this.EmailField;
+            }
+            set {
+                this.EmailField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string FirstName {
+            get {
+                return this.FirstNameField;
+            }
+            set {
+                this.FirstNameField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name {
+            get {
+                return this.NameField;
+            }
+            set {
+                this.NameField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ContentApprovalItem", Namespace="http://schemas.datacontract.org/2004/07/MobileCMS_DTO.Objects")]
+    public class ContentApprovalItem {
+        
+        private string SectionIdField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string SectionId {
+            get {
+                return this.SectionIdField;
+            }
+            set {
+                this.SectionIdField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(SportivityLessonsResponse))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(GetSportivityAccessByQRResponse))]
+    [System.Runtime.Serialization.DataContractAttribute(Name="SportivityResponse", Namespace="http://schemas.datacontract.org/2004/07/MobileCMS_DTO.Objects")]
+    public class SportivityResponse {
+        
+        private SportivityError ErrorField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public SportivityError Error {
+            get {
+                return this.ErrorField;
+            }
+            set {
+                this.ErrorField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="SportivityError", Namespace="http://schemas.datacontract.org/2004/07/MobileCMS_DTO.Objects")]
+    public class SportivityError {
+        
+        private int HttpStatusCodeField;
+        
+        private string MessageField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int HttpStatusCode {
+            get {
+                return this.HttpStatusCodeField;
+            }
+            set {
+                this.HttpStatusCodeField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Message {
+            get {
+                return this.MessageField;
+            }
+            set {
+                this.MessageField = value;
             }
         }
     }

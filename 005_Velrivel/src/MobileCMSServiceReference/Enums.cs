@@ -756,6 +756,141 @@ namespace MobileCMSServiceReference {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Gender", Namespace="http://schemas.datacontract.org/2004/07/MobileCMS_DTO.Objects")]
+    public enum Gender : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Unknown = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Male = 1,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Female = 2,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="DisplayTypeEnum", Namespace="http://schemas.datacontract.org/2004/07/MobileCMS_DTO.Objects")]
+    public enum DisplayTypeEnum : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Alert = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Popup = 1,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="InsurancePolicyType", Namespace="http://schemas.datacontract.org/2004/07/MobileCMS_DTO.Objects")]
+    public enum InsurancePolicyType : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Travel = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Car = 1,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Home = 2,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        HomeInsurance = 3,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ContentsInsurance = 4,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Accident = 5,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Sickness = 6,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Retirement = 7,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Life = 8,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Funeral = 9,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Indemnity = 10,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Capital = 11,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Pensions = 12,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ChatStatus", Namespace="http://schemas.datacontract.org/2004/07/MobileCMS_DTO.Objects")]
+    public enum ChatStatus : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Active = 0,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="InsuranceClaimStatus", Namespace="http://schemas.datacontract.org/2004/07/MobileCMS_DTO.Objects")]
+    public enum InsuranceClaimStatus : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Paraphed = 0,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="WebshopPaymentMethod", Namespace="http://schemas.datacontract.org/2004/07/MobileCMS_DTO.Objects")]
+    public enum WebshopPaymentMethod : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        IDeal = 0,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="AssuranceDocumentType", Namespace="http://schemas.datacontract.org/2004/07/MobileCMS_DTO.Objects")]
+    public enum AssuranceDocumentType : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        VerzekeringsPolis = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        GroeneKaart = 1,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ChildRelation", Namespace="http://schemas.datacontract.org/2004/07/MobileCMS_DTO.Objects")]
+    public enum ChildRelation : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Biological = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        NonBiological = 1,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Caregiver = 2,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Grandparent = 3,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Yourself = 4,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        BrotherSister = 5,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="AssurancePartDocumentStatus", Namespace="http://schemas.datacontract.org/2004/07/MobileCMS_DTO.Objects")]
+    public enum AssurancePartDocumentStatus : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Requested = 0,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="AssurancePersonalInfoType", Namespace="http://schemas.datacontract.org/2004/07/MobileCMS_DTO.Objects")]
     public enum AssurancePersonalInfoType : int {
         

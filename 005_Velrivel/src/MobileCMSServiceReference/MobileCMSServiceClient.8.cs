@@ -216,9 +216,6 @@ namespace MobileCMSServiceReference {
         
         public event System.EventHandler<UploadBlobSecureCompletedEventArgs> UploadBlobSecureCompleted;
         
-        public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> OpenCompleted;
-        
-        public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> CloseCompleted;
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.IAsyncResult IMobileCMSService.BeginLLVSAuthenticate(AuthenticateRequest1 request, System.AsyncCallback callback, object asyncState) {
@@ -3219,72 +3216,6 @@ namespace MobileCMSServiceReference {
             }
             base.InvokeAsync(this.onBeginUploadBlobSecureDelegate, new object[] {
                     request}, this.onEndUploadBlobSecureDelegate, this.onUploadBlobSecureCompletedDelegate, userState);
-        }
-        
-        private System.IAsyncResult OnBeginOpen(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            return ((System.ServiceModel.ICommunicationObject)(this)).BeginOpen(callback, asyncState);
-        }
-        
-        private object[] OnEndOpen(System.IAsyncResult result) {
-            ((System.ServiceModel.ICommunicationObject)(this)).EndOpen(result);
-            return null;
-        }
-        
-        private void OnOpenCompleted(object state) {
-            if ((this.OpenCompleted != null)) {
-                System.ServiceModel.ClientBase<IMobileCMSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IMobileCMSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.OpenCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
-            }
-        }
-        
-        public void OpenAsync() {
-            this.OpenAsync(null);
-        }
-        
-        public void OpenAsync(object userState) {
-            if ((this.onBeginOpenDelegate == null)) {
-                this.onBeginOpenDelegate = new System.ServiceModel.ClientBase<IMobileCMSService>.BeginOperationDelegate(this.OnBeginOpen);
-            }
-            if ((this.onEndOpenDelegate == null)) {
-                this.onEndOpenDelegate = new System.ServiceModel.ClientBase<IMobileCMSService>.EndOperationDelegate(this.OnEndOpen);
-            }
-            if ((this.onOpenCompletedDelegate == null)) {
-                this.onOpenCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnOpenCompleted);
-            }
-            base.InvokeAsync(this.onBeginOpenDelegate, null, this.onEndOpenDelegate, this.onOpenCompletedDelegate, userState);
-        }
-        
-        private System.IAsyncResult OnBeginClose(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            return ((System.ServiceModel.ICommunicationObject)(this)).BeginClose(callback, asyncState);
-        }
-        
-        private object[] OnEndClose(System.IAsyncResult result) {
-            ((System.ServiceModel.ICommunicationObject)(this)).EndClose(result);
-            return null;
-        }
-        
-        private void OnCloseCompleted(object state) {
-            if ((this.CloseCompleted != null)) {
-                System.ServiceModel.ClientBase<IMobileCMSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IMobileCMSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CloseCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
-            }
-        }
-        
-        public void CloseAsync() {
-            this.CloseAsync(null);
-        }
-        
-        public void CloseAsync(object userState) {
-            if ((this.onBeginCloseDelegate == null)) {
-                this.onBeginCloseDelegate = new System.ServiceModel.ClientBase<IMobileCMSService>.BeginOperationDelegate(this.OnBeginClose);
-            }
-            if ((this.onEndCloseDelegate == null)) {
-                this.onEndCloseDelegate = new System.ServiceModel.ClientBase<IMobileCMSService>.EndOperationDelegate(this.OnEndClose);
-            }
-            if ((this.onCloseCompletedDelegate == null)) {
-                this.onCloseCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnCloseCompleted);
-            }
-            base.InvokeAsync(this.onBeginCloseDelegate, null, this.onEndCloseDelegate, this.onCloseCompletedDelegate, userState);
         }
     }
 }

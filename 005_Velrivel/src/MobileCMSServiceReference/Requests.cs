@@ -491,12 +491,12 @@ namespace MobileCMSServiceReference {
     [System.Runtime.Serialization.DataContractAttribute(Name="SendNotificationRequest", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
     public class SendNotificationRequest : AppRequest {
         
-        private int IntresseIdField;
+        private System.Nullable<int> IntresseIdField;
         
         private string MessageField;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public int IntresseId {
+        public System.Nullable<int> IntresseId {
             get {
                 return this.IntresseIdField;
             }
@@ -525,7 +525,7 @@ namespace MobileCMSServiceReference {
         
         private int ClassboardCategoryField;
         
-        private Unknown ConnectionsField;
+        private Connection[] ConnectionsField;
         
         private int ContentIdField;
         
@@ -556,7 +556,7 @@ namespace MobileCMSServiceReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Unknown Connections {
+        public Connection[] Connections {
             get {
                 return this.ConnectionsField;
             }
@@ -1861,7 +1861,7 @@ namespace MobileCMSServiceReference {
         
         private Basket BasketField;
         
-        private Unknown PaymentMethodField;
+        private WebshopPaymentMethod PaymentMethodField;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public Basket Basket {
@@ -1874,7 +1874,7 @@ namespace MobileCMSServiceReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Unknown PaymentMethod {
+        public WebshopPaymentMethod PaymentMethod {
             get {
                 return this.PaymentMethodField;
             }
@@ -2699,183 +2699,15 @@ namespace MobileCMSServiceReference {
     [System.Runtime.Serialization.DataContractAttribute(Name="SaveProfileRequest", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
     public class SaveProfileRequest : AppRequest {
         
-        private string BiographyField;
-        
-        private Unknown BirthdayField;
-        
-        private string FirstNameField;
-        
-        private Unknown GroupsField;
-        
-        private string LastNameField;
-        
-        private int LoginIdField;
-        
-        private string MailAddressField;
-        
-        private string PhoneField;
-        
-        private Unknown ProfileField;
-        
-        private Unknown ProfileImageField;
-        
-        private bool ShowBirthdayField;
-        
-        private bool ShowMailAddressField;
-        
-        private bool ShowPhoneField;
-        
-        private string SubtitleField;
-        
-        private string WebsiteField;
+        private Profile ProfileField;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string Biography {
-            get {
-                return this.BiographyField;
-            }
-            set {
-                this.BiographyField = value;
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public Unknown Birthday {
-            get {
-                return this.BirthdayField;
-            }
-            set {
-                this.BirthdayField = value;
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string FirstName {
-            get {
-                return this.FirstNameField;
-            }
-            set {
-                this.FirstNameField = value;
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public Unknown Groups {
-            get {
-                return this.GroupsField;
-            }
-            set {
-                this.GroupsField = value;
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string LastName {
-            get {
-                return this.LastNameField;
-            }
-            set {
-                this.LastNameField = value;
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public int LoginId {
-            get {
-                return this.LoginIdField;
-            }
-            set {
-                this.LoginIdField = value;
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string MailAddress {
-            get {
-                return this.MailAddressField;
-            }
-            set {
-                this.MailAddressField = value;
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string Phone {
-            get {
-                return this.PhoneField;
-            }
-            set {
-                this.PhoneField = value;
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public Unknown Profile {
+        public Profile Profile {
             get {
                 return this.ProfileField;
             }
             set {
                 this.ProfileField = value;
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public Unknown ProfileImage {
-            get {
-                return this.ProfileImageField;
-            }
-            set {
-                this.ProfileImageField = value;
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public bool ShowBirthday {
-            get {
-                return this.ShowBirthdayField;
-            }
-            set {
-                this.ShowBirthdayField = value;
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public bool ShowMailAddress {
-            get {
-                return this.ShowMailAddressField;
-            }
-            set {
-                this.ShowMailAddressField = value;
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public bool ShowPhone {
-            get {
-                return this.ShowPhoneField;
-            }
-            set {
-                this.ShowPhoneField = value;
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string Subtitle {
-            get {
-                return this.SubtitleField;
-            }
-            set {
-                this.SubtitleField = value;
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string Website {
-            get {
-                return this.WebsiteField;
-            }
-            set {
-                this.WebsiteField = value;
             }
         }
     }

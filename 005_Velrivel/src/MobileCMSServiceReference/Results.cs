@@ -591,7 +591,7 @@ namespace MobileCMSServiceReference {
         
         private string LastNameField;
         
-        private Unknown UserAccountIdField;
+        private int UserAccountIdField;
         
         private int[] UserIdsField;
         
@@ -646,7 +646,7 @@ namespace MobileCMSServiceReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Unknown UserAccountId {
+        public int UserAccountId {
             get {
                 return this.UserAccountIdField;
             }
@@ -869,12 +869,12 @@ namespace MobileCMSServiceReference {
     [System.Runtime.Serialization.DataContractAttribute(Name="GetInsuranceProductDetailsResult", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
     public class GetInsuranceProductDetailsResult {
         
-        private Unknown DocumentField;
+        private AssuranceDocument DocumentField;
         
         private InsurancePolicy ProductField;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Unknown Document {
+        public AssuranceDocument Document {
             get {
                 return this.DocumentField;
             }
@@ -899,10 +899,10 @@ namespace MobileCMSServiceReference {
     [System.Runtime.Serialization.DataContractAttribute(Name="GetAssuranceInvoicesResult", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
     public class GetAssuranceInvoicesResult {
         
-        private Unknown InvoicesField;
+        private AssuranceInvoice[] InvoicesField;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Unknown Invoices {
+        public AssuranceInvoice[] Invoices {
             get {
                 return this.InvoicesField;
             }
@@ -995,10 +995,10 @@ namespace MobileCMSServiceReference {
     [System.Runtime.Serialization.DataContractAttribute(Name="GetInsuranceClaimsResult", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
     public class GetInsuranceClaimsResult {
         
-        private Unknown ClaimsField;
+        private InsuranceClaim[] ClaimsField;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Unknown Claims {
+        public InsuranceClaim[] Claims {
             get {
                 return this.ClaimsField;
             }
@@ -1055,10 +1055,10 @@ namespace MobileCMSServiceReference {
     [System.Runtime.Serialization.DataContractAttribute(Name="GetAssurancePartsListResult", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
     public class GetAssurancePartsListResult {
         
-        private Unknown PartsField;
+        private AssurancePart[] PartsField;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Unknown Parts {
+        public AssurancePart[] Parts {
             get {
                 return this.PartsField;
             }
@@ -1103,24 +1103,24 @@ namespace MobileCMSServiceReference {
     [System.Runtime.Serialization.DataContractAttribute(Name="GetThirdPartyOAuthDataResult", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
     public class GetThirdPartyOAuthDataResult {
         
-        private string AccessTokenUrlField;
+        private System.Uri AccessTokenUrlField;
         
-        private string AuthorizeUrlField;
+        private System.Uri AuthorizeUrlField;
         
         private string ClientIdField;
         
         private string ClientSecretField;
         
-        private Unknown QueryParametersField;
+        private System.Collections.Generic.Dictionary<string,string> QueryParametersField;
         
-        private string RedirectUrlField;
+        private System.Uri RedirectUrlField;
         
-        private Unknown RefreshTokenField;
+        private string RefreshTokenField;
         
         private string ScopeField;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string AccessTokenUrl {
+        public System.Uri AccessTokenUrl {
             get {
                 return this.AccessTokenUrlField;
             }
@@ -1130,7 +1130,7 @@ namespace MobileCMSServiceReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string AuthorizeUrl {
+        public System.Uri AuthorizeUrl {
             get {
                 return this.AuthorizeUrlField;
             }
@@ -1160,7 +1160,7 @@ namespace MobileCMSServiceReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Unknown QueryParameters {
+        public System.Collections.Generic.Dictionary<string,string> QueryParameters {
             get {
                 return this.QueryParametersField;
             }
@@ -1170,7 +1170,7 @@ namespace MobileCMSServiceReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string RedirectUrl {
+        public System.Uri RedirectUrl {
             get {
                 return this.RedirectUrlField;
             }
@@ -1180,7 +1180,7 @@ namespace MobileCMSServiceReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Unknown RefreshToken {
+        public string RefreshToken {
             get {
                 return this.RefreshTokenField;
             }
@@ -1337,12 +1337,12 @@ namespace MobileCMSServiceReference {
     [System.Runtime.Serialization.DataContractAttribute(Name="WebshopValidateBasketResult", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
     public class WebshopValidateBasketResult {
         
-        private Unknown InternalWebshopOrderIdField;
+        private int InternalWebshopOrderIdField;
         
         private ValidateBasketResult ValidateBasketResultField;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Unknown InternalWebshopOrderId {
+        public int InternalWebshopOrderId {
             get {
                 return this.InternalWebshopOrderIdField;
             }
@@ -1379,10 +1379,10 @@ namespace MobileCMSServiceReference {
     [System.Runtime.Serialization.DataContractAttribute(Name="BookSportivityLessonAndPresenceResult", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
     public class BookSportivityLessonAndPresenceResult {
         
-        private Unknown ResponseField;
+        private SportivityResponse ResponseField;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Unknown Response {
+        public SportivityResponse Response {
             get {
                 return this.ResponseField;
             }
@@ -1445,10 +1445,10 @@ namespace MobileCMSServiceReference {
     [System.Runtime.Serialization.DataContractAttribute(Name="GetActiveContentApprovalItemsResult", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
     public class GetActiveContentApprovalItemsResult {
         
-        private Unknown ItemsField;
+        private ContentApprovalItem[] ItemsField;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Unknown Items {
+        public ContentApprovalItem[] Items {
             get {
                 return this.ItemsField;
             }
@@ -1595,10 +1595,10 @@ namespace MobileCMSServiceReference {
     [System.Runtime.Serialization.DataContractAttribute(Name="GetSportivityAccessByQRResult", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
     public class GetSportivityAccessByQRResult {
         
-        private Unknown ResponseField;
+        private GetSportivityAccessByQRResponse ResponseField;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Unknown Response {
+        public GetSportivityAccessByQRResponse Response {
             get {
                 return this.ResponseField;
             }
@@ -1613,10 +1613,10 @@ namespace MobileCMSServiceReference {
     [System.Runtime.Serialization.DataContractAttribute(Name="GetSportivityBookableLessonsForCustomerResult", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
     public class GetSportivityBookableLessonsForCustomerResult {
         
-        private Unknown ResponseField;
+        private SportivityLessonsResponse ResponseField;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Unknown Response {
+        public SportivityLessonsResponse Response {
             get {
                 return this.ResponseField;
             }
@@ -1649,10 +1649,10 @@ namespace MobileCMSServiceReference {
     [System.Runtime.Serialization.DataContractAttribute(Name="GetSportivityCustomersByTypeResult", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
     public class GetSportivityCustomersByTypeResult {
         
-        private Unknown ResponseField;
+        private SportivityResponse ResponseField;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Unknown Response {
+        public SportivityResponse Response {
             get {
                 return this.ResponseField;
             }
@@ -1667,10 +1667,10 @@ namespace MobileCMSServiceReference {
     [System.Runtime.Serialization.DataContractAttribute(Name="GetSportivityLocationLessonsResult", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
     public class GetSportivityLocationLessonsResult {
         
-        private Unknown ResponseField;
+        private SportivityLessonsResponse ResponseField;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Unknown Response {
+        public SportivityLessonsResponse Response {
             get {
                 return this.ResponseField;
             }
@@ -1685,10 +1685,10 @@ namespace MobileCMSServiceReference {
     [System.Runtime.Serialization.DataContractAttribute(Name="GetSportivityLocationsResult", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
     public class GetSportivityLocationsResult {
         
-        private Unknown ResponseField;
+        private SportivityResponse ResponseField;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Unknown Response {
+        public SportivityResponse Response {
             get {
                 return this.ResponseField;
             }

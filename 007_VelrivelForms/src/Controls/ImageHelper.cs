@@ -1,7 +1,6 @@
 using System;
 using Velrivel.Core.PCL;
 using Velrivel.AppLogic.Base;
-using Velrivel.AppLogic.Enums;
 using System.IO;
 
 namespace Velrivel.Forms.Controls

@@ -1,6 +1,4 @@
 using System;
-using Velrivel.MobileServices;
-using Velrivel.MobileServices.Models;
 using MobileCMS_DTO.Objects;
 using MobileCMSServiceReference;
 using Microsoft.Maui.Controls;

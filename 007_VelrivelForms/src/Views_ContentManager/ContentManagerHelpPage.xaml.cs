@@ -7,7 +7,6 @@ using Velrivel.Core.PCL;
 using MobileCMSServiceReference;
 using MobileCMS_DTO.Objects;
 using MobileCMS_DTO.GenericObjects;
-using MobileCMS_DTO.Interfaces;
 
 namespace Velrivel.Forms.Views_ContentManager
 {

@@ -6,7 +6,6 @@
 using System;
 using Microsoft.Maui.Controls;
 using MobileCMSServiceReference;
-using MobileCMS_DTO.Interfaces;
 using MobileCMS_DTO.Objects;
 using MobileCMS_DTO.GenericObjects;
 using Newtonsoft.Json;

@@ -6,12 +6,10 @@
  * pages to fill.
  */
 using Velrivel.AppLogic.Base;
-using Velrivel.Core.Data;
 using Velrivel.Models;
 using MobileCMS_DTO.Objects;
 using Microsoft.Maui.Controls;
 using CarouselView.FormsPlugin.Abstractions;
-using XamarinLib;
 using FFImageLoading.Forms;
 using Velrivel.Views.Helper;
 using Velrivel.Views.Logic;

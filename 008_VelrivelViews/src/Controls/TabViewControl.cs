@@ -7,7 +7,6 @@
  * lays its single root grid over it.
  */
 using Velrivel.Models;
-using Velrivel.Scanning.Misc;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.Collections.Generic;

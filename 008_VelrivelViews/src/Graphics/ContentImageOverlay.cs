@@ -7,7 +7,6 @@ using System.Reflection;
 using System.Text;
 using Microsoft.Maui.Controls;
 using static Velrivel.AppLogic.Base.App;
-using static MobileCMS_DTO.Objects.ModuleDTO;
 using Velrivel.Views.Helper;
 
 namespace Velrivel.Views.Graphics

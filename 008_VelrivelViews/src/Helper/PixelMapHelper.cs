@@ -1,10 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using Velrivel.Scanning.Library;
-using Velrivel.Scanning.Library.Entities;
-using Velrivel.Scanning.Library.Filters.BasicFilters;
-using Velrivel.Scanning.Library.Filters.ComplexFilters;
-using Velrivel.Scanning.Library.Maths;
 
 namespace Velrivel.Views.Helper
 {

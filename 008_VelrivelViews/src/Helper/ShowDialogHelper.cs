@@ -1,5 +1,3 @@
-using Velrivel.Core.PCL.Interfaces;
-using Velrivel.Core.PCL.Interfaces.Framework;
 using Velrivel.Models;
 using Velrivel.Views.Objects;
 using System;

@@ -1,4 +1,3 @@
-using Velrivel.Core.PCL.Interfaces.Framework;
 using Velrivel.Views.Interfaces;
 using Velrivel.Views.Objects;
 using System.Reflection;

@@ -1,4 +1,3 @@
-using Velrivel.Core.PCL.Interfaces;
 using Velrivel.Views.Objects;
 
 namespace Velrivel.Views.Helper

@@ -1,5 +1,4 @@
 using System.IO;
-using Velrivel.Scanning.Library.Entities;
 using Microsoft.Maui.Controls;
 
 namespace Velrivel.Views.Interfaces

@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using Velrivel.Scanning.Library.Entities;
 using Microsoft.Maui.Controls;
 
 namespace Velrivel.Views.Interfaces;

@@ -9,7 +9,6 @@ using MobileCMS_DTO.Objects;
 using Microsoft.Maui.Controls;
 using Velrivel.Views.Logic.Login;
 using Velrivel.Views.Logic.Data;
-using Velrivel.Views.Logic.Menu;
 using Velrivel.Views.Pages;
 
 using Velrivel.Views.Models.Content;

@@ -4,10 +4,8 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using System.Threading.Tasks;
-using Velrivel.Core.Api.Container.Objects;
 using Velrivel.Views.Data.Loader;
 using Velrivel.Views.Objects;
-using MobileCms.DTO.Objects;
 using MobileCMS_DTO.Objects;
 using Microsoft.Maui.Controls;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using Velrivel.Core.Objects;
 using Velrivel.Views.Objects;
 using System.Collections.Generic;
 using Velrivel.Views.Logic;
@@ -12,7 +11,6 @@ using Velrivel.AppLogic.Base;
 using MobileCMS_DTO;
 using Velrivel.Core.PCL;
 using Velrivel.Core.PCL.Serializer;
-using Velrivel.AppLogic.Call;
 using MobileCMS_DTO.GenericObjects;
 using MobileCMS_DTO.Objects;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Threading.Tasks;
-using Velrivel.Core.Objects;
 using Velrivel.Views.Objects;
 using System.Collections.Generic;
 using Velrivel.Views.Logic;
@@ -12,11 +11,9 @@ using MobileCMSServiceReference;
 using Velrivel.AppLogic.Base;
 using MobileCMS_DTO;
 using Velrivel.Core.PCL;
-using Velrivel.AppLogic.Call;
 using MobileCMS_DTO.GenericObjects;
 using MobileCMS_DTO.Objects;
 using Velrivel.Views.Data.Convert;
-using MobileCMS_DTO.Contribution;
 
 namespace Velrivel.Views.Data.Loader
 {

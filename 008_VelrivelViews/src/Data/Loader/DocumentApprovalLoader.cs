@@ -1,7 +1,6 @@
 using System.Threading.Tasks;
 using Velrivel.AppLogic;
 using Velrivel.AppLogic.Base;
-using Applogic.Helpers;
 using MobileCMSServiceReference;
 using System.Linq;
 

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Reflection;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Xaml;
-using Velrivel.Models.Base;
 using Velrivel.Views.Objects;
 using Velrivel.AppLogic;
 using System.ComponentModel;
@@ -19,7 +18,6 @@ using System.Net.Http;
 using Velrivel.Views.Pages.Generic;
 using Velrivel.Views.Models.Generic;
 using Velrivel.Views.Helper;
-using Velrivel.Views.Navigation;
 
 namespace Velrivel.Views.Data.Loader
 {

@@ -2,7 +2,6 @@ using System;
 using MobileCMSServiceReference;
 using MobileCMS_DTO;
 using Velrivel.AppLogic;
-using Velrivel.Core.PCL.Mvvm;
 using Velrivel.Models;
 using Velrivel.Core.PCL.Serializer;
 using MobileCMS_DTO.Objects;

@@ -4,7 +4,6 @@ using Velrivel.AppLogic;
 using Velrivel.AppLogic.Base;
 using Velrivel.Views.Models.Content;
 using MobileCMSServiceReference;
-using MobileCMS_DTO.Helpers;
 using Velrivel.Core.PCL;
 using MobileCMS_DTO.Objects;
 using MobileCMS_DTO;

@@ -2,17 +2,7 @@ using System;
 using System.Threading.Tasks;
 using Velrivel.AppLogic;
 using Velrivel.AppLogic.Base;
-using Velrivel.Views.Comparer;
-using Velrivel.Views.Content.Selectors;
-using Velrivel.Views.Controls.Prisator;
-using Velrivel.Views.Controls.Prisator.MyData;
-using Velrivel.Views.Models.PrisatorConfiguration;
-using Velrivel.Views.Models.ToDo;
-using Velrivel.Views.Objects.Prisator.Inflater;
-using Velrivel.Views.Resx;
-using Velrivel.Views.Settings;
 using MobileCMSServiceReference;
-using MvvmHelpers;
 using Microsoft.Maui.Controls;
 
 namespace Velrivel.Views.Data.Loader

@@ -4,9 +4,6 @@ using System.Threading.Tasks;
 using Velrivel.AppLogic;
 using Velrivel.AppLogic.Base;
 using Velrivel.Core.PCL;
-using Velrivel.Views.Controls.Prisator.Swim;
-using Velrivel.Views.Models.Swim;
-using Velrivel.Views.Resx;
 using MobileCMSServiceReference;
 using Microsoft.Maui.Controls;
 

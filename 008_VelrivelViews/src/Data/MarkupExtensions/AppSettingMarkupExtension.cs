@@ -6,7 +6,6 @@ using System.Linq;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Xaml;
 using Microsoft.Maui.Graphics;
-using MobileCMS_DTO.Helper;
 
 namespace Velrivel.Views.Data.MarkupExtensions
 {

@@ -9,7 +9,6 @@ using FFImageLoading.Forms;
 
 using Velrivel.Core;
 using Velrivel.Models;
-using Velrivel.Controls;
 using Velrivel.Views.Base;
 using Velrivel.Views.Helper;
 using Velrivel.Views.Objects;
@@ -19,7 +18,6 @@ using Velrivel.Views.Data.Loader;
 using Velrivel.Views.Controls;
 using ZXing.Mobile;
 
-using MobileCMS_DTO.JSON;
 using MobileCMS_DTO.Objects;
 using SkiaSharp;
 using Velrivel.Views.Graphics;

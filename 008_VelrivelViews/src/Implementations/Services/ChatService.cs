@@ -12,7 +12,6 @@ using Microsoft.AspNetCore.SignalR;
 using Microsoft.Maui.Networking;
 using System;
 using System.Threading.Tasks;
-using Velrivel.Resources.Messages.Themes.Locations.Interfaces;
 using Velrivel.AppLogic;
 using MobileCMSServiceReference;
 using Velrivel.AppLogic.Base;

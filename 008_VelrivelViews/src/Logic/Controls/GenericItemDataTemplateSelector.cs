@@ -1,7 +1,6 @@
 using System.Linq;
 using Velrivel.Views.Objects;
 using Microsoft.Maui.Controls;
-using AppLogic;
 using Velrivel.AppLogic.Base;
 using Velrivel.Views.Models.Generic;
 using MobileCMS_DTO.Objects;

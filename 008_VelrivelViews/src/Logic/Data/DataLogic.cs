@@ -1,6 +1,5 @@
 using System.Net.Http;
 using System.Threading.Tasks;
-using Velrivel.Forms.Graphic;
 using Velrivel.Views.Interfaces;
 using Velrivel.Views.Logic.Data;
 using MobileCMS_DTO.Objects;

@@ -1,4 +1,3 @@
-using Translations;
 namespace Velrivel.Views.Logic.Translate
 {
     public class Translate

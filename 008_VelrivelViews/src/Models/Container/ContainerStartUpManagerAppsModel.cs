@@ -1,11 +1,7 @@
-using BusinessApps.XF.Core;
 using Velrivel.AppLogic.Base;
 using Velrivel.Models;
-using Velrivel.Views.App;
-using Velrivel.Views.Data.Database;
 using Velrivel.Views.Data.Loader;
 using Velrivel.Views.Helper;
-using Velrivel.Views.Logic.Navigation.Deeplink;
 using MobileCMS_DTO;
 using MobileCMS_DTO.Objects;
 using Microsoft.Maui.Controls;

@@ -10,7 +10,6 @@
  */
 using Velrivel.AppLogic;
 using Velrivel.AppLogic.Base;
-using Velrivel.AppLogic.Core.BusinessAppsAPI.Responses;
 using Velrivel.Core.PCL;
 using Velrivel.Core.PCL.Serializer;
 using Velrivel.Models;

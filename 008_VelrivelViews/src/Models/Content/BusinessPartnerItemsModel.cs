@@ -1,6 +1,3 @@
-using Velrivel.AppLogic.Services.API;
-using Velrivel.Core.PCL.Services;
-using Velrivel.Core.PCL.Services.Device;
 using Velrivel.Views.Logic;
 using Velrivel.Views.Objects;
 using Velrivel.Views.Pages;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Velrivel.AppLogic.Base;
-using Velrivel.AppLogic.Config;
 using Velrivel.Views.Logic;
 using Velrivel.Views.Objects;
 using Velrivel.Views.Pages;

@@ -1,12 +1,9 @@
 using System;
 using System.Diagnostics;
 using System.Linq;
-using Velrivel.Interfaces;
 using Velrivel.Models;
-using Velrivel.Views.Controls.ActionItems;
 using Velrivel.Views.Helper;
 using Velrivel.Views.Objects;
-using MobileCMS.Views;
 using MobileCMS_DTO;
 using MobileCMS_DTO.Objects;
 using Microsoft.Maui.Controls;

@@ -2,7 +2,6 @@ namespace Velrivel.Views.Models.Content
 {
     using Velrivel.Views.Helper;
     using System;
-    using static Velrivel.Views.Helper.SharedData;
     using System.Diagnostics;
 
     public class GymCalculatorModel : ResourceBaseModel

@@ -1,9 +1,6 @@
-using Velrivel.Core.PCL.Services;
-using Velrivel.Core.PCL.Services.Device;
 using Velrivel.Views.Objects;
 using Velrivel.Views.Pages;
 using Velrivel.Views.Pages.Detail;
-using MobileCMS_DTO.CollectionRequest;
 using MobileCMS_DTO.Objects;
 using Microsoft.Maui.Controls;
 

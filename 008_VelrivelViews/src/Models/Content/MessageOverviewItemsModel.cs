@@ -1,14 +1,9 @@
 using System;
 using System.Collections.Generic;
-using Velrivel.Data;
-using Velrivel.View.Helper;
-using Velrivel.Views.Controls.Items;
 using Velrivel.Views.Data.Convert;
-using Velrivel.Views.Data.Helper;
 using Velrivel.Views.Data.Loader;
 using Velrivel.Views.Helper;
 using Velrivel.Views.Objects;
-using MobileCMS.Views;
 using MobileCMS_DTO;
 using Microsoft.Maui.Controls;
 using static System.String;

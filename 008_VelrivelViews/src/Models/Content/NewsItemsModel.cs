@@ -1,5 +1,4 @@
 using Velrivel.AppLogic.Base;
-using Velrivel.AppLogic.Config;
 using Velrivel.Views.Logic;
 using Velrivel.Views.Pages;
 using Velrivel.Views.Pages.Custom;

@@ -1,10 +1,8 @@
 using System.Collections.Generic;
 using Velrivel.Views.Data.Convert;
-using Velrivel.Views.Data.Helper;
 using Velrivel.Views.Data.Loader;
 using Velrivel.Views.Models.Content.WebView;
 using Velrivel.Views.Objects;
-using MobileCMS.Views;
 using MobileCMS_DTO;
 using MobileCMS_DTO.Objects;
 using Microsoft.Maui.Controls;

@@ -4,8 +4,6 @@ using Velrivel.Models;
 using Velrivel.Views.Data.Loader;
 using Velrivel.Views.Helper;
 using Velrivel.Views.Objects;
-using Velrivel.Views.Objects.Singletons;
-using Velrivel.Views.Pages.Content;
 using Velrivel.Views.Pages.PersonalInbox;
 using MobileCMS_DTO.Objects;
 using DataHelper = Velrivel.Core.PCL.DataHelper;

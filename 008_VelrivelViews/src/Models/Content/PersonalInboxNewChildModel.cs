@@ -2,7 +2,6 @@ using System;
 using Velrivel.Models;
 using Velrivel.Views.Data.Loader;
 using Velrivel.Views.Helper;
-using Velrivel.Views.Objects.Singletons;
 using MobileCMS_DTO.Objects;
 using MobileCMSServiceReference;
 using Velrivel.Views.Objects;

@@ -1,5 +1,4 @@
 using Velrivel.Views.Objects;
-using MobileCMS.Views;
 using MobileCMS_DTO.Objects;
 using Microsoft.Maui.Controls;
 

@@ -4,7 +4,6 @@ using MobileCMS_DTO.Objects;
 using System.Collections.Generic;
 using Velrivel.Models;
 using Velrivel.Views.Objects;
-using Velrivel.Views.Factory;
 using Velrivel.AppLogic.Base;
 using Velrivel.Views.Data.Loader;
 using Velrivel.Views.Helper;

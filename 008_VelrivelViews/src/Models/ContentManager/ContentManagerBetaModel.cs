@@ -7,7 +7,6 @@
 namespace Velrivel.Views.Models.ContentManager
 {
     using Velrivel.AppLogic.Base;
-    using Velrivel.AppLogic.Base.Services;
     using Velrivel.Forms;
     using Velrivel.Models;
     using Velrivel.Views.Interfaces;

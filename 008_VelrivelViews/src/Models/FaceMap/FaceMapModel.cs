@@ -1,6 +1,4 @@
-using Applogic.Helpers;
 using Velrivel.AppLogic.Base;
-using Velrivel.AppLogic.Helpers;
 using Velrivel.Core.PCL;
 using Velrivel.Models;
 using Velrivel.Views.Data.Loader;

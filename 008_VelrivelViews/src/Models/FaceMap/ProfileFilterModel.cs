@@ -11,7 +11,6 @@ using Velrivel.Views.Pages.FaceMap;
 using MobileCMS_DTO.Objects;
 using MobileCMSServiceReference;
 using Microsoft.Maui.Controls;
-using MobileCMSServiceReference.Extensions;
 
 namespace Velrivel.Views.Models.FaceMap;
 

@@ -1,8 +1,5 @@
-using Velrivel.AppLogic.Helpers;
 using Velrivel.Models;
-using Velrivel.Resources.fonts;
 using Velrivel.Views.Data.Loader;
-using Velrivel.Views.Enums;
 using Velrivel.Views.Objects;
 using Velrivel.Views.Pages.Fenrilia;
 using CommunityToolkit.Maui.Core.Extensions;
@@ -13,7 +10,6 @@ using Newtonsoft.Json;
 using System.Threading.Tasks;
 using Velrivel.AppLogic.Base;
 using MobileCMS_DTO.Objects;
-using MobileCMSServiceReference.Extensions;
 
 namespace Velrivel.Views.Models.Fenrilia;
 

@@ -3,7 +3,6 @@ using Velrivel.AppLogic.Base;
 using Velrivel.AppLogic.Objects;
 using Velrivel.Models;
 using Velrivel.Views.Data.Loader;
-using Velrivel.Views.Enums;
 using Velrivel.Views.Objects;
 using MobileCMS_DTO.Objects;
 using MobileCMSServiceReference;
@@ -12,7 +11,6 @@ using Microsoft.Maui.Storage;
 
 using System.Collections.Generic;
 using CommunityToolkit.Maui.Core.Extensions;
-using MobileCMSServiceReference.Extensions;
 using Newtonsoft.Json;
 using Application = Microsoft.Maui.Controls.Application;
 using Device = Microsoft.Maui.Controls.Device;

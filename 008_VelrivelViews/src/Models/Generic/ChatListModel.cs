@@ -10,7 +10,6 @@ using Velrivel.Models;
 using Velrivel.Views.Data.Loader;
 using Velrivel.Views.Helper;
 using Velrivel.Views.Interfaces;
-using Velrivel.Views.Models.Base;
 using Velrivel.Views.Pages.Generic;
 
 using MobileCMS_DTO.Objects;

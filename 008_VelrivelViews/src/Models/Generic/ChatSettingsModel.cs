@@ -1,14 +1,6 @@
-using AppLogic.Appmarvels.Enums;
-using AppLogic.Base;
-using AppLogic.Helpers;
 using BarcodeScanning;
 using CommunityToolkit.Mvvm.ComponentModel;
-using Velrivel.AppLogic.Logic.Model;
-using Velrivel.AppLogic.Logic.Request.Models;
-using Velrivel.AppLogic.Maui.Helper.Extensions;
 using Velrivel.Models;
-using Velrivel.Resources.Styles;
-using Velrivel.Scanning.Interface;
 using Velrivel.Views.Data.Loader;
 using Velrivel.Views.Helper;
 using Velrivel.Views.Helper.Enums;
@@ -19,8 +11,6 @@ using System.Collections.ObjectModel;
 using System.Data;
 using System.Text.RegularExpressions;
 using Microsoft.Maui.Platform;
-using AppLogic.Data.TimeInfo.Time;
-using Velrivel.Views.Data.Loader.ImageLoader;
 using Stream = System.IO.Stream;
 using Velrivel.Views.Pages.Generic;
 

@@ -7,33 +7,17 @@
  * Participants. NextCommand then creates the chat, or confirms the additions and pops the pages.
  */
 using Velrivel.Views.Data.Loader;
-using Velrivel.Extensions;
-using Velrivel.Services;
-using Velrivel.Utils;
 using System.Collections.ObjectModel;
 using Microsoft.Maui.Controls;
 using MobileCMSServiceReference;
-using Velrivel.Configs;
-using Velrivel.Models.Places;
 using Microsoft.Maui.Devices.Sensors;
 using System.Net.NetworkInformation;
 using Velrivel.AppLogic.Base;
 using Velrivel.AppLogic;
-using AppLogic.Helpers;
-using Velrivel.Objects;
 using Map = Microsoft.Maui.Controls.Maps.Map;
-using Velrivel.AppLogic.Media;
 using MobileCMS_DTO.Objects;
 using Velrivel.Views.Pages.Generic;
 using Velrivel.Views.Helper;
-using Velrivel.i18n;
-using Velrivel.Views.Pages.Places;
-using Velrivel.Pages.Generic;
-using Velrivel.Scanning;
-using Velrivel.Models.Scanning;
-using Velrivel.Pages.EasyForms.Objects;
-using Velrivel.Pages.EasyForms.Objects.Extensions;
-using Velrivel.Views.Http.Rest;
 
 namespace Velrivel.Views.Models.Generic
 {

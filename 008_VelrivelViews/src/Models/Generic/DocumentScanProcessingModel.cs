@@ -3,7 +3,6 @@ namespace Velrivel.Views.Models.Generic
     using System;
     using System.Linq;
     using Velrivel.Models;
-    using Velrivel.Scanning.Library;
     using Velrivel.Views.Pages.Generic;
     using Microsoft.Maui.Controls;
 

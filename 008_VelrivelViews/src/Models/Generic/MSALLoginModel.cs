@@ -3,17 +3,14 @@ using System.Net.Http;
 using System.Runtime.CompilerServices;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
-using AppLogic.Helpers;
 using Velrivel.AppLogic.Base;
 using Velrivel.Models;
-using Velrivel.Resources.Styles.Base;
 using Velrivel.Views.Helper;
 using Velrivel.Views.Helper.Interfaces;
 using Velrivel.Views.Interfaces;
 using Velrivel.Views.Pages.PersonalInbox;
 using Microsoft.Maui.Controls;
 using MobileCMSServiceReference;
-using BusinessApps.Localization.Interfaces;
 using Velrivel.AppLogic;
 
 namespace Velrivel.Views.Models.Generic;

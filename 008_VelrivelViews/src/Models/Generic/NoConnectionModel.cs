@@ -3,7 +3,6 @@ using Velrivel.Models;
 using Velrivel.Views.Repositories.Interfaces;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Graphics;
-using BusinessApps.Localization.Interfaces;
 
 namespace Velrivel.Views.Models.Generic
 {

@@ -1,5 +1,4 @@
 using Velrivel.Models;
-using Velrivel.Resources.Chat;
 using Velrivel.Views.Helper.Interfaces;
 using Velrivel.Views.Interfaces;
 using Microsoft.Maui.ApplicationModel;

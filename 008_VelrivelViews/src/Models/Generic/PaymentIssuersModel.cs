@@ -4,7 +4,6 @@ namespace Velrivel.Views.Models.Generic
     using System.Collections.Generic;
     using System.Linq;
     using Velrivel.AppLogic.Base;
-    using Velrivel.Views.Loaders;
     using Velrivel.AppLogic;
     using Velrivel.Models;
     using Velrivel.Core.PCL;

@@ -12,7 +12,6 @@ using Velrivel.AppLogic;
 using Velrivel.AppLogic.Base;
 using Velrivel.Core;
 using Velrivel.Views.Data.Loader;
-using Velrivel.Views.Data.UI;
 using Velrivel.Views.Helper;
 using Velrivel.Views.Objects;
 using MobileCMSServiceReference;

@@ -1,6 +1,5 @@
 using Velrivel.AppLogic.Base;
 using Velrivel.Models;
-using Velrivel.Views.Data.Controls;
 using Velrivel.Views.Data.Loader;
 using Velrivel.Views.Helper;
 using Velrivel.Views.Helper.Interfaces;

@@ -1,12 +1,10 @@
 using Velrivel.Models;
 using Velrivel.Views.Interfaces;
-using Velrivel.Views.Resx;
 using MobileCMS_DTO.Objects;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Devices;
 using System;
 using ZXing;
-using BusinessApps.Localization;
 using Velrivel.Views.Pages.Generic;
 
 namespace Velrivel.Views.Models.Generic

@@ -1,11 +1,9 @@
 using Velrivel.AppLogic;
 using Velrivel.AppLogic.Base;
-using Velrivel.AppLogic.Types;
 using Velrivel.Core.PCL;
 using Velrivel.Models;
 using Velrivel.Views.Models.Content;
 using Velrivel.Views.Objects;
-using Velrivel.Views.Pages.Content;
 using MobileCMS_DTO.Objects;
 using MobileCMSServiceReference;
 using Microsoft.Maui.Controls;

@@ -1,5 +1,3 @@
-using Velrivel.Resources.Resources;
-using Velrivel.Resources.Values;
 using Velrivel.Views.Helper;
 using Microsoft.Maui;
 using Microsoft.Maui.Controls;

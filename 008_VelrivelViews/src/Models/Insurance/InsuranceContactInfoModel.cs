@@ -14,7 +14,6 @@ using System.Net;
 using System.Collections.Generic;
 using System.Globalization;
 using MobileCMS_DTO.Objects;
-using static Translations.TranslationHelper;
 using Velrivel.AppLogic.Base;
 
 namespace Velrivel.Views.Models.Insurance

@@ -1,6 +1,4 @@
 using Velrivel.AppLogic.Base;
-using Velrivel.Resources.Resources;
-using Velrivel.Resources.Values;
 using MobileCMSServiceReference;
 using System.Collections.Generic;
 using System.Linq;

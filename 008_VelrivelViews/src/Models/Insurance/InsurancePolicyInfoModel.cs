@@ -7,7 +7,6 @@ using Velrivel.Views.Logic;
 using FFImageLoading;
 using FFImageLoading.Forms;
 using Velrivel.Views.Data.Loader;
-using Velrivel.Views.Helpers.IconHelper;
 using Velrivel.AppLogic.Base;
 using MobileCMS_DTO.Objects;
 

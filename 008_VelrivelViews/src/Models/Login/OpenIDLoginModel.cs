@@ -2,7 +2,6 @@ using System;
 using MobileCMSServiceReference;
 using MobileCMS_DTO.Objects;
 using Microsoft.Maui.Controls;
-using Velrivel.Views.Pages.Content;
 using Velrivel.AppLogic.Base;
 using Velrivel.Views.Data.Loader;
 using Velrivel.Views.Helper;

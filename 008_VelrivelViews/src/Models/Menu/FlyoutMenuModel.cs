@@ -1,4 +1,3 @@
-using Velrivel.Models.Interfaces;
 using Velrivel.Views.Data.Loader;
 using Microsoft.Maui.Controls;
 

@@ -1,8 +1,6 @@
 using System;
 using System.Linq;
 using System.Threading.Tasks;
-using BusinessApps.Core;
-using BusinessApps.Localization;
 using Velrivel.AppLogic.Base;
 using Velrivel.Views.Helper;
 using Velrivel.Views.Logic.Login;

@@ -5,12 +5,8 @@ namespace Velrivel.Views.Models.OnBoarding
     using System.Globalization;
     using System.Linq;
     using Velrivel.AppLogic.Base;
-    using Velrivel.AppLogic.Base.Interface;
-    using Velrivel.Core.Interface;
-    using Velrivel.Logic.Data;
     using Velrivel.Models;
     using Velrivel.Views.Data.Extensions;
-    using Velrivel.Views.Pages.OnBoarding;
     using Microsoft.Maui.Controls;
 
     /// <summary>

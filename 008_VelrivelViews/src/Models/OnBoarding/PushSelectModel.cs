@@ -9,8 +9,6 @@ using Velrivel.AppLogic.Base;
 using Velrivel.Views.Interfaces;
 
 using Velrivel.Core.PCL;
-using Velrivel.AppLogic.Utilities;
-using Velrivel.Resources;
 using MobileCMSServiceReference;
 
 namespace Velrivel.Views.Models.OnBoarding

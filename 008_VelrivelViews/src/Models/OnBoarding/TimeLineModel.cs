@@ -1,8 +1,5 @@
 using Velrivel.AppLogic.Base;
-using Velrivel.Resources.Resources;
-using Velrivel.Resources.Values;
 using Velrivel.Views.Helper;
-using Velrivel.Views.ViewModels;
 using Microsoft.Maui;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Graphics;

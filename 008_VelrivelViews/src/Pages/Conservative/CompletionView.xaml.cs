@@ -1,5 +1,4 @@
 using Velrivel.Views.Logic.Converter;
-using Velrivel.Views.ViewModels;
 using FFImageLoading.Maui;
 
 namespace Velrivel.Views.Pages.Conservative {

@@ -1,4 +1,3 @@
-using Velrivel.Resources;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Shapes;
 

@@ -10,7 +10,6 @@ using Velrivel.Core.PCL;
 using Velrivel.Models;
 using Velrivel.Views.Logic;
 using Velrivel.Views.Models.Container;
-using Velrivel.Views.Scanning;
 using ZXing.Net.Mobile.Forms;
 using MobileCMS_DTO.Objects;
 using Microsoft.Maui.Controls;

@@ -10,7 +10,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Velrivel.AppLogic.Base;
-using Velrivel.AppLogic.Logic;
 using Velrivel.Core.PCL.Serializer;
 using Velrivel.Models;
 using Velrivel.Views.Helper;

@@ -4,14 +4,9 @@ using static Microsoft.Maui.Controls.Compatibility.Forms;
 using Microsoft.Maui.Controls.Xaml;
 using Velrivel.Views.Models;
 using Velrivel.AppLogic.Base;
-using Velrivel.AppLogic.Handlers;
-using Velrivel.Views.Layouts;
 using Velrivel.Views.Base;
-using MobileCMS_DTO.Models;
-using BusinessApps.Localization;
 using ZXing.QrCode;
 using ZXing.Net.Maui;
-using Velrivel.Scanning;
 using BarcodeScanning;
 
 namespace Velrivel.Views.Pages.Detail

@@ -2,7 +2,6 @@ namespace Velrivel.Views.Pages.FaceMap;
 
 using Velrivel.Views.Base;
 using Velrivel.Views.Controls;
-using Velrivel.Views.Models.Behaviors;
 using FFImageLoading.Maui;
 using Microsoft.Maui;
 using Microsoft.Maui.Controls;

@@ -1,16 +1,12 @@
 using System;
-using Velrivel.AppLogic.Language;
-using Velrivel.AppLogic.Models.FaceMap;
 using Velrivel.AppLogic.Objects;
 using Velrivel.Views.Base;
 using Velrivel.Views.Controls;
-using Velrivel.Views.Extensions;
 using Velrivel.Views.Models.FaceMap;
 using Microsoft.AspNetCore.SignalR.Client;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Xaml;
 using MobileCMS_DTO.Objects;
-using static Velrivel.AppLogic.Models.Common.ApiModel;
 
 namespace Velrivel.Views.Pages.FaceMap;
 

@@ -1,8 +1,4 @@
 using CommunityToolkit.Maui.Core.Extensions;
-using Velrivel.AppLogic.Maui;
-using Velrivel.AppLogic.Maui.Data;
-using Velrivel.Resources.Locales;
-using Velrivel.Resources.Resources;
 using Velrivel.Views.Base;
 using Velrivel.Views.Models.Content;
 using Microsoft.Maui.Layouts;

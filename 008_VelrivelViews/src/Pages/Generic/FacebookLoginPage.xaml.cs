@@ -7,7 +7,6 @@ using Microsoft.Maui.Controls;
 using Velrivel.Views.Base;
 using Velrivel.Views.Logic;
 using Velrivel.Views.Models.Content;
-using Velrivel.Views.Widgets;
 
 namespace Velrivel.Views.Pages.Generic
 {

@@ -1,8 +1,6 @@
 using MobileCMS_DTO.Objects;
 using Velrivel.Views.Models.Generic;
 using Velrivel.Views.Base;
-using Velrivel.Views.Base.StyleManager;
-using BusinessApps.Localization;
 using Microsoft.Maui.Controls;
 
 namespace Velrivel.Views.Pages.Generic;

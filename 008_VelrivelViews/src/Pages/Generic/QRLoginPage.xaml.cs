@@ -1,4 +1,3 @@
-using Velrivel.Resources;
 using Velrivel.Views.Base;
 using Velrivel.Views.Logic;
 using MobileCMS_DTO.Objects;

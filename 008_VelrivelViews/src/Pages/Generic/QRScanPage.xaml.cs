@@ -1,4 +1,3 @@
-using Velrivel.Resources;
 using Velrivel.Views.Base;
 using Velrivel.Views.Models.Generic;
 using MobileCMS_DTO.Objects;

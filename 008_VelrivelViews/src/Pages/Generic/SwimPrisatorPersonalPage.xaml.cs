@@ -5,8 +5,6 @@
 using MobileCMS_DTO.Objects;
 using Velrivel.Views.Base;
 using Velrivel.Views.Models.Content;
-using Velrivel.Views.Objects.Singletons;
-using Velrivel.Views.Widgets;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Xaml;
 

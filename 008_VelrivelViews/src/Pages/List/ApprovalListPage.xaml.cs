@@ -2,9 +2,7 @@ using Velrivel.Views.Base;
 using Microsoft.Maui.Controls;
 using MobileCMS_DTO.Objects;
 using System.Collections.Generic;
-using Velrivel.Views.Models.Pages;
 using Velrivel.Views.Models.Generic;
-using Velrivel.Views.Models.ModelHelper;
 
 namespace Velrivel.Views.Pages.List
 {

@@ -1,17 +1,11 @@
 using Microsoft.Maui.Controls;
 using Velrivel.Views.Logic;
 using Velrivel.Views.Base;
-using Velrivel.Views.Models.Base;
 using MobileCMS_DTO.Objects;
 using Velrivel.Views.Objects;
 using Velrivel.Views.Models.Content;
-using Velrivel.AppLogic.Helpers;
-using Velrivel.Resources;
 using Velrivel.AppLogic.Base;
-using Velrivel.AppLogic.Services;
-using BusinessApps.Localization;
 using MobileCMS_DTO;
-using Velrivel.Resources.Touchwood;
 using Microsoft.Maui.Layouts;
 using Velrivel.Models;
 

@@ -3,7 +3,6 @@ using System.Linq;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Xaml;
 using MobileCMS_DTO.Objects;
-using Velrivel.Core.Interfaces;
 using Velrivel.AppLogic.Base;
 using Velrivel.Views.Models;
 using Velrivel.Views.Base;

@@ -12,10 +12,8 @@ using System.Linq;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Xaml;
 using Velrivel.AppLogic.Base;
-using Velrivel.Resources;
 using Velrivel.Core.PCL;
 using Velrivel.AppLogic;
-using MobileCMS_DTO.Utils;
 
 namespace Velrivel.Views.Pages.Menu
 {

@@ -1,7 +1,6 @@
 using System.Linq;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Xaml;
-using Velrivel.Core.Interfaces;
 using MobileCMS_DTO.Objects;
 using Velrivel.AppLogic.Base;
 using Velrivel.Views.Controls;

@@ -1,6 +1,5 @@
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Xaml;
-using Velrivel.Core.Interfaces;
 using MobileCMS_DTO.Objects;
 using Velrivel.AppLogic.Base;
 using Velrivel.Views.Models;

@@ -1,12 +1,7 @@
 using CommunityToolkit.Mvvm.Input;
-using Velrivel.AppLogic.Data;
-using Velrivel.AppLogic.Storage;
 using Velrivel.Views.Controls;
 using Velrivel.Views.Data.MarkupExtensions;
-using Velrivel.Views.Extensions;
-using Velrivel.Views.Helpers;
 using Velrivel.Views.Logic.Converter;
-using Velrivel.Views.Pages.Modals;
 using FFImageLoading.Maui;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Xaml;

@@ -8,7 +8,6 @@ using Velrivel.Views.Base;
 using MobileCMS_DTO.Objects;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Xaml;
-using MobileCMS_DTO.Utils;
 
 namespace Velrivel.Views.Pages.PersonalInbox
 {

@@ -1,4 +1,3 @@
-using Velrivel.Views.Models.PopupDisplays;
 using Mopups.Pages;
 
 namespace Velrivel.Views.Pages.Popup;

@@ -1,5 +1,4 @@
 using CommunityToolkit.Maui.Core.Extensions;
-using Velrivel.Views.Models.PopupDisplays;
 using Mopups.Pages;
 
 namespace Velrivel.Views.Pages.Popup;

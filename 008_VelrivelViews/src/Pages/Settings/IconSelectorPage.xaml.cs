@@ -1,4 +1,3 @@
-using Velrivel.Views.Models.Settings;
 using MobileCMS_DTO.Objects;
 
 namespace Velrivel.Views.Pages.Settings;

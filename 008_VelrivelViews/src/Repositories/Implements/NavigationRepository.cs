@@ -6,7 +6,6 @@ namespace Velrivel.Views.Repositories.Implements {
     using System.Linq;
     using System.Text.Json;
     using System.Threading.Tasks;
-    using Applogic.Helpers;
     using Velrivel.AppLogic.Base;
     using Velrivel.Views.Data.Loader;
     using Velrivel.Views.Helper;

@@ -2,7 +2,6 @@ using Velrivel.AppLogic.Base;
 using Velrivel.Core.PCL;
 using Velrivel.Models;
 using Velrivel.Views.Helper;
-using ParentCom.Rest.Client;
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;

@@ -1,5 +1,4 @@
 using Velrivel.AppLogic.Base;
-using Velrivel.BusinessLogic;
 using Velrivel.Views.Data.Loader;
 using Velrivel.Views.Helper;
 using MobileCMSServiceReference;

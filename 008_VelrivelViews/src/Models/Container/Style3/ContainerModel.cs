@@ -1,5 +1,4 @@
 using Velrivel.Views.Data.Loader;
-using ParentCom.Rest.Client;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,10 +1,6 @@
 using Velrivel.AppLogic.Base;
-using Velrivel.AppLogic.Config;
-using Velrivel.AppLogic.Services.API;
 using Velrivel.Core.PCL;
-using Velrivel.Core.PCL.Services;
 using Velrivel.Models;
-using MobileCMS_DTO.CollectionRequest;
 using MobileCMS_DTO.Objects;
 using Microsoft.Maui.Controls;
 

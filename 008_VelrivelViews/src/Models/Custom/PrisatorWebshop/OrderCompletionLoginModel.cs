@@ -9,15 +9,10 @@
  */
 using Velrivel.AppLogic.Base;
 using Velrivel.Models;
-using Velrivel.Views.Config;
 using Velrivel.Views.Logic;
 using Velrivel.Views.Logic.Login;
-using Velrivel.Views.Models.Detail.Standard;
 using Velrivel.Views.Models.Login;
 using Velrivel.Views.Pages.Custom.PrisatorWebshop;
-using Velrivel.Views.Pages.Detail.Standard;
-using Velrivel.Views.Pages.Login;
-using Velrivel.Views.Services;
 using MobileCMS_DTO.Objects;
 using MobileCMSServiceReference;
 using System;

@@ -11,11 +11,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Velrivel.Models;
-using Velrivel.Views.Pages.Detail.Standard;
 using System.Runtime.CompilerServices;
-using Velrivel.Views.Models.Detail.Goalie;
 using Velrivel.Views.Models;
-using Velrivel.Views.Models.Payment.IDeal;
 using Velrivel.Views.Pages.Payment.IDeal;
 using Velrivel.AppLogic;
 using MobileCMSServiceReference;
@@ -23,10 +20,8 @@ using System.Windows.Input;
 using Velrivel.AppLogic.Base;
 using Velrivel.Core.PCL;
 using Velrivel.Views.Data.Loader;
-using Velrivel.Views.Objects.Payment;
 using Microsoft.Maui.Controls;
 using Velrivel.Views.Pages.Detail.Swim;
-using Velrivel.Views.Models.Swim;
 using MobileCMS_DTO.Objects;
 
 namespace Velrivel.Views.Models.Custom.PrisatorWebshop

@@ -1,15 +1,12 @@
 using System.Collections.Generic;
 using System.Linq;
-using MobileCMS_DTO.Accounts;
 using MobileCMSServiceReference;
 using System;
 using Velrivel.AppLogic;
 using Velrivel.AppLogic.Base;
-using Velrivel.AppLogic.Services;
 using Velrivel.Models;
 using Velrivel.Views.Data.Loader;
 using Velrivel.Views.Pages.Generic;
-using Velrivel.Views.Services;
 using Microsoft.Maui.Controls;
 
 namespace Velrivel.Views.Models.Generic.Chat

@@ -1,5 +1,3 @@
-using Velrivel.Resources.Resources;
-using Velrivel.Resources.Values;
 using Velrivel.Views.Models;
 using Microsoft.Maui;
 using MCM = MobileCMSServiceReference;

@@ -1,5 +1,4 @@
 using Velrivel.Models;
-using Velrivel.Views.Models.Object;
 using MobileCMSServiceReference;
 using System.Collections.Generic;
 

@@ -1,12 +1,9 @@
 using Velrivel.AppLogic.Base;
-using Velrivel.Resources.Languages;
 using Velrivel.Views.Data;
 using Velrivel.Views.Data.Loader;
-using Velrivel.Views.Data.Service;
 using Velrivel.Views.Helper;
 using Velrivel.Views.Helper.Interfaces;
 using Velrivel.Views.Interfaces.Xamarin;
-using Velrivel.Views.Models.ValdeZo.Store;
 using Velrivel.Views.Pages.ValdeZo.Booking;
 using MobileCMS_DTO.Objects;
 using MobileCMSServiceReference;

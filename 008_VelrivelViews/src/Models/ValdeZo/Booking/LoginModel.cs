@@ -1,13 +1,10 @@
 using Velrivel.AppLogic.Base;
 using Velrivel.Models;
-using Velrivel.Resources.Languages;
-using Velrivel.Views.Data.Service;
 using Velrivel.Views.Data.Loader;
 using Velrivel.Views.Helper;
 using Velrivel.Views.Pages.ValdeZo.Booking;
 using MobileCMS_DTO;
 using MobileCMSServiceReference;
-using Velrivel.Views.Models.ValdeZo.Store;
 
 namespace Velrivel.Views.Models.ValdeZo.Booking;
 

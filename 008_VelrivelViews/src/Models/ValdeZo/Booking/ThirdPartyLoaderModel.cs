@@ -1,4 +1,3 @@
-using Velrivel.Models.Content;
 using Velrivel.Views.Data.Loader;
 using Velrivel.Views.Models;
 using Velrivel.Views.Models.Content;

@@ -1,6 +1,5 @@
 using Velrivel.Views.Helper.Interfaces;
 using Velrivel.Views.Interfaces.Xamarin;
-using Velrivel.Views.Models.ValdeZo.Store;
 using Velrivel.Views.Pages.ValdeZo.BookingExpert;
 using System;
 using System.Collections.Generic;

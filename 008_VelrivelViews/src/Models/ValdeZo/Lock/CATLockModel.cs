@@ -1,9 +1,6 @@
-using BusinessApps.Core;
 using Velrivel.AppLogic.Base;
 using Velrivel.Models;
 using Velrivel.Views.Data.Loader;
-using Velrivel.Views.Views.Admin.Setup;
-using Velrivel.Views.Views.Intencht;
 using System;
 using System.Collections.ObjectModel;
 using System.Linq;

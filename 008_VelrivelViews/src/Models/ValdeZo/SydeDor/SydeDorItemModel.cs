@@ -1,12 +1,8 @@
 #nullable enable
-using BusinessApps.Core.Responses;
 using CommunityToolkit.Maui.Core.Extensions;
-using Velrivel.Helpers;
 using Velrivel.Models;
-using Velrivel.Views.EasyForm;
 using Velrivel.Views.Helper;
 using Velrivel.Views.Helper.Interfaces;
-using Velrivel.Views.Pages.GlobalPages;
 using Velrivel.Views.Pages.ValdeZo.Booking;
 using Velrivel.Views.Pages.ValdeZo.SydeDor;
 using FFImageLoading.Helpers;

@@ -1,5 +1,4 @@
 using Velrivel.Models;
-using Velrivel.Views.EasyForm;
 using MobileCMS_DTO.Objects;
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,3 @@
-using BusinessApps.Core.Responses;
 using Velrivel.AppLogic.Base;
 using Velrivel.Views.Helper;
 using Velrivel.Views.Models.ValdeZo.SydeDor;

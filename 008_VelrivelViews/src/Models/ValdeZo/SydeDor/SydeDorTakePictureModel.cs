@@ -1,4 +1,3 @@
-using Velrivel.AppLogic.Base.Media;
 using Velrivel.Views.Helper.Interfaces;
 using System.Threading;
 

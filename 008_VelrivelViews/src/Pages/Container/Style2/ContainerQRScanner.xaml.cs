@@ -1,7 +1,6 @@
 /*
  * Code-behind for the scanner page: it hides the navigation bar and creates the page's model.
  */
-using Velrivel.Views.Models.Container.Style2;
 using Microsoft.Maui.Controls;
 
 namespace Velrivel.Views.Pages.Container.Style2

@@ -5,7 +5,6 @@
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Xaml;
 using Velrivel.Views.Models.Container;
-using Velrivel.Views.Models.Container.Style2;
 
 namespace Velrivel.Views.Pages.Container.Style2
 {

@@ -1,6 +1,4 @@
 using Velrivel.AppLogic.Base;
-using Velrivel.AppLogic.Base.Interface;
-using Velrivel.Core.Api.Container.Objects;
 using Velrivel.Views.Controls;
 using Velrivel.Views.Helper;
 using FFImageLoading.Forms;

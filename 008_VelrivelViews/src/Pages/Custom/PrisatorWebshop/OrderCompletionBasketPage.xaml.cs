@@ -3,7 +3,6 @@
  * the page's resources and navigation and binds to it.
  */
 using Velrivel.Views.Base;
-using Velrivel.Views.Extensions;
 using Velrivel.Views.Helper;
 using Velrivel.Views.Models.Custom.PrisatorWebshop;
 using MobileCMS_DTO.Objects;

@@ -3,14 +3,12 @@
  * item that runs its basket command. The model reloads each time the page appears.
  */
 using Velrivel.AppLogic.Base;
-using Velrivel.Core.Data;
 using Velrivel.Views.Base;
 using Velrivel.Views.Helper;
 using Velrivel.Views.Models.Custom.PrisatorWebshop;
 using MobileCMS_DTO;
 using MobileCMS_DTO.Objects;
 using Microsoft.Maui.Controls;
-using XamarinLib;
 
 namespace Velrivel.Views.Pages.Custom.PrisatorWebshop
 {

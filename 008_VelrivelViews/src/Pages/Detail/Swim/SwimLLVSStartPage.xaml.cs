@@ -3,7 +3,6 @@
  * without binding it here.
  */
 using Velrivel.Views.Base;
-using Velrivel.Views.Models.Swim;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Xaml;
 

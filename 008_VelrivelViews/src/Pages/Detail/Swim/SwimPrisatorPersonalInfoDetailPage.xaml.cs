@@ -4,7 +4,6 @@
  * rebuilt with a single logout item that calls the model.
  */
 using Velrivel.Views.Base;
-using Velrivel.Views.Models.Swim;
 using Microcharts;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Xaml;

@@ -4,7 +4,6 @@
  */
 using Velrivel.Views.Base;
 using Velrivel.Views.Controls;
-using Velrivel.Views.Models.Swim;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Xaml;
 

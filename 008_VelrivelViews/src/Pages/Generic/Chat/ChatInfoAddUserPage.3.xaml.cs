@@ -1,4 +1,3 @@
-using Velrivel.AppLogic.Util;
 using Velrivel.Forms;
 using Velrivel.Views.Base;
 using Velrivel.Views.Controls;

@@ -1,7 +1,4 @@
 using System;
-using Velrivel.Common.DL.Models;
-using Velrivel.Common.VM;
-using Velrivel.Common.VM.Chat;
 using Velrivel.Views.Base;
 using Velrivel.Views.Controls;
 using Velrivel.Views.Data.MarkupExtensions;

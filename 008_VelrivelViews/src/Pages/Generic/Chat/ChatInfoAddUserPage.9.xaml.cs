@@ -1,6 +1,5 @@
 using Velrivel.Views.Base;
 using Velrivel.Views.Controls;
-using Velrivel.Views.ViewModels.Chat;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Xaml;
 

@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using Velrivel.Views.Base;
-using Velrivel.Resources;
 using Velrivel.Core;
 using Velrivel.Views.Models.Generic.Chat;
 using MobileCMS_DTO.Objects;

@@ -1,8 +1,5 @@
 using Velrivel.Core;
-using Velrivel.Enums;
-using Velrivel.Utils;
 using Velrivel.Views.Base;
-using Velrivel.Views.Pages.Generic.Agreements;
 using Rg.Plugins.Popup.Extensions;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Xaml;

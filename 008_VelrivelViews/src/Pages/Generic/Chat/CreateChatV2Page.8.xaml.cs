@@ -1,12 +1,7 @@
-using AutoMapper;
-using CMSDataContracts;
 using Velrivel.AppLogic;
-using Velrivel.AppLogic.Helpers;
-using Velrivel.Core.Const;
 using Velrivel.Views.Base;
 using Velrivel.Views.Controls;
 using Velrivel.Views.Data.MarkupExtensions;
-using Velrivel.Views.Utils;
 using FFImageLoading.Forms;
 using Rg.Plugins.Popup.Services;
 using System;

@@ -3,7 +3,6 @@ using Microsoft.Maui.Controls.Xaml;
 
 using Velrivel.Views.Base;
 using Velrivel.Views.Controls;
-using Velrivel.Views.Pages.Generic.User;
 
 namespace Velrivel.Views.Pages.Generic.Chat
 {

@@ -1,4 +1,3 @@
-using Velrivel.Views.Logic.Data.Translator;
 using Velrivel.Views.Models.Gym.Sportivity;
 using System.Diagnostics;
 using Velrivel.AppLogic.Base;

@@ -3,7 +3,6 @@ using Velrivel.Views.Controls;
 using Velrivel.Views.Helper;
 using Velrivel.Views.Models.Gym;
 using Velrivel.Views.Models.Gym.Sportivity;
-using Velrivel.Views.Pages.User;
 
 namespace Velrivel.Views.Pages.Gym.Sportivity;
 

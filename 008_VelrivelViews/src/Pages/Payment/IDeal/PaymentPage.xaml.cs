@@ -4,7 +4,6 @@
  */
 using MobileCMS_DTO.Objects;
 using Velrivel.Views.Base;
-using Velrivel.Views.Models.Payment.IDeal;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Xaml;
 

@@ -1,6 +1,5 @@
 using Velrivel.Views.Base;
 using Velrivel.Views.Interfaces.Xamarin;
-using Velrivel.Views.Models.ValdeZo.Store;
 using MobileCMS_DTO.Objects;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Xaml;

@@ -1,5 +1,4 @@
 using Velrivel.AppLogic;
-using Velrivel.AppLogic.Navigation;
 using Velrivel.Views.Base;
 using Velrivel.Views.Models.ValdeZo.Lock;
 using MobileCMS_DTO.Objects;

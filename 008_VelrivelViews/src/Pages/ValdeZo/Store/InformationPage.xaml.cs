@@ -1,5 +1,4 @@
 using Velrivel.Views.Base;
-using Velrivel.Views.Models.ValdeZo.Store;
 using MobileCMS_DTO.Objects;
 
 namespace Velrivel.Views.Pages.ValdeZo.Store

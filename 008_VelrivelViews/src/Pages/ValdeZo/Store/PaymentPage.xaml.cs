@@ -1,7 +1,6 @@
 using Velrivel.Views.Base;
 using Velrivel.Views.Controls;
 using Velrivel.Views.Helper;
-using Velrivel.Views.Models.ValdeZo.Store;
 using Microsoft.Maui.Controls;
 using MobileCMS_DTO.Objects;
 

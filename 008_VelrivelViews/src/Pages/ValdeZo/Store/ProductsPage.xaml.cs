@@ -1,11 +1,8 @@
 using Velrivel.Views.Base;
 using Velrivel.Views.Controls;
-using Velrivel.Views.Models.BaseModel;
-using Velrivel.Views.Models.ValdeZo.Store;
 using MobileCMS_DTO.Objects;
 using Newtonsoft.Json;
 using System.ComponentModel;
-using Velrivel.Views.Extensions;
 using static System.Net.Mime.MediaTypeNames;
 using Microsoft.Maui.Controls.Shapes;
 using Microsoft.Maui.Graphics;

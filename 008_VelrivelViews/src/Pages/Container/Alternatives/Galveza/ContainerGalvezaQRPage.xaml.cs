@@ -1,12 +1,7 @@
 using BarcodeScanning;
-using Velrivel.Views.Models.Behaviors;
 using Velrivel.Views.Models.Container;
 using Microsoft.Maui.Controls;
 using System.ComponentModel;
-using Velrivel.Core.PCL.Extensions;
-using Velrivel.AppLogic.Extensions;
-using MobileCMS_DTO.Extensions;
-using Velrivel.Views.Enums;
 
 namespace Velrivel.Views.Pages.Container.Alternatives.Galveza;
 

@@ -1,8 +1,6 @@
 using Velrivel.Views.Helper.Interfaces;
 using Velrivel.Views.Models.Container;
 using CommunityToolkit.Maui.Views;
-using BusinessApps;
-using BusinessApps.Localization;
 
 namespace Velrivel.Views.Pages.Container.Alternatives.Galveza;
 

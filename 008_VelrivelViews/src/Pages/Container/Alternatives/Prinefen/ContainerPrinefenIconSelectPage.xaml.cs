@@ -1,10 +1,6 @@
 using System;
 using System.Collections.Generic;
-using AppLogic.Enums;
-using AppLogic.PubSub;
-using AppLogic.Services;
 using Velrivel.AppLogic.Base;
-using Velrivel.Scanning;
 using Velrivel.Views.Controls;
 using Velrivel.Views.Interfaces;
 using Velrivel.Views.Models.Container;
@@ -13,7 +9,6 @@ using Microsoft.Maui;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Shapes;
 using Microsoft.Maui.Platform;
-using MobileCMS_DTO.Mobiliteit.Data;
 using MobileCMS_DTO.Objects;
 using DevicePlatform = Microsoft.Maui.Devices.DevicePlatform;
 

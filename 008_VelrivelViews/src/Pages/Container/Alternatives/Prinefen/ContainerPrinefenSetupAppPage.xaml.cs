@@ -1,12 +1,9 @@
 using Velrivel.AppLogic.Base;
-using Velrivel.AppLogic.Base.Caches;
-using Velrivel.Core.PCL.Extensions;
 using Velrivel.Core.PCL.Serializer;
 using Velrivel.Views.Data.Loader;
 using Velrivel.Views.Helper.Interfaces;
 using Velrivel.Views.Logic;
 using Velrivel.Views.Models.Container;
-using Velrivel.Views.ViewFactory;
 
 namespace Velrivel.Views.Pages.Container.Alternatives.Prinefen;
 

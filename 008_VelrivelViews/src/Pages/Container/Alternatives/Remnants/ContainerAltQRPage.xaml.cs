@@ -1,5 +1,4 @@
 using BarcodeScanning;
-using Velrivel.Views.Models.Behaviors;
 using Velrivel.Views.Models.Container;
 
 namespace Velrivel.Views.Pages.Container.Alternatives.Remnants;

@@ -1,11 +1,6 @@
-using Velrivel.Core.Common.Enums;
 using Velrivel.AppLogic.Base;
-using Velrivel.Core.PCL.Interfaces.Repository;
 using Velrivel.Core.PCL.Serializer;
-using Velrivel.Views.Data.Local;
-using Velrivel.Views.Data.Repository;
 using Velrivel.Views.Interfaces;
-using Velrivel.Views.Logger;
 using Velrivel.Views.Models;
 using Velrivel.Views.Models.Container;
 using Velrivel.Views.Helper;

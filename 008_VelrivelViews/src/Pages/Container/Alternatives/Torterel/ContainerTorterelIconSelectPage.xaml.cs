@@ -1,5 +1,4 @@
 using Velrivel.AppLogic.Base;
-using Velrivel.AppLogic.WebView;
 using Velrivel.Views.Models.Container;
 
 using Microsoft.Maui.Controls;

@@ -1,9 +1,6 @@
 using Velrivel.AppLogic.Base;
 using Velrivel.Core.PCL.Serializer;
-using Velrivel.Resources;
 using Velrivel.Views.Data.Loader;
-using Velrivel.Views.DB.DatabaseModels;
-using Velrivel.Views.DB.DataRepositories;
 using Velrivel.Views.Helper;
 using Velrivel.Views.Helper.Interfaces;
 using Velrivel.Views.Interfaces.Interface;
