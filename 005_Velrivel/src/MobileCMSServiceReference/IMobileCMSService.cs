@@ -4,6 +4,21 @@ namespace MobileCMSServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(Namespace="http://cms.appsuite.example/services", ConfigurationName="MobileCMSServiceReference.IMobileCMSService")]
     public interface IMobileCMSService {
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://cms.appsuite.example/services/IMobileCMSService/Ping", ReplyAction="http://cms.appsuite.example/services/IMobileCMSService/PingResponse")]
+        System.IAsyncResult BeginPing(System.AsyncCallback callback, object asyncState);
+        
+        void EndPing(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://cms.appsuite.example/services/IMobileCMSService/GetVersion", ReplyAction="http://cms.appsuite.example/services/IMobileCMSService/GetVersionResponse")]
+        System.IAsyncResult BeginGetVersion(System.AsyncCallback callback, object asyncState);
+        
+        string EndGetVersion(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://cms.appsuite.example/services/IMobileCMSService/TestService", ReplyAction="http://cms.appsuite.example/services/IMobileCMSService/TestServiceResponse")]
+        System.IAsyncResult BeginTestService(TestServiceRequest request, System.AsyncCallback callback, object asyncState);
+        
+        TestServiceResult EndTestService(System.IAsyncResult result);
+        
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://cms.appsuite.example/services/IMobileCMSService/LLVSAuthenticate", ReplyAction="http://cms.appsuite.example/services/IMobileCMSService/LLVSAuthenticateResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(ExceptionInfo), Action="http://cms.appsuite.example/services/IMobileCMSService/LLVSAuthenticateExceptionInfoFaul" +
             "t", Name="ExceptionInfo", Namespace="http://schemas.datacontract.org/2004/07/MobileCMS_GymThirdParty.Interface.LeerlingVo" +
@@ -27,6 +42,23 @@ namespace MobileCMSServiceReference {
         System.IAsyncResult BeginLLVSGetPersonOverview(LLVSGetPersonOverviewRequest request, System.AsyncCallback callback, object asyncState);
         
         LLVSGetPersonOverviewResult EndLLVSGetPersonOverview(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://cms.appsuite.example/services/IMobileCMSService/LLVSGetPersonLessengroupDeta" +
+            "il", ReplyAction="http://cms.appsuite.example/services/IMobileCMSService/LLVSGetPersonLessengroupDetailResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(ExceptionInfo), Action="http://cms.appsuite.example/services/IMobileCMSService/LLVSGetPersonLessengro" +
+            "upDetailExceptionInfoFault", Name="ExceptionInfo", Namespace="http://schemas.datacontract.org/2004/07/MobileCMS_GymThirdP" +
+            "arty.Interface.LeerlingVolg.Interface")]
+        System.IAsyncResult BeginLLVSGetPersonLessengroupDetail(LLVSGetPersonLessengroupDetailRequest request, System.AsyncCallback callback, object asyncState);
+        
+        LLVSGetPersonLessengroupDetailResult EndLLVSGetPersonLessengroupDetail(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://cms.appsuite.example/services/IMobileCMSService/LLVSCancelNextLesson", ReplyAction="http://cms.appsuite.example/services/IMobileCMSService/LLVSCancelNextLessonResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(ExceptionInfo), Action="http://cms.appsuite.example/services/IMobileCMSService/LLVSCancelNextLessonEx" +
+            "ceptionInfoFault", Name="ExceptionInfo", Namespace="http://schemas.datacontract.org/2004/07/MobileCMS_GymThirdParty.Inte" +
+            "rface.LeerlingVolg.Interface")]
+        System.IAsyncResult BeginLLVSCancelNextLesson(LLVSCancelNextLessonRequest request, System.AsyncCallback callback, object asyncState);
+        
+        LLVSCancelNextLessonResult EndLLVSCancelNextLesson(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://cms.appsuite.example/services/IMobileCMSService/LLVSGetSubscriptionInfo", ReplyAction="http://cms.appsuite.example/services/IMobileCMSService/LLVSGetSubscriptionInfoResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(ExceptionInfo), Action="http://cms.appsuite.example/services/IMobileCMSService/LLVSGetSubscriptionInfoE" +
@@ -76,15 +108,40 @@ namespace MobileCMSServiceReference {
         
         GetAppConfigResult EndGetAppConfig(System.IAsyncResult result);
         
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://cms.appsuite.example/services/IMobileCMSService/GetAppointments", ReplyAction="http://cms.appsuite.example/services/IMobileCMSService/GetAppointmentsResponse")]
+        System.IAsyncResult BeginGetAppointments(GetAppointmentsRequest request, System.AsyncCallback callback, object asyncState);
+        
+        GetAppointmentsResult EndGetAppointments(System.IAsyncResult result);
+        
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://cms.appsuite.example/services/IMobileCMSService/Authenticate", ReplyAction="http://cms.appsuite.example/services/IMobileCMSService/AuthenticateResponse")]
         System.IAsyncResult BeginAuthenticate(AuthenticateRequest request, System.AsyncCallback callback, object asyncState);
         
         AuthenticateResult EndAuthenticate(System.IAsyncResult result);
         
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://cms.appsuite.example/services/IMobileCMSService/AppLog", ReplyAction="http://cms.appsuite.example/services/IMobileCMSService/AppLogResponse")]
+        System.IAsyncResult BeginAppLog(AppLogRequest request, System.AsyncCallback callback, object asyncState);
+        
+        AppLogResult EndAppLog(System.IAsyncResult result);
+        
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://cms.appsuite.example/services/IMobileCMSService/GetAppStoreData", ReplyAction="http://cms.appsuite.example/services/IMobileCMSService/GetAppStoreDataResponse")]
         System.IAsyncResult BeginGetAppStoreData(GetAppStoreDataRequest request, System.AsyncCallback callback, object asyncState);
         
         GetAppStoreDataResult EndGetAppStoreData(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://cms.appsuite.example/services/IMobileCMSService/QueueAppConfig", ReplyAction="http://cms.appsuite.example/services/IMobileCMSService/QueueAppConfigResponse")]
+        System.IAsyncResult BeginQueueAppConfig(QueueAppConfigRequest request, System.AsyncCallback callback, object asyncState);
+        
+        QueueAppConfigResult EndQueueAppConfig(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://cms.appsuite.example/services/IMobileCMSService/GetAppList", ReplyAction="http://cms.appsuite.example/services/IMobileCMSService/GetAppListResponse")]
+        System.IAsyncResult BeginGetAppList(GetAppListRequest request, System.AsyncCallback callback, object asyncState);
+        
+        GetAppListResult EndGetAppList(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://cms.appsuite.example/services/IMobileCMSService/GetClubFilterOptions", ReplyAction="http://cms.appsuite.example/services/IMobileCMSService/GetClubFilterOptionsResponse")]
+        System.IAsyncResult BeginGetClubFilterOptions(GetClubFilterOptionsRequest request, System.AsyncCallback callback, object asyncState);
+        
+        GetClubFilterOptionsResult EndGetClubFilterOptions(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://cms.appsuite.example/services/IMobileCMSService/RegisterPush", ReplyAction="http://cms.appsuite.example/services/IMobileCMSService/RegisterPushResponse")]
         System.IAsyncResult BeginRegisterPush(RegisterPushRequest request, System.AsyncCallback callback, object asyncState);
@@ -100,6 +157,66 @@ namespace MobileCMSServiceReference {
         System.IAsyncResult BeginGetNotificationSummary(GetNotificationSummaryRequest request, System.AsyncCallback callback, object asyncState);
         
         GetNotificationSummaryResult EndGetNotificationSummary(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://cms.appsuite.example/services/IMobileCMSService/GetLocalizationData", ReplyAction="http://cms.appsuite.example/services/IMobileCMSService/GetLocalizationDataResponse")]
+        System.IAsyncResult BeginGetLocalizationData(GetLocalizationDataRequest request, System.AsyncCallback callback, object asyncState);
+        
+        GetLocalizationDataResult EndGetLocalizationData(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://cms.appsuite.example/services/IMobileCMSService/GetAppLessonBookingInfo", ReplyAction="http://cms.appsuite.example/services/IMobileCMSService/GetAppLessonBookingInfoResponse")]
+        System.IAsyncResult BeginGetAppLessonBookingInfo(GetAppLessonBookingInfoRequestInt request, System.AsyncCallback callback, object asyncState);
+        
+        GetAppLessonBookingInfoResult EndGetAppLessonBookingInfo(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://cms.appsuite.example/services/IMobileCMSService/AuthenticateCustomer", ReplyAction="http://cms.appsuite.example/services/IMobileCMSService/AuthenticateCustomerResponse")]
+        System.IAsyncResult BeginAuthenticateCustomer(AuthenticateCustomerRequest request, System.AsyncCallback callback, object asyncState);
+        
+        AuthenticateCustomerResult EndAuthenticateCustomer(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://cms.appsuite.example/services/IMobileCMSService/GetCustomerRoles", ReplyAction="http://cms.appsuite.example/services/IMobileCMSService/GetCustomerRolesResponse")]
+        System.IAsyncResult BeginGetCustomerRoles(GetCustomerRolesRequest request, System.AsyncCallback callback, object asyncState);
+        
+        GetCustomerRolesResult EndGetCustomerRoles(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://cms.appsuite.example/services/IMobileCMSService/GetBookedLessons", ReplyAction="http://cms.appsuite.example/services/IMobileCMSService/GetBookedLessonsResponse")]
+        System.IAsyncResult BeginGetBookedLessons(GetBookedLessonsRequest request, System.AsyncCallback callback, object asyncState);
+        
+        GetBookedLessonsResult EndGetBookedLessons(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://cms.appsuite.example/services/IMobileCMSService/GetBookableLessons", ReplyAction="http://cms.appsuite.example/services/IMobileCMSService/GetBookableLessonsResponse")]
+        System.IAsyncResult BeginGetBookableLessons(GetBookableLessonsRequest request, System.AsyncCallback callback, object asyncState);
+        
+        GetBookableLessonsResult EndGetBookableLessons(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://cms.appsuite.example/services/IMobileCMSService/MakeBooking", ReplyAction="http://cms.appsuite.example/services/IMobileCMSService/MakeBookingResponse")]
+        System.IAsyncResult BeginMakeBooking(MakeBookingRequest request, System.AsyncCallback callback, object asyncState);
+        
+        MakeBookingResult EndMakeBooking(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://cms.appsuite.example/services/IMobileCMSService/RemoveBooking", ReplyAction="http://cms.appsuite.example/services/IMobileCMSService/RemoveBookingResponse")]
+        System.IAsyncResult BeginRemoveBooking(RemoveBookingRequest request, System.AsyncCallback callback, object asyncState);
+        
+        RemoveBookingResult EndRemoveBooking(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://cms.appsuite.example/services/IMobileCMSService/QueryLessons", ReplyAction="http://cms.appsuite.example/services/IMobileCMSService/QueryLessonsResponse")]
+        System.IAsyncResult BeginQueryLessons(QueryLessonsRequest request, System.AsyncCallback callback, object asyncState);
+        
+        QueryLessonsResult EndQueryLessons(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://cms.appsuite.example/services/IMobileCMSService/ReportPresent", ReplyAction="http://cms.appsuite.example/services/IMobileCMSService/ReportPresentResponse")]
+        System.IAsyncResult BeginReportPresent(ReportPresentRequest request, System.AsyncCallback callback, object asyncState);
+        
+        ReportPresentResult EndReportPresent(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://cms.appsuite.example/services/IMobileCMSService/GetSubscriptionForm", ReplyAction="http://cms.appsuite.example/services/IMobileCMSService/GetSubscriptionFormResponse")]
+        System.IAsyncResult BeginGetSubscriptionForm(GetSubscriptionFormRequest request, System.AsyncCallback callback, object asyncState);
+        
+        GetSubscriptionFormResult EndGetSubscriptionForm(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://cms.appsuite.example/services/IMobileCMSService/PostSubscriptionForm", ReplyAction="http://cms.appsuite.example/services/IMobileCMSService/PostSubscriptionFormResponse")]
+        System.IAsyncResult BeginPostSubscriptionForm(PostSubscriptionFormRequest request, System.AsyncCallback callback, object asyncState);
+        
+        PostSubscriptionFormResult EndPostSubscriptionForm(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://cms.appsuite.example/services/IMobileCMSService/GetLessonSchedules", ReplyAction="http://cms.appsuite.example/services/IMobileCMSService/GetLessonSchedulesResponse")]
         System.IAsyncResult BeginGetLessonSchedules(GetLessonSchedulesRequest request, System.AsyncCallback callback, object asyncState);
@@ -121,6 +238,11 @@ namespace MobileCMSServiceReference {
         
         SaveUserAccountResponse EndSaveUserAccount(System.IAsyncResult result);
         
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://cms.appsuite.example/services/IMobileCMSService/GetUserAccounts", ReplyAction="http://cms.appsuite.example/services/IMobileCMSService/GetUserAccountsResponse")]
+        System.IAsyncResult BeginGetUserAccounts(GetUserAccountsRequest request, System.AsyncCallback callback, object asyncState);
+        
+        GetUserAccountsResponse EndGetUserAccounts(System.IAsyncResult result);
+        
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://cms.appsuite.example/services/IMobileCMSService/AddContentItem", ReplyAction="http://cms.appsuite.example/services/IMobileCMSService/AddContentItemResponse")]
         System.IAsyncResult BeginAddContentItem(AddContentItemRequest request, System.AsyncCallback callback, object asyncState);
         
@@ -130,6 +252,16 @@ namespace MobileCMSServiceReference {
         System.IAsyncResult BeginUploadBlob(UploadBlobRequest request, System.AsyncCallback callback, object asyncState);
         
         UploadBlobResponse EndUploadBlob(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://cms.appsuite.example/services/IMobileCMSService/GetContentAttributes", ReplyAction="http://cms.appsuite.example/services/IMobileCMSService/GetContentAttributesResponse")]
+        System.IAsyncResult BeginGetContentAttributes(GetContentAttributesRequest request, System.AsyncCallback callback, object asyncState);
+        
+        GetContentAttributesResult EndGetContentAttributes(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://cms.appsuite.example/services/IMobileCMSService/SaveContentAttributes", ReplyAction="http://cms.appsuite.example/services/IMobileCMSService/SaveContentAttributesResponse")]
+        System.IAsyncResult BeginSaveContentAttributes(SaveContentAttributesRequest request, System.AsyncCallback callback, object asyncState);
+        
+        SaveContentAttributesResult EndSaveContentAttributes(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://cms.appsuite.example/services/IMobileCMSService/AuthenticateAppUser", ReplyAction="http://cms.appsuite.example/services/IMobileCMSService/AuthenticateAppUserResponse")]
         System.IAsyncResult BeginAuthenticateAppUser(AuthenticateAppUserRequest request, System.AsyncCallback callback, object asyncState);
@@ -145,6 +277,11 @@ namespace MobileCMSServiceReference {
         System.IAsyncResult BeginSendPushUser(SendPushUserRequest request, System.AsyncCallback callback, object asyncState);
         
         SendPushUserResult EndSendPushUser(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://cms.appsuite.example/services/IMobileCMSService/SendMultiSectionForm", ReplyAction="http://cms.appsuite.example/services/IMobileCMSService/SendMultiSectionFormResponse")]
+        System.IAsyncResult BeginSendMultiSectionForm(SendMultiSectionFormRequest request, System.AsyncCallback callback, object asyncState);
+        
+        SendMultiSectionFormResult EndSendMultiSectionForm(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://cms.appsuite.example/services/IMobileCMSService/LoginApplication", ReplyAction="http://cms.appsuite.example/services/IMobileCMSService/LoginApplicationResponse")]
         System.IAsyncResult BeginLoginApplication(LoginApplicationRequest request, System.AsyncCallback callback, object asyncState);
@@ -181,6 +318,21 @@ namespace MobileCMSServiceReference {
         
         StudentAccountResult EndGetStudentAccountInfoEx(System.IAsyncResult result);
         
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://cms.appsuite.example/services/IMobileCMSService/GetNameToMessage", ReplyAction="http://cms.appsuite.example/services/IMobileCMSService/GetNameToMessageResponse")]
+        System.IAsyncResult BeginGetNameToMessage(NameToMessageRequest request, System.AsyncCallback callback, object asyncState);
+        
+        NameToMessageResult EndGetNameToMessage(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://cms.appsuite.example/services/IMobileCMSService/GetGroupsAndUsers", ReplyAction="http://cms.appsuite.example/services/IMobileCMSService/GetGroupsAndUsersResponse")]
+        System.IAsyncResult BeginGetGroupsAndUsers(GroupsAndUsersRequest request, System.AsyncCallback callback, object asyncState);
+        
+        GroupsAndUsersResult EndGetGroupsAndUsers(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://cms.appsuite.example/services/IMobileCMSService/SendPersonalInboxMessage", ReplyAction="http://cms.appsuite.example/services/IMobileCMSService/SendPersonalInboxMessageResponse")]
+        System.IAsyncResult BeginSendPersonalInboxMessage(SendPersonalInboxMessageRequest request, System.AsyncCallback callback, object asyncState);
+        
+        SendPersonalInboxMessageResult EndSendPersonalInboxMessage(System.IAsyncResult result);
+        
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://cms.appsuite.example/services/IMobileCMSService/SearchForContainerApps", ReplyAction="http://cms.appsuite.example/services/IMobileCMSService/SearchForContainerAppsResponse")]
         System.IAsyncResult BeginSearchForContainerApps(SearchForContainerAppsRequest request, System.AsyncCallback callback, object asyncState);
         
@@ -191,10 +343,25 @@ namespace MobileCMSServiceReference {
         
         GetAppConfigResult EndGetAppConfigByAppSecret(System.IAsyncResult result);
         
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://cms.appsuite.example/services/IMobileCMSService/AutoSaveApp", ReplyAction="http://cms.appsuite.example/services/IMobileCMSService/AutoSaveAppResponse")]
+        System.IAsyncResult BeginAutoSaveApp(AutoSaveAppRequest request, System.AsyncCallback callback, object asyncState);
+        
+        AutoSaveAppResult EndAutoSaveApp(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://cms.appsuite.example/services/IMobileCMSService/GetAutoSavedApps", ReplyAction="http://cms.appsuite.example/services/IMobileCMSService/GetAutoSavedAppsResponse")]
+        System.IAsyncResult BeginGetAutoSavedApps(GetAutoSavedAppsRequest request, System.AsyncCallback callback, object asyncState);
+        
+        GetAutoSavedAppsResult EndGetAutoSavedApps(System.IAsyncResult result);
+        
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://cms.appsuite.example/services/IMobileCMSService/GetPaymentUrl", ReplyAction="http://cms.appsuite.example/services/IMobileCMSService/GetPaymentUrlResponse")]
         System.IAsyncResult BeginGetPaymentUrl(GetPaymentUrlRequest request, System.AsyncCallback callback, object asyncState);
         
         GetPaymentUrlResult EndGetPaymentUrl(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://cms.appsuite.example/services/IMobileCMSService/WebshopPaymentChargeIdeal", ReplyAction="http://cms.appsuite.example/services/IMobileCMSService/WebshopPaymentChargeIdealResponse")]
+        System.IAsyncResult BeginWebshopPaymentChargeIdeal(WebshopPaymentChargeRequest request, System.AsyncCallback callback, object asyncState);
+        
+        WebshopPaymentChargeResult EndWebshopPaymentChargeIdeal(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://cms.appsuite.example/services/IMobileCMSService/PaymentGetIssuersIdeal", ReplyAction="http://cms.appsuite.example/services/IMobileCMSService/PaymentGetIssuersIdealResponse")]
         System.IAsyncResult BeginPaymentGetIssuersIdeal(PaymentIssuersRequest request, System.AsyncCallback callback, object asyncState);
@@ -205,6 +372,57 @@ namespace MobileCMSServiceReference {
         System.IAsyncResult BeginGetContentItemsFeed(GetContentItemsFeedRequest request, System.AsyncCallback callback, object asyncState);
         
         GetContentItemsFeedResult EndGetContentItemsFeed(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://cms.appsuite.example/services/IMobileCMSService/GetForm", ReplyAction="http://cms.appsuite.example/services/IMobileCMSService/GetFormResponse")]
+        System.IAsyncResult BeginGetForm(GetFormRequest request, System.AsyncCallback callback, object asyncState);
+        
+        GetFormResult EndGetForm(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://cms.appsuite.example/services/IMobileCMSService/SendForm", ReplyAction="http://cms.appsuite.example/services/IMobileCMSService/SendFormResponse")]
+        System.IAsyncResult BeginSendForm(SendFormRequest request, System.AsyncCallback callback, object asyncState);
+        
+        SendFormResult EndSendForm(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://cms.appsuite.example/services/IMobileCMSService/GetGymPersonalInfo", ReplyAction="http://cms.appsuite.example/services/IMobileCMSService/GetGymPersonalInfoResponse")]
+        System.IAsyncResult BeginGetGymPersonalInfo(GetPersonalInfoRequest request, System.AsyncCallback callback, object asyncState);
+        
+        GetPersonalInfoResult EndGetGymPersonalInfo(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://cms.appsuite.example/services/IMobileCMSService/GetTestAppConfig", ReplyAction="http://cms.appsuite.example/services/IMobileCMSService/GetTestAppConfigResponse")]
+        System.IAsyncResult BeginGetTestAppConfig(GetTestAppConfigRequest request, System.AsyncCallback callback, object asyncState);
+        
+        GetTestAppConfigResult EndGetTestAppConfig(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://cms.appsuite.example/services/IMobileCMSService/SaveTestAppConfig", ReplyAction="http://cms.appsuite.example/services/IMobileCMSService/SaveTestAppConfigResponse")]
+        System.IAsyncResult BeginSaveTestAppConfig(SaveTestAppConfigRequest request, System.AsyncCallback callback, object asyncState);
+        
+        SaveTestAppConfigResult EndSaveTestAppConfig(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://cms.appsuite.example/services/IMobileCMSService/GetTestAppConfigList", ReplyAction="http://cms.appsuite.example/services/IMobileCMSService/GetTestAppConfigListResponse")]
+        System.IAsyncResult BeginGetTestAppConfigList(GetTestAppConfigListRequest request, System.AsyncCallback callback, object asyncState);
+        
+        GetTestAppConfigListResult EndGetTestAppConfigList(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://cms.appsuite.example/services/IMobileCMSService/GetAccountInfo", ReplyAction="http://cms.appsuite.example/services/IMobileCMSService/GetAccountInfoResponse")]
+        System.IAsyncResult BeginGetAccountInfo(GetAccountInfoRequest request, System.AsyncCallback callback, object asyncState);
+        
+        GetAccountInfoResult EndGetAccountInfo(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://cms.appsuite.example/services/IMobileCMSService/RemoveAccountInfo", ReplyAction="http://cms.appsuite.example/services/IMobileCMSService/RemoveAccountInfoResponse")]
+        System.IAsyncResult BeginRemoveAccountInfo(RemoveAccountInfoRequest request, System.AsyncCallback callback, object asyncState);
+        
+        RemoveAccountInfoResult EndRemoveAccountInfo(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://cms.appsuite.example/services/IMobileCMSService/KlikschemaRequestCode", ReplyAction="http://cms.appsuite.example/services/IMobileCMSService/KlikschemaRequestCodeResponse")]
+        System.IAsyncResult BeginKlikschemaRequestCode(KlikschemaRequestCodeRequest request, System.AsyncCallback callback, object asyncState);
+        
+        KlikschemaRequestCodeResult EndKlikschemaRequestCode(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://cms.appsuite.example/services/IMobileCMSService/KlikschemaPasscodeAuthenti" +
+            "cation", ReplyAction="http://cms.appsuite.example/services/IMobileCMSService/KlikschemaPasscodeAuthenticationResponse")]
+        System.IAsyncResult BeginKlikschemaPasscodeAuthentication(KlikschemaPasscodeAuthenticationRequest request, System.AsyncCallback callback, object asyncState);
+        
+        KlikschemaPasscodeAuthenticationResult EndKlikschemaPasscodeAuthentication(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://cms.appsuite.example/services/IMobileCMSService/SetUserSettings", ReplyAction="http://cms.appsuite.example/services/IMobileCMSService/SetUserSettingsResponse")]
         System.IAsyncResult BeginSetUserSettings(SetUserSettingsRequest request, System.AsyncCallback callback, object asyncState);
@@ -225,6 +443,11 @@ namespace MobileCMSServiceReference {
         System.IAsyncResult BeginGetPlaylistVideos(GetPlaylistVideosRequest request, System.AsyncCallback callback, object asyncState);
         
         GetPlaylistVideosResult EndGetPlaylistVideos(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://cms.appsuite.example/services/IMobileCMSService/ExecuteLogQuery", ReplyAction="http://cms.appsuite.example/services/IMobileCMSService/ExecuteLogQueryResponse")]
+        System.IAsyncResult BeginExecuteLogQuery(ExecuteLogQueryRequest request, System.AsyncCallback callback, object asyncState);
+        
+        ExecuteLogQueryResult EndExecuteLogQuery(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://cms.appsuite.example/services/IMobileCMSService/SendResetPasswordToken", ReplyAction="http://cms.appsuite.example/services/IMobileCMSService/SendResetPasswordTokenResponse")]
         System.IAsyncResult BeginSendResetPasswordToken(SendResetPasswordTokenRequest request, System.AsyncCallback callback, object asyncState);
@@ -321,6 +544,39 @@ namespace MobileCMSServiceReference {
         System.IAsyncResult BeginWebshopValidateBasket(WebshopValidateBasketRequest request, System.AsyncCallback callback, object asyncState);
         
         WebshopValidateBasketResult EndWebshopValidateBasket(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://cms.appsuite.example/services/IMobileCMSService/WebshopGetArticleSalesOrder" +
+            "s", ReplyAction="http://cms.appsuite.example/services/IMobileCMSService/WebshopGetArticleSalesOrdersResponse")]
+        System.IAsyncResult BeginWebshopGetArticleSalesOrders(WebshopGetArticleSalesOrdersRequest request, System.AsyncCallback callback, object asyncState);
+        
+        WebshopGetArticleSalesOrdersResult EndWebshopGetArticleSalesOrders(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://cms.appsuite.example/services/IMobileCMSService/WebshopDownloadAttachmen" +
+            "t", ReplyAction="http://cms.appsuite.example/services/IMobileCMSService/WebshopDownloadAttachmentResponse")]
+        System.IAsyncResult BeginWebshopDownloadAttachment(WebshopDownloadAttachmentRequest request, System.AsyncCallback callback, object asyncState);
+        
+        WebshopDownloadAttachmentResult EndWebshopDownloadAttachment(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://cms.appsuite.example/services/IMobileCMSService/GetWordpressPage", ReplyAction="http://cms.appsuite.example/services/IMobileCMSService/GetWordpressPageResponse")]
+        System.IAsyncResult BeginGetWordpressPage(GetWordpressPageRequest request, System.AsyncCallback callback, object asyncState);
+        
+        GetWordpressPageResult EndGetWordpressPage(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://cms.appsuite.example/services/IMobileCMSService/GetWordpressPages", ReplyAction="http://cms.appsuite.example/services/IMobileCMSService/GetWordpressPagesResponse")]
+        System.IAsyncResult BeginGetWordpressPages(GetWordpressPagesRequest request, System.AsyncCallback callback, object asyncState);
+        
+        GetWordpressPagesResult EndGetWordpressPages(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://cms.appsuite.example/services/IMobileCMSService/SaveCustomFieldsForWordpres" +
+            "sPage", ReplyAction="http://cms.appsuite.example/services/IMobileCMSService/SaveCustomFieldsForWordpressPageResponse")]
+        System.IAsyncResult BeginSaveCustomFieldsForWordpressPage(SaveCustomFieldsForWordpressPageRequest request, System.AsyncCallback callback, object asyncState);
+        
+        SaveCustomFieldsForWordpressPageResult EndSaveCustomFieldsForWordpressPage(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://cms.appsuite.example/services/IMobileCMSService/AddAppRelease", ReplyAction="http://cms.appsuite.example/services/IMobileCMSService/AddAppReleaseResponse")]
+        System.IAsyncResult BeginAddAppRelease(AddAppReleaseRequest request, System.AsyncCallback callback, object asyncState);
+        
+        AddAppReleaseResult EndAddAppRelease(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://cms.appsuite.example/services/IMobileCMSService/AddChatParticipants", ReplyAction="http://cms.appsuite.example/services/IMobileCMSService/AddChatParticipantsResponse")]
         System.IAsyncResult BeginAddChatParticipants(AddChatParticipantsRequest request, System.AsyncCallback callback, object asyncState);

@@ -1,5 +1,87 @@
 namespace MobileCMSServiceReference {
     public partial class MobileCMSServiceClient : System.ServiceModel.ClientBase<IMobileCMSService>, IMobileCMSService {
+        private System.IAsyncResult OnBeginLLVSGetPersonLessengroupDetail(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            LLVSGetPersonLessengroupDetailRequest inValue = ((LLVSGetPersonLessengroupDetailRequest)(inValues[0]));
+            return ((IMobileCMSService)(this)).BeginLLVSGetPersonLessengroupDetail(inValue, callback, asyncState);
+        }
+
+        private object[] OnEndLLVSGetPersonLessengroupDetail(System.IAsyncResult result) {
+            LLVSGetPersonLessengroupDetailResult retVal = ((IMobileCMSService)(this)).EndLLVSGetPersonLessengroupDetail(result);
+            return new object[] {
+                    retVal};
+        }
+
+        private void OnLLVSGetPersonLessengroupDetailCompleted(object state) {
+            if ((this.LLVSGetPersonLessengroupDetailCompleted != null)) {
+                System.ServiceModel.ClientBase<IMobileCMSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IMobileCMSService>.InvokeAsyncCompletedEventArgs)(state));
+                this.LLVSGetPersonLessengroupDetailCompleted(this, new LLVSGetPersonLessengroupDetailCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+
+        public void LLVSGetPersonLessengroupDetailAsync(LLVSGetPersonLessengroupDetailRequest request) {
+            this.LLVSGetPersonLessengroupDetailAsync(request, null);
+        }
+
+        public void LLVSGetPersonLessengroupDetailAsync(LLVSGetPersonLessengroupDetailRequest request, object userState) {
+            if ((this.onBeginLLVSGetPersonLessengroupDetailDelegate == null)) {
+                this.onBeginLLVSGetPersonLessengroupDetailDelegate = new System.ServiceModel.ClientBase<IMobileCMSService>.BeginOperationDelegate(this.OnBeginLLVSGetPersonLessengroupDetail);
+            }
+            if ((this.onEndLLVSGetPersonLessengroupDetailDelegate == null)) {
+                this.onEndLLVSGetPersonLessengroupDetailDelegate = new System.ServiceModel.ClientBase<IMobileCMSService>.EndOperationDelegate(this.OnEndLLVSGetPersonLessengroupDetail);
+            }
+            if ((this.onLLVSGetPersonLessengroupDetailCompletedDelegate == null)) {
+                this.onLLVSGetPersonLessengroupDetailCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnLLVSGetPersonLessengroupDetailCompleted);
+            }
+            base.InvokeAsync(this.onBeginLLVSGetPersonLessengroupDetailDelegate, new object[] {
+                    request}, this.onEndLLVSGetPersonLessengroupDetailDelegate, this.onLLVSGetPersonLessengroupDetailCompletedDelegate, userState);
+        }
+
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult IMobileCMSService.BeginLLVSCancelNextLesson(LLVSCancelNextLessonRequest request, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginLLVSCancelNextLesson(request, callback, asyncState);
+        }
+
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        LLVSCancelNextLessonResult IMobileCMSService.EndLLVSCancelNextLesson(System.IAsyncResult result) {
+            return base.Channel.EndLLVSCancelNextLesson(result);
+        }
+
+        private System.IAsyncResult OnBeginLLVSCancelNextLesson(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            LLVSCancelNextLessonRequest inValue = ((LLVSCancelNextLessonRequest)(inValues[0]));
+            return ((IMobileCMSService)(this)).BeginLLVSCancelNextLesson(inValue, callback, asyncState);
+        }
+
+        private object[] OnEndLLVSCancelNextLesson(System.IAsyncResult result) {
+            LLVSCancelNextLessonResult retVal = ((IMobileCMSService)(this)).EndLLVSCancelNextLesson(result);
+            return new object[] {
+                    retVal};
+        }
+
+        private void OnLLVSCancelNextLessonCompleted(object state) {
+            if ((this.LLVSCancelNextLessonCompleted != null)) {
+                System.ServiceModel.ClientBase<IMobileCMSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IMobileCMSService>.InvokeAsyncCompletedEventArgs)(state));
+                this.LLVSCancelNextLessonCompleted(this, new LLVSCancelNextLessonCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+
+        public void LLVSCancelNextLessonAsync(LLVSCancelNextLessonRequest request) {
+            this.LLVSCancelNextLessonAsync(request, null);
+        }
+
+        public void LLVSCancelNextLessonAsync(LLVSCancelNextLessonRequest request, object userState) {
+            if ((this.onBeginLLVSCancelNextLessonDelegate == null)) {
+                this.onBeginLLVSCancelNextLessonDelegate = new System.ServiceModel.ClientBase<IMobileCMSService>.BeginOperationDelegate(this.OnBeginLLVSCancelNextLesson);
+            }
+            if ((this.onEndLLVSCancelNextLessonDelegate == null)) {
+                this.onEndLLVSCancelNextLessonDelegate = new System.ServiceModel.ClientBase<IMobileCMSService>.EndOperationDelegate(this.OnEndLLVSCancelNextLesson);
+            }
+            if ((this.onLLVSCancelNextLessonCompletedDelegate == null)) {
+                this.onLLVSCancelNextLessonCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnLLVSCancelNextLessonCompleted);
+            }
+            base.InvokeAsync(this.onBeginLLVSCancelNextLessonDelegate, new object[] {
+                    request}, this.onEndLLVSCancelNextLessonDelegate, this.onLLVSCancelNextLessonCompletedDelegate, userState);
+        }
+
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.IAsyncResult IMobileCMSService.BeginLLVSGetSubscriptionInfo(LLVSGetSubscriptionInfoRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginLLVSGetSubscriptionInfo(request, callback, asyncState);

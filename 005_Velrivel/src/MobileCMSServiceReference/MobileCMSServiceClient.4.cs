@@ -75,6 +75,52 @@ namespace MobileCMSServiceReference {
     }
     
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    System.IAsyncResult IMobileCMSService.BeginSendMultiSectionForm(SendMultiSectionFormRequest request, System.AsyncCallback callback, object asyncState) {
+      return base.Channel.BeginSendMultiSectionForm(request, callback, asyncState);
+    }
+    
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    SendMultiSectionFormResult IMobileCMSService.EndSendMultiSectionForm(System.IAsyncResult result) {
+      return base.Channel.EndSendMultiSectionForm(result);
+    }
+    
+    private System.IAsyncResult OnBeginSendMultiSectionForm(object[] inValues, System.AsyncCallback callback, object asyncState) {
+      SendMultiSectionFormRequest request = ((SendMultiSectionFormRequest)(inValues[0]));
+      return ((IMobileCMSService)(this)).BeginSendMultiSectionForm(request, callback, asyncState);
+    }
+    
+    private object[] OnEndSendMultiSectionForm(System.IAsyncResult result) {
+      SendMultiSectionFormResult retVal = ((IMobileCMSService)(this)).EndSendMultiSectionForm(result);
+      return new object[] {
+              retVal};
+    }
+    
+    private void OnSendMultiSectionFormCompleted(object state) {
+      if ((this.SendMultiSectionFormCompleted != null)) {
+        System.ServiceModel.ClientBase<IMobileCMSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IMobileCMSService>.InvokeAsyncCompletedEventArgs)(state));
+        this.SendMultiSectionFormCompleted(this, new SendMultiSectionFormCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+      }
+    }
+    
+    public void SendMultiSectionFormAsync(SendMultiSectionFormRequest request) {
+      this.SendMultiSectionFormAsync(request, null);
+    }
+    
+    public void SendMultiSectionFormAsync(SendMultiSectionFormRequest request, object userState) {
+      if ((this.onBeginSendMultiSectionFormDelegate == null)) {
+        this.onBeginSendMultiSectionFormDelegate = new System.ServiceModel.ClientBase<IMobileCMSService>.BeginOperationDelegate(this.OnBeginSendMultiSectionForm);
+      }
+      if ((this.onEndSendMultiSectionFormDelegate == null)) {
+        this.onEndSendMultiSectionFormDelegate = new System.ServiceModel.ClientBase<IMobileCMSService>.EndOperationDelegate(this.OnEndSendMultiSectionForm);
+      }
+      if ((this.onSendMultiSectionFormCompletedDelegate == null)) {
+        this.onSendMultiSectionFormCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnSendMultiSectionFormCompleted);
+      }
+      base.InvokeAsync(this.onBeginSendMultiSectionFormDelegate, new object[] {
+                  request}, this.onEndSendMultiSectionFormDelegate, this.onSendMultiSectionFormCompletedDelegate, userState);
+    }
+
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     System.IAsyncResult IMobileCMSService.BeginLoginApplication(LoginApplicationRequest request, System.AsyncCallback callback, object asyncState)
     {
       return base.Channel.BeginLoginApplication(request, callback, asyncState);
@@ -397,5 +443,50 @@ namespace MobileCMSServiceReference {
                   request}, this.onEndGetStudentAccountInfoExDelegate, this.onGetStudentAccountInfoExCompletedDelegate, userState);
     }
     
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    System.IAsyncResult IMobileCMSService.BeginGetNameToMessage(NameToMessageRequest request, System.AsyncCallback callback, object asyncState) {
+      return base.Channel.BeginGetNameToMessage(request, callback, asyncState);
+    }
+    
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    NameToMessageResult IMobileCMSService.EndGetNameToMessage(System.IAsyncResult result) {
+      return base.Channel.EndGetNameToMessage(result);
+    }
+    
+    private System.IAsyncResult OnBeginGetNameToMessage(object[] inValues, System.AsyncCallback callback, object asyncState) {
+      NameToMessageRequest request = ((NameToMessageRequest)(inValues[0]));
+      return ((IMobileCMSService)(this)).BeginGetNameToMessage(request, callback, asyncState);
+    }
+    
+    private object[] OnEndGetNameToMessage(System.IAsyncResult result) {
+      NameToMessageResult retVal = ((IMobileCMSService)(this)).EndGetNameToMessage(result);
+      return new object[] {
+              retVal};
+    }
+    
+    private void OnGetNameToMessageCompleted(object state) {
+      if ((this.GetNameToMessageCompleted != null)) {
+        System.ServiceModel.ClientBase<IMobileCMSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IMobileCMSService>.InvokeAsyncCompletedEventArgs)(state));
+        this.GetNameToMessageCompleted(this, new GetNameToMessageCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+      }
+    }
+    
+    public void GetNameToMessageAsync(NameToMessageRequest request) {
+      this.GetNameToMessageAsync(request, null);
+    }
+    
+    public void GetNameToMessageAsync(NameToMessageRequest request, object userState) {
+      if ((this.onBeginGetNameToMessageDelegate == null)) {
+        this.onBeginGetNameToMessageDelegate = new System.ServiceModel.ClientBase<IMobileCMSService>.BeginOperationDelegate(this.OnBeginGetNameToMessage);
+      }
+      if ((this.onEndGetNameToMessageDelegate == null)) {
+        this.onEndGetNameToMessageDelegate = new System.ServiceModel.ClientBase<IMobileCMSService>.EndOperationDelegate(this.OnEndGetNameToMessage);
+      }
+      if ((this.onGetNameToMessageCompletedDelegate == null)) {
+        this.onGetNameToMessageCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetNameToMessageCompleted);
+      }
+      base.InvokeAsync(this.onBeginGetNameToMessageDelegate, new object[] {
+                  request}, this.onEndGetNameToMessageDelegate, this.onGetNameToMessageCompletedDelegate, userState);
+    }
   }
 }

@@ -1,6 +1,98 @@
 namespace MobileCMSServiceReference {
     public partial class MobileCMSServiceClient : System.ServiceModel.ClientBase<IMobileCMSService>, IMobileCMSService {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult IMobileCMSService.BeginGetGroupsAndUsers(GroupsAndUsersRequest request, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginGetGroupsAndUsers(request, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        GroupsAndUsersResult IMobileCMSService.EndGetGroupsAndUsers(System.IAsyncResult result) {
+            return base.Channel.EndGetGroupsAndUsers(result);
+        }
+        
+        private System.IAsyncResult OnBeginGetGroupsAndUsers(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            GroupsAndUsersRequest request = ((GroupsAndUsersRequest)(inValues[0]));
+            return ((IMobileCMSService)(this)).BeginGetGroupsAndUsers(request, callback, asyncState);
+        }
+        
+        private object[] OnEndGetGroupsAndUsers(System.IAsyncResult result) {
+            GroupsAndUsersResult retVal = ((IMobileCMSService)(this)).EndGetGroupsAndUsers(result);
+            return new object[] {
+                    retVal};
+        }
+        
+        private void OnGetGroupsAndUsersCompleted(object state) {
+            if ((this.GetGroupsAndUsersCompleted != null)) {
+                System.ServiceModel.ClientBase<IMobileCMSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IMobileCMSService>.InvokeAsyncCompletedEventArgs)(state));
+                this.GetGroupsAndUsersCompleted(this, new GetGroupsAndUsersCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void GetGroupsAndUsersAsync(GroupsAndUsersRequest request) {
+            this.GetGroupsAndUsersAsync(request, null);
+        }
+        
+        public void GetGroupsAndUsersAsync(GroupsAndUsersRequest request, object userState) {
+            if ((this.onBeginGetGroupsAndUsersDelegate == null)) {
+                this.onBeginGetGroupsAndUsersDelegate = new System.ServiceModel.ClientBase<IMobileCMSService>.BeginOperationDelegate(this.OnBeginGetGroupsAndUsers);
+            }
+            if ((this.onEndGetGroupsAndUsersDelegate == null)) {
+                this.onEndGetGroupsAndUsersDelegate = new System.ServiceModel.ClientBase<IMobileCMSService>.EndOperationDelegate(this.OnEndGetGroupsAndUsers);
+            }
+            if ((this.onGetGroupsAndUsersCompletedDelegate == null)) {
+                this.onGetGroupsAndUsersCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetGroupsAndUsersCompleted);
+            }
+            base.InvokeAsync(this.onBeginGetGroupsAndUsersDelegate, new object[] {
+                        request}, this.onEndGetGroupsAndUsersDelegate, this.onGetGroupsAndUsersCompletedDelegate, userState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult IMobileCMSService.BeginSendPersonalInboxMessage(SendPersonalInboxMessageRequest request, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginSendPersonalInboxMessage(request, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        SendPersonalInboxMessageResult IMobileCMSService.EndSendPersonalInboxMessage(System.IAsyncResult result) {
+            return base.Channel.EndSendPersonalInboxMessage(result);
+        }
+        
+        private System.IAsyncResult OnBeginSendPersonalInboxMessage(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            SendPersonalInboxMessageRequest request = ((SendPersonalInboxMessageRequest)(inValues[0]));
+            return ((IMobileCMSService)(this)).BeginSendPersonalInboxMessage(request, callback, asyncState);
+        }
+        
+        private object[] OnEndSendPersonalInboxMessage(System.IAsyncResult result) {
+            SendPersonalInboxMessageResult retVal = ((IMobileCMSService)(this)).EndSendPersonalInboxMessage(result);
+            return new object[] {
+                    retVal};
+        }
+        
+        private void OnSendPersonalInboxMessageCompleted(object state) {
+            if ((this.SendPersonalInboxMessageCompleted != null)) {
+                System.ServiceModel.ClientBase<IMobileCMSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IMobileCMSService>.InvokeAsyncCompletedEventArgs)(state));
+                this.SendPersonalInboxMessageCompleted(this, new SendPersonalInboxMessageCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void SendPersonalInboxMessageAsync(SendPersonalInboxMessageRequest request) {
+            this.SendPersonalInboxMessageAsync(request, null);
+        }
+        
+        public void SendPersonalInboxMessageAsync(SendPersonalInboxMessageRequest request, object userState) {
+            if ((this.onBeginSendPersonalInboxMessageDelegate == null)) {
+                this.onBeginSendPersonalInboxMessageDelegate = new System.ServiceModel.ClientBase<IMobileCMSService>.BeginOperationDelegate(this.OnBeginSendPersonalInboxMessage);
+            }
+            if ((this.onEndSendPersonalInboxMessageDelegate == null)) {
+                this.onEndSendPersonalInboxMessageDelegate = new System.ServiceModel.ClientBase<IMobileCMSService>.EndOperationDelegate(this.OnEndSendPersonalInboxMessage);
+            }
+            if ((this.onSendPersonalInboxMessageCompletedDelegate == null)) {
+                this.onSendPersonalInboxMessageCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnSendPersonalInboxMessageCompleted);
+            }
+            base.InvokeAsync(this.onBeginSendPersonalInboxMessageDelegate, new object[] {
+                        request}, this.onEndSendPersonalInboxMessageDelegate, this.onSendPersonalInboxMessageCompletedDelegate, userState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.IAsyncResult IMobileCMSService.BeginSearchForContainerApps(SearchForContainerAppsRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginSearchForContainerApps(request, callback, asyncState);
         }
@@ -93,6 +185,98 @@ namespace MobileCMSServiceReference {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult IMobileCMSService.BeginAutoSaveApp(AutoSaveAppRequest request, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginAutoSaveApp(request, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        AutoSaveAppResult IMobileCMSService.EndAutoSaveApp(System.IAsyncResult result) {
+            return base.Channel.EndAutoSaveApp(result);
+        }
+        
+        private System.IAsyncResult OnBeginAutoSaveApp(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            AutoSaveAppRequest request = ((AutoSaveAppRequest)(inValues[0]));
+            return ((IMobileCMSService)(this)).BeginAutoSaveApp(request, callback, asyncState);
+        }
+        
+        private object[] OnEndAutoSaveApp(System.IAsyncResult result) {
+            AutoSaveAppResult retVal = ((IMobileCMSService)(this)).EndAutoSaveApp(result);
+            return new object[] {
+                    retVal};
+        }
+        
+        private void OnAutoSaveAppCompleted(object state) {
+            if ((this.AutoSaveAppCompleted != null)) {
+                System.ServiceModel.ClientBase<IMobileCMSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IMobileCMSService>.InvokeAsyncCompletedEventArgs)(state));
+                this.AutoSaveAppCompleted(this, new AutoSaveAppCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void AutoSaveAppAsync(AutoSaveAppRequest request) {
+            this.AutoSaveAppAsync(request, null);
+        }
+        
+        public void AutoSaveAppAsync(AutoSaveAppRequest request, object userState) {
+            if ((this.onBeginAutoSaveAppDelegate == null)) {
+                this.onBeginAutoSaveAppDelegate = new System.ServiceModel.ClientBase<IMobileCMSService>.BeginOperationDelegate(this.OnBeginAutoSaveApp);
+            }
+            if ((this.onEndAutoSaveAppDelegate == null)) {
+                this.onEndAutoSaveAppDelegate = new System.ServiceModel.ClientBase<IMobileCMSService>.EndOperationDelegate(this.OnEndAutoSaveApp);
+            }
+            if ((this.onAutoSaveAppCompletedDelegate == null)) {
+                this.onAutoSaveAppCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnAutoSaveAppCompleted);
+            }
+            base.InvokeAsync(this.onBeginAutoSaveAppDelegate, new object[] {
+                        request}, this.onEndAutoSaveAppDelegate, this.onAutoSaveAppCompletedDelegate, userState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult IMobileCMSService.BeginGetAutoSavedApps(GetAutoSavedAppsRequest request, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginGetAutoSavedApps(request, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        GetAutoSavedAppsResult IMobileCMSService.EndGetAutoSavedApps(System.IAsyncResult result) {
+            return base.Channel.EndGetAutoSavedApps(result);
+        }
+        
+        private System.IAsyncResult OnBeginGetAutoSavedApps(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            GetAutoSavedAppsRequest request = ((GetAutoSavedAppsRequest)(inValues[0]));
+            return ((IMobileCMSService)(this)).BeginGetAutoSavedApps(request, callback, asyncState);
+        }
+        
+        private object[] OnEndGetAutoSavedApps(System.IAsyncResult result) {
+            GetAutoSavedAppsResult retVal = ((IMobileCMSService)(this)).EndGetAutoSavedApps(result);
+            return new object[] {
+                    retVal};
+        }
+        
+        private void OnGetAutoSavedAppsCompleted(object state) {
+            if ((this.GetAutoSavedAppsCompleted != null)) {
+                System.ServiceModel.ClientBase<IMobileCMSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IMobileCMSService>.InvokeAsyncCompletedEventArgs)(state));
+                this.GetAutoSavedAppsCompleted(this, new GetAutoSavedAppsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void GetAutoSavedAppsAsync(GetAutoSavedAppsRequest request) {
+            this.GetAutoSavedAppsAsync(request, null);
+        }
+        
+        public void GetAutoSavedAppsAsync(GetAutoSavedAppsRequest request, object userState) {
+            if ((this.onBeginGetAutoSavedAppsDelegate == null)) {
+                this.onBeginGetAutoSavedAppsDelegate = new System.ServiceModel.ClientBase<IMobileCMSService>.BeginOperationDelegate(this.OnBeginGetAutoSavedApps);
+            }
+            if ((this.onEndGetAutoSavedAppsDelegate == null)) {
+                this.onEndGetAutoSavedAppsDelegate = new System.ServiceModel.ClientBase<IMobileCMSService>.EndOperationDelegate(this.OnEndGetAutoSavedApps);
+            }
+            if ((this.onGetAutoSavedAppsCompletedDelegate == null)) {
+                this.onGetAutoSavedAppsCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetAutoSavedAppsCompleted);
+            }
+            base.InvokeAsync(this.onBeginGetAutoSavedAppsDelegate, new object[] {
+                        request}, this.onEndGetAutoSavedAppsDelegate, this.onGetAutoSavedAppsCompletedDelegate, userState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.IAsyncResult IMobileCMSService.BeginGetPaymentUrl(GetPaymentUrlRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetPaymentUrl(request, callback, asyncState);
         }
@@ -136,6 +320,52 @@ namespace MobileCMSServiceReference {
             }
             base.InvokeAsync(this.onBeginGetPaymentUrlDelegate, new object[] {
                         request}, this.onEndGetPaymentUrlDelegate, this.onGetPaymentUrlCompletedDelegate, userState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult IMobileCMSService.BeginWebshopPaymentChargeIdeal(WebshopPaymentChargeRequest request, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginWebshopPaymentChargeIdeal(request, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        WebshopPaymentChargeResult IMobileCMSService.EndWebshopPaymentChargeIdeal(System.IAsyncResult result) {
+            return base.Channel.EndWebshopPaymentChargeIdeal(result);
+        }
+        
+        private System.IAsyncResult OnBeginWebshopPaymentChargeIdeal(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            WebshopPaymentChargeRequest request = ((WebshopPaymentChargeRequest)(inValues[0]));
+            return ((IMobileCMSService)(this)).BeginWebshopPaymentChargeIdeal(request, callback, asyncState);
+        }
+        
+        private object[] OnEndWebshopPaymentChargeIdeal(System.IAsyncResult result) {
+            WebshopPaymentChargeResult retVal = ((IMobileCMSService)(this)).EndWebshopPaymentChargeIdeal(result);
+            return new object[] {
+                    retVal};
+        }
+        
+        private void OnWebshopPaymentChargeIdealCompleted(object state) {
+            if ((this.WebshopPaymentChargeIdealCompleted != null)) {
+                System.ServiceModel.ClientBase<IMobileCMSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IMobileCMSService>.InvokeAsyncCompletedEventArgs)(state));
+                this.WebshopPaymentChargeIdealCompleted(this, new WebshopPaymentChargeIdealCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void WebshopPaymentChargeIdealAsync(WebshopPaymentChargeRequest request) {
+            this.WebshopPaymentChargeIdealAsync(request, null);
+        }
+        
+        public void WebshopPaymentChargeIdealAsync(WebshopPaymentChargeRequest request, object userState) {
+            if ((this.onBeginWebshopPaymentChargeIdealDelegate == null)) {
+                this.onBeginWebshopPaymentChargeIdealDelegate = new System.ServiceModel.ClientBase<IMobileCMSService>.BeginOperationDelegate(this.OnBeginWebshopPaymentChargeIdeal);
+            }
+            if ((this.onEndWebshopPaymentChargeIdealDelegate == null)) {
+                this.onEndWebshopPaymentChargeIdealDelegate = new System.ServiceModel.ClientBase<IMobileCMSService>.EndOperationDelegate(this.OnEndWebshopPaymentChargeIdeal);
+            }
+            if ((this.onWebshopPaymentChargeIdealCompletedDelegate == null)) {
+                this.onWebshopPaymentChargeIdealCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnWebshopPaymentChargeIdealCompleted);
+            }
+            base.InvokeAsync(this.onBeginWebshopPaymentChargeIdealDelegate, new object[] {
+                        request}, this.onEndWebshopPaymentChargeIdealDelegate, this.onWebshopPaymentChargeIdealCompletedDelegate, userState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]

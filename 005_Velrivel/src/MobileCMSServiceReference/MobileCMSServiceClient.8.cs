@@ -216,6 +216,56 @@ namespace MobileCMSServiceReference {
         
         public event System.EventHandler<UploadBlobSecureCompletedEventArgs> UploadBlobSecureCompleted;
         
+        public event System.EventHandler<AppLogCompletedEventArgs> AppLogCompleted;
+        
+        public event System.EventHandler<AutoSaveAppCompletedEventArgs> AutoSaveAppCompleted;
+        
+        public event System.EventHandler<GetAccountInfoCompletedEventArgs> GetAccountInfoCompleted;
+        
+        public event System.EventHandler<GetAppListCompletedEventArgs> GetAppListCompleted;
+        
+        public event System.EventHandler<GetAppointmentsCompletedEventArgs> GetAppointmentsCompleted;
+        
+        public event System.EventHandler<GetAutoSavedAppsCompletedEventArgs> GetAutoSavedAppsCompleted;
+        
+        public event System.EventHandler<GetClubFilterOptionsCompletedEventArgs> GetClubFilterOptionsCompleted;
+        
+        public event System.EventHandler<GetFormCompletedEventArgs> GetFormCompleted;
+        
+        public event System.EventHandler<GetGroupsAndUsersCompletedEventArgs> GetGroupsAndUsersCompleted;
+        
+        public event System.EventHandler<GetGymPersonalInfoCompletedEventArgs> GetGymPersonalInfoCompleted;
+        
+        public event System.EventHandler<GetLocalizationDataCompletedEventArgs> GetLocalizationDataCompleted;
+        
+        public event System.EventHandler<GetNameToMessageCompletedEventArgs> GetNameToMessageCompleted;
+        
+        public event System.EventHandler<GetTestAppConfigCompletedEventArgs> GetTestAppConfigCompleted;
+        
+        public event System.EventHandler<GetTestAppConfigListCompletedEventArgs> GetTestAppConfigListCompleted;
+        
+        public event System.EventHandler<KlikschemaPasscodeAuthenticationCompletedEventArgs> KlikschemaPasscodeAuthenticationCompleted;
+        
+        public event System.EventHandler<KlikschemaRequestCodeCompletedEventArgs> KlikschemaRequestCodeCompleted;
+        
+        public event System.EventHandler<LLVSCancelNextLessonCompletedEventArgs> LLVSCancelNextLessonCompleted;
+        
+        public event System.EventHandler<LLVSGetPersonLessengroupDetailCompletedEventArgs> LLVSGetPersonLessengroupDetailCompleted;
+        
+        public event System.EventHandler<QueueAppConfigCompletedEventArgs> QueueAppConfigCompleted;
+        
+        public event System.EventHandler<RemoveAccountInfoCompletedEventArgs> RemoveAccountInfoCompleted;
+        
+        public event System.EventHandler<SaveTestAppConfigCompletedEventArgs> SaveTestAppConfigCompleted;
+        
+        public event System.EventHandler<SendFormCompletedEventArgs> SendFormCompleted;
+        
+        public event System.EventHandler<SendMultiSectionFormCompletedEventArgs> SendMultiSectionFormCompleted;
+        
+        public event System.EventHandler<SendPersonalInboxMessageCompletedEventArgs> SendPersonalInboxMessageCompleted;
+        
+        public event System.EventHandler<WebshopPaymentChargeIdealCompletedEventArgs> WebshopPaymentChargeIdealCompleted;
+        
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.IAsyncResult IMobileCMSService.BeginLLVSAuthenticate(AuthenticateRequest1 request, System.AsyncCallback callback, object asyncState) {
@@ -3216,6 +3266,270 @@ namespace MobileCMSServiceReference {
             }
             base.InvokeAsync(this.onBeginUploadBlobSecureDelegate, new object[] {
                     request}, this.onEndUploadBlobSecureDelegate, this.onUploadBlobSecureCompletedDelegate, userState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult IMobileCMSService.BeginAddAppRelease(AddAppReleaseRequest request, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginAddAppRelease(request, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        AddAppReleaseResult IMobileCMSService.EndAddAppRelease(System.IAsyncResult result) {
+            return base.Channel.EndAddAppRelease(result);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult IMobileCMSService.BeginAuthenticateCustomer(AuthenticateCustomerRequest request, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginAuthenticateCustomer(request, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        AuthenticateCustomerResult IMobileCMSService.EndAuthenticateCustomer(System.IAsyncResult result) {
+            return base.Channel.EndAuthenticateCustomer(result);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult IMobileCMSService.BeginExecuteLogQuery(ExecuteLogQueryRequest request, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginExecuteLogQuery(request, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        ExecuteLogQueryResult IMobileCMSService.EndExecuteLogQuery(System.IAsyncResult result) {
+            return base.Channel.EndExecuteLogQuery(result);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult IMobileCMSService.BeginGetAppLessonBookingInfo(GetAppLessonBookingInfoRequestInt request, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginGetAppLessonBookingInfo(request, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        GetAppLessonBookingInfoResult IMobileCMSService.EndGetAppLessonBookingInfo(System.IAsyncResult result) {
+            return base.Channel.EndGetAppLessonBookingInfo(result);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult IMobileCMSService.BeginGetBookableLessons(GetBookableLessonsRequest request, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginGetBookableLessons(request, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        GetBookableLessonsResult IMobileCMSService.EndGetBookableLessons(System.IAsyncResult result) {
+            return base.Channel.EndGetBookableLessons(result);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult IMobileCMSService.BeginGetBookedLessons(GetBookedLessonsRequest request, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginGetBookedLessons(request, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        GetBookedLessonsResult IMobileCMSService.EndGetBookedLessons(System.IAsyncResult result) {
+            return base.Channel.EndGetBookedLessons(result);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult IMobileCMSService.BeginGetContentAttributes(GetContentAttributesRequest request, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginGetContentAttributes(request, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        GetContentAttributesResult IMobileCMSService.EndGetContentAttributes(System.IAsyncResult result) {
+            return base.Channel.EndGetContentAttributes(result);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult IMobileCMSService.BeginGetCustomerRoles(GetCustomerRolesRequest request, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginGetCustomerRoles(request, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        GetCustomerRolesResult IMobileCMSService.EndGetCustomerRoles(System.IAsyncResult result) {
+            return base.Channel.EndGetCustomerRoles(result);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult IMobileCMSService.BeginGetSubscriptionForm(GetSubscriptionFormRequest request, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginGetSubscriptionForm(request, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        GetSubscriptionFormResult IMobileCMSService.EndGetSubscriptionForm(System.IAsyncResult result) {
+            return base.Channel.EndGetSubscriptionForm(result);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult IMobileCMSService.BeginGetUserAccounts(GetUserAccountsRequest request, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginGetUserAccounts(request, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        GetUserAccountsResponse IMobileCMSService.EndGetUserAccounts(System.IAsyncResult result) {
+            return base.Channel.EndGetUserAccounts(result);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult IMobileCMSService.BeginGetVersion(System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginGetVersion(callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        string IMobileCMSService.EndGetVersion(System.IAsyncResult result) {
+            return base.Channel.EndGetVersion(result);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult IMobileCMSService.BeginGetWordpressPage(GetWordpressPageRequest request, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginGetWordpressPage(request, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        GetWordpressPageResult IMobileCMSService.EndGetWordpressPage(System.IAsyncResult result) {
+            return base.Channel.EndGetWordpressPage(result);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult IMobileCMSService.BeginGetWordpressPages(GetWordpressPagesRequest request, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginGetWordpressPages(request, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        GetWordpressPagesResult IMobileCMSService.EndGetWordpressPages(System.IAsyncResult result) {
+            return base.Channel.EndGetWordpressPages(result);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult IMobileCMSService.BeginLLVSGetPersonLessengroupDetail(LLVSGetPersonLessengroupDetailRequest request, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginLLVSGetPersonLessengroupDetail(request, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        LLVSGetPersonLessengroupDetailResult IMobileCMSService.EndLLVSGetPersonLessengroupDetail(System.IAsyncResult result) {
+            return base.Channel.EndLLVSGetPersonLessengroupDetail(result);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult IMobileCMSService.BeginMakeBooking(MakeBookingRequest request, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginMakeBooking(request, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        MakeBookingResult IMobileCMSService.EndMakeBooking(System.IAsyncResult result) {
+            return base.Channel.EndMakeBooking(result);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult IMobileCMSService.BeginPing(System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginPing(callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        void IMobileCMSService.EndPing(System.IAsyncResult result) {
+            base.Channel.EndPing(result);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult IMobileCMSService.BeginPostSubscriptionForm(PostSubscriptionFormRequest request, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginPostSubscriptionForm(request, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        PostSubscriptionFormResult IMobileCMSService.EndPostSubscriptionForm(System.IAsyncResult result) {
+            return base.Channel.EndPostSubscriptionForm(result);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult IMobileCMSService.BeginQueryLessons(QueryLessonsRequest request, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginQueryLessons(request, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        QueryLessonsResult IMobileCMSService.EndQueryLessons(System.IAsyncResult result) {
+            return base.Channel.EndQueryLessons(result);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult IMobileCMSService.BeginRemoveBooking(RemoveBookingRequest request, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginRemoveBooking(request, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        RemoveBookingResult IMobileCMSService.EndRemoveBooking(System.IAsyncResult result) {
+            return base.Channel.EndRemoveBooking(result);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult IMobileCMSService.BeginReportPresent(ReportPresentRequest request, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginReportPresent(request, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        ReportPresentResult IMobileCMSService.EndReportPresent(System.IAsyncResult result) {
+            return base.Channel.EndReportPresent(result);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult IMobileCMSService.BeginSaveContentAttributes(SaveContentAttributesRequest request, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginSaveContentAttributes(request, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        SaveContentAttributesResult IMobileCMSService.EndSaveContentAttributes(System.IAsyncResult result) {
+            return base.Channel.EndSaveContentAttributes(result);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult IMobileCMSService.BeginSaveCustomFieldsForWordpressPage(SaveCustomFieldsForWordpressPageRequest request, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginSaveCustomFieldsForWordpressPage(request, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        SaveCustomFieldsForWordpressPageResult IMobileCMSService.EndSaveCustomFieldsForWordpressPage(System.IAsyncResult result) {
+            return base.Channel.EndSaveCustomFieldsForWordpressPage(result);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult IMobileCMSService.BeginTestService(TestServiceRequest request, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginTestService(request, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        TestServiceResult IMobileCMSService.EndTestService(System.IAsyncResult result) {
+            return base.Channel.EndTestService(result);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult IMobileCMSService.BeginWebshopDownloadAttachment(WebshopDownloadAttachmentRequest request, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginWebshopDownloadAttachment(request, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        WebshopDownloadAttachmentResult IMobileCMSService.EndWebshopDownloadAttachment(System.IAsyncResult result) {
+            return base.Channel.EndWebshopDownloadAttachment(result);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult IMobileCMSService.BeginWebshopGetArticleSalesOrders(WebshopGetArticleSalesOrdersRequest request, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginWebshopGetArticleSalesOrders(request, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        WebshopGetArticleSalesOrdersResult IMobileCMSService.EndWebshopGetArticleSalesOrders(System.IAsyncResult result) {
+            return base.Channel.EndWebshopGetArticleSalesOrders(result);
+        }
+        
+        public void GetLocalizationDataAsync(GetLocalizationDataRequest request, object userState) {
+            if ((this.onBeginGetLocalizationDataDelegate == null)) {
+                this.onBeginGetLocalizationDataDelegate = new System.ServiceModel.ClientBase<IMobileCMSService>.BeginOperationDelegate(this.OnBeginGetLocalizationData);
+            }
+            if ((this.onEndGetLocalizationDataDelegate == null)) {
+                this.onEndGetLocalizationDataDelegate = new System.ServiceModel.ClientBase<IMobileCMSService>.EndOperationDelegate(this.OnEndGetLocalizationData);
+            }
+            if ((this.onGetLocalizationDataCompletedDelegate == null)) {
+                this.onGetLocalizationDataCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetLocalizationDataCompleted);
+            }
+            base.InvokeAsync(this.onBeginGetLocalizationDataDelegate, new object[] {
+                    request}, this.onEndGetLocalizationDataDelegate, this.onGetLocalizationDataCompletedDelegate, userState);
         }
     }
 }

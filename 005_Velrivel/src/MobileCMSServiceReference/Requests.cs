@@ -2777,4 +2777,286 @@ namespace MobileCMSServiceReference {
             }
         }
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="AddAppReleaseRequest", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class AddAppReleaseRequest : AppRequest {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="AppLogRequest", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class AppLogRequest : AppRequest {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="AuthenticateCustomerRequest", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class AuthenticateCustomerRequest : Request {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="AutoSaveAppRequest", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class AutoSaveAppRequest : AppRequest {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ExecuteLogQueryRequest", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class ExecuteLogQueryRequest : AppRequest {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetAccountInfoRequest", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class GetAccountInfoRequest : AppRequest {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetAppLessonBookingInfoRequestInt", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class GetAppLessonBookingInfoRequestInt : AppRequest {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetAppListRequest", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class GetAppListRequest : AppRequest {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetAppointmentsRequest", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class GetAppointmentsRequest : AppRequest {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetAutoSavedAppsRequest", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class GetAutoSavedAppsRequest : AppRequest {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetBookableLessonsRequest", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class GetBookableLessonsRequest : AppRequest {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetBookedLessonsRequest", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class GetBookedLessonsRequest : AppRequest {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetClubFilterOptionsRequest", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class GetClubFilterOptionsRequest : AppRequest {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetContentAttributesRequest", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class GetContentAttributesRequest : AppRequest {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetCustomerRolesRequest", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class GetCustomerRolesRequest : Request {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetFormRequest", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class GetFormRequest : AppRequest {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetLocalizationDataRequest", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class GetLocalizationDataRequest : AppRequest {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetPersonalInfoRequest", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class GetPersonalInfoRequest : AppRequest {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetSubscriptionFormRequest", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class GetSubscriptionFormRequest : Request {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetTestAppConfigListRequest", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class GetTestAppConfigListRequest : AppRequest {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetTestAppConfigRequest", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class GetTestAppConfigRequest : AppRequest {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetUserAccountsRequest", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class GetUserAccountsRequest : AppRequest {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetWordpressPageRequest", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class GetWordpressPageRequest : AppRequest {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetWordpressPagesRequest", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class GetWordpressPagesRequest : AppRequest {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GroupsAndUsersRequest", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class GroupsAndUsersRequest : AppRequest {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="KlikschemaPasscodeAuthenticationRequest", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class KlikschemaPasscodeAuthenticationRequest : AppRequest {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="KlikschemaRequestCodeRequest", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class KlikschemaRequestCodeRequest : AppRequest {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="LLVSCancelNextLessonRequest", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class LLVSCancelNextLessonRequest : AppRequest {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="LLVSGetPersonLessengroupDetailRequest", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class LLVSGetPersonLessengroupDetailRequest : AppRequest {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="MakeBookingRequest", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class MakeBookingRequest : AppRequest {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="NameToMessageRequest", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class NameToMessageRequest : AppRequest {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PostSubscriptionFormRequest", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class PostSubscriptionFormRequest : AppRequest {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="QueryLessonsRequest", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class QueryLessonsRequest : AppRequest {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="QueueAppConfigRequest", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class QueueAppConfigRequest : Request {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="RemoveAccountInfoRequest", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class RemoveAccountInfoRequest : AppRequest {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="RemoveBookingRequest", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class RemoveBookingRequest : AppRequest {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ReportPresentRequest", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class ReportPresentRequest : AppRequest {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="SaveContentAttributesRequest", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class SaveContentAttributesRequest : AppRequest {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="SaveCustomFieldsForWordpressPageRequest", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class SaveCustomFieldsForWordpressPageRequest : AppRequest {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="SaveTestAppConfigRequest", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class SaveTestAppConfigRequest : AppRequest {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="SendFormRequest", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class SendFormRequest : AppRequest {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="SendMultiSectionFormRequest", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class SendMultiSectionFormRequest : AppRequest {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="SendPersonalInboxMessageRequest", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class SendPersonalInboxMessageRequest : AppRequest {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="TestServiceRequest", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class TestServiceRequest : Request {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="WebshopDownloadAttachmentRequest", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class WebshopDownloadAttachmentRequest : AppRequest {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="WebshopGetArticleSalesOrdersRequest", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class WebshopGetArticleSalesOrdersRequest : AppRequest {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="WebshopPaymentChargeRequest", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class WebshopPaymentChargeRequest : AppRequest {
+    }
 }

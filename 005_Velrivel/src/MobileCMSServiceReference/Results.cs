@@ -1961,4 +1961,226 @@ namespace MobileCMSServiceReference {
             }
         }
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="AddAppReleaseResult", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class AddAppReleaseResult {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="AppLogResult", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class AppLogResult {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="AuthenticateCustomerResult", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class AuthenticateCustomerResult {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="AutoSaveAppResult", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class AutoSaveAppResult {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ExecuteLogQueryResult", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class ExecuteLogQueryResult {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetAppLessonBookingInfoResult", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class GetAppLessonBookingInfoResult {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetAppListResult", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class GetAppListResult {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetAppointmentsResult", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class GetAppointmentsResult {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetAutoSavedAppsResult", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class GetAutoSavedAppsResult {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetBookableLessonsResult", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class GetBookableLessonsResult {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetBookedLessonsResult", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class GetBookedLessonsResult {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetClubFilterOptionsResult", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class GetClubFilterOptionsResult {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetContentAttributesResult", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class GetContentAttributesResult {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetCustomerRolesResult", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class GetCustomerRolesResult {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetLocalizationDataResult", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class GetLocalizationDataResult {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetSubscriptionFormResult", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class GetSubscriptionFormResult {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetUserAccountsResponse", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class GetUserAccountsResponse {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetWordpressPageResult", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class GetWordpressPageResult {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetWordpressPagesResult", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class GetWordpressPagesResult {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GroupsAndUsersResult", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class GroupsAndUsersResult {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="LLVSCancelNextLessonResult", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class LLVSCancelNextLessonResult {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="LLVSGetPersonLessengroupDetailResult", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class LLVSGetPersonLessengroupDetailResult {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="MakeBookingResult", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class MakeBookingResult {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="NameToMessageResult", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class NameToMessageResult {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PostSubscriptionFormResult", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class PostSubscriptionFormResult {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="QueryLessonsResult", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class QueryLessonsResult {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="QueueAppConfigResult", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class QueueAppConfigResult {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="RemoveBookingResult", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class RemoveBookingResult {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ReportPresentResult", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class ReportPresentResult {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="SaveContentAttributesResult", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class SaveContentAttributesResult {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="SaveCustomFieldsForWordpressPageResult", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class SaveCustomFieldsForWordpressPageResult {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="SendMultiSectionFormResult", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class SendMultiSectionFormResult {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="SendPersonalInboxMessageResult", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class SendPersonalInboxMessageResult {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="TestServiceResult", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class TestServiceResult {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="WebshopDownloadAttachmentResult", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class WebshopDownloadAttachmentResult {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="WebshopGetArticleSalesOrdersResult", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class WebshopGetArticleSalesOrdersResult {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="WebshopPaymentChargeResult", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class WebshopPaymentChargeResult {
+    }
 }

@@ -1,0 +1,37 @@
+// Replacement of the CMS web service for this machine: plain SOAP 1.1 on the app's own data
+// contracts, answered from the stored data in data/ and keeping what the app sends.
+using System;
+using System.IO;
+using Microsoft.AspNetCore.Builder;
+using Microsoft.AspNetCore.Http;
+using Microsoft.Extensions.Logging;
+
+namespace Velrivel.Cms
+{
+    public static class CmsServer
+    {
+        public const string Path = "/MobileCMSService.svc";
+
+        /// <summary>Starts the service on url (e.g. http://127.0.0.1:5080) over the data folder.</summary>
+        public static WebApplication Start(string url, string dataDirectory)
+        {
+            var builder = WebApplication.CreateBuilder();
+            builder.Logging.ClearProviders();
+            builder.WebHost.UseUrls(url);
+            var app = builder.Build();
+            var service = new CmsService(new CmsData(dataDirectory));
+            app.MapPost(Path, context => SoapEndpoint.HandleAsync(context, service));
+            app.StartAsync().GetAwaiter().GetResult();
+            return app;
+        }
+
+        public static void Main(string[] args)
+        {
+            string url = args.Length > 0 ? args[0] : "http://127.0.0.1:5080";
+            string data = args.Length > 1 ? args[1] : System.IO.Path.Combine(AppContext.BaseDirectory, "cms-data");
+            var app = Start(url, data);
+            Console.WriteLine("CMS on " + url + Path + ", data in " + data);
+            app.WaitForShutdown();
+        }
+    }
+}
