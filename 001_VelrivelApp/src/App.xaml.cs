@@ -33,6 +33,7 @@ using MobileCMS_DTO.Objects;
 using Rg.Plugins.Popup.Services;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Xaml;
+using ConfigLoader = Velrivel.AppLogic.Base.ConfigLoader;
 
 namespace Velrivel.App
 {

@@ -12,6 +12,7 @@ using System.Linq;
 using Velrivel.Core.PCL;
 using System.ComponentModel;
 using MobileCMSServiceReference;
+using Velrivel.Views.Models.Content;
 using Microsoft.Maui.Controls;
 
 namespace Velrivel.Forms
@@ -96,7 +97,7 @@ namespace Velrivel.Forms
                             // If the alert cannot be shown, Android falls back to a toast; other
                             // platforms show nothing.
                             try { await Microsoft.Maui.Controls.Application.Current.MainPage.DisplayAlert(Translation["pi_tryagain"], Translation["pi_child_added_fail"], Translation["pi_ok"]); } 
-                            catch (Exception) { if (Device.OS == TargetPlatform.Android) { DataHelper.ShowAndroidToast(Translation["pi_child_added_fail"]); } }
+                            catch (Exception) { if (DeviceInfo.Platform == DevicePlatform.Android) { DataHelper.ShowAndroidToast(Translation["pi_child_added_fail"]); } }
                         });
                     }
 
@@ -107,7 +108,7 @@ namespace Velrivel.Forms
                             // Account info is reloaded so the new child appears in it.
                             UsersGroupsModel.I.GetAccountInfo(null);
                             try { await Microsoft.Maui.Controls.Application.Current.MainPage.DisplayAlert(Translation["pi_succes"], Translation["pi_child_added_succes"], Translation["pi_ok"]); }
-                            catch (Exception) { if (Device.OS == TargetPlatform.Android) DataHelper.ShowAndroidToast(Translation["pi_child_added_succes"]); }
+                            catch (Exception) { if (DeviceInfo.Platform == DevicePlatform.Android) DataHelper.ShowAndroidToast(Translation["pi_child_added_succes"]); }
                             // Because the alert is awaited first, the page closes only after the
                             // user dismisses the success message.
                             await  Microsoft.Maui.Controls.Application.Current.MainPage.Navigation.PopAsync();

@@ -36,7 +36,7 @@ namespace Velrivel.Forms
             checkButton.HeightRequest = 40;
             checkButton.WidthRequest = 40;
             checkButton.Source = ImageSource.FromResource(ButtonImageSourceUnchecked);
-            checkButton.GestureRecognizers.Add(new TapGestureRecognizer((sender) => 
+            checkButton.GestureRecognizers.Add(new TapGestureRecognizer { Command = new Command((sender) => 
             {
                 if (InputValue == "Ja")
                 {
@@ -48,7 +48,7 @@ namespace Velrivel.Forms
                     InputValue = "Ja";
                     checkButton.Source = ImageSource.FromResource(ButtonImageSourceChecked);
                 }
-            }));
+            }) });
             
 			layout.Children.Add(label);
             layout.Children.Add(checkButton);

@@ -9,7 +9,6 @@ using Velrivel.Forms.Views_ContentManager;
 
 namespace Velrivel.Forms
 {
-    [XamlFilePath("Views_ContentManager/ContentManagerLoginPage.xaml")]
     public partial class ContentManagerLoginPage : CContentPage
     {
         private ContentManagerLoginModel model;

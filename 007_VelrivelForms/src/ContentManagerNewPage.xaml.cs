@@ -2,12 +2,12 @@ using System;
 using System.IO;
 using Velrivel.Core.PCL;
 using Microsoft.Maui.Controls;
+using Velrivel.Views.Helper;
 
 namespace Velrivel.Forms
 {
 	// Learn more about making custom code visible in the Microsoft.Maui.Controls previewer
 	// by visiting https://aka.ms/xamarinforms-previewer
-	[Microsoft.Maui.Controls.Xaml.XamlFilePath("Views_ContentManager/ContentManagerNewPage.xaml")]
 	public partial class ContentManagerNewPage : CContentPage
 	{
 
@@ -45,7 +45,7 @@ namespace Velrivel.Forms
 
 		    BranchPicker.SelectedIndex = 0;
 
-		    if (UserData.GetInt("branchid") != 0)
+		    if (UserData.GetInt("branchid", 0) != 0)
 		    {
                 BranchLabel.IsVisible = false;
 		        BranchPicker.IsVisible = false;

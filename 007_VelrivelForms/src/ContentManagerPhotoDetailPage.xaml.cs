@@ -9,14 +9,13 @@ using System.Diagnostics;
 using System.IO;
 using MobileCMS_DTO.GenericObjects;
 using MobileCMSServiceReference;
-using Plugin.Media.Abstractions;
 using Microsoft.Maui.Controls;
+using Velrivel.Views.Helper;
 using Microsoft.Maui.Controls.Xaml;
 using ContentType = MobileCMS_DTO.ContentType;
 
 namespace Velrivel.Forms
 {
-	[XamlFilePath("Views_ContentManager/ContentManagerPhotoDetailPage.xaml")]
 	public partial class ContentManagerPhotoDetailPage : CContentPage
 	{
 		ContentManagerPhotoDetailModel model;
@@ -33,7 +32,7 @@ namespace Velrivel.Forms
 
 		public ContentManagerPhotoDetailPage (AppSection section, ContentObject contentObj) : base (null) {
             InitializeComponent();
-            NavigationPage.SetTitleIcon(this, "navbar_logo.png");
+            NavigationPage.SetTitleIconImageSource(this, "navbar_logo.png");
 
             #region Create Model and relevant actions
 
@@ -121,7 +120,7 @@ namespace Velrivel.Forms
 		            else
 		            {
 
-		                int groupInt = UserData.GetInt("gallerygroupid");
+		                int groupInt = UserData.GetInt("gallerygroupid", 0);
 		                if (groupInt != 0)
 		                {
 		                    int index = model.categoryItems.FindIndex(x => x.ContribId == groupInt);
@@ -285,7 +284,7 @@ namespace Velrivel.Forms
                 TitleEntry.Text ="";
             }
             model.UploadPhotoGallery(ContentObject, DisplayPicturesList);
-            saveLabel.TextColor = Color.White;
+            saveLabel.TextColor = Colors.White;
         }
 
         public void OnTitleChanged(object sender, TextChangedEventArgs e)
@@ -522,14 +521,14 @@ namespace Velrivel.Forms
         private Frame CreateUploadButton(int imageHeight, double width, int scale)
         {
             var image = new Image {Source = ImageSource.FromResource("Velrivel.Forms.Resources.img.upload.png"), Aspect =Aspect.AspectFit};
-            image.BackgroundColor = Color.White;
+            image.BackgroundColor = Colors.White;
             image.HeightRequest = 60;
             image.WidthRequest = 60;
             image.HorizontalOptions = LayoutOptions.CenterAndExpand;
             image.VerticalOptions = LayoutOptions.CenterAndExpand;
 
             var top = new StackLayout();
-            top.BackgroundColor = Color.White;
+            top.BackgroundColor = Colors.White;
             top.HorizontalOptions = LayoutOptions.FillAndExpand;
             top.VerticalOptions = LayoutOptions.FillAndExpand;
             top.Children.Add(image);
@@ -538,21 +537,21 @@ namespace Velrivel.Forms
                 CornerRadius = 2, 
                 Content = top
             };
-            mode.BackgroundColor = Color.White;
+            mode.BackgroundColor = Colors.White;
             mode.HasShadow = false;
             mode.HorizontalOptions = LayoutOptions.CenterAndExpand;
             mode.VerticalOptions = LayoutOptions.CenterAndExpand;
             mode.HeightRequest = imageHeight;
             mode.WidthRequest = (width / scale) / 3 - 14;
-            top.GestureRecognizers.Add (new TapGestureRecognizer { Tapped = (s,e)=>{
-                OnImageClicked(s, e);
-            } });
+            top.GestureRecognizers.Add (new TapGestureRecognizer { Command = new Command(()=>{
+                OnImageClicked(top, EventArgs.Empty);
+            }) });
             var frame = new Frame {
                 CornerRadius = 3,
                 Content = mode,
                 HasShadow = false
             };
-            frame.BackgroundColor = Color.Gray;
+            frame.BackgroundColor = Colors.Gray;
             frame.Padding = new Thickness (2);
             frame.HeightRequest = imageHeight;
             frame.WidthRequest = (width / scale) / 3 - 14;
@@ -565,23 +564,23 @@ namespace Velrivel.Forms
             if (RemovePicturesList.Count > 0)
             {
                 RemoveButton.IsEnabled = true;
-                RemoveButton.BorderColor = Color.Gray;
+                RemoveButton.BorderColor = Colors.Gray;
             }
             else
             {
                 RemoveButton.IsEnabled = false;
-                RemoveButton.BorderColor = Color.LightGray;
+                RemoveButton.BorderColor = Colors.LightGray;
             }
 
             if (RemovePicturesList.Count == 1)
             {
                 RotateButton.IsEnabled = true;
-                RotateButton.BorderColor = Color.Gray;
+                RotateButton.BorderColor = Colors.Gray;
             }
             else
             {
                 RotateButton.IsEnabled = false;
-                RotateButton.BorderColor = Color.LightGray;
+                RotateButton.BorderColor = Colors.LightGray;
             }
         }
 

@@ -9,7 +9,6 @@ using System;
 using Microsoft.Maui.Controls;
 using Velrivel.Core.PCL;
 using XLabs;
-using ImageCircle.Forms.Plugin.Abstractions;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 

@@ -182,7 +182,7 @@ namespace Velrivel.Forms
 											exceptionCallback(new DALTAVOException(GetMemberSubscriptions.Method, exc));
 										}
 					}, exceptionCallback, new Dictionary<string, string> {
-									{ GetMemberSubscriptions.ParamSessionId, UserData.GetString("apifff_sessionid") }
+									{ GetMemberSubscriptions.ParamSessionId, UserData.GetString("apifff_sessionid", "") }
 								});
 
 		}
@@ -208,7 +208,7 @@ namespace Velrivel.Forms
 											exceptionCallback(new DALTAVOException(GetObjectsByVenue.Method, exc));
 										}
 			}, exceptionCallback, new Dictionary<string, string> {
-									{ GetObjectsByVenue.ParamVenueId, UserData.GetString("apifff_venueid") }
+									{ GetObjectsByVenue.ParamVenueId, UserData.GetString("apifff_venueid", "") }
 								});
 		}
 

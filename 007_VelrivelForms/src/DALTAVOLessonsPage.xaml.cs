@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Xaml;
+using Velrivel.AppLogic.Base;
 using Velrivel.Core.PCL;
 using System.Diagnostics;
 

@@ -50,28 +50,28 @@ namespace Velrivel.Forms
         /// </summary>
         void OnActivateTapped(object sender, EventArgs e)
         {
-            if(DALTAVOApiCalls.IsTelbeRex)Device.OpenUri(new Uri("https://mijn.gymone.example/"));
-            if (DALTAVOApiCalls.IsLannoVex) Device.OpenUri(new Uri("https://mijn.gymtwo.example/"));
+            if(DALTAVOApiCalls.IsTelbeRex)Launcher.OpenAsync(new Uri("https://mijn.gymone.example/"));
+            if (DALTAVOApiCalls.IsLannoVex) Launcher.OpenAsync(new Uri("https://mijn.gymtwo.example/"));
         }
 
         void OnInlogTapped(object sender, EventArgs e)
         {
-            if (DALTAVOApiCalls.IsTelbeRex) Device.OpenUri(new Uri("https://mijn.gymone.example/"));
-            if (DALTAVOApiCalls.IsLannoVex) Device.OpenUri(new Uri("https://mijn.gymtwo.example/"));
+            if (DALTAVOApiCalls.IsTelbeRex) Launcher.OpenAsync(new Uri("https://mijn.gymone.example/"));
+            if (DALTAVOApiCalls.IsLannoVex) Launcher.OpenAsync(new Uri("https://mijn.gymtwo.example/"));
         }
 
         void OnQuestionsTapped(object sender, EventArgs e)
         {
             // This address carries tracking query parameters and a fragment that jumps to a
             // section of the FAQ.
-            if(DALTAVOApiCalls.IsTelbeRex)Device.OpenUri(new Uri("https://www.gymone.example/veelgestelde-vragen?utm_source=app&utm_medium=app&utm_campaign=app_mijn_profiel#Mijn%20Omgeving"));
-            if (DALTAVOApiCalls.IsLannoVex) Device.OpenUri(new Uri("https://www.gymtwo.example/faq"));
+            if(DALTAVOApiCalls.IsTelbeRex)Launcher.OpenAsync(new Uri("https://www.gymone.example/veelgestelde-vragen?utm_source=app&utm_medium=app&utm_campaign=app_mijn_profiel#Mijn%20Omgeving"));
+            if (DALTAVOApiCalls.IsLannoVex) Launcher.OpenAsync(new Uri("https://www.gymtwo.example/faq"));
         }
 
         void OnContactTapped(object sender, EventArgs e)
         {
-            if(DALTAVOApiCalls.IsTelbeRex)Device.OpenUri(new Uri("https://www.gymone.example/contact?utm_source=app&utm_medium=app&utm_campaign=app_mijn_profiel"));
-            if (DALTAVOApiCalls.IsLannoVex) Device.OpenUri(new Uri("https://www.gymtwo.example/contact"));
+            if(DALTAVOApiCalls.IsTelbeRex)Launcher.OpenAsync(new Uri("https://www.gymone.example/contact?utm_source=app&utm_medium=app&utm_campaign=app_mijn_profiel"));
+            if (DALTAVOApiCalls.IsLannoVex) Launcher.OpenAsync(new Uri("https://www.gymtwo.example/contact"));
         }
 	}
 }

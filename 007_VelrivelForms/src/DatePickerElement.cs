@@ -27,12 +27,12 @@ namespace Velrivel.Forms
             label.Style = (Style)Application.Current.Resources[Style];
 
             datePicker.DateSelected += OnDatePickerChanged;
-            if (Device.OS == TargetPlatform.iOS)
+            if (DeviceInfo.Platform == DevicePlatform.iOS)
             {
                 datePicker.HeightRequest = 35;
             }
 
-            InputValue = datePicker.Date.ToString("D");
+            InputValue = datePicker.Date?.ToString("D");
 
             layout.Children.Add(label);
             layout.Children.Add(datePicker);
@@ -42,7 +42,7 @@ namespace Velrivel.Forms
 
         public void OnDatePickerChanged(object sender, EventArgs e)
         {
-            InputValue = datePicker.Date.ToString("D");
+            InputValue = datePicker.Date?.ToString("D");
         }
     }
 }

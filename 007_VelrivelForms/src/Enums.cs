@@ -26,6 +26,9 @@ namespace Velrivel.Forms
         AddImageButton,
         ReqSwitch,
         MultipleSelectionButton,
-        Line
+        Line,
+        Header,
+        Image,
+        ThumbImage
 	}
 }

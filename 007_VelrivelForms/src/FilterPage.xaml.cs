@@ -3,10 +3,10 @@ using MobileCMS_DTO;
 using MobileCMS_DTO.Objects;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Xaml;
+using Velrivel.Views.Legacy.Models;
 
 namespace Velrivel.Forms
 {
-  [XamlFilePath("Views/FilterPage.xaml")]
   public partial class FilterPage : CContentPage
   {
     private FilterModel Model;

@@ -74,6 +74,8 @@ namespace Velrivel.Forms
 
     public bool IsVisible { get; set; }
 
+    public MultiSectionFormPage MultiSectionFormPage { get; set; }
+
     public FormElement()
     {
       Items = new List<string>();

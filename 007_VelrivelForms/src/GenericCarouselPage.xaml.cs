@@ -41,7 +41,7 @@ namespace Velrivel.Forms
             if (serUrls != "")
             {
                 // The serializer is told the list type up front so it can rebuild a List<string>.
-                var serializer = new Serializer.ObjectSerializer(new[]
+                var serializer = new Core.PCL.Serializer.ObjectSerializer(new[]
                 {
                     typeof(List<string>)
                 });
@@ -66,7 +66,7 @@ namespace Velrivel.Forms
                         {
                             VerticalOptions = LayoutOptions.FillAndExpand,
                             HorizontalOptions = LayoutOptions.FillAndExpand,
-                            BackgroundColor = Microsoft.Maui.Graphics.Color.Black
+                            BackgroundColor = Microsoft.Maui.Graphics.Colors.Black
                         };
                         newContPage.Content = stacklColor;
 
@@ -89,7 +89,7 @@ namespace Velrivel.Forms
                 {
                     VerticalOptions = LayoutOptions.FillAndExpand,
                     HorizontalOptions = LayoutOptions.FillAndExpand,
-                    BackgroundColor = Microsoft.Maui.Graphics.Color.Black
+                    BackgroundColor = Microsoft.Maui.Graphics.Colors.Black
                 };
                 newContPage.Content = stacklColor;
             }

@@ -25,10 +25,10 @@ namespace Velrivel.Forms
 
         public static void GoMilatoApp()
         {
-            if (Device.OS == TargetPlatform.Android)
+            if (DeviceInfo.Platform == DevicePlatform.Android)
             {
             }
-            if (Device.OS == TargetPlatform.iOS)
+            if (DeviceInfo.Platform == DevicePlatform.iOS)
             {
             }
         }

@@ -115,7 +115,7 @@ namespace Velrivel.Forms
                         }
                         catch (Exception ex)
                         {
-                            if (Device.OS == TargetPlatform.Android)
+                            if (DeviceInfo.Platform == DevicePlatform.Android)
                                 DataHelper.ShowAndroidToast(Translation["pi_email_already_registred"]);
                         }
                         UserInterfaceEnabled = true;
@@ -143,7 +143,7 @@ namespace Velrivel.Forms
                             }
                             catch (Exception ex)
                             {
-                                if (Device.OS == TargetPlatform.Android)
+                                if (DeviceInfo.Platform == DevicePlatform.Android)
                                     DataHelper.ShowAndroidToast(combinedStudentString);
                             }
                         }
@@ -155,7 +155,7 @@ namespace Velrivel.Forms
                             }
                             catch (Exception ex)
                             {
-                                if (Device.OS == TargetPlatform.Android)
+                                if (DeviceInfo.Platform == DevicePlatform.Android)
                                     DataHelper.ShowAndroidToast(Translation["pi_login_data_failed"]);
                             }
                         }
@@ -184,7 +184,7 @@ namespace Velrivel.Forms
                             }
                             catch (Exception ex)
                             {
-                                if (Device.OS == TargetPlatform.Android)
+                                if (DeviceInfo.Platform == DevicePlatform.Android)
                                     DataHelper.ShowAndroidToast(combinedStudentString);
                             }
                             UserInterfaceEnabled = true;
@@ -219,7 +219,7 @@ namespace Velrivel.Forms
                 }
                 catch (Exception ex)
                 {
-                    if(Device.OS == TargetPlatform.Android)
+                    if(DeviceInfo.Platform == DevicePlatform.Android)
                         DataHelper.ShowAndroidToast(Translation["pi_fill_fields"]);
                 }
                 return false;
@@ -232,7 +232,7 @@ namespace Velrivel.Forms
                 }
                 catch (Exception ex)
                 {
-                    if (Device.OS == TargetPlatform.Android)
+                    if (DeviceInfo.Platform == DevicePlatform.Android)
                         DataHelper.ShowAndroidToast(Translation["pi_fill_fields"]);
                 }
                 return false;
@@ -255,7 +255,7 @@ namespace Velrivel.Forms
                 }
                 catch (Exception ex)
                 {
-                    if (Device.OS == TargetPlatform.Android)
+                    if (DeviceInfo.Platform == DevicePlatform.Android)
                         DataHelper.ShowAndroidToast(Translation["pi_valid_email"]);
                 }
                 return false;

@@ -155,7 +155,7 @@ namespace Velrivel.Forms
                 b4.CommandParameter = c.BSN4;
                 b4.Clicked += this.OnDeleteButtonClicked;
                 b4.HorizontalOptions = LayoutOptions.EndAndExpand;
-                b4.BackgroundColor = Color.Transparent;
+                b4.BackgroundColor = Colors.Transparent;
                 b4.VerticalOptions = LayoutOptions.Center;
                 b4.WidthRequest = 50;
                 b4.HeightRequest = 50;

@@ -14,6 +14,8 @@ using XLabs.Platform.Device;
 using XLabs.Platform.Services;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Maps;
+using Velrivel.Views;
+using Velrivel.Views.Objects;
 
 namespace Velrivel.Forms
 {
@@ -150,7 +152,7 @@ namespace Velrivel.Forms
                     {
                         // Create new pin
                         Pin p = new Pin();
-                        p.BindingContext = new MapItemsPinModel((ContentObjectModel)item);
+                        p.BindingContext = new MapItemsPinModel((ContentItem)item);
 
                         // Copy label & position
                         p.Label = ((MapItemsPinModel)p.BindingContext).Label;
@@ -248,7 +250,7 @@ namespace Velrivel.Forms
 
         public string _label = null;
 
-        public MapItemsPinModel(ContentObjectModel contentObject)
+        public MapItemsPinModel(ContentItem contentObject)
         {
             ContentObject = contentObject;
 
@@ -257,8 +259,8 @@ namespace Velrivel.Forms
             double lon = 0;
             try
             {
-                lat = double.Parse(ContentObject.ContentObject.Link1, NumberFormatInfo.InvariantInfo);
-                lon = double.Parse(ContentObject.ContentObject.Link2, NumberFormatInfo.InvariantInfo);
+                lat = double.Parse(ContentObject.Object.Link1, NumberFormatInfo.InvariantInfo);
+                lon = double.Parse(ContentObject.Object.Link2, NumberFormatInfo.InvariantInfo);
             }
             catch
             {
@@ -266,7 +268,7 @@ namespace Velrivel.Forms
             }
 
             Position = new Position(lat, lon);
-            Label = ContentObject.Title + " (" + ContentObject.ContentObject.Val3 + ")";
+            Label = ContentObject.Title + " (" + ContentObject.Object.Val3 + ")";
 
         }
 
@@ -297,7 +299,7 @@ namespace Velrivel.Forms
             }
         }
         public string Address { get; set; }
-        public ContentObjectModel ContentObject { get; set; }
+        public ContentItem ContentObject { get; set; }
 
     }
 

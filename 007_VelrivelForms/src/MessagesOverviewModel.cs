@@ -23,6 +23,7 @@ using Velrivel.Core.PCL.Serializer;
 using MobileCMS_DTO.GenericObjects;
 using MobileCMS_DTO;
 using Newtonsoft.Json;
+using Velrivel.Views.Models.Content;
 
 namespace Velrivel.Forms
 {

@@ -51,10 +51,10 @@ namespace Velrivel.Forms
             _completedworkoutslist = null;
             _action = action;
 
-            if (Device.OS == TargetPlatform.Android)
+            if (DeviceInfo.Platform == DevicePlatform.Android)
                 RowHeight = 100;
 
-            if (Device.OS == TargetPlatform.iOS)
+            if (DeviceInfo.Platform == DevicePlatform.iOS)
                 RowHeight = 80;
 
             GetDataFailed = false;

@@ -88,7 +88,7 @@ namespace Velrivel.Forms
                                 // navigation no longer reaches login.
                                 if (Navigation.NavigationStack.Count == 3)
                                 {
-                                    if (Device.OS == TargetPlatform.Android)
+                                    if (DeviceInfo.Platform == DevicePlatform.Android)
                                     {
                                         Page homePage = Navigation.NavigationStack[0];
                                         Navigation.RemovePage(homePage);

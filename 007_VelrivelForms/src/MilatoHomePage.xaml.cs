@@ -22,7 +22,7 @@ namespace Velrivel.Forms
         {
 			InitializeComponent ();
 
-			MilatoLogo.Source = ImageSource.FromResource ("Velrivel.Forms.Resources.img.milato_logo.jpg", null);
+			MilatoLogo.Source = ImageSource.FromResource ("Velrivel.Forms.Resources.img.milato_logo.jpg");
 			MilatoLogo.Aspect = Aspect.AspectFit;
 			// The model's callback is marshalled to the main thread and does nothing while Action
 			// is null.

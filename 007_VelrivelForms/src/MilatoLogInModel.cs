@@ -44,9 +44,9 @@ namespace Velrivel.Forms
                 Velrivel.Core.PCL.DataHelper.OpenMilatoApp();
             });
 
-            if (Device.OS == TargetPlatform.Android)
+            if (DeviceInfo.Platform == DevicePlatform.Android)
                 ButtonHeight = 60;
-            if (Device.OS == TargetPlatform.iOS)
+            if (DeviceInfo.Platform == DevicePlatform.iOS)
                 ButtonHeight = 40;
 
             SubTitle = "U moet inloggen met uw MilaTo profiel gegevens om verder te gaan. Heeft u nog geen account, maak dan een nieuw account aan via de onderstaande links.".ToUpper();

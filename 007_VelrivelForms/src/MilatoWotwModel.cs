@@ -4,7 +4,6 @@ using System.Diagnostics;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using ImageCircle.Forms.Plugin.Abstractions;
 
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Maps;
@@ -74,9 +73,9 @@ namespace Velrivel.Forms
 
         public MilatoWotwModel(MobileCMS_DTO.Objects.AppSection section, Action action)
         {
-            if (Device.OS == TargetPlatform.Android)
+            if (DeviceInfo.Platform == DevicePlatform.Android)
                 RowHeight = 70;
-            if (Device.OS == TargetPlatform.iOS)
+            if (DeviceInfo.Platform == DevicePlatform.iOS)
                 RowHeight = 50;
 
             _action = action;

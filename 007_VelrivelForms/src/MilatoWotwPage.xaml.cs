@@ -80,7 +80,7 @@ namespace Velrivel.Forms
 		}
 	}
 
-	public class WOTWExcersiceList : Velrivel.AppLogic.MainDataModel
+	public class WOTWExcersiceList : MainDataModel
 	{		
 		public string WorkoutName { get; set;  }
 		public string WorkoutImage { get; set; }

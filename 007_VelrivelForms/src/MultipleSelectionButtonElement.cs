@@ -115,15 +115,15 @@ namespace Velrivel.Forms
             };
 
          
-            selectButton1.GestureRecognizers.Add(new TapGestureRecognizer((sender) =>
+            selectButton1.GestureRecognizers.Add(new TapGestureRecognizer { Command = new Command((sender) =>
             {
                 InputValue = Items[0];
                 selectButton1.Source = ImageSource.FromResource(ButtonImageSourceChecked);
                 selectButton2.Source = ImageSource.FromResource(ButtonImageSourceUnchecked);
                 selectButton3.Source = ImageSource.FromResource(ButtonImageSourceUnchecked);
-            }));
+            }) });
 
-            selectButton2.GestureRecognizers.Add(new TapGestureRecognizer((sender) =>
+            selectButton2.GestureRecognizers.Add(new TapGestureRecognizer { Command = new Command((sender) =>
             {
                 InputValue = Items[1];
                 selectButton2.Source = ImageSource.FromResource(ButtonImageSourceChecked);
@@ -133,16 +133,16 @@ namespace Velrivel.Forms
                 ShowEntry();
                 ShowImage();
                 
-            }));
+            }) });
 
-            selectButton3.GestureRecognizers.Add(new TapGestureRecognizer((sender) =>
+            selectButton3.GestureRecognizers.Add(new TapGestureRecognizer { Command = new Command((sender) =>
             {
                 InputValue = Items[2];
                 selectButton3.Source = ImageSource.FromResource(ButtonImageSourceChecked);
                 selectButton2.Source = ImageSource.FromResource(ButtonImageSourceUnchecked);
                 selectButton1.Source = ImageSource.FromResource(ButtonImageSourceUnchecked);
 
-            }));
+            }) });
 
             view.Children.Add(label);
             

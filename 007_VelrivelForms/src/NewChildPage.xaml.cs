@@ -21,7 +21,6 @@ using MobileCMS_DTO.Objects;
 using XLabs.Forms;
 using XLabs.Platform;
 using XLabs;
-using Plugin.ImageEdit;
 using Microsoft.Maui.Controls.Xaml;
 
 namespace Velrivel.Forms
@@ -49,7 +48,7 @@ namespace Velrivel.Forms
 					BindingContext = model;
 				}
 
-				if (Device.OS == TargetPlatform.iOS)
+				if (DeviceInfo.Platform == DevicePlatform.iOS)
 					line.IsVisible = true;
 
 				// The picker index is later used directly as an index into relationarray, built
@@ -113,7 +112,7 @@ namespace Velrivel.Forms
 					} else {
 						if (UserData.GetString ("addchild", "false") == "true") {
 							model2.Student.BSN4 = bsnEntry.Text;
-							model2.Student.Birthdate = studentBirth.Date;
+							model2.Student.Birthdate = studentBirth.Date.Value;
 							model2.Student.Relation = relationarray [studentRelation.SelectedIndex];
 							// A separate Student instance is added, so later edits to
 							// model2.Student do not change the entry already in the list.
@@ -125,7 +124,7 @@ namespace Velrivel.Forms
 							model2.UploadChild ();
 						} else {
 							model.Student.BSN4 = bsnEntry.Text;
-							model.Student.Birthdate = studentBirth.Date;
+							model.Student.Birthdate = studentBirth.Date.Value;
 							model.Student.Relation = relationarray [studentRelation.SelectedIndex];
 							// The child is stored as JSON under "Student", the form is reset and
 							// the page is popped.

@@ -63,7 +63,7 @@ namespace Velrivel.Forms
           BoxView leer = new BoxView();
           leer.HeightRequest = 20;
           leer.WidthRequest = 1;
-          leer.BackgroundColor = Color.Transparent;
+          leer.BackgroundColor = Colors.Transparent;
           stackLayout.Children.Add(leer);
           labelTitle.FontSize = 18;
           line.BackgroundColor = model.AppColor1;

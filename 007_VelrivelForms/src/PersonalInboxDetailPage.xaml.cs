@@ -34,11 +34,11 @@ namespace Velrivel.Forms
 			var tgr = new TapGestureRecognizer();
 			tgr.Tapped+=async (s, e) => {
 			};
-			if (Device.OS == TargetPlatform.Android) {
+			if (DeviceInfo.Platform == DevicePlatform.Android) {
 				OptionsImage.GestureRecognizers.Add(tgr);
 				OptionsImage.Source = ImageSource.FromStream (() => Helper.GetColoredImageColor1 ("contact2.png"));
 				OptionsImage.IsVisible = true;
-			}else if(Device.OS == TargetPlatform.iOS){
+			}else if(DeviceInfo.Platform == DevicePlatform.iOS){
 				ToolbarItems.Add(new ToolbarItem(model.Translation["pi_share"], "", async () => {
 				}, ToolbarItemOrder.Default, 0));
 			}
@@ -53,7 +53,7 @@ namespace Velrivel.Forms
 			// Device.OnPlatform runs the first action on iOS and the second on Android.
 			DocumentButton.Clicked += (object sender, EventArgs e) => Device.OnPlatform(
 				() => { DataHelper.OpenUrlWithWebView(item.DocumentLink);}, //ios
-				() => { var uri = new Uri(item.DocumentLink); Device.OpenUri(uri);});//android
+				() => { var uri = new Uri(item.DocumentLink); Launcher.OpenAsync(uri);});//android
 			messageTitle.Text = item.FullTitle;	
 			// Both branches assign the addressee; the second substitutes an empty string when the
 			// name is null.

@@ -16,6 +16,7 @@ using System.Windows.Input;
 using System.Net;
 
 using Velrivel.Core.PCL;
+using Velrivel.Views.Models.Content;
 using MobileCMS_DTO;
 using MobileCMS_DTO.Objects;
 using Microsoft.Maui.Controls;

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using Velrivel.Core.PCL;
+using Velrivel.Views.Models.Content;
 using MobileCMS_DTO.Objects;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Xaml;
@@ -282,7 +283,7 @@ namespace Velrivel.Forms
 			{
                 if (UsersGroupsModel.I.StudentsDataList.Count>0)
 				{
-					if (Device.OS == (TargetPlatform.Android))
+					if (DeviceInfo.Platform == DevicePlatform.Android)
 					{
 						// droid
 						FilterStack.IsVisible = false;
@@ -298,7 +299,7 @@ namespace Velrivel.Forms
 
 				}
 			}
-			if (Device.OS == (TargetPlatform.Android)){
+			if (DeviceInfo.Platform == DevicePlatform.Android){
                 TopButtonStack.IsVisible = false;
 			}
 		}

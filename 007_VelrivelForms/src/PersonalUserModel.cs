@@ -5,6 +5,7 @@ using MobileCMSServiceReference;
 using Microsoft.Maui.Controls;
 using Velrivel.Core.PCL;
 using System.ComponentModel;
+using Velrivel.Views.Models.Content;
 
 namespace Velrivel.Forms
 {

@@ -3,6 +3,7 @@ using System;
 using System.Text;
 using Microsoft.Maui.Controls;
 using Velrivel.Core.PCL;
+using Velrivel.Views.Models.Content;
 
 namespace Velrivel.Forms
 {

@@ -48,14 +48,14 @@ namespace Velrivel.Forms
             picker.SelectedIndex = 0;
 
             picker.SelectedIndexChanged += PickerIndexChanged;
-            if(Device.OS == TargetPlatform.iOS)
+            if(DeviceInfo.Platform == DevicePlatform.iOS)
             {
                 picker.HeightRequest = 35;
             }
 
             layout.Children.Add(label);
             layout.Children.Add(picker);
-            if(Device.OS == TargetPlatform.Android)
+            if(DeviceInfo.Platform == DevicePlatform.Android)
             {
                 layout.Children.Add(boxView);
             }

@@ -16,7 +16,7 @@ namespace Velrivel.Forms
             InitializeComponent();
 
             model = new ResetPasswordModel(
-                changeTokenButtonAction: () =>
+                action: () =>
                 {
                     Device.BeginInvokeOnMainThread(() =>
                     {
@@ -50,7 +50,7 @@ namespace Velrivel.Forms
                 {
                     Device.BeginInvokeOnMainThread(() =>
                     {
-                        if (Device.OS == TargetPlatform.Android)
+                        if (DeviceInfo.Platform == DevicePlatform.Android)
                             DataHelper.ShowAndroidToast("Vul een geldig email adres in");
                     });
                 }
@@ -77,7 +77,7 @@ namespace Velrivel.Forms
                 {
                     Device.BeginInvokeOnMainThread(() =>
                     {
-                        if (Device.OS == TargetPlatform.Android)
+                        if (DeviceInfo.Platform == DevicePlatform.Android)
                             DataHelper.ShowAndroidToast("Vul alle velden in");
                     });
                 }

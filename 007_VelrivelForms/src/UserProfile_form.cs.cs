@@ -2,7 +2,6 @@ using System;
 using XLabs.Forms.Controls;
 using Microsoft.Maui.Controls;
 using MobileCMS_DTO.Objects;
-using ImageCircle.Forms.Plugin.Abstractions;
 
 namespace Velrivel.Forms
 {

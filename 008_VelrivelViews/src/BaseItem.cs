@@ -113,7 +113,7 @@ namespace Velrivel.Views
 
             {
 
-                Color defaultColor = Color.Black;
+                Color defaultColor = Colors.Black;
 
                 string shadowColor = App.Logic.GetValue(Settings.ShadowColorSetting);
 
@@ -145,7 +145,7 @@ namespace Velrivel.Views
 
             {
 
-                Color defaultColor = Color.Black;
+                Color defaultColor = Colors.Black;
 
                 string shadowColor = App.Logic.GetValue(Settings.ShadowGlowColorSetting);
 

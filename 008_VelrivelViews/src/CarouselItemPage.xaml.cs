@@ -17,6 +17,7 @@ namespace Velrivel.Views
             InitializeComponent();
             // This lookup needs InitializeComponent to have run first, and an absent key throws.
             contentView.DataTemplate = (DataTemplate)base.Resources["CarouselTemplate1"];
+            BindingContext = item;
         }
     }
 }

@@ -69,7 +69,7 @@ namespace Velrivel.Views
                 {
                     NavScrollLogic.SetScrollLogic((float) listView.ScrollY, Model, theme);
                 }
-                scrollY = listView.ScrollY;
+                scrollY = (float)listView.ScrollY;
             };
         }
 
@@ -105,7 +105,7 @@ namespace Velrivel.Views
                 {
                     NavScrollLogic.SetScrollLogic((float)listView.ScrollY, Model, theme);
                 }
-                scrollY = listView.ScrollY;
+                scrollY = (float)listView.ScrollY;
             };
         }
 
@@ -235,7 +235,7 @@ namespace Velrivel.Views
         {
             // Only forum overview sections scroll; for any other section the ScrollToEnd event has
             // no effect.
-            if (Section.SectionType== SectionType.ContentForumOverview)
+            if (Section.SectionType== MobileCMS_DTO.ContentType.ContentForumOverview)
             {
                 if (listView.ItemsSource != null)
                 {

@@ -331,7 +331,7 @@ namespace Velrivel.Views
             var menuIconStyle = App.Logic.GetValue(Settings.MenuIconStyleSetting);
             var menuIconColor = App.Settings.Color1;
             if (menuIconStyle == "3")
-                menuIconColor = Color.White;
+                menuIconColor = Colors.White;
             var cl1Menu = new Setter { Property = Label.TextColorProperty, Value = menuIconColor };
 
             var menuTextColor = App.Logic.GetValue(Settings.MenuTextColorSetting);

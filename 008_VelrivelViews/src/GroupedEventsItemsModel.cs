@@ -38,7 +38,7 @@ namespace Velrivel.Views
                 {
                     foreach (Objects.ContentItem item in AllItems)
                     {
-                        List<ContribConnection> list = item.Object.ContribConnections.FindAll((ContribConnection x) => x.ContentType == MobileCMS.Business.Constants.eContentType.eCalendarNode && x.ContribId == FilterSettings.CategoryFilter.ContribId);
+                        List<ContribConnection> list = item.Object.ContribConnections.FindAll((ContribConnection x) => x.ContentType == MobileCMS_DTO.ContentType.EventCategory && x.ContribId == FilterSettings.CategoryFilter.ContribId);
                         if (list.Count > 0)
                         {
                             filteredItems.Add(item);

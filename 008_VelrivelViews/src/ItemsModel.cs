@@ -8,7 +8,7 @@ using Microsoft.Maui.Controls;
 
 namespace Velrivel.Views
 {
-    public class ItemsModel : Models.BaseModel
+    public class ItemsModel : Velrivel.Models.BaseModel
     {
 
         public IList Items { get; set; }

@@ -47,6 +47,14 @@ namespace Velrivel.Views
 
         }
 
+        public virtual void OnContinue()
+        {
+        }
+
+        public virtual void OnNavigated()
+        {
+        }
+
     }
 
 }

@@ -34,7 +34,7 @@ namespace Velrivel.Views
 
         {
 
-            MenuSliderTextColor = Color.White;
+            MenuSliderTextColor = Colors.White;
 
             MenuSliderColor = Color1;
 

@@ -6,7 +6,7 @@ using System.Text;
 using Microsoft.Maui.Controls;
 namespace Velrivel.Views
 {
-    public class SocialMediaModel : Models.BaseModel
+    public class SocialMediaModel : Velrivel.Models.BaseModel
     {
         public UrlWebViewSource ActiveSocialUrl { get; set; }
         public bool ButtonsVisible { get; set; }

@@ -17,7 +17,7 @@ public partial class WebViewDetailPage1_13 : WebViewDetailBasePage1
 
     void BorderLogic()
     {
-        ControlTemplateSettings settings = ControlTemplateFactory.Get(hasBorderMenu: true, isMenuPage: false);
+        ControlTemplateSettings settings = ControlTemplateFactory.Get(true, false);
         if (Navigation.NavigationStack.Count < 2
             && MenuFactory.CurrentMenuSettings != null
             && MenuFactory.CurrentMenuSettings.ControlTemplateSettings != null)

@@ -34,7 +34,7 @@ public partial class WebViewDetailPage1_16 : WebViewDetailBasePage1
 
     private void BorderLogic()
     {
-        var defaultSetting = ControlTemplateFactory.Get(withViewCount: true);
+        var defaultSetting = ControlTemplateFactory.Get(true);
 
         if (Navigation.NavigationStack.Count < 2 && MenuFactory.CurrentMenuSettings != null && MenuFactory.CurrentMenuSettings.ControlTemplateSettings != null)
         {

@@ -39,7 +39,7 @@ namespace Velrivel.Views
 
 
 
-            var controlTemplateSettings = ControlTemplateFactory.Get(useStatusBar: true, useSafeArea: false);
+            var controlTemplateSettings = ControlTemplateFactory.Get(true, false);
 
 
             if (Navigation.NavigationStack.Count < 2) // Menu

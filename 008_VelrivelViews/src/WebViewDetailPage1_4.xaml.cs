@@ -25,7 +25,7 @@ namespace Velrivel.Views
         private void BorderLogic()
         {
 
-            var controlTemplateSettings = ControlTemplateFactory.Get(useStatusBar: true, useSafeArea: false);
+            var controlTemplateSettings = ControlTemplateFactory.Get(true, false);
 
 
             if (Navigation.NavigationStack.Count < 2) // Menu

@@ -32,8 +32,8 @@ namespace Velrivel.Views
             using (var paint = new SKPaint())
             {
               
-                SKColor color = new SKColor((byte)(Model.Color3.R * 255), (byte)(Model.Color3.G * 255), (byte)(Model.Color3.B * 255), (byte)(Model.Color3.A * 255));
-                SKColor color2 = new SKColor((byte)(Model.Color3.R * 255), (byte)(Model.Color3.G * 255), (byte)(Model.Color3.B * 255), (byte)(Model.Color3.A * 0));
+                SKColor color = new SKColor((byte)(Model.Color3.Red * 255), (byte)(Model.Color3.Green * 255), (byte)(Model.Color3.Blue * 255), (byte)(Model.Color3.Alpha * 255));
+                SKColor color2 = new SKColor((byte)(Model.Color3.Red * 255), (byte)(Model.Color3.Green * 255), (byte)(Model.Color3.Blue * 255), (byte)(Model.Color3.Alpha * 0));
 
 
                 paint.Shader = SKShader.CreateLinearGradient(
@@ -51,7 +51,7 @@ namespace Velrivel.Views
 
         private void BorderLogic()
         {
-            var controlTemplateSettings = ControlTemplateFactory.Get(useStatusBar: true, useSafeArea: false);
+            var controlTemplateSettings = ControlTemplateFactory.Get(true, false);
 
             if (Navigation.NavigationStack.Count < 2) // Menu
             {

@@ -19,6 +19,51 @@ namespace CommunityToolkit.Maui.Views
 {
     public class DrawingView : View
     {
+        public static readonly BindableProperty LinesProperty =
+            BindableProperty.Create(nameof(Lines), typeof(ObservableCollection<IDrawingLine>), typeof(DrawingView), null, BindingMode.TwoWay);
+
+        public static readonly BindableProperty DrawingLineCompletedCommandProperty =
+            BindableProperty.Create(nameof(DrawingLineCompletedCommand), typeof(System.Windows.Input.ICommand), typeof(DrawingView));
+
+        public static readonly BindableProperty LineColorProperty =
+            BindableProperty.Create(nameof(LineColor), typeof(Color), typeof(DrawingView), Colors.Black);
+
+        public static readonly BindableProperty LineWidthProperty =
+            BindableProperty.Create(nameof(LineWidth), typeof(float), typeof(DrawingView), 5f);
+
+        public static readonly BindableProperty IsMultiLineModeEnabledProperty =
+            BindableProperty.Create(nameof(IsMultiLineModeEnabled), typeof(bool), typeof(DrawingView), false);
+
+        public ObservableCollection<IDrawingLine> Lines
+        {
+            get => (ObservableCollection<IDrawingLine>)GetValue(LinesProperty);
+            set => SetValue(LinesProperty, value);
+        }
+
+        public System.Windows.Input.ICommand DrawingLineCompletedCommand
+        {
+            get => (System.Windows.Input.ICommand)GetValue(DrawingLineCompletedCommandProperty);
+            set => SetValue(DrawingLineCompletedCommandProperty, value);
+        }
+
+        public Color LineColor
+        {
+            get => (Color)GetValue(LineColorProperty);
+            set => SetValue(LineColorProperty, value);
+        }
+
+        public float LineWidth
+        {
+            get => (float)GetValue(LineWidthProperty);
+            set => SetValue(LineWidthProperty, value);
+        }
+
+        public bool IsMultiLineModeEnabled
+        {
+            get => (bool)GetValue(IsMultiLineModeEnabledProperty);
+            set => SetValue(IsMultiLineModeEnabledProperty, value);
+        }
+
         public static Task<Stream> GetImageStream(IEnumerable<IDrawingLine> lines, Size imageSize, Color background, CancellationToken token = default)
         {
             var all = (lines ?? Enumerable.Empty<IDrawingLine>()).Where(l => l?.Points != null && l.Points.Count > 0).ToList();

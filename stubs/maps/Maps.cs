@@ -1,6 +1,8 @@
 // Plain stand-in for the map types the shared code uses: a geographic Position, a Distance, the
 // MapSpan around a centre (degrees of latitude and longitude that cover a radius), a Pin with a
 // label at a position, and Map as an empty view (there is no map to draw here).
+using System.Collections.Generic;
+
 namespace Microsoft.Maui.Controls.Maps
 {
     public struct Position
@@ -80,5 +82,10 @@ namespace Microsoft.Maui.Controls.Maps
 
     public class Map : ContentView
     {
+        public IList<Pin> Pins { get; } = new List<Pin>();
+
+        public MapSpan VisibleRegion { get; private set; }
+
+        public void MoveToRegion(MapSpan mapSpan) => VisibleRegion = mapSpan;
     }
 }

@@ -19,10 +19,17 @@ namespace Velrivel.AppLogic.Base
 		public static LocalData LocalData { get; } = new LocalData();
 		public static Settings Settings { get; } = new Settings();
 		public static AppBranchData BranchData { get; } = new AppBranchData();
+		public static AppShop Shop { get; } = new AppShop();
+		public static AppUserSettings UserSettings { get; } = new AppUserSettings();
 		public static Application Current => Application.Current;
 
 		public AppConfig Config { get; set; }
 		public ResourceDictionary Resources { get; set; }
+	}
+
+	public class AppShop
+	{
+		public MobileCMSServiceReference.Basket PrisatorWebshopBasket { get; set; } = new MobileCMSServiceReference.Basket { Items = new MobileCMSServiceReference.BasketItem[0] };
 	}
 
 	public class AppLogicData
@@ -40,6 +47,15 @@ namespace Velrivel.AppLogic.Base
 			return value == "1" || string.Equals(value, "true", StringComparison.OrdinalIgnoreCase);
 		}
 
+		/// <summary>
+		/// Bool setting of the section, else of the app
+		/// </summary>
+		public bool GetBoolValue(string key, AppSection section)
+		{
+			string value = section?.AppSettings?.FirstOrDefault(s => s.Key == key)?.Value ?? GetValue(key);
+			return value == "1" || string.Equals(value, "true", StringComparison.OrdinalIgnoreCase);
+		}
+
 		public int GetIntValue(string key, int defaultValue = 0) => int.TryParse(GetValue(key), out int value) ? value : defaultValue;
 
 		public double GetDoubleValue(string key) => double.TryParse(GetValue(key), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out double value) ? value : 0;
@@ -54,6 +70,32 @@ namespace Velrivel.AppLogic.Base
 		}
 
 		public bool AppIsInApp() => App.I.Config.IsInApp;
+
+		/// <summary>
+		/// Whether the app is one of the partner (ParentCom) apps, by its IsParentComApp setting
+		/// </summary>
+		public bool IsParentComApp() => GetBoolValue("IsParentComApp");
+
+		/// <summary>
+		/// Base address (ending in a slash) of the blob storage of the environment; VELRIVEL_BLOB_URL overrides the live one.
+		/// </summary>
+		public string GetBlobStorageBaseUri(Velrivel.AppLogic.Enums.Environment environment)
+		{
+			switch (environment)
+			{
+				case Velrivel.AppLogic.Enums.Environment.Test:
+					return "https://storage-test.example/";
+				case Velrivel.AppLogic.Enums.Environment.Acceptance:
+					return "https://storage-acc.example/";
+				default:
+					string url = System.Environment.GetEnvironmentVariable("VELRIVEL_BLOB_URL");
+					return string.IsNullOrWhiteSpace(url) ? "https://storage.example/" : url.Trim().TrimEnd('/') + "/";
+			}
+		}
+
+		public string GetTestBlobStorageBaseUri() => GetBlobStorageBaseUri(Velrivel.AppLogic.Enums.Environment.Test);
+
+		public string GetAcceptanceBlobStorageBaseUri() => GetBlobStorageBaseUri(Velrivel.AppLogic.Enums.Environment.Acceptance);
 
 		public bool AppHasBranches() => GetSection(ContentType.Branches) != null;
 
@@ -78,6 +120,11 @@ namespace Velrivel.AppLogic.Base
 	public class AppBranchData
 	{
 		Branch _selectedBranch;
+
+		/// <summary>
+		/// Customer data setting of the app (e.g. CustomerTwitter); the branch's own value is kept in local data
+		/// </summary>
+		public string GetBranchData(string key) => App.Logic.GetValue(key);
 
 		public Branch SelectedBranch
 		{

@@ -17,6 +17,7 @@ namespace Velrivel.AppLogic.Base
 
 		//show notification icon in header menu settings
 		public static string SHOW_NOTIFICATION_ICON = "show_notification_icon";
+		public static string SHOW_TIMELINE = "show_timeline";
 
 		/// <summary>
 		/// Synxis person id of actual member (needed for profile update)
@@ -38,6 +39,7 @@ namespace Velrivel.AppLogic.Base
 		public static string DEVICEID = "deviceId";
 		public static string NEEDUNREGISTER = "needUnregister";
 		public static string NEEDSREREGISTER = "NeedsReregister";
+		public static string CAT_TOKEN = "cat_token";
 
 		public static string LLVS_SMILEY_INTRO_SHOWED = "LLVS_SMILEY_INTRO_SHOWED";
 
@@ -82,6 +84,11 @@ namespace Velrivel.AppLogic.Base
 		public string GetStringWithoutPrefix(string key, string defaultValue)
 		{
 			return UserData.GetStringWithoutPrefix(key, defaultValue);
+		}
+
+		public int GetIntWithoutPrefix(string key)
+		{
+			return GetIntWithoutPrefix(key, 0);
 		}
 
 		public int GetIntWithoutPrefix(string key, int defaultValue)

@@ -101,6 +101,7 @@ namespace Velrivel.AppLogic.Base
 		public static string BoardSortByDateSetting = "BoardSortByDate";
 		public static string DateTimeVisibleSetting = "DateTimeVisible";
 		public static string SortByDateAscSetting = "SortByDateAsc";
+		public static string SportivityShowNumbers = "SportivityShowNumbers";
 		public static string LoginScreenBackgroundImageSetting = "LoginScreenBackgroundImage";
 		public static string CustomUriName = "CustomUriName";
 		public static string BlockMenuBackgroundImageColumnSpanSetting = "BlockMenuBackgroundImageColumnSpan";
@@ -111,8 +112,20 @@ namespace Velrivel.AppLogic.Base
 		public static string PrisatorEnableProlongation = "PrisatorEnableProlongation";
 		
 		public static string IDealAppLink = "IDealAppLink";
+		public static string ContainerSearchResultColor1 = "ContainerSearchResultColor1";
+		public static string SydeDorID = "SydeDorID";
+		public static string SydeDorScannerIP = "SydeDorScannerIP";
+		public static string SydeDorScannerPort = "SydeDorScannerPort";
+		public static string SydeDorScannerID = "SydeDorScannerID";
 
 		public double MapsZoomFactor => App.Logic.GetDoubleValue("MapsZoomFactor");
+
+		public static string BranchMatchesLanguage = "BranchMatchesLanguage";
+
+		/// <summary>
+		/// Number of the sticky collection item template (GenericStickyItemTemplate1, 2 ...), 1 when not set.
+		/// </summary>
+		public int StickyCollectionItemTemplate => App.Logic.GetIntValue("StickyCollectionItemTemplate", 1);
 
 		/// <summary>
 		/// Gets the color 1.
@@ -374,6 +387,44 @@ namespace Velrivel.AppLogic.Base
 				return result;
 			}
 		}
+
+		/// <summary>
+		/// Number of the item template of the approval list (ApprovalItemTemplateN), 1 when not set
+		/// </summary>
+		public int ApprovalItemTemplate
+		{
+			get { return App.Logic.GetIntValue("ApprovalItemTemplate", 1); }
+		}
+
+		/// <summary>
+		/// Whether the profile list (face map) may show a phone number, mail address or birthday
+		/// </summary>
+		public bool ProfileListShowPhone
+		{
+			get { return App.Logic.GetBoolValue("ProfileListShowPhone"); }
+		}
+
+		public bool ProfileListShowMail
+		{
+			get { return App.Logic.GetBoolValue("ProfileListShowMail"); }
+		}
+
+		public bool ProfileListShowBirthday
+		{
+			get { return App.Logic.GetBoolValue("ProfileListShowBirthday"); }
+		}
+
+		public bool ProfileListEditEnabled
+		{
+			get { return App.Logic.GetBoolValue("ProfileListEditEnabled"); }
+		}
+
+		/// <summary>
+		/// OpenID Connect sign-in of the app (authority, client id and secret)
+		/// </summary>
+		public static string OpenIDUrl => App.Logic.GetValue("OpenIDUrl");
+		public static string OpenIDClientId => App.Logic.GetValue("OpenIDClientId");
+		public static string OpenIDClientSecret => App.Logic.GetValue("OpenIDClientSecret");
 
 		public string HexConverter(string rectcolor)
 		{

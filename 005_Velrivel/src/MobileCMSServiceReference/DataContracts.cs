@@ -2479,9 +2479,105 @@ namespace MobileCMSServiceReference {
     [System.Runtime.Serialization.DataContractAttribute(Name="LessonObject", Namespace="http://schemas.datacontract.org/2004/07/MobileCMS_DTO.Objects")]
     public class LessonObject {
         
+        private string ActivityField;
+        
+        private string DescriptionField;
+        
+        private string EndTimeField;
+        
+        private long FreeSpotsField;
+        
+        private bool IsBookableField;
+        
+        private string LocationNameField;
+        
+        private long MaximumSpotsField;
+        
+        private string StartTimeField;
+        
         private int LessonIdField;
         
         private Participant[] ParticipantsField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Activity {
+            get {
+                return this.ActivityField;
+            }
+            set {
+                this.ActivityField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Description {
+            get {
+                return this.DescriptionField;
+            }
+            set {
+                this.DescriptionField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string EndTime {
+            get {
+                return this.EndTimeField;
+            }
+            set {
+                this.EndTimeField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public long FreeSpots {
+            get {
+                return this.FreeSpotsField;
+            }
+            set {
+                this.FreeSpotsField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool IsBookable {
+            get {
+                return this.IsBookableField;
+            }
+            set {
+                this.IsBookableField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string LocationName {
+            get {
+                return this.LocationNameField;
+            }
+            set {
+                this.LocationNameField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public long MaximumSpots {
+            get {
+                return this.MaximumSpotsField;
+            }
+            set {
+                this.MaximumSpotsField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string StartTime {
+            get {
+                return this.StartTimeField;
+            }
+            set {
+                this.StartTimeField = value;
+            }
+        }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public int LessonId {

@@ -2788,6 +2788,42 @@ namespace MobileCMSServiceReference {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="AppLogRequest", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
     public class AppLogRequest : AppRequest {
+        
+        private string MessageField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Message {
+            get {
+                return this.MessageField;
+            }
+            set {
+                this.MessageField = value;
+            }
+        }
+        
+        private string SectionIdField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string SectionId {
+            get {
+                return this.SectionIdField;
+            }
+            set {
+                this.SectionIdField = value;
+            }
+        }
+        
+        private string DataField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Data {
+            get {
+                return this.DataField;
+            }
+            set {
+                this.DataField = value;
+            }
+        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]

@@ -539,5 +539,7 @@ namespace MobileCMS_DTO {
         WalletEvents = 2000142,
 
         WebView = 2000143,
+
+        ContentForumOverview = 2000144,
     }
 }

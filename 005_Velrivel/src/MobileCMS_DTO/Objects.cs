@@ -92,6 +92,7 @@ namespace MobileCMS_DTO
         public bool? PublishToApp { get; set; }
         public bool PublishToSite { get; set; }
         public bool Highlighted { get; set; }
+        public DateTime? StickyEndDate { get; set; }
         public ContentItems.IContentObject ContentData { get; set; }
         [JsonIgnore()]
         public List<AssocObject> Assocs { get; set; }

@@ -12,7 +12,7 @@ using System.Linq;
 using Microsoft.Maui.Controls;
 
 namespace Velrivel.Forms.Controls {
-	public class BindableGrid : Layout<View> {
+	public class BindableGrid : Microsoft.Maui.Controls.Compatibility.Layout<View> {
 		public static readonly BindableProperty ItemsSourceProperty = BindableProperty.Create(
 			"ItemsSource",
 			typeof(System.Collections.IEnumerable),
@@ -174,7 +174,7 @@ namespace Velrivel.Forms.Controls {
 				// The running index gives both column and row. Example: width 300, Columns 3,
 				// spacing 4 and x, y at 0 put the fifth child at column 1, row 1, at (102, 100),
 				// 96 by 96.
-				view.Layout(new Rectangle(new Point(spacing2 + x + ((column % Columns) * w), y + (int)(column / Columns) * h), new Size(w - ItemSpacing, h - ItemSpacing)));
+				view.Layout(new Rect(new Point(spacing2 + x + ((column % Columns) * w), y + (int)(column / Columns) * h), new Size(w - ItemSpacing, h - ItemSpacing)));
 				column++;
 			}
 		}

@@ -19,10 +19,10 @@ namespace Velrivel.Forms.Controls {
 			, typeof(double), typeof(CircleProgress), default(double), BindingMode.TwoWay, null, propChanged);
 
 		public static BindableProperty ColorProperty = BindableProperty.Create("Color"
-			, typeof(Color), typeof(CircleProgress),  Color.Transparent, BindingMode.TwoWay, null, propChanged);
+			, typeof(Color), typeof(CircleProgress),  Colors.Transparent, BindingMode.TwoWay, null, propChanged);
 
 		public static BindableProperty FillColorProperty = BindableProperty.Create("FillColor"
-			, typeof(Color), typeof(CircleProgress), Color.Transparent, BindingMode.TwoWay, null, propChanged);
+			, typeof(Color), typeof(CircleProgress), Colors.Transparent, BindingMode.TwoWay, null, propChanged);
 
 		static void propChanged(BindableObject bindable, object oldValue, object newValue) {
 			(bindable as CircleProgress)?.RedrawCanvas();

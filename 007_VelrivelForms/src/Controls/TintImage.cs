@@ -11,7 +11,7 @@ namespace Velrivel.Forms.Controls {
 			propertyName: "TintColor",
 			returnType: typeof(Color),
 			declaringType: typeof(TintImage),
-			defaultValue: Color.Black,
+			defaultValue: Colors.Black,
 			defaultBindingMode: BindingMode.TwoWay);
 
 		public Color TintColor {

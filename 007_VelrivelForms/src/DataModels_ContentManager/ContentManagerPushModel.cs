@@ -194,7 +194,7 @@ namespace Velrivel.Forms.DataModels_ContentManager
 						});
 					}catch(Exception){
 						Device.BeginInvokeOnMainThread(() => {				
-							if(Device.OS == Microsoft.Maui.Controls.TargetPlatform.Android)
+							if(DeviceInfo.Platform == DevicePlatform.Android)
 								DataHelper.ShowAndroidToast("Probeer opnieuw uw pushbericht te versturen");
 						});	
 					}
@@ -208,7 +208,7 @@ namespace Velrivel.Forms.DataModels_ContentManager
 						});
 					}catch(Exception){
 						Device.BeginInvokeOnMainThread(() => {				
-							if(Device.OS == Microsoft.Maui.Controls.TargetPlatform.Android)
+							if(DeviceInfo.Platform == DevicePlatform.Android)
 								DataHelper.ShowAndroidToast("Het pushbericht is verzonden, dit bericht staat in de wachtrij om naar uw gebruikers te worden verzonden.");
 						});	
 					}

@@ -116,7 +116,7 @@ namespace Velrivel.Forms.DataModels_Personal_Inbox
 							});
 						}catch(Exception){
 							Device.BeginInvokeOnMainThread(() => {				
-								if(Device.OS == TargetPlatform.Android)
+								if(DeviceInfo.Platform == DevicePlatform.Android)
 									DataHelper.ShowAndroidToast(emailSend);
 							});	
 						}
@@ -131,7 +131,7 @@ namespace Velrivel.Forms.DataModels_Personal_Inbox
 							});
 						}catch(Exception){
 							Device.BeginInvokeOnMainThread(() => {				
-								if(Device.OS == TargetPlatform.Android)
+								if(DeviceInfo.Platform == DevicePlatform.Android)
 									DataHelper.ShowAndroidToast(emailSend);
 							});	
 						}
@@ -177,7 +177,7 @@ namespace Velrivel.Forms.DataModels_Personal_Inbox
 						});
 					}catch(Exception){
 						Device.BeginInvokeOnMainThread(() => {				
-							if(Device.OS == TargetPlatform.Android)
+							if(DeviceInfo.Platform == DevicePlatform.Android)
 								DataHelper.ShowAndroidToast(invalidPass);
 						});
 					}
@@ -191,7 +191,7 @@ namespace Velrivel.Forms.DataModels_Personal_Inbox
 					});
 					}catch(Exception){
 						Device.BeginInvokeOnMainThread(() => {				
-							if(Device.OS == TargetPlatform.Android)
+							if(DeviceInfo.Platform == DevicePlatform.Android)
 								DataHelper.ShowAndroidToast(invalidToken);
 						});	
 					}
@@ -205,7 +205,7 @@ namespace Velrivel.Forms.DataModels_Personal_Inbox
 						});
 					}catch(Exception){
 						Device.BeginInvokeOnMainThread(() => {				
-							if(Device.OS == TargetPlatform.Android)
+							if(DeviceInfo.Platform == DevicePlatform.Android)
 								DataHelper.ShowAndroidToast(invalidToken);
 						});
 					}
@@ -219,7 +219,7 @@ namespace Velrivel.Forms.DataModels_Personal_Inbox
 						});
 					}catch(Exception){
 						Device.BeginInvokeOnMainThread(() => {				
-							if(Device.OS == TargetPlatform.Android)
+							if(DeviceInfo.Platform == DevicePlatform.Android)
 								DataHelper.ShowAndroidToast(invalidToken);
 						});
 					}
@@ -233,7 +233,7 @@ namespace Velrivel.Forms.DataModels_Personal_Inbox
 					});
 					}catch(Exception){
 						Device.BeginInvokeOnMainThread(() => {				
-							if(Device.OS == TargetPlatform.Android)
+							if(DeviceInfo.Platform == DevicePlatform.Android)
 								DataHelper.ShowAndroidToast(passSucces);
 						});	
 					}

@@ -5,7 +5,6 @@ using Microsoft.Maui.Controls.Xaml;
 
 namespace Velrivel.Forms.Pridavex 
 {
-    [XamlFilePath("Views_Custom_Pridavex/ItemDetailPage.xaml")]
     public partial class ItemDetailPage : ContentPage 
     {
         public ItemDetailPage (GalralinItem item, AppSection section) 

@@ -92,11 +92,11 @@ namespace Velrivel.Views.Base
             CarouselView.BindingContext = model;
 
 
-            grid.Children.Add(carousel, 0, 0);
+            grid.Add(carousel, 0, 0);
             // Added after the carousel in the same cell, so it is drawn on top, anchored at the
             // cell's top by VerticalOptions Start.
-            grid.Children.Add(favoriteButton, 0, 0);
-            grid.Children.Add(scrollView, 0, 1);
+            grid.Add(favoriteButton, 0, 0);
+            grid.Add(scrollView, 0, 1);
 
 
             this.Content = grid;

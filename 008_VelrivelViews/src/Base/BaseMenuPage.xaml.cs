@@ -137,7 +137,7 @@ namespace Velrivel.Views.Base
                 {
                     Text = string.Empty,
                     AutomationId = "btnSettings",
-                    Icon = "btn_settings.png",
+                    IconImageSource = "btn_settings.png",
                     Command = GoSettings
                 };
 

@@ -3,7 +3,6 @@ using FFImageLoading.Forms;
 using Velrivel.Views.Graphics;
 using SkiaSharp.Views.Forms;
 using SkiaSharp;
-using Microcharts;
 
 namespace Velrivel.Views.Controls
 {
@@ -28,7 +27,7 @@ namespace Velrivel.Views.Controls
                 HeightRequest = 200
             };
             image.SetBinding(CachedImage.SourceProperty, "Image");
-            grid.Children.Add(image, 0, 0);
+            grid.Add(image, 0, 0);
 
             var listImage = new SKCanvasView()
             {
@@ -44,8 +43,8 @@ namespace Velrivel.Views.Controls
                 Margin = -1
             };
 
-            grid.Children.Add(listImage, 0, 0);
-            grid.Children.Add(listImage2, 0, 0);
+            grid.Add(listImage, 0, 0);
+            grid.Add(listImage2, 0, 0);
 
             listImage.PaintSurface += (sender, e) => ContentImageOverlay.DrawListOverlay(e.Surface, e.Info, null);
             listImage2.PaintSurface += (sender, e) => ContentImageOverlay.DrawListOverlay(e.Surface, e.Info, null);
@@ -55,7 +54,7 @@ namespace Velrivel.Views.Controls
                 HorizontalOptions = LayoutOptions.Center,
                 VerticalOptions = LayoutOptions.Center,
                 HorizontalTextAlignment = TextAlignment.Center,
-                ShadowColor = Microsoft.Maui.Graphics.Color.Black,
+                ShadowColor = Microsoft.Maui.Graphics.Colors.Black,
                 ShadowRadius = 4,
                 ShadowOpacity = 1,
                 ShadowOffset = new Point(0, 0)

@@ -9,12 +9,8 @@ namespace Velrivel.Views.Controls
 {
     public class CardView : Frame
     {
-        /// <summary>
-        /// The generic Create overload takes the property name from the lambda, which here is
-        /// ShadowColor.
-        /// </summary>
         public static readonly BindableProperty ShadowColorProperty =
-            BindableProperty.Create<CardView, Color>(p => p.ShadowColor, Color.Transparent);
+            BindableProperty.Create(nameof(ShadowColor), typeof(Color), typeof(CardView), Colors.Transparent);
 
         public Color ShadowColor
         {
@@ -24,7 +20,7 @@ namespace Velrivel.Views.Controls
 
 
         public static readonly BindableProperty ShadowRadiusProperty =
-            BindableProperty.Create<CardView, float>(p => p.ShadowRadius, 0.0f);
+            BindableProperty.Create(nameof(ShadowRadius), typeof(float), typeof(CardView), 0.0f);
 
         public float ShadowRadius
         {
@@ -34,7 +30,7 @@ namespace Velrivel.Views.Controls
 
 
         public static readonly BindableProperty ShadowOpacityProperty =
-            BindableProperty.Create<CardView, float>(p => p.ShadowOpacity, 1.0f);
+            BindableProperty.Create(nameof(ShadowOpacity), typeof(float), typeof(CardView), 1.0f);
 
         public float ShadowOpacity
         {
@@ -43,7 +39,7 @@ namespace Velrivel.Views.Controls
         }
 
         public static readonly BindableProperty ShadowOffsetProperty =
-            BindableProperty.Create<CardView, Point>(p => p.ShadowOffset, Point.Zero);
+            BindableProperty.Create(nameof(ShadowOffset), typeof(Point), typeof(CardView), Point.Zero);
         public Point ShadowOffset
         {
             get { return (Point)GetValue(ShadowOffsetProperty); }

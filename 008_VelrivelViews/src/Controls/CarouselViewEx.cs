@@ -2,7 +2,7 @@ using Microsoft.Maui.Controls;
 
 namespace Velrivel.Views.Controls
 {
-    public class CarouselViewEx : CarouselView
+    public class CarouselViewEx : Microsoft.Maui.Controls.CarouselView
     {
         public CarouselViewEx()
         {

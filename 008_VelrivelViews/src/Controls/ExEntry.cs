@@ -22,6 +22,6 @@ namespace Velrivel.Views.Controls
         }
 
         public static readonly BindableProperty AutoCapitalizeProperty =
-            BindableProperty.Create<ExEntry, bool>(p => p.AutoCapitalize, true); 
+            BindableProperty.Create(nameof(AutoCapitalize), typeof(bool), typeof(ExEntry), true); 
     }
 }

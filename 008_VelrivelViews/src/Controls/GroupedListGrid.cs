@@ -93,19 +93,19 @@ namespace Velrivel.Views.Controls
             datePicker.Unfocused += SelectedDateChanged;
             Children.Add(datePicker);
 
-            Children.Add(GridDates, 0, 0);
-            Children.Add(ListViewItems, 1, 0);
+            this.Add(GridDates, 0, 0);
+            this.Add(ListViewItems, 1, 0);
         }
 
         private void SelectedDateChanged(object sender, FocusEventArgs e)
         {
-            if (datePicker.Date.ToString("d") != CurrentSelectedDate.ToString("d"))
+            if (datePicker.Date.Value.ToString("d") != CurrentSelectedDate.ToString("d"))
             {
-                var selectedMonday = datePicker.Date.StartOfWeek(DayOfWeek.Monday);
-                CurrentSelectedDate = datePicker.Date;
-                var dateItem = new DateItem(datePicker.Date, true);
+                var selectedMonday = datePicker.Date.Value.StartOfWeek(DayOfWeek.Monday);
+                CurrentSelectedDate = datePicker.Date.Value;
+                var dateItem = new DateItem(datePicker.Date.Value, true);
                 UpdateDates(true, selectedMonday);
-                var view = GridDates.Children[(int)CurrentSelectedDate.DayOfWeek];
+                var view = (View)GridDates.Children[(int)CurrentSelectedDate.DayOfWeek];
                 var hasClasses = view.BindingContext as DateItem;
                 if(hasClasses == null)
                 {
@@ -176,7 +176,7 @@ namespace Velrivel.Views.Controls
 
             var back = BrowseBack.CreateContent() as View;
             back.GestureRecognizers.Add(TgForBack);
-            GridDates.Children.Add(back, 0, 0);
+            GridDates.Add(back, 0, 0);
 
             foreach (var date in newList)
             {
@@ -190,16 +190,16 @@ namespace Velrivel.Views.Controls
 
                 x.BindingContext = dateDisplay;
 
-                GridDates.Children.Add(x, 0, newList.IndexOf(date) + 1);
+                GridDates.Add(x, 0, newList.IndexOf(date) + 1);
             }
 
             var forward = BrowseForward.CreateContent() as View;
             forward.GestureRecognizers.Add(TgForForward);
-            GridDates.Children.Add(forward, 0, 8);
+            GridDates.Add(forward, 0, 8);
 
             var selectDate = SelectDate.CreateContent() as View;
             selectDate.GestureRecognizers.Add(TgForSelectDate);
-            GridDates.Children.Add(selectDate, 0, 9);
+            GridDates.Add(selectDate, 0, 9);
         }
 
         void DateTapped(object s)
@@ -210,7 +210,7 @@ namespace Velrivel.Views.Controls
 
             for (int i = 1; i < GridDates.Children.Count - 2; i++)
             {
-                var view = GridDates.Children[i];
+                var view = (View)GridDates.Children[i];
                 var dateItem = view.BindingContext as DateItem;
                 dateItem.Selected = false;
             }
@@ -245,7 +245,7 @@ namespace Velrivel.Views.Controls
             
             for(int i = 1; i < GridDates.Children.Count - 2; i++)
 			{
-				var view = GridDates.Children[i];
+				var view = (View)GridDates.Children[i];
 				await view.FadeTo(0, 10);
 				var date = listDates[i - 1];
                 var dateItem = new DateItem(date :date);
@@ -259,7 +259,7 @@ namespace Velrivel.Views.Controls
 
 			for(int i = 1; i < GridDates.Children.Count - 2; i++)
 			{
-				var view = GridDates.Children[i];
+				var view = (View)GridDates.Children[i];
 				await view.FadeTo(1, 60);
 			}
         }

@@ -136,8 +136,8 @@ namespace Velrivel.Views.Controls
             StackLayout1.BackgroundColor = App.Settings.Color3;
             StackLayout2.BackgroundColor = App.Settings.Color3;
 
-            Children.Add(StackLayout1, 0, 0);
-            Children.Add(StackLayout2, 1, 0);
+            this.Add(StackLayout1, 0, 0);
+            this.Add(StackLayout2, 1, 0);
         }
     }
 }

@@ -17,7 +17,7 @@ using CarouselView.FormsPlugin.Abstractions;
 
 namespace Velrivel.Views.Controls
 {
-    public class TabViewControl : Layout<View>
+    public class TabViewControl : Microsoft.Maui.Controls.Compatibility.Layout<View>
     {
         public static readonly BindableProperty TabLabelTemplateProperty = BindableProperty.Create("TabLabelTemplate", typeof(DataTemplate), typeof(TabViewControl));
 
@@ -163,7 +163,7 @@ namespace Velrivel.Views.Controls
 
         protected override void LayoutChildren(double x, double y, double width, double height)
         {
-            View.Layout(new Rectangle(x, y, width, height));
+            View.Layout(new Rect(x, y, width, height));
         }
 
 

@@ -3,6 +3,7 @@ using Velrivel.AppLogic.Base;
 using Velrivel.Views.Interfaces;
 using MobileCMS_DTO;
 using MobileCMSServiceReference;
+using ContentType = MobileCMS_DTO.ContentType;
 using Microsoft.Maui.Controls;
 using System;
 using System.Threading.Tasks;
@@ -25,7 +26,7 @@ namespace Velrivel.Views.Helper
             request.Blob = bytes;
             // App id comes from user data here, while the task-based methods below use the
             // configured app id.
-            request.AppId = Applogic.Helpers.UserData.GetInt("appid");
+            request.AppId = Velrivel.Core.PCL.UserData.GetInt("appid", 0);
             request.BranchId = null;
 
             // A handler is added to the client returned by WcfClient.Get, so if that client is

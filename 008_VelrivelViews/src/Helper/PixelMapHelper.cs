@@ -1,5 +1,11 @@
 using System.Collections.Generic;
 using System.Linq;
+using Velrivel.Scanning.Library;
+using Velrivel.Scanning.Library.Entities;
+using Velrivel.Scanning.Library.Filters.BasicFilters;
+using Velrivel.Scanning.Library.Filters.ComplexFilters;
+using Velrivel.Scanning.Library.Maths;
+using Point = Velrivel.Scanning.Library.Entities.Point;
 
 namespace Velrivel.Views.Helper
 {

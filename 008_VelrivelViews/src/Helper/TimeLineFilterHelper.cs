@@ -18,11 +18,11 @@ public static class TimeLineFilterHelper
     /// sequence.
     /// </summary>
     public static IEnumerable<string> GetDisabledSectionsIds() =>
-        LocalData.GetString(TimeLineDisabledFiltersKey, string.Empty).Split(';');
+        App.LocalData.GetString(TimeLineDisabledFiltersKey, string.Empty).Split(';');
 
     public static void UpdateDisabledSectionsIds(IEnumerable<string> sectionIds)
     {
-        LocalData.SetString(TimeLineDisabledFiltersKey, string.Join(";", sectionIds));
+        App.LocalData.SetString(TimeLineDisabledFiltersKey, string.Join(";", sectionIds));
         // Listeners get a null sender and null event args, so they must re-read the IDs through
         // GetDisabledSectionsIds.
         FilterUpdated?.Invoke(null, null);

@@ -61,6 +61,11 @@ namespace Velrivel.Views.Helper
             }
         }
 
+        public string Get(string key)
+        {
+            return this[key];
+        }
+
         private string GetFormsTranslation(string ResourceFilename, string key)
         {
             string mainResource = "Velrivel.Views.Data.Files.Translation." + ResourceFilename;

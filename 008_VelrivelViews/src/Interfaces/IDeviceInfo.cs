@@ -4,5 +4,6 @@ namespace Velrivel.Views.Interfaces
     {
         string GetDeviceModel();
         string GetDeviceInfo();
+        string DeviceId { get; }
     }
 }

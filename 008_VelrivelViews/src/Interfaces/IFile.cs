@@ -10,18 +10,12 @@ namespace Velrivel.Views.Interfaces
     {
         Stream LoadFile(string fileName);
         void SaveFile(string fileName, Stream stream);
+        string SaveFile(string fileName, byte[] data, string folder);
+        void OpenFile(string path);
         void SaveText(string fileName, string text);
         void Delete(string fileName);
         Task DownloadFile(string url, string fileName, string folder);
         bool OldConfigExists();
         string LoadOldConfig();
-    }
-
-    public interface IGraphics
-    {
-    }
-
-    public interface ISignature
-    {
     }
 }

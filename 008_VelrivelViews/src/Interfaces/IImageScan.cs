@@ -4,6 +4,7 @@ using Microsoft.Maui.Controls;
 
 namespace Velrivel.Views.Interfaces
 {
+    using Velrivel.Scanning.Library.Entities;
     public interface IImageScan
     {
         PixelMap GetPixelMap(string filePath);

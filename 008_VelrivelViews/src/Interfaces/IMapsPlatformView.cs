@@ -1,4 +1,5 @@
 using Microsoft.Maui.Controls.Maps;
+using Map = Microsoft.Maui.Controls.Maps.Map;
 
 namespace Velrivel.Views.Interfaces;
 

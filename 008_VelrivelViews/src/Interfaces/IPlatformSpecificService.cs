@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using Velrivel.Scanning.Library.Entities;
 using Microsoft.Maui.Controls;
 
 namespace Velrivel.Views.Interfaces;

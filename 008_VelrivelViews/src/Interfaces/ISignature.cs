@@ -2,6 +2,7 @@ using System;
 
 using Velrivel.AppLogic.Objects;
 using Velrivel.Views.Models.Content;
+using Element = Velrivel.AppLogic.Objects.Element;
 
 namespace Velrivel.Views.Interfaces
 {

@@ -17,9 +17,9 @@ namespace Velrivel.Views.Logic
             }
         }
         
-        public static Velrivel.MobileCMSServiceReference.ContentType ToWCFContentType(this MobileCMS_DTO.ContentType contentType)
+        public static MobileCMSServiceReference.ContentType ToWCFContentType(this MobileCMS_DTO.ContentType contentType)
         {
-            return (Velrivel.MobileCMSServiceReference.ContentType)contentType;
+            return (MobileCMSServiceReference.ContentType)contentType;
         }
 
 
@@ -55,6 +55,14 @@ namespace Velrivel.Views.Logic
         public static List<Velrivel.Views.Objects.ContentItem> SortByDateTitle(this List<Velrivel.Views.Objects.ContentItem> list)
         {
             return list.OrderByDescending(x => x.Object.PublishDate).ThenBy(x => x.Title).ToList();
+        }
+
+        /// <summary>
+        /// Sticky items first (latest sticky end date first), then the newest
+        /// </summary>
+        public static IEnumerable<Velrivel.Views.Objects.ContentItem> SortByStickyEndDate(this IEnumerable<Velrivel.Views.Objects.ContentItem> list)
+        {
+            return list.OrderByDescending(x => x.Object?.StickyEndDate).ThenByDescending(x => x.PublishDate);
         }
 
         public static List<Velrivel.Views.Objects.ContentItem> SortByStringPublishDate(this List<Velrivel.Views.Objects.ContentItem> list)

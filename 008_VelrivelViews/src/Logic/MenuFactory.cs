@@ -38,8 +38,8 @@ namespace Velrivel.Views.Logic
 
             var show_navigationbar = AppLogic.Base.App.LocalData.GetBool("SubMenuShowNavigationBar");
             if (!show_navigationbar)
-                menuConfig.ControlTemplateSettings = ControlTemplateFactory.Get(false, IsSubmenu:true);
-            else menuConfig.ControlTemplateSettings = ControlTemplateFactory.Get(false, IsSubmenu:false);
+                menuConfig.ControlTemplateSettings = ControlTemplateFactory.Get(false, isMenu:true);
+            else menuConfig.ControlTemplateSettings = ControlTemplateFactory.Get(false, isMenu:false);
             CurrentMenuSettings = menuConfig;
 
             switch (type)
@@ -90,8 +90,8 @@ namespace Velrivel.Views.Logic
             }
 
             if (!show_navigationbar)
-                menuConfig.ControlTemplateSettings = ControlTemplateFactory.Get(false, IsSubmenu: true);
-            else menuConfig.ControlTemplateSettings = ControlTemplateFactory.Get(false, IsSubmenu: false);
+                menuConfig.ControlTemplateSettings = ControlTemplateFactory.Get(false, isMenu: true);
+            else menuConfig.ControlTemplateSettings = ControlTemplateFactory.Get(false, isMenu: false);
             CurrentMenuSettings = menuConfig;
 
             return menuConfig;

@@ -12,11 +12,13 @@ using Velrivel.Views.Logic.Data;
 using Velrivel.Views.Pages;
 
 using Velrivel.Views.Models.Content;
+using Velrivel.Views.Models.Content.WebView;
 using Velrivel.Forms;
 using MobileCMS_DTO.GenericObjects;
 using Velrivel.AppLogic.Base;
 using Velrivel.Views.Pages.Detail.Swim;
 using Velrivel.Views.Pages.Custom;
+using Velrivel.Views.Models.Gym;
 
 namespace Velrivel.Views.Logic
 {
@@ -370,7 +372,7 @@ namespace Velrivel.Views.Logic
 
             if (section.SectionType == ContentType.Content && section.DesignTemplate == "genericlist4")
             {
-                if (Velrivel.AppLogic.Base.App.I.Config.AppType == ConfigurationAppType.LorverelMobileHealthRebrand)
+                if (Velrivel.AppLogic.Base.App.I.Config.AppType == AppType.LorverelMobileHealthRebrand)
                 {
                     model.ShowSearchBar = true;
                     
@@ -432,7 +434,7 @@ namespace Velrivel.Views.Logic
             else if (section.SectionType == ContentType.Classboard)
                 return new ClassboardDetailPage(section, new ClassboardDetailModel(item, section));
             else if (section.SectionType == ContentType.InsurancePolicyPage)
-                return new Velrivel.Views.Pages.Detail.Insurance.InsurancePolicyDetailPage(section, new Velrivel.Views.Models.Insurance.InsurancePolicyDetailModel(item, section));
+                return new Velrivel.Views.InsurancePolicyDetailPage(section, new Velrivel.Views.Models.Insurance.InsurancePolicyDetailModel(item, section));
             else if (section.DesignDetailTemplate == "ContentDetailTemplate1")
                 return new WebViewDetailPage1_1(item, section);
             else if (section.DesignDetailTemplate == "ContentDetailTemplate2")

@@ -18,7 +18,12 @@ namespace Velrivel.Views.Objects
 
         public ContentItem()
         {
-            PublishDate = DateTime.Now;
+            PublishDate = System.DateTime.Now;
+        }
+
+        public ContentItem(int dataId) : this()
+        {
+            DataId = dataId;
         }
 
         public ContentItem(ContentObject obj, AppSection section, MobileCMSServiceReference.Content content = null) : this()
@@ -51,12 +56,17 @@ namespace Velrivel.Views.Objects
             Link1 = obj.Link1;
         }
 
+        public Velrivel.Views.Helper.TranslationDictionary Translation => Velrivel.Views.Helper.TranslationDictionary.Translation;
         public ContentObject Object { get; set; }
         public AppSection Section { get; set; }
         public int DataId { get; set; }
         public string SectionId { get; set; }
         public string SectionName { get; set; }
         public DateTime PublishDate { get; set; }
+        /// <summary>
+        /// Formatted date text of items built from other objects than content (messages, persons)
+        /// </summary>
+        public string DateTime { get; set; }
         public bool IsAppLinkItem { get; set; }
         public bool IsNoDataItem { get; set; }
 

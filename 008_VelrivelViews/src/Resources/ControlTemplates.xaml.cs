@@ -8,7 +8,6 @@ using Microsoft.Maui.Graphics;
 
 namespace Velrivel.Views.Resources;
 
-[XamlFilePath("Resources/ControlTemplates.xaml")]
 public partial class ControlTemplates : ResourceDictionary {
 	private sealed partial class MessagesTemplate {
 		internal sealed partial class MessageTemplate {

@@ -8,7 +8,6 @@ using Microsoft.Maui.Controls.Xaml;
 
 namespace Velrivel.Views.Resources;
 
-[XamlFilePath("Resources/TourTemplates.xaml")]
 public partial class TourTemplates : ResourceDictionary
 {
 	public TourTemplates()

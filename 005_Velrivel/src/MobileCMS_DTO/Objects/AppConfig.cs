@@ -60,6 +60,7 @@ namespace MobileCMS_DTO.Objects
         /// App specifieke settings
         /// </summary>
         public List<KeyValue> AppSettings { get; set; }
+        public List<KeyValue> ConfigValues { get; set; }
 
         /// <summary>
         /// App specifieke secties

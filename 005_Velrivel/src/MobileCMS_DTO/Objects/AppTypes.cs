@@ -25,7 +25,8 @@ namespace MobileCMS_DTO.Objects
         Dalbelix,
         DorneRen,
         OBDENIA,
-        PelriroZuhause
+        PelriroZuhause,
+        LorverelMobileHealthRebrand
     }
 
     public enum AppSubType { None }

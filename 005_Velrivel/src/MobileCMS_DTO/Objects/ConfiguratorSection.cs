@@ -145,6 +145,7 @@ namespace MobileCMS_DTO.Objects
         public int DataUrlId { get; set; }
 
         public string Id { get; set; }
+        public string ReferenceId { get; set; }
         public string Name { get; set; }
         public string Image { get; set; }
         public int MaxItems { get; set; }

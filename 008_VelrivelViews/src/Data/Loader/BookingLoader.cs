@@ -2,7 +2,7 @@ using System.Threading.Tasks;
 using Velrivel.AppLogic;
 using Velrivel.AppLogic.Base;
 using Velrivel.Core.PCL;
-using Velrivel.Views.Models.ValdeZo.Booking;
+using Velrivel.Views.Models.ValdeZo.BookingExpert;
 using MobileCMSServiceReference;
 using System.Linq;
 using System.Collections.Generic;

@@ -8,6 +8,7 @@ using Velrivel.AppLogic.Base;
 using Velrivel.Core.PCL;
 using Velrivel.Views.Models.Generic;
 using MobileCMSServiceReference;
+using ChatMessage = MobileCMSServiceReference.ChatMessage;
 using Microsoft.Maui.ApplicationModel.Communication;
 
 namespace Velrivel.Views.Data.Loader

@@ -1,12 +1,15 @@
+using System.Threading.Tasks;
 using System;
 using System.Linq;
 using Velrivel.Views.Objects;
+using Velrivel.Views.Models.Content;
 using System.Collections.Generic;
 using Velrivel.Views.Logic;
 using System.Collections;
 using Microsoft.Maui.Controls;
 using Velrivel.AppLogic;
 using MobileCMSServiceReference;
+using ContentType = MobileCMS_DTO.ContentType;
 using Velrivel.AppLogic.Base;
 using MobileCMS_DTO;
 using Velrivel.Core.PCL;
@@ -18,6 +21,11 @@ namespace Velrivel.Views.Data.Loader
 {
     public class ContentItemLoader
     {
+        /// <summary>
+        /// Last loaded feed items per section ("content_" + section id)
+        /// </summary>
+        public static readonly Dictionary<string, IList> FeedCache = new Dictionary<string, IList>();
+
         public ContentItemLoader()
         {
         }
@@ -52,7 +60,7 @@ namespace Velrivel.Views.Data.Loader
                         obj.ContentId = content.Id;
 
                         if (section.SectionType == ContentType.CommentBlog)//blog's add date actually the set published date
-                            obj.PublishDate = content.AddDate.Value;
+                            obj.PublishDate = content.AddDate;
 
                         objects.Add(obj);
                     }
@@ -167,8 +175,7 @@ namespace Velrivel.Views.Data.Loader
 
                         items.Add(item);
                     }
-                    Application.Current.Properties[("content_" + section.Id)] = items;
-                    Application.Current.SavePropertiesAsync();
+                    FeedCache[("content_" + section.Id)] = items;
 
                     Device.BeginInvokeOnMainThread(()=> {
                         result(items);
@@ -189,6 +196,27 @@ namespace Velrivel.Views.Data.Loader
         public static void GetContentItems(List<GetContentItemsRequest.CategoryFilterData> categoryFilters, AppSection section, Action<IList> result, int[] contentIds = null)
         {
             GetContentItemsOfBranch(categoryFilters, section, result, App.BranchData.GetSelectedBranchIdInt(), contentIds);
+        }
+
+        public static Task<IList> GetContentItemsAsync(List<GetContentItemsRequest.CategoryFilterData> categoryFilters, AppSection section, int[] contentIds = null)
+        {
+            var tcs = new TaskCompletionSource<IList>();
+            GetContentItems(categoryFilters, section, list => tcs.TrySetResult(list), contentIds);
+            return tcs.Task;
+        }
+
+        /// <summary>
+        /// Loads the items of the selected branch, hands them to result and completes after it
+        /// </summary>
+        public static Task GetContentItemsOfBranchAsync(List<GetContentItemsRequest.CategoryFilterData> categoryFilters, AppSection section, Action<IList> result, int[] contentIds = null)
+        {
+            var tcs = new TaskCompletionSource<bool>();
+            GetContentItemsOfBranch(categoryFilters, section, list =>
+            {
+                result(list);
+                tcs.TrySetResult(true);
+            }, App.BranchData.GetSelectedBranchIdInt(), contentIds);
+            return tcs.Task;
         }
     }
 }

@@ -43,7 +43,7 @@ namespace Velrivel.Views.Data.Loader
                 var req = new GetActiveContentApprovalItemsRequest
                 {
                     AppId = App.I.Config.AppId,
-                    LoginId = UserData.GetInt("singlelogin_clientid", 0),
+                    LoginId = Velrivel.Core.PCL.UserData.GetInt("singlelogin_clientid", 0),
                     BranchId = App.BranchData.GetSelectedBranchIdInt() ?? 0
                 };
 

@@ -47,9 +47,8 @@ namespace Velrivel.Views.Data.Loader
                         Category g = (Category)DataHelper.DeserializeObject<Category>(group.ContentObject);
                         groups.Add(g);
                     }
-                    result(groups);
                 }
-
+                result(groups);
             };
         }
     }

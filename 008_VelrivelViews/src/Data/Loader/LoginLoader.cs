@@ -145,7 +145,7 @@ namespace Velrivel.Views.Data.Loader
 		public static void ValidateLogin(Action<bool> action)
 		{
 			var client = AppLogic.WcfClient.Get();
-			var model = new Models.BaseModel();
+			var model = new Velrivel.Models.BaseModel();
 			client.ValidateSessionCompleted += (sender, e) =>
 			{
 				if (AppLogic.WcfClient.HasError(e.Error))

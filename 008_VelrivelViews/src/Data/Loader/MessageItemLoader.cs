@@ -28,8 +28,8 @@ namespace Velrivel.Views.Data.Loader
 				ContentObject = serializer.SerializeObject(obj),
 				AppId = section.AppId,
 				SectionId = section.Id,
-				ContentStatus = (int)MobileCMS.Utils.ContentStatus.Published,
-				ContentType = (int)MobileCMS.Utils.ContentType.ClassboardMessage,
+				ContentStatus = (int)MobileCMS_DTO.ContentStatus.Published,
+				ContentType = (int)MobileCMS_DTO.ContentType.ClassboardMessage,
 				PublishDate = DateTime.UtcNow,
 				AddDate = DateTime.UtcNow
 			};

@@ -11,7 +11,7 @@ namespace Velrivel.Views.Data.Loader
     {
         const string ResourceNamespace = "Velrivel.Views.Resources";
 
-        public static ResourceDictionary LoadResources()
+        public static ResourceDictionary LoadResources(bool force = false)
         {
             var theme = new ThemeClassic();
             GenericResources.SetDefaultResources(theme);

@@ -8,6 +8,7 @@ using Velrivel.Core.PCL;
 using Velrivel.Views.Helper;
 using Velrivel.Views.Models.Content;
 using Velrivel.Views.Objects;
+using Velrivel.Views.Objects.Singletons;
 using MobileCMSServiceReference;
 using Microsoft.Maui.Controls;
 using Student = MobileCMSServiceReference.Student;

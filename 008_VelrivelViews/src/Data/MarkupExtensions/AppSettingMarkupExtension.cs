@@ -51,7 +51,7 @@ namespace Velrivel.Views.Data.MarkupExtensions
         protected override Color GetProvideValue(string setting)
         {
             // Setting text is turned into a Color by the colour helper.
-            return global::AppLogic.Helpers.ColorHelper.GetColorForString(setting);
+            return Velrivel.Core.PCL.ColorHelper.GetColorForString(setting);
         }
     }
 

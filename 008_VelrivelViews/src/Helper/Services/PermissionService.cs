@@ -3,7 +3,7 @@
  * outcome into a PermissionResult. Each check method first reads the current status and returns
  * Granted at once when it is already granted. Otherwise it prompts the user and maps the answer to
  * a result. The storage checks skip all of this on Android 33 and newer, and they do not prompt
- * again on iOS after a denial. RequestPermissionAsync instead calls the Android APIs directly for
+ * again on iOS after a denial. On Android RequestPermissionAsync instead calls the Android APIs directly for
  * external storage read access and does not wait for the user's answer.
  */
 namespace Velrivel.Views.Helper.Services;
@@ -51,6 +51,7 @@ public class PermissionService : IPermissionService
 
     public async Task<bool> RequestPermissionAsync()
     {
+#if ANDROID
         // This method uses Android-only types, so it needs a current activity and throws if there
         // is none.
         var context = Platform.CurrentActivity ?? throw new NullReferenceException("Current activity is null");
@@ -77,6 +78,10 @@ public class PermissionService : IPermissionService
 
         // Note: This returns immediately. The actual result values are received in an activity event.
         return false;
+#else
+        // Off Android the request goes through MAUI's Permissions API and its answer is awaited.
+        return await Permissions.RequestAsync<Permissions.StorageRead>() == PermissionStatus.Granted;
+#endif
     }
 
     public async Task<PermissionResult> CheckStorageReadPermissionAsync()

@@ -21,7 +21,7 @@ namespace Velrivel.Views.Logic.Converter
                     return imageSources[issuer.IssuerId];
 
                 string fileName = "Velrivel.Resources.payment.issuers." + issuer.IssuerId + ".png";
-                Assembly assembly = typeof(Resources.Image).GetTypeInfo().Assembly;
+                Assembly assembly = typeof(Velrivel.Resources.Image).GetTypeInfo().Assembly;
 
                 return imageSources[issuer.IssuerId] = ImageSource.FromStream(() => assembly.GetManifestResourceStream(fileName));
             }

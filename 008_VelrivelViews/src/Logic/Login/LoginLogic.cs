@@ -20,6 +20,18 @@ namespace Velrivel.Views.Logic.Login
             _loginLogic = GetLoginLogic(section);
         }
 
+        public LoginLogic(AppSection section, bool overridePreventGhostLoginSetting)
+        {
+            _loginLogic = GetLoginLogic(section);
+
+            if (_loginLogic == null && overridePreventGhostLoginSetting && CheckSingleLogin())
+            {
+                _loginLogic = new UserManagementLoginLogic();
+            }
+        }
+
+        public bool HasLoginLogic => _loginLogic != null;
+
         public bool NeedsLogin(AppSection section, bool isFirstPage)
         {
             if(_loginLogic == null)
@@ -128,6 +140,21 @@ namespace Velrivel.Views.Logic.Login
             {
                 App.LocalData.SetString(key, settingValue);
             }
+        }
+
+        public Task<bool> IsLoggedInAsync(AppSection section)
+        {
+            if (_loginLogic == null)
+            {
+                return Task.FromResult(false);
+            }
+
+            return Task.Run(() => _loginLogic.IsLoggedIn(section));
+        }
+
+        public LoginModel GetModel(AppSection section)
+        {
+            return GetModel(section, null);
         }
 
         public LoginModel GetModel(AppSection section, Page page)
@@ -417,7 +444,7 @@ namespace Velrivel.Views.Logic.Login
 
             if (section.SectionType == ContentType.Login&& !section.LoginRequired)
             {
-				if (section.ContentSpecificValue != ContentType.InformationCOA && section.ContentSpecificValue != ContentType.CardSwimsuit)
+				if ((int)section.ContentSpecificValue != (int)ContentType.InformationCOA && (int)section.ContentSpecificValue != (int)ContentType.CardSwimsuit)
 					return false;
 				else if (!App.Logic.GetBoolValue(Settings.AppUseCombinedGroupsSetting))
 					return false;

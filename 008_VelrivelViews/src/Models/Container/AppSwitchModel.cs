@@ -59,7 +59,7 @@ namespace Velrivel.Views.Models.Container
                 {
                     config = loader.LoadSavedAppConfig(appid);
                     App.I.Config = config;
-                    Interface.ContainerLogic.SetContainerIcon(config.AppId);
+                    Interface.ContainerLogic.SetContainerIcon(config.AppId, null);
                     ConfigLoader.AddContainerApp(new ContainerApp { AppId = appid, Name = config.FullName, Location = config.Location });
                     LoadFirstPage();
                 }, true);
@@ -67,7 +67,7 @@ namespace Velrivel.Views.Models.Container
             else
             {
                 App.I.Config = config;
-                Interface.ContainerLogic.SetContainerIcon(config.AppId);
+                Interface.ContainerLogic.SetContainerIcon(config.AppId, null);
                 LoadFirstPage();
             }
         }

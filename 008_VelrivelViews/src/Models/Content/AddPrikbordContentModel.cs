@@ -22,6 +22,7 @@ using Velrivel.Views.Pages.List;
 using MobileCMS_DTO;
 using MobileCMS_DTO.Objects;
 using MobileCMSServiceReference;
+using ContentType = MobileCMS_DTO.ContentType;
 using System.Collections.ObjectModel;
 
 namespace Velrivel.Views.Models.Content
@@ -64,6 +65,20 @@ namespace Velrivel.Views.Models.Content
         private bool _inEditMode;
         private bool _enabledInEdit;
         private bool _reverseVisibleInEditmode;
+        private bool _hasSendContent;
+
+        /// <summary>
+        /// Whether there is a message to send
+        /// </summary>
+        public bool HasSendContent
+        {
+            get { return _hasSendContent; }
+            set
+            {
+                _hasSendContent = value;
+                OnPropertyChanged(nameof(HasSendContent));
+            }
+        }
 
         /// <summary>
         /// Each command getter builds a new Command on every read, and each command only forwards

@@ -143,32 +143,32 @@ namespace Velrivel.Views.Models.Content
 		/// Each read of these command properties builds a new Command around an async delegate, so
 		/// the binding does not wait for the work to finish.
 		/// </summary>
-		public Microsoft.Maui.Controls.Command AppearingCommand => new Microsoft.Maui.Controls.Command(async delegate
+		public Microsoft.Maui.Controls.Command AppearingCommand => new Microsoft.Maui.Controls.Command(async delegate()
 		{
 			await AppearingAsync();
 		});
 
-		public Microsoft.Maui.Controls.Command DisappearingCommand => new Microsoft.Maui.Controls.Command(async delegate
+		public Microsoft.Maui.Controls.Command DisappearingCommand => new Microsoft.Maui.Controls.Command(async delegate()
 		{
 			await DisappearingAsync();
 		});
 
-		public Microsoft.Maui.Controls.Command BackCarouselCommand => new Microsoft.Maui.Controls.Command(async delegate
+		public Microsoft.Maui.Controls.Command BackCarouselCommand => new Microsoft.Maui.Controls.Command(async delegate()
 		{
 			await BackAsync();
 		});
 
-		public Microsoft.Maui.Controls.Command NextCarouselCommand => new Microsoft.Maui.Controls.Command(async delegate
+		public Microsoft.Maui.Controls.Command NextCarouselCommand => new Microsoft.Maui.Controls.Command(async delegate()
 		{
 			await NextAsync();
 		});
 
-		public Microsoft.Maui.Controls.Command AgreementCommand => new Microsoft.Maui.Controls.Command(async delegate
+		public Microsoft.Maui.Controls.Command AgreementCommand => new Microsoft.Maui.Controls.Command(async delegate()
 		{
 			await SendAgreementAsync();
 		});
 
-		public Microsoft.Maui.Controls.Command SignatureCommand => new Microsoft.Maui.Controls.Command(async delegate
+		public Microsoft.Maui.Controls.Command SignatureCommand => new Microsoft.Maui.Controls.Command(async delegate()
 		{
 			await SignatureAsync();
 		});
@@ -182,7 +182,7 @@ namespace Velrivel.Views.Models.Content
 			await MarkAnswerAsync(obj);
 		});
 
-		public Microsoft.Maui.Controls.Command CheckQuestionnairyCommand => new Microsoft.Maui.Controls.Command(async delegate
+		public Microsoft.Maui.Controls.Command CheckQuestionnairyCommand => new Microsoft.Maui.Controls.Command(async delegate()
 		{
 			await CheckQuestionnairyAsync();
 		});
@@ -939,7 +939,7 @@ namespace Velrivel.Views.Models.Content
 				AppId = Velrivel.AppLogic.Base.App.I.Config.AppId,
 				BranchId = Velrivel.AppLogic.Base.App.BranchData.GetSelectedBranchIdInt().GetValueOrDefault(),
 				DeviceId = Velrivel.AppLogic.Base.App.LocalData.GetStringWithoutPrefix(Velrivel.AppLogic.Base.LocalData.DEVICEID),
-				UserAccountId = Applogic.Helpers.UserData.GetInt("singlelogin_clientid", 0),
+				UserAccountId = Velrivel.Core.PCL.UserData.GetInt("singlelogin_clientid", 0),
 				ContentId = _content.Object.ContentId
 			};
 			if (SignatureRequired)

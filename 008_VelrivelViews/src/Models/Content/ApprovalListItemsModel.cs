@@ -10,7 +10,7 @@ using Velrivel.Views.Pages.Detail;
 using Velrivel.Views.Repositories.Interfaces;
 using Microsoft.Maui.Controls;
 using MobileCMS_DTO.Objects;
-using IApplogicHelpers = Applogic.Helpers.UserData;
+using IApplogicHelpers = Velrivel.Core.PCL.UserData;
 
 namespace Velrivel.Views.Models.Content;
 

@@ -140,7 +140,7 @@ public class AutographModel : BaseModel
         }
         else
         {
-            if (NavigationRepository.CurrentPage.Navigation.NavigationStack.LastOrDefault() is not Pages.Detail.FormPage formPage)
+            if (NavigationRepository.CurrentPage.Navigation.NavigationStack.LastOrDefault() is not FormPage formPage)
             {
                 return;
             }

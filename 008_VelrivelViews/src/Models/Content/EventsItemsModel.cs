@@ -50,7 +50,7 @@ namespace Velrivel.Views.Models.Content
                     {
                         List<ContribConnection> connList = item.Object
                                                                .ContribConnections
-                                                               .FindAll(x => x.ContentType == MobileCMS_DTO.GeneralEnums.ContentGroupType.Categories && x.ContribId == FilterSettings.CategoryFilter.ContribId);
+                                                               .FindAll(x => x.ContentType == MobileCMS_DTO.ContentType.EventCategory && x.ContribId == FilterSettings.CategoryFilter.ContribId);
                         if (connList.Count > 0)
                             ci.Add(item);
                     }

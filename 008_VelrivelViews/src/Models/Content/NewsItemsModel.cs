@@ -39,8 +39,7 @@ namespace Velrivel.Views.Models.Content
         {
             var appType
                 = AppLogic.Base.App.Logic.GetValue(
-                    AppLogic.Base.Settings.MenuTypeSetting,
-                    (AppSection)null);
+                    AppLogic.Base.Settings.MenuTypeSetting);
             int intAppType = 1;
 
             try

@@ -3,6 +3,7 @@ using Velrivel.Models;
 using Velrivel.Views.Data.Loader;
 using Velrivel.Views.Helper;
 using Velrivel.Views.Objects;
+using Velrivel.Views.Objects.Singletons;
 using MobileCMS_DTO.Objects;
 using MobileCMSServiceReference;
 using Microsoft.Maui.Controls;

@@ -4,6 +4,7 @@ using Velrivel.Models;
 using Velrivel.Views.Data.Loader;
 using Velrivel.Views.Helper;
 using Velrivel.Views.Objects;
+using Velrivel.Views.Objects.Singletons;
 using Velrivel.Views.Pages.PersonalInbox;
 using MobileCMS_DTO.Objects;
 using DataHelper = Velrivel.Core.PCL.DataHelper;

@@ -5,6 +5,7 @@ using Velrivel.Views.Helper;
 using MobileCMS_DTO.Objects;
 using MobileCMSServiceReference;
 using Velrivel.Views.Objects;
+using Velrivel.Views.Objects.Singletons;
 
 namespace Velrivel.Views.Models.Content
 {

@@ -14,6 +14,7 @@ using System.Linq;
 using Velrivel.Views.Logic;
 using Microsoft.Maui.Graphics;
 using Velrivel.Views.Logic.Login;
+using Velrivel.Views.Pages.Login;
 using Velrivel.Views.Interfaces;
 
 namespace Velrivel.Views.Models.Content

@@ -4,7 +4,6 @@ using Velrivel.Views.Objects;
 using Velrivel.Views.Pages.Fenrilia;
 using CommunityToolkit.Maui.Core.Extensions;
 using Microsoft.Maui.Controls;
-using Microcharts;
 using MobileCMSServiceReference;
 using Newtonsoft.Json;
 using System.Threading.Tasks;

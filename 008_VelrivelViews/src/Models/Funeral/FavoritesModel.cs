@@ -8,7 +8,7 @@ using Velrivel.Views.Helper;
 using Velrivel.Views.Logic;
 using Velrivel.Views.Objects;
 using Microsoft.Maui.Controls;
-using Velrivel.Views.Interfaces.Interface;
+using static Velrivel.Views.Interfaces.Interface;
 
 namespace Velrivel.Views.Models.Funeral
 {

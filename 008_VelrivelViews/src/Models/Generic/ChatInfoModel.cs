@@ -45,9 +45,9 @@ namespace Velrivel.Views.Models.Generic
             set => Set(ref isGroup, value, nameof(IsGroup), nameof(CanAddParticipant));
         }
 
-        public ImageSource DeleteIcon => ImageLoader.GetSvgImage("1-on-1", "delete", Color.Black);
+        public ImageSource DeleteIcon => ImageLoader.GetSvgImage("1-on-1", "delete", Colors.Black);
 
-        public ImageSource PersonIcon => ImageLoader.GetSvgImage("1-on-1", "account", Color.White);
+        public ImageSource PersonIcon => ImageLoader.GetSvgImage("1-on-1", "account", Colors.White);
 
         public ImageSource ArrowRightImage => ImageLoader.GetSvgImage("argon", "Arrow-Right-1", Color1);
 

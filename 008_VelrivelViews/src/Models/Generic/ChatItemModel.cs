@@ -21,7 +21,9 @@ namespace Velrivel.Views.Models.Generic;
 
 public class ChatItemModel : BaseModel
 {
-    public Chat Chat { get; set; }
+    public MobileCMSServiceReference.Chat Chat { get; set; }
+
+    public DateTime? lastLoad;
 
     private ObservableCollection<MobileCMSServiceReference.ChatMessage> _messages = new ObservableCollection<MobileCMSServiceReference.ChatMessage>();
 
@@ -74,7 +76,7 @@ public class ChatItemModel : BaseModel
 
     private string TempLastMessageAttachments = "Attachments";
 
-    public ChatItemModel(Chat chat)
+    public ChatItemModel(MobileCMSServiceReference.Chat chat)
     {
         Chat = chat;
     }

@@ -17,7 +17,6 @@ using MobileCMS_DTO.Objects;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Graphics;
 
-using Plugin.FirebasePushNotification;
 
 using Svg.Skia;
 using System;

@@ -1,6 +1,8 @@
 using BarcodeScanning;
 using CommunityToolkit.Mvvm.ComponentModel;
 using Velrivel.Models;
+using Velrivel.AppLogic;
+using Velrivel.AppLogic.Base;
 using Velrivel.Views.Data.Loader;
 using Velrivel.Views.Helper;
 using Velrivel.Views.Helper.Enums;

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Threading.Tasks;
+using Velrivel.Scanning.Library.Entities;
 using Velrivel.Views.Helper;
 using Velrivel.Views.Interfaces;
 using Microsoft.Maui.Controls;

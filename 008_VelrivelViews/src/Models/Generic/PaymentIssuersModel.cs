@@ -39,7 +39,9 @@ namespace Velrivel.Views.Models.Generic
             {
                 if (e.Result?.Issuers.Length > 0)
                 {
-                    callBack(e.Result.Issuers.ToList());
+                    Items = e.Result.Issuers.ToList();
+                    OnPropertyChanged(nameof(Items));
+                    callBack(Items);
                 }
             };
 

@@ -1,4 +1,5 @@
 using Velrivel.Models;
+using Velrivel.AppLogic.Base;
 using Velrivel.Views.Interfaces;
 using MobileCMS_DTO.Objects;
 using Microsoft.Maui.Controls;

@@ -2,7 +2,6 @@ using Velrivel.Views.Helper;
 using Microsoft.Maui;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Graphics;
-using BA = BusinessApps;
 using MCM = MobileCMSServiceReference;
 
 namespace Velrivel.Views.Models.Insurance

@@ -185,7 +185,7 @@ namespace Velrivel.Views.Models.Insurance
                             break;
                     }
 
-                    Device.OpenUri(new Uri(request));
+                    Launcher.OpenAsync(new Uri(request));
                 }
             });
         }
@@ -201,7 +201,7 @@ namespace Velrivel.Views.Models.Insurance
                 {
                     try
                     {
-                        Device.OpenUri(new Uri("tel:" + PhoneBody));
+                        Launcher.OpenAsync(new Uri("tel:" + PhoneBody));
                     }
                     catch
                     {
@@ -224,7 +224,7 @@ namespace Velrivel.Views.Models.Insurance
                     bool answer = await ShowDialogHelper.AsyncShowDialog(this, String.Empty, Translation["mail_message"],
                         Translation["generic_linkextern"], Translation["generic_cancel"]);
                     if (answer)
-                        Device.OpenUri(new Uri("mailto:" + MailBody));
+                        Launcher.OpenAsync(new Uri("mailto:" + MailBody));
                 });
             }
             else

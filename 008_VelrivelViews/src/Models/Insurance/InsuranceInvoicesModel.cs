@@ -63,16 +63,16 @@ namespace Velrivel.Views.Models.Insurance
             CultureInfo nlNL = new CultureInfo("nl-NL");
 
             string dateString = invoice.InvoiceDate?.ToString("dd-MM-yyyy", CultureInfo.InvariantCulture) ?? String.Empty;
-            string invoiceDescription = $"{Translations.TranslationHelper.Translation["insurance_invoice"]} {dateString}";
+            string invoiceDescription = $"{Translation["insurance_invoice"]} {dateString}";
             if (!String.IsNullOrWhiteSpace(invoice.Description))
             {
                 invoiceDescription = invoice.InvoiceDate != null ? $"{invoice.Description} | {dateString}" : invoice.Description;
             }
                 
 
-            string totalAmountString = invoice.TotalAmount != null ? ((decimal)invoice.TotalAmount).ToString("c",nlNL) : Translations.TranslationHelper.Translation["generic_unknown"];
-            string totalBeforTaxAmountString = invoice.Amount != null ? ((decimal)invoice.Amount).ToString("c",nlNL) : Translations.TranslationHelper.Translation["generic_unknown"];
-            string taxAmountString = invoice.TaxAmount != null ? ((decimal)invoice.TaxAmount).ToString("c",nlNL) : Translations.TranslationHelper.Translation["generic_unknown"];
+            string totalAmountString = invoice.TotalAmount != null ? ((decimal)invoice.TotalAmount).ToString("c",nlNL) : Translation["generic_unknown"];
+            string totalBeforTaxAmountString = invoice.Amount != null ? ((decimal)invoice.Amount).ToString("c",nlNL) : Translation["generic_unknown"];
+            string taxAmountString = invoice.TaxAmount != null ? ((decimal)invoice.TaxAmount).ToString("c",nlNL) : Translation["generic_unknown"];
 
             string status = invoice.Status;
             if (invoice.TotalAmount != null)

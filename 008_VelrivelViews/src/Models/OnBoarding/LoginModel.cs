@@ -4,6 +4,7 @@ using System.Threading.Tasks;
 using Velrivel.AppLogic.Base;
 using Velrivel.Views.Helper;
 using Velrivel.Views.Logic.Login;
+using Velrivel.Views.Pages.Login;
 using Microsoft.Maui.Controls;
 using MobileCMS_DTO.Objects;
 

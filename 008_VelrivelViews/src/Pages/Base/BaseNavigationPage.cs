@@ -33,7 +33,7 @@ namespace Velrivel.Views.Pages.Base
                     {
                         Text = string.Empty,
                         AutomationId = "btnSettings",
-                        Icon = "btn_settings.png",
+                        IconImageSource = "btn_settings.png",
                         Command = GoSettings
                     });
                 }

@@ -16,12 +16,14 @@ public partial class PdfView : ContentView
         model.NavigateForwardCommand = new Command(() => pdfViewer.GoForward());
         model.NavigateBackCommand = new Command(() => pdfViewer.GoBack());
 
+#if ANDROID
         WebViewHandler.Mapper.AppendToMapping("pdfViewer", (handler, View) =>
         {
             handler.PlatformView.Settings.AllowFileAccess = true;
             handler.PlatformView.Settings.AllowFileAccessFromFileURLs = true;
             handler.PlatformView.Settings.AllowUniversalAccessFromFileURLs = true;
         });
+#endif
         var pdfWrapperUrl =
             $"file:///android_asset/pdfjs/web/viewer.html?file={WebUtility.UrlEncode(pdflocation)}";
         pdfViewer.Source = pdfWrapperUrl;

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using Velrivel.AppLogic.Base;
 using Velrivel.Views.Interfaces;
-using Velrivel.Views.Interfaces.Interface;
 using Velrivel.Views.Logic;
 using Velrivel.Views.Models.Container;
 using MobileCMSServiceReference;
@@ -67,11 +66,11 @@ namespace Velrivel.Views.Pages.Container
                                 // If an icon already exists for the app, the user picks one.
                                 // Otherwise the default icon is set, and the setup page opens only
                                 // once SetContainerIcon calls back.
-                                if (ContainerLogic.CheckIfIconExist(obj.AppId)) {
+                                if (Interface.ContainerLogic.CheckIfIconExist(obj.AppId)) {
                                     await Navigation.PushAsync(new ContainerIconSelectPage(obj));
                                 } else {
                                     obj.Image = ImageSource.FromFile("app_icon");
-                                    ContainerLogic.SetContainerIcon(obj.AppId, () => {
+                                    Interface.ContainerLogic.SetContainerIcon(obj.AppId, () => {
                                         Navigation.PushAsync(new ContainerSetupAppPage(obj));
                                     });
                                 }
@@ -130,7 +129,7 @@ namespace Velrivel.Views.Pages.Container
                     configLoader.LoadAppConfigOnline(() => {
                         config = configLoader.LoadSavedAppConfig(selection.AppId);
                         App.I.Config = config;
-                        ContainerLogic.SetContainerIcon(config.AppId, null);
+                        Interface.ContainerLogic.SetContainerIcon(config.AppId, null);
                         var startLogic = new StartLogic();
                         // Replacing MainPage restarts navigation at the app's start page for the
                         // newly applied config.
@@ -142,7 +141,7 @@ namespace Velrivel.Views.Pages.Container
                     }, true);
                 } else {
                     App.I.Config = config;
-                    ContainerLogic.SetContainerIcon(config.AppId, null);
+                    Interface.ContainerLogic.SetContainerIcon(config.AppId, null);
                     var startLogic = new StartLogic();
                     Application.Current.MainPage = startLogic.GetFirstPage(false);
                     Models.Content.UsersGroupsModel.I.Release();

@@ -1,6 +1,5 @@
 using Microsoft.Extensions.DependencyInjection;
 using Velrivel.Views.Models.Content;
-using static Microsoft.Maui.Controls.Compatibility.Forms;
 using Microsoft.Maui.Controls.Xaml;
 using Velrivel.Views.Models;
 using Velrivel.AppLogic.Base;

@@ -1,7 +1,7 @@
 using Velrivel.Models;
 using Velrivel.Views.Helper;
 using Velrivel.Views.Interfaces;
-using Velrivel.Views.Interfaces.Interface;
+using static Velrivel.Views.Interfaces.Interface;
 using Velrivel.Views.Objects;
 using Microsoft.Maui.Controls;
 using Velrivel.Views.Controls;
@@ -31,7 +31,7 @@ namespace Velrivel.Views.Pages.Detail
         void ShareClicked(object sender, System.EventArgs e)
         {
             // Shares the rewritten https URI, not the original argument.
-            Share.ShareItem("", "", webview.FileUri, null);
+            Interface.Share.ShareItem("", "", webview.FileUri, null);
         }
     }
 }

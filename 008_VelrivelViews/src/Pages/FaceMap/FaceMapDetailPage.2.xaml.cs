@@ -2,6 +2,7 @@ namespace Velrivel.Views.Pages.FaceMap;
 
 using Velrivel.Views.Base;
 using Velrivel.Views.Controls;
+using Velrivel.Views.Models.Behaviors;
 using FFImageLoading.Maui;
 using Microsoft.Maui;
 using Microsoft.Maui.Controls;
@@ -15,6 +16,8 @@ public partial class FaceMapDetailPage : BaseContentPage
 	private const string TitleStyle = "Label-FntBig-Bsz2-Clr1";
 	private const string TextStyle = "Label-Fnt-Bsz1-Clr6";
 	private const string OutlineBorderStyle = "BorderContainerOutline";
+
+	private ExDatePickerNullable BirthdayDatePicker;
 
 	/// <summary>
 	/// The attribute promises that BirthdayDatePicker is non-null once this method returns. That

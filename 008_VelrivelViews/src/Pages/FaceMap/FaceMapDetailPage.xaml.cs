@@ -47,7 +47,7 @@ public partial class FaceMapDetailPage : BaseContentPage
         }
 
         // Stored as "dd-MM" with no year, e.g. 7 March becomes "07-03".
-        model.Birthday = e.NewDate.ToString("dd-MM");
+        model.Birthday = e.NewDate?.ToString("dd-MM");
         // Rebuilds the picker from the stored text so the shown date matches what was saved.
         PopulatePickers();
     }

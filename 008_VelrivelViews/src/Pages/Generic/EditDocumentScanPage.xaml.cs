@@ -226,7 +226,7 @@ namespace Velrivel.Views.Pages.Generic
             /// point unchanged.
             /// </summary>
             public double Scale { get => _scale; set => ChangeScale(value); }
-            public Rectangle Bounds { get; set; }
+            public Rect Bounds { get; set; }
 
             /// <summary>
             /// The scan coordinates are multiplied by scale so that Point is in displayed units
@@ -283,7 +283,7 @@ namespace Velrivel.Views.Pages.Generic
                         _startPoint.Y + e.TotalY + Image.Height / 2 < Bounds.Bottom &&
                         _startPoint.X + e.TotalX < Bounds.Right)
                     {
-                        var newBounds = new Rectangle(_startPoint.X + e.TotalX, _startPoint.Y + e.TotalY, AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize);
+                        var newBounds = new Rect(_startPoint.X + e.TotalX, _startPoint.Y + e.TotalY, AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize);
                         AbsoluteLayout.SetLayoutBounds(Image, newBounds);
                     }
                 }
@@ -333,8 +333,8 @@ namespace Velrivel.Views.Pages.Generic
             {
                 // The offsets are half of each box's size (20 and 60), so both are centred on
                 // Point; AutoSize keeps their requested sizes.
-                AbsoluteLayout.SetLayoutBounds(Image, new Rectangle(Point.Offset(-10, -10), new Size(AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize)));
-                AbsoluteLayout.SetLayoutBounds(Dragable, new Rectangle(Point.Offset(-30, -30), new Size(AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize)));
+                AbsoluteLayout.SetLayoutBounds(Image, new Rect(Point.Offset(-10, -10), new Size(AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize)));
+                AbsoluteLayout.SetLayoutBounds(Dragable, new Rect(Point.Offset(-30, -30), new Size(AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize)));
             }
         }
     }

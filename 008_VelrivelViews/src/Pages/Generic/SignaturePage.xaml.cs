@@ -10,7 +10,6 @@ using System.IO;
 using Velrivel.Views.Models.Content;
 using Microsoft.Maui.Controls;
 using Velrivel.AppLogic.Objects;
-using Velrivel.AppLogic.Interfaces;
 using Velrivel.AppLogic.Base;
 
 namespace Velrivel.Views.Pages.Generic

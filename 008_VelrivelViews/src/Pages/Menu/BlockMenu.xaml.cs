@@ -33,7 +33,7 @@ namespace Velrivel.Views.Pages.Menu
 			GenerateGrid();
 
 			var headerBackgroundColor = _model.HeaderBackgroundColor;
-			headerBox.BackgroundColor = Color.FromRgba(headerBackgroundColor.R, headerBackgroundColor.G, headerBackgroundColor.B, 0);
+			headerBox.BackgroundColor = Color.FromRgba(headerBackgroundColor.Red, headerBackgroundColor.Green, headerBackgroundColor.Blue, 0);
 		}
 
 		protected override void OnAppearing()
@@ -44,18 +44,18 @@ namespace Velrivel.Views.Pages.Menu
                 var headerBackgroundColor = _model.HeaderBackgroundColor;
                 if (scrollView.ScrollY < 0)
                 {
-                    headerBox.BackgroundColor = Color.FromRgba(headerBackgroundColor.R, headerBackgroundColor.G, headerBackgroundColor.B, 0);
+                    headerBox.BackgroundColor = Color.FromRgba(headerBackgroundColor.Red, headerBackgroundColor.Green, headerBackgroundColor.Blue, 0);
                 }
                 else
                 {
-                    var alpha = (headerBackgroundColor.A / 50) * scrollView.ScrollY;
+                    var alpha = (headerBackgroundColor.Alpha / 50) * scrollView.ScrollY;
 
                     if (scrollView.ScrollY > 50)
                     {
-                        alpha = headerBackgroundColor.A;
+                        alpha = headerBackgroundColor.Alpha;
                     }
 
-                    headerBox.BackgroundColor = Color.FromRgba(headerBackgroundColor.R, headerBackgroundColor.G, headerBackgroundColor.B, alpha);
+                    headerBox.BackgroundColor = Color.FromRgba(headerBackgroundColor.Red, headerBackgroundColor.Green, headerBackgroundColor.Blue, alpha);
                 }
 			};
 		}
@@ -80,12 +80,12 @@ namespace Velrivel.Views.Pages.Menu
 					var backImageColumn = Resources["BlockMenuBackgroundTemplate1"] as DataTemplate;
 					var cell2 = backImageColumn.CreateContent() as View;
 					cell2.BindingContext = item;
-					grid.Children.Add(cell2, pattern.Column, pattern.Row);
+					grid.Add(cell2, pattern.Column, pattern.Row);
 					Grid.SetColumnSpan(cell2, _model.NumberOfColumns);
 					Grid.SetRowSpan(cell2, pattern.Height);
 				}
 
-				grid.Children.Add(cell, pattern.Column, pattern.Row);
+				grid.Add(cell, pattern.Column, pattern.Row);
 				Grid.SetRowSpan(cell, pattern.Height);
 				Grid.SetColumnSpan(cell, pattern.Width);
 

@@ -7,6 +7,7 @@ using Velrivel.Views.Controls;
 using Velrivel.Views.Helper;
 using Velrivel.Views.Base;
 using Velrivel.Views.Models;
+using Constraint = Microsoft.Maui.Controls.Compatibility.Constraint;
 
 namespace Velrivel.Views.Pages.Menu
 {
@@ -111,8 +112,8 @@ namespace Velrivel.Views.Pages.Menu
 			menuLayout.ColumnDefinitions.Add(new ColumnDefinition { Width = new GridLength(1, GridUnitType.Star) });
 			menuLayout.RowDefinitions.Add(new RowDefinition { Height = new GridLength(1.2, GridUnitType.Star) });
 			menuLayout.RowDefinitions.Add(new RowDefinition { Height = new GridLength(0.9, GridUnitType.Star) });
-			menuLayout.Children.Add(grid, 0, 0);
-			menuLayout.Children.Add(grid2, 0, 1);
+			menuLayout.Add(grid, 0, 0);
+			menuLayout.Add(grid2, 0, 1);
 
 			menuLayout.VerticalOptions = LayoutOptions.FillAndExpand;
 			var firstIndex = (_model.Items.Count - 1) / 2;

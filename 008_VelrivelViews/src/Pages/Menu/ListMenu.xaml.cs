@@ -46,19 +46,19 @@ namespace Velrivel.Views.Pages.Menu
                 var headerBackgroundColor = _model.HeaderBackgroundColor;
                 if (listView.ScrollY < 0)
                 {
-                    headerBox.BackgroundColor = Color.FromRgba(headerBackgroundColor.R, headerBackgroundColor.G, headerBackgroundColor.B, 0);
+                    headerBox.BackgroundColor = Color.FromRgba(headerBackgroundColor.Red, headerBackgroundColor.Green, headerBackgroundColor.Blue, 0);
                 }
                 else
                 {
                     
-                    var alpha = (headerBackgroundColor.A / 50) * listView.ScrollY;
+                    var alpha = (headerBackgroundColor.Alpha / 50) * listView.ScrollY;
 
                     if (listView.ScrollY > 50)
                     {
-                        alpha = headerBackgroundColor.A;
+                        alpha = headerBackgroundColor.Alpha;
                     }
 
-                    headerBox.BackgroundColor = Color.FromRgba(headerBackgroundColor.R, headerBackgroundColor.G, headerBackgroundColor.B, alpha);
+                    headerBox.BackgroundColor = Color.FromRgba(headerBackgroundColor.Red, headerBackgroundColor.Green, headerBackgroundColor.Blue, alpha);
                 }
 			};
 		}
@@ -87,7 +87,7 @@ namespace Velrivel.Views.Pages.Menu
 					header.HeightRequest = marginTopInt;
 			}
 
-			headerBox.BackgroundColor = Color.FromRgba(_model.HeaderBackgroundColor.R, _model.HeaderBackgroundColor.G, _model.HeaderBackgroundColor.B, 0);
+			headerBox.BackgroundColor = Color.FromRgba(_model.HeaderBackgroundColor.Red, _model.HeaderBackgroundColor.Green, _model.HeaderBackgroundColor.Blue, 0);
 
 		}
 

@@ -10,7 +10,7 @@ using Microsoft.Maui.Controls.Xaml;
 
 namespace Velrivel.Views.Pages.Menu
 {
-    public partial class MasterPage : MasterDetailPage
+    public partial class MasterPage : FlyoutPage
     {
         public MasterPage(AppSection section)
         {
@@ -18,7 +18,7 @@ namespace Velrivel.Views.Pages.Menu
             FlyoutMenu menu = new FlyoutMenu(section);
 
             // Set the master detail page
-            Master = menu;
+            Flyout = menu;
             Detail = menu.FocusPage;
 
             // Add a event listener to the list view.

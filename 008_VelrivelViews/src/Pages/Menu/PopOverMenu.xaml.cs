@@ -21,14 +21,14 @@ namespace Velrivel.Views.Pages.Menu
                 WidthRequest = 50,
                 VerticalOptions = LayoutOptions.Center,
                 HeightRequest = 50,
-                BackgroundColor = Color.White,
+                BackgroundColor = Colors.White,
                 Content = new Label
                 {
                     Text = "Hello",
                     FontSize = Device.GetNamedSize (NamedSize.Large, typeof (Label)),
                     VerticalOptions = LayoutOptions.Center,
                     HorizontalOptions = LayoutOptions.Center,
-                    TextColor = Color.Black
+                    TextColor = Colors.Black
                 }
             };
             // Assigning Content replaces whatever InitializeComponent loaded from the XAML, so

@@ -11,7 +11,7 @@ using ViewModels = Velrivel.AppLogic.ViewModels;
 
 namespace Velrivel.Views.Pages.PersonalInbox;
 
-public partial class PersonalInboxAbsencePage : Base.BaseContentPage
+public partial class PersonalInboxAbsencePage : Views.Base.BaseContentPage
 {
     private ScrollView MainScroll;
     private Switch WholeDaySwitch;

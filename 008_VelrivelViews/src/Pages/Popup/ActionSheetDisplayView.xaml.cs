@@ -1,4 +1,5 @@
 using Mopups.Pages;
+using Velrivel.Views.Models.PopupDisplays;
 
 namespace Velrivel.Views.Pages.Popup;
 

@@ -1,5 +1,6 @@
 using CommunityToolkit.Maui.Core.Extensions;
 using Mopups.Pages;
+using Velrivel.Views.Models.PopupDisplays;
 
 namespace Velrivel.Views.Pages.Popup;
 /// <summary>

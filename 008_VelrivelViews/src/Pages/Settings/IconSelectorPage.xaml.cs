@@ -2,7 +2,7 @@ using MobileCMS_DTO.Objects;
 
 namespace Velrivel.Views.Pages.Settings;
 
-public partial class IconSelectorPage : Base.BaseContentPage
+public partial class IconSelectorPage : Views.Base.BaseContentPage
 {
     public IconSelectorPage(AppSection section, IconSelectorModel model) : base(section, model)
     {

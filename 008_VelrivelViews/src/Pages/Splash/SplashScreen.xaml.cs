@@ -27,7 +27,7 @@ namespace Velrivel.Views.Pages.Splash
             var bgHex = App.Logic.GetValue("SplashBackgroundColor");
             if(!String.IsNullOrEmpty(bgHex))
             {
-                bgColor = bgHex.GetColorForString();
+                bgColor = ColorHelper.GetColorForString(bgHex);
             }
 
             this.LoadPowered();
@@ -70,7 +70,7 @@ namespace Velrivel.Views.Pages.Splash
             if (Velrivel.AppLogic.Base.App.I.Config.AppType == MobileCMS_DTO.Objects.AppType.Container)
                 apptype = MobileCMS_DTO.Objects.AppType.Wochenkatalog.ToString().ToLower();
 
-            var assembly = typeof(Resources.Image).GetTypeInfo().Assembly;
+            var assembly = typeof(Velrivel.Resources.Image).GetTypeInfo().Assembly;
 
             SvgCachedImage imageSvg = new SvgCachedImage();
             imageSvg.HorizontalOptions = LayoutOptions.FillAndExpand;

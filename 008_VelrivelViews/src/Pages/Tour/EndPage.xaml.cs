@@ -4,7 +4,7 @@ using MobileCMSServiceReference;
 
 namespace Velrivel.Views.Pages.Tour;
 
-public partial class EndPage : Base.BaseContentPage
+public partial class EndPage : Views.Base.BaseContentPage
 {
     public EndPage(AppSection section, TourResult tour) : base(section, new EndModel(section, tour))
     {

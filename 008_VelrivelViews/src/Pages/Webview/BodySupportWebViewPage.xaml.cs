@@ -7,7 +7,7 @@ namespace Velrivel.Views.Pages.Webview {
     using MobileCMS_DTO.Objects;
 
     public partial class BodySupportWebViewPage : BaseContentPage {
-        public BodySupportWebViewPage(AppSection section, WebViewBaseModel model) : base(section, model) {
+        public BodySupportWebViewPage(AppSection section, WebViewModel model) : base(section, model) {
             this.InitializeComponent();
 
             // Override
@@ -31,6 +31,7 @@ namespace Velrivel.Views.Pages.Webview {
             });
 
             if (model.Url.Contains(".pdf", StringComparison.CurrentCulture) && !model.Url.Contains("docreader")) {
+#if ANDROID
                 WebViewHandler.Mapper.AppendToMapping("pdfViewer", (handler, View) => {
                     if (!ReferenceEquals(View, this.webView)) {
                         return;
@@ -40,6 +41,7 @@ namespace Velrivel.Views.Pages.Webview {
                     handler.PlatformView.Settings.AllowFileAccessFromFileURLs = true;
                     handler.PlatformView.Settings.AllowUniversalAccessFromFileURLs = true;
                 });
+#endif
 
                 var url = "file:///android_asset/pdfjs/web/viewer.html?file=" + System.Net.WebUtility.UrlEncode(model.Url);
                 this.webView.Source = url;

@@ -22,7 +22,6 @@ using Command = Microsoft.Maui.Controls.Command;
 using Device = Microsoft.Maui.Controls.Device;
 using App = Velrivel.AppLogic.Base.App;
 using AppSettings = Velrivel.AppLogic.Base.Settings;
-using DeviceT = Velrivel.Core.PCL.Device;
 using ColorHelper = Velrivel.Core.PCL.ColorHelper;
 using ViewColorHelper = Velrivel.Views.Helper.ColorHelper;
 using System.Linq;
@@ -83,7 +82,7 @@ namespace Velrivel.Models
             var backLogo = App.Logic.GetValue(AppSettings.NavigationBackIconSetting);
             if (string.IsNullOrEmpty(backLogo)) backLogo = "back001";
             var iconColor = App.Settings.Color1;
-            if (NavigationBarColor == App.Settings.Color1) iconColor = Color.White;
+            if (NavigationBarColor == App.Settings.Color1) iconColor = Colors.White;
             var iconColorSetting = App.Logic.GetValue(AppSettings.NavigationBackIconColorSetting);
             if (!string.IsNullOrEmpty(iconColorSetting))
                 iconColor = ColorHelper.GetColorForString(iconColorSetting);
@@ -443,6 +442,14 @@ namespace Velrivel.Models
         }
 
         /// <summary>
+        /// Send Command, will be executed when the send button of a page is touched
+        /// </summary>
+        public virtual Command GoSendContent
+        {
+            get { return null; }
+        }
+
+        /// <summary>
         /// Go home Command, will be executed when the app logo is touched
         /// </summary>
         public Command GoHome
@@ -475,10 +482,22 @@ namespace Velrivel.Models
         /// </summary>
         public Command EntryFieldCompletedCommand { get; set; }
 
+        public virtual Command CompleteCommand { get; }
+        public virtual Command EditProfile { get; }
+        public virtual Command AddNewCommand { get; }
+        public virtual Command NextCommand { get; }
+        public virtual Command DownloadCommand { get; }
+        public virtual Command ShowInformation { get; }
+
+        public virtual System.Threading.Tasks.Task<bool> RemitPictureResponse(byte[] photo, int galleryIndex = -2)
+        {
+            return System.Threading.Tasks.Task.FromResult(false);
+        }
+
         /// <summary>
         /// Go settings Command, will be executed when the top bar settings button is touched
         /// </summary>
-        public Command GoSettings
+        public virtual Command GoSettings
         {
             get
             {
@@ -647,7 +666,7 @@ namespace Velrivel.Models
         {
             get
             {
-                Color result = Color.Black;
+                Color result = Colors.Black;
                 var setting = App.Logic.GetValue(AppSettings.ShadowColorSetting);
                 if (!string.IsNullOrEmpty(setting))
                 {
@@ -664,7 +683,7 @@ namespace Velrivel.Models
         {
             get
             {
-                Color result = Color.Black;
+                Color result = Colors.Black;
                 var setting = App.Logic.GetValue(AppSettings.ShadowGlowColorSetting);
                 if (!string.IsNullOrEmpty(setting))
                 {
@@ -833,6 +852,14 @@ namespace Velrivel.Models
         public Color Color6
         {
             get { return App.Settings.Color6; }
+        }
+
+        /// <summary>
+        /// Background colour of the pages
+        /// </summary>
+        public Color BackColor
+        {
+            get { return App.Settings.Color3; }
         }
 
         public Color NavigationBarColor

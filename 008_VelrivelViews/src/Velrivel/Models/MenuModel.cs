@@ -195,10 +195,10 @@ namespace Velrivel.Models
 
             if (App.Settings.NavigationBarColor == Color1 && App.Settings.NavigationBarTextColor == Color1)
             {
-                SettingsIcon = LocalImage.GetSvgIcon(iconName, Color.White, true);
+                SettingsIcon = LocalImage.GetSvgIcon(iconName, Colors.White, true);
             }
 
-            if (App.Settings.NavigationBarColor == Color.White && App.Settings.NavigationBarTextColor == Color.White)
+            if (App.Settings.NavigationBarColor == Colors.White && App.Settings.NavigationBarTextColor == Colors.White)
             {
                 SettingsIcon = LocalImage.GetSvgIcon(iconName, Color1, true);
             }
@@ -381,6 +381,11 @@ namespace Velrivel.Models
                     OnPropertyChanged(nameof(Items));
                 });
             }
+        }
+
+        public virtual void ConfigureSettings()
+        {
+            GoSettings.Execute(null);
         }
 
         public virtual void ClearNotification(object item)

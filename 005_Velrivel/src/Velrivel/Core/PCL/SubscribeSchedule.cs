@@ -24,6 +24,9 @@ namespace Velrivel.Core.PCL
 		{
 		}
 
+		[JsonProperty("message")]
+		public string Message { get; set; }
+
 		[JsonProperty("data")]
 		public SubscribeData Data { get; set; }	
 	}

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using MobileCMS_DTO;
+using Velrivel.Views.Models.Content;
 
 namespace Velrivel.Core.PCL
 {

@@ -8,6 +8,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Microsoft.Maui.Controls;
+using ConfigLoader = Velrivel.AppLogic.Base.ConfigLoader;
 
 
 namespace Velrivel.Views.Models.Container.Style3

@@ -2,6 +2,7 @@ using Velrivel.AppLogic.Base;
 using Velrivel.Views.Data.Loader;
 using Velrivel.Views.Helper;
 using MobileCMSServiceReference;
+using MobileCMS_DTO.Objects;
 using System;
 using System.Threading.Tasks;
 

@@ -44,7 +44,7 @@ namespace Velrivel.Views.Models.Container.Style3
             icons.Add(new ContainerIconModel
             {
                 Icon = containerInterface.GetAppIcon(),
-                Name = containerInterface.GetContainerName(),
+                Name = AppLogic.Base.App.I.Config.FullName,
                 AppId = 0
             });
 

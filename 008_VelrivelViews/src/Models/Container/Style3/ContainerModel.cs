@@ -222,7 +222,7 @@ namespace Velrivel.Views.Models.Container.Style3
         {
             AppLogic.Base.StartLogic logic = new AppLogic.Base.StartLogic();
             AppLogic.Base.App.Logic.IsContainer = true;
-            Application.Current.MainPage = logic.GetFirstPage(forceLogin: false);
+            Application.Current.MainPage = logic.GetFirstPage(false);
             AppLogic.Base.UsageStats.I.AddAppLogMessage(AppLogic.Base.UsageStats.MESSAGE_INAPP_INSTALLAPP, String.Empty);
         }
 

@@ -1,5 +1,5 @@
 using Velrivel.Core.PCL;
-using Velrivel.AppLogic.Base.App;
+using static Velrivel.AppLogic.Base.App;
 
 namespace Velrivel.Views.Models.Content.WebView
 {

@@ -2,6 +2,7 @@ using System;
 using Velrivel.AppLogic.Base;
 using Velrivel.Views.Helper;
 using Velrivel.Core.PCL;
+using ColorHelper = Velrivel.Views.Helper.ColorHelper;
 using Velrivel.Views.Data.Loader;
 
 namespace Velrivel.Views.Models.Content.WebView
@@ -17,7 +18,7 @@ namespace Velrivel.Views.Models.Content.WebView
             string deviceID = UserData.GetStringWithoutPrefix(Velrivel.AppLogic.Base.LocalData.DEVICEID, string.Empty);
             if (String.IsNullOrEmpty(deviceID)) {
                 deviceID = Guid.NewGuid().ToString();
-                UserData.PutStringWithoutPrefix(deviceID, Velrivel.AppLogic.Base.LocalData.DEVICEID);
+                UserData.PutStringWithoutPrefix(Velrivel.AppLogic.Base.LocalData.DEVICEID, deviceID);
             }
 
             string deviceHash = Core.PCL.DataHelper.PasswordHash(deviceID);

@@ -8,7 +8,7 @@ namespace Velrivel.Views.Models.Content.WebView
         public ImageSource NavigateBackIcon { get; set; }
         public ImageSource NavigateForwardIcon { get; set; }
 
-        public WebViewModel(string url, bool fromUrl)
+        public WebViewModel(string url, bool fromUrl = true)
         {
             Url = url;
             FromUrl = fromUrl;

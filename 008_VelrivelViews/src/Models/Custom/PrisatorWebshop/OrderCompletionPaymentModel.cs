@@ -14,6 +14,7 @@ using Velrivel.Models;
 using System.Runtime.CompilerServices;
 using Velrivel.Views.Models;
 using Velrivel.Views.Pages.Payment.IDeal;
+using Velrivel.Views.Models.Payment.IDeal;
 using Velrivel.AppLogic;
 using MobileCMSServiceReference;
 using System.Windows.Input;
@@ -22,6 +23,7 @@ using Velrivel.Core.PCL;
 using Velrivel.Views.Data.Loader;
 using Microsoft.Maui.Controls;
 using Velrivel.Views.Pages.Detail.Swim;
+using Velrivel.Views.Models.Swim;
 using MobileCMS_DTO.Objects;
 
 namespace Velrivel.Views.Models.Custom.PrisatorWebshop

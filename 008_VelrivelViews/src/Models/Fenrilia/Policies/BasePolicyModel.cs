@@ -26,6 +26,17 @@ public class BasePolicyModel : BaseModel
     /// Missing or unreadable data yields an empty array instead of an exception, so callers get a
     /// sequence in every case.
     /// </summary>
+    /// <summary>
+    /// An app setting whose value is a translation key gives the translated text; any other value is
+    /// returned as set.
+    /// </summary>
+    protected string TranslatedAppSetting(string key)
+    {
+        var value = App.Logic.GetValue(key, string.Empty);
+        var translated = string.IsNullOrEmpty(value) ? null : Translation[value];
+        return string.IsNullOrEmpty(translated) ? value : translated;
+    }
+
     public IEnumerable<PolicyModel> GetPolicies()
     {
         try { return JsonConvert.DeserializeObject<PolicyModel[]>(App.LocalData.GetString(POLICIES_SAVE_KEY)) ?? new PolicyModel[0]; }

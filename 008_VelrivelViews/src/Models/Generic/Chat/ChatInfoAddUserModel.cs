@@ -66,7 +66,7 @@ namespace Velrivel.Views.Models.Generic.Chat
 
 		public ImageSource CheckboxOffImage => ImageLoader.GetSvgImage("checkbox", "false", AccentColor);
 
-		public ImageSource PersonIcon => ImageLoader.GetSvgImage("1-on-1", "account", Color.White);
+		public ImageSource PersonIcon => ImageLoader.GetSvgImage("1-on-1", "account", Colors.White);
 
 		public Command SelectUserCommand => new Command(SelectUser);
 
@@ -106,7 +106,7 @@ namespace Velrivel.Views.Models.Generic.Chat
 		{
 			if (obj is ExtChatGroup group)
 			{
-				if (group.TeacherSelectionState == SelectionState.NONE || group.TeacherSelectionState == SelectionState.PARTIAL)
+				if (group.TeacherSelectionState == SelectionState.None || group.TeacherSelectionState == SelectionState.Partial)
 				{
 					foreach (var teacher in group.Teachers)
 					{
@@ -131,7 +131,7 @@ namespace Velrivel.Views.Models.Generic.Chat
 		{
 			if (obj is ExtChatGroup group)
 			{
-				if (group.ParentSelectionState == SelectionState.NONE || group.ParentSelectionState == SelectionState.PARTIAL)
+				if (group.ParentSelectionState == SelectionState.None || group.ParentSelectionState == SelectionState.Partial)
 				{
 					foreach (var child in group.Children.SelectMany(x => x.Parents))
 					{

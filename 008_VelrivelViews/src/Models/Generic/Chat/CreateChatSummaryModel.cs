@@ -28,9 +28,9 @@ namespace Velrivel.Views.Models.Generic.Chat
 		
 		public Command<ChatParticipant> DeleteUserCommand => new Command<ChatParticipant>(DeleteUser);
 
-		public ImageSource SendIcon => ImageLoader.GetSvgImage("1-on-1", "send", Color.White);
+		public ImageSource SendIcon => ImageLoader.GetSvgImage("1-on-1", "send", Colors.White);
 
-		public ImageSource PersonIcon => ImageLoader.GetSvgImage("1-on-1", "account", Color.White);
+		public ImageSource PersonIcon => ImageLoader.GetSvgImage("1-on-1", "account", Colors.White);
 
 		public ImageSource DeleteIcon => ImageLoader.GetSvgImage("1-on-1", "delete", Color.FromHex("#8991a7"));
 
@@ -99,13 +99,13 @@ namespace Velrivel.Views.Models.Generic.Chat
 						ChatParticipantStatus = ChatParticipantStatus.Activated
 					};
 					
-					Chat chat = new Chat()
+					MobileCMSServiceReference.Chat chat = new MobileCMSServiceReference.Chat()
 					{
 						Type = isGroup ? ChatType.Group : ChatType.Single,
-						Messages = new ChatMessage[0],
+						Messages = new MobileCMSServiceReference.ChatMessage[0],
 						Status = ChatStatus.Active,
 						Subject = isGroup ? Subject : null,
-						Id = e.Result.ChatId.Value,
+						Id = e.Result.ChatId,
 						Participants = participants.Concat(new[] { user }).ToArray()
 					};
 

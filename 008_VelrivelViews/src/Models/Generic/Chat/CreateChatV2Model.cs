@@ -18,8 +18,8 @@ namespace Velrivel.Views.Models.Generic.Chat
         public ImageSource CheckboxOnImage => ImageLoader.GetSvgImage("checkbox", "true", Color6);
         public ImageSource CheckboxOffImage => ImageLoader.GetSvgImage("checkbox", "false", Color6);
         public ImageSource SearchIcon => ImageLoader.GetSvgImage("1-on-1", "search", Color.FromHex("#868ea5"));
-        public ImageSource SendIcon => ImageLoader.GetSvgImage("1-on-1", "send", Color.White);
-        public ImageSource PersonIcon => ImageLoader.GetSvgImage("1-on-1", "account", Color.White);
+        public ImageSource SendIcon => ImageLoader.GetSvgImage("1-on-1", "send", Colors.White);
+        public ImageSource PersonIcon => ImageLoader.GetSvgImage("1-on-1", "account", Colors.White);
 
         private string selectedSegment;
         private string searchFilter;

@@ -2,8 +2,10 @@ using Velrivel.AppLogic.Base;
 using Velrivel.Models;
 using Velrivel.Views.Data.Loader;
 using Velrivel.Views.Helper;
-using Velrivel.Views.Pages.ValdeZo.Booking;
+using Velrivel.Views.Models.ValdeZo.BookingExpert;
+using Velrivel.Views.Pages.ValdeZo.BookingExpert;
 using MobileCMS_DTO;
+using ContentType = MobileCMS_DTO.ContentType;
 using MobileCMSServiceReference;
 
 namespace Velrivel.Views.Models.ValdeZo.Booking;

@@ -1,3 +1,4 @@
+using Velrivel.Models;
 using Velrivel.Views.Data.Loader;
 using Velrivel.Views.Models;
 using Velrivel.Views.Models.Content;
@@ -42,7 +43,7 @@ public class ThirdPartyLoaderModel : BaseModel
 
         // The loader page is removed after the form page is pushed, so going back skips the loader
         // and does not load the form again.
-        var firstThirdPartyPage = Navigation.NavigationStack.FirstOrDefault(p => p is Pages.ValdeZo.Booking.ThirdPartyLoader);
+        var firstThirdPartyPage = Navigation.NavigationStack.FirstOrDefault(p => p is Pages.ValdeZo.BookingExpert.ThirdPartyLoader);
         if (firstThirdPartyPage is not null && Navigation.NavigationStack.Contains(firstThirdPartyPage))
         {
             Navigation.RemovePage(firstThirdPartyPage);

@@ -8,7 +8,7 @@ namespace Velrivel.Views.Models.ValdeZo.BookingExpert
     {
         public IEnumerable<BookingDetails> BookingDetails { get; set; }
 
-        public BookingInformationModel(Booking booking)
+        public BookingInformationModel(MobileCMSServiceReference.Booking booking)
         {
             BookingDetails = booking.Details;
         }

@@ -3,7 +3,6 @@ using CommunityToolkit.Maui.Core.Extensions;
 using Velrivel.Models;
 using Velrivel.Views.Helper;
 using Velrivel.Views.Helper.Interfaces;
-using Velrivel.Views.Pages.ValdeZo.Booking;
 using Velrivel.Views.Pages.ValdeZo.SydeDor;
 using FFImageLoading.Helpers;
 using MobileCMSServiceReference;

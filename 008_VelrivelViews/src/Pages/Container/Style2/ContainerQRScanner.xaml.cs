@@ -2,6 +2,7 @@
  * Code-behind for the scanner page: it hides the navigation bar and creates the page's model.
  */
 using Microsoft.Maui.Controls;
+using Velrivel.Views.Models.Container.Style2;
 
 namespace Velrivel.Views.Pages.Container.Style2
 {
@@ -17,6 +18,7 @@ namespace Velrivel.Views.Pages.Container.Style2
             // The same instance backs every XAML binding, including the back tap and the
             // scanned-code command.
             BindingContext = Model = new ContainerQRScannerModel();
+            Model.Navigation = Navigation;
         }
     }
 }

@@ -3,6 +3,7 @@
  * load data each time the page appears.
  */
 using Microsoft.Maui.Controls;
+using Velrivel.Views.Models.Container.Style2;
 using Microsoft.Maui.Controls.Xaml;
 
 

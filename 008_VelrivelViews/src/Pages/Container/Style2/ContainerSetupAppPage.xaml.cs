@@ -3,6 +3,7 @@
  * given item.
  */
 using Microsoft.Maui.Controls;
+using Velrivel.Views.Models.Container.Style2;
 using Microsoft.Maui.Controls.Xaml;
 using Velrivel.Views.Models.Container;
 

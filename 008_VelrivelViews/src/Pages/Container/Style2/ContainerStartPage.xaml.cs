@@ -3,6 +3,7 @@
  * then hides the navigation bar.
  */
 using Microsoft.Maui.Controls;
+using Velrivel.Views.Models.Container.Style2;
 using Microsoft.Maui.Controls.Xaml;
 
 

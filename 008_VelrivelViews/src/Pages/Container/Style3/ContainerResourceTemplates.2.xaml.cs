@@ -7,7 +7,6 @@ using Microsoft.Maui.Controls.Xaml;
 
 namespace Velrivel.Views.Pages.Container.Style3
 {
-    [XamlFilePath("Pages/Container/Style3/ContainerResourceTemplates.xaml")]
     public partial class ContainerResourceTemplates : ResourceDictionary
     {
         private View LoadStartPageTemplate()

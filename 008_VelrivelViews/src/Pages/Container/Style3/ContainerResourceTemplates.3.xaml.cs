@@ -9,6 +9,9 @@ namespace Velrivel.Views.Pages.Container.Style3
 	{	
 		private sealed partial class SearchListTemplate
 		{
+			internal object[] parentValues;
+			internal ContainerResourceTemplates root;
+
 			internal object LoadDataTemplate()
 			{
 				var mainStack = new Grid();
@@ -26,7 +29,7 @@ namespace Velrivel.Views.Pages.Container.Style3
 				{
 					Margin = new Thickness(15),
 					HasShadow = false,
-					BackgroundColor = new Color(1, 1, 1, 0.4),
+					BackgroundColor = new Color(1, 1, 1, 0.4f),
 					HorizontalOptions = LayoutOptions.FillAndExpand,
 					MinimumHeightRequest = 35,
 					CornerRadius = 10,
@@ -36,10 +39,10 @@ namespace Velrivel.Views.Pages.Container.Style3
 				{
 					Margin = new Thickness(10),
 					HorizontalOptions = LayoutOptions.Fill,
-					BackgroundColor = Color.Transparent,
+					BackgroundColor = Colors.Transparent,
 					Placeholder = "Zoeken...",
-					PlaceholderColor = Color.White,
-					TextColor = Color.White
+					PlaceholderColor = Colors.White,
+					TextColor = Colors.White
 				};
 				searchEntry.SetBinding(Entry.TextProperty, "SearchText");
 				searchFrame.Content = searchEntry;
@@ -48,7 +51,7 @@ namespace Velrivel.Views.Pages.Container.Style3
 				var refreshView = new RefreshView
 				{
 					VerticalOptions = LayoutOptions.FillAndExpand,
-					RefreshColor = Color.White
+					RefreshColor = Colors.White
 				};
 				refreshView.SetBinding(RefreshView.IsRefreshingProperty, "IsLoading");
 				Grid.SetRow(refreshView, 1);
@@ -69,7 +72,7 @@ namespace Velrivel.Views.Pages.Container.Style3
 				values[3] = mainStack;
 				appItemTemplate.parentValues = values;
 				appItemTemplate.root = root;
-				((IDataTemplate)itemTemplate).LoadTemplate = appItemTemplate.LoadDataTemplate;
+				itemTemplate.LoadTemplate = appItemTemplate.LoadDataTemplate;
 				appsList.ItemTemplate = itemTemplate;
 
 				refreshView.Content = appsList;

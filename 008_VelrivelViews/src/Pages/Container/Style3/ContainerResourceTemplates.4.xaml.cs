@@ -13,7 +13,7 @@ namespace Velrivel.Views.Pages.Container.Style3
 {
     public partial class ContainerResourceTemplates : ResourceDictionary
     {
-        private sealed partial class TemplateLoaders
+        private sealed partial class SearchListTemplate
         {
             internal sealed partial class AppItemTemplate
             {
@@ -22,7 +22,7 @@ namespace Velrivel.Views.Pages.Container.Style3
                     var card = new ExFrame
                     {
                         Padding = new Thickness(0),
-                        BackgroundColor = Color.Transparent,
+                        BackgroundColor = Colors.Transparent,
                         HasShadow = false
                     };
                     var nameScope = new NameScope();
@@ -38,7 +38,7 @@ namespace Velrivel.Views.Pages.Container.Style3
                     {
                         Margin = new Thickness(15, 5),
                         CornerRadius = 10f,
-                        BackgroundColor = new Color(1, 1, 1, 0.4),
+                        BackgroundColor = new Color(1, 1, 1, 0.4f),
                         HasShadow = false,
                         Padding = new Thickness(0),
                         IsClippedToBounds = true

@@ -5,7 +5,6 @@ using Microsoft.Maui.Controls.Xaml;
 
 namespace Velrivel.Views.Pages.Container.Style3
 {
-	[XamlFilePath("Pages/Container/Style3/ContainerResourceTemplates.xaml")]
 	public partial class ContainerResourceTemplates : global::Microsoft.Maui.Controls.ResourceDictionary
 	{
 		private object LoadPushNotificationTemplate()

@@ -39,7 +39,7 @@ namespace Velrivel.Views.Pages.Container.Style3 {
         private ExFrame CreateIconItem(StackLayout mainStack) {
             var itemFrame = new ExFrame {
                 Padding = new Thickness(0),
-                BackgroundColor = Color.Transparent,
+                BackgroundColor = Colors.Transparent,
                 HasShadow = false
             };
 
@@ -51,7 +51,7 @@ namespace Velrivel.Views.Pages.Container.Style3 {
             var cardFrame = new ExFrame {
                 Margin = new Thickness(15, 5),
                 CornerRadius = 10f,
-                BackgroundColor = new Color(1, 1, 1, 0.4),
+                BackgroundColor = new Color(1, 1, 1, 0.4f),
                 HasShadow = false,
                 Padding = new Thickness(0),
                 IsClippedToBounds = true

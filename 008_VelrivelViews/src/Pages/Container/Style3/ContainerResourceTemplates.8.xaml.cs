@@ -80,13 +80,5 @@ namespace Velrivel.Views.Pages.Container.Style3 {
 			};
 			return scrollView;
 		}
-
-		private object FindStaticResource(string key) {
-			if (TryGetValue(key, out object value))
-				return value;
-			if (Application.Current != null && Application.Current.Resources != null && Application.Current.Resources.TryGetValue(key, out value))
-				return value;
-			throw new KeyNotFoundException($"StaticResource not found for key {key}");
-		}
 	}
 }

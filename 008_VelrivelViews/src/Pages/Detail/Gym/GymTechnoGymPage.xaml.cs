@@ -6,7 +6,6 @@
  */
 using System.Linq;
 
-using Microcharts;
 
 using Velrivel.Views.Base;
 using Velrivel.Views.Models.Content;

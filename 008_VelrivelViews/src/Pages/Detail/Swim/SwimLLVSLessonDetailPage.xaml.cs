@@ -3,6 +3,7 @@
  * title and description and an OK button whose label comes from the model's translations.
  */
 using Velrivel.Views.Base;
+using Velrivel.Views.Models.Swim;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Xaml;
 

@@ -3,6 +3,7 @@
  * passes the row's item to the model, and then clears the selection.
  */
 using Velrivel.Views.Base;
+using Velrivel.Views.Models.Swim;
 using Velrivel.Views.Controls;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Xaml;

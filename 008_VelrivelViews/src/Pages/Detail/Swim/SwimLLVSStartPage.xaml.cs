@@ -3,6 +3,7 @@
  * without binding it here.
  */
 using Velrivel.Views.Base;
+using Velrivel.Views.Models.Swim;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Xaml;
 

@@ -4,7 +4,7 @@
  * rebuilt with a single logout item that calls the model.
  */
 using Velrivel.Views.Base;
-using Microcharts;
+using Velrivel.Views.Models.Swim;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Xaml;
 

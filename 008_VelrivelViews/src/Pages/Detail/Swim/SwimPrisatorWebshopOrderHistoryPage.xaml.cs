@@ -3,6 +3,7 @@
  * the base page.
  */
 using Velrivel.Views.Base;
+using Velrivel.Views.Models.Swim;
 using Velrivel.Views.Controls;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Xaml;
@@ -14,6 +15,8 @@ namespace Velrivel.Views.Pages.Detail.Swim
         public SwimPrisatorWebshopOrderHistoryPage(MobileCMS_DTO.Objects.AppSection section, SwimPrisatorWebshopOrderHistoryModel model) : base(section, model)
         {
             InitializeComponent();
+            model.Resources = Resources;
+            BindingContext = model;
             // Content is loaded once, at construction, not on each appearance.
             model.LoadContent();
         }

@@ -3,7 +3,7 @@ using MobileCMS_DTO.Objects;
 
 namespace Velrivel.Views.Pages.Fenrilia.Policies;
 
-public partial class OverviewPage : Base.BaseContentPage
+public partial class OverviewPage : Velrivel.Views.Base.BaseContentPage
 {
    
     private readonly OverviewModel model;

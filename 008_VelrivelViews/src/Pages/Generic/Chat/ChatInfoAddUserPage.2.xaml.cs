@@ -5,7 +5,6 @@ using Velrivel.Views.Base;
 using Velrivel.Views.Controls;
 using Microsoft.AppCenter.Analytics;
 using Microsoft.AppCenter.Crashes;
-using Microsoft.Identity.Client;
 using Newtonsoft.Json;
 using SkiaSharp;
 using SkiaSharp.Extended.Svg;
@@ -15,6 +14,10 @@ namespace Velrivel.Views.Pages.Generic.Chat
 {
 	public partial class ChatInfoAddUserPage : BaseContentPage
 	{
+		private StackLayout MainStack;
+		private ExScrollView TeachersView;
+		private ExScrollView ParentScrollView;
+
 		private void InitializeComponent()
 		{
 			SetValue(Microsoft.Maui.Controls.PlatformConfiguration.iOSSpecific.Page.UseSafeAreaProperty, true);
@@ -110,7 +113,7 @@ namespace Velrivel.Views.Pages.Generic.Chat
 				HasShadow = false,
 				HeightRequest = 80,
 				WidthRequest = 80,
-				BackgroundColor = Color.Transparent
+				BackgroundColor = Colors.Transparent
 			});
 			TeachersView.Content = teachersStack;
 			listGrid.Children.Add(TeachersView);
@@ -132,7 +135,7 @@ namespace Velrivel.Views.Pages.Generic.Chat
 				HasShadow = false,
 				HeightRequest = 80,
 				WidthRequest = 80,
-				BackgroundColor = Color.Transparent
+				BackgroundColor = Colors.Transparent
 			});
 			ParentScrollView.Content = parentsStack;
 			listGrid.Children.Add(ParentScrollView);

@@ -6,13 +6,8 @@ using Microsoft.Maui.Controls.Xaml;
 
 namespace Velrivel.Views.Pages.Generic.Chat
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class ChatInfoAddUserPage : BaseContentPage
     {
-        public ChatInfoAddUserPage()
-        {
-            InitializeComponent();
-        }
 
         private DataTemplate CreateTeacherGroupTemplate()
         {

@@ -105,7 +105,7 @@ namespace Velrivel.Views.Pages.Generic.Chat
                     collapseDetailFrame.Margin = new Thickness(0d);
                     collapseDetailFrame.Padding = new Thickness(0d);
                     collapseDetailFrame.HasShadow = false;
-                    collapseDetailFrame.BackgroundColor = Color.Transparent;
+                    collapseDetailFrame.BackgroundColor = Colors.Transparent;
 
                     var commandBinding = new BindingExtension();
                     commandBinding.Source = ResolveReference("MainStack",
@@ -121,7 +121,7 @@ namespace Velrivel.Views.Pages.Generic.Chat
                     selectionCircle.CornerRadius = 10f;
                     selectionCircle.HeightRequest = 20d;
                     selectionCircle.WidthRequest = 20d;
-                    selectionCircle.BorderColor = Color.Gray;
+                    selectionCircle.BorderColor = Colors.Gray;
                     selectionCircle.VerticalOptions = LayoutOptions.Center;
                     selectionCircle.HasShadow = false;
 
@@ -139,7 +139,7 @@ namespace Velrivel.Views.Pages.Generic.Chat
                     noneSelectedTrigger.Value = "0";
                     var noneSelectedSetter = new Setter();
                     noneSelectedSetter.Property = VisualElement.BackgroundColorProperty;
-                    noneSelectedSetter.Value = Color.Transparent;
+                    noneSelectedSetter.Value = Colors.Transparent;
                     noneSelectedTrigger.Setters.Add(noneSelectedSetter);
                     selectionFill.Triggers.Add(noneSelectedTrigger);
 
@@ -148,7 +148,7 @@ namespace Velrivel.Views.Pages.Generic.Chat
                     someSelectedTrigger.Value = "1";
                     var someSelectedSetter = new Setter();
                     someSelectedSetter.Property = VisualElement.BackgroundColorProperty;
-                    someSelectedSetter.Value = Color.Gray;
+                    someSelectedSetter.Value = Colors.Gray;
                     someSelectedTrigger.Setters.Add(someSelectedSetter);
                     selectionFill.Triggers.Add(someSelectedTrigger);
 

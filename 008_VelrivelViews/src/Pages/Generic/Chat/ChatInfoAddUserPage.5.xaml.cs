@@ -4,7 +4,6 @@ using Microsoft.Maui.Controls.Xaml;
 
 namespace Velrivel.Views.Pages.Generic.Chat
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class ChatInfoAddUserPage : Velrivel.Views.Base.BaseContentPage
     {
     }

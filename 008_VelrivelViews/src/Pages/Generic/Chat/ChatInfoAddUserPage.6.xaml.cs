@@ -76,7 +76,7 @@ namespace Velrivel.Views.Pages.Generic.Chat {
 						CornerRadius = 10,
 						HeightRequest = 20,
 						WidthRequest = 20,
-						BorderColor = Color.Gray,
+						BorderColor = Colors.Gray,
 						VerticalOptions = LayoutOptions.Center,
 						HasShadow = false
 					};

@@ -9,15 +9,10 @@ using Microsoft.Maui.Controls.Xaml;
 
 namespace Velrivel.Views.Pages.Generic.Chat
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class ChatInfoAddUserPage : BaseContentPage
     {
         private const string SelectionStatePath = "BindingContext.ParentSelectionState";
 
-        public ChatInfoAddUserPage()
-        {
-            InitializeComponent();
-        }
 
         private DataTemplate CreateGroupHeaderTemplate()
         {
@@ -74,7 +69,7 @@ namespace Velrivel.Views.Pages.Generic.Chat
                     Margin = new Thickness(0),
                     Padding = new Thickness(0),
                     HasShadow = false,
-                    BackgroundColor = Color.Transparent
+                    BackgroundColor = Colors.Transparent
                 };
                 selectArea.SetBinding(VisualElement.IsVisibleProperty, new Binding("BindingContext.MultiSelectEnabled", source: MainStack));
 
@@ -91,7 +86,7 @@ namespace Velrivel.Views.Pages.Generic.Chat
                     CornerRadius = 10,
                     HeightRequest = 20,
                     WidthRequest = 20,
-                    BorderColor = Color.Gray,
+                    BorderColor = Colors.Gray,
                     VerticalOptions = LayoutOptions.Center,
                     HasShadow = false
                 };
@@ -107,8 +102,8 @@ namespace Velrivel.Views.Pages.Generic.Chat
                     Margin = new Thickness(0),
                     HasShadow = false
                 };
-                selectDot.Triggers.Add(SelectionStateTrigger(typeof(ExFrame), "0", VisualElement.BackgroundColorProperty, Color.Transparent));
-                selectDot.Triggers.Add(SelectionStateTrigger(typeof(ExFrame), "1", VisualElement.BackgroundColorProperty, Color.Gray));
+                selectDot.Triggers.Add(SelectionStateTrigger(typeof(ExFrame), "0", VisualElement.BackgroundColorProperty, Colors.Transparent));
+                selectDot.Triggers.Add(SelectionStateTrigger(typeof(ExFrame), "1", VisualElement.BackgroundColorProperty, Colors.Gray));
                 selectDot.Triggers.Add(SelectionStateTrigger(typeof(ExFrame), "2", VisualElement.BackgroundColorProperty, AppColor("AppColor1")));
 
                 selectCircle.Content = selectDot;

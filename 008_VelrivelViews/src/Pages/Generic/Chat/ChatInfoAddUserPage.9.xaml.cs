@@ -5,7 +5,6 @@ using Microsoft.Maui.Controls.Xaml;
 
 namespace Velrivel.Views.Pages.Generic.Chat
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class ChatInfoAddUserPage : BaseContentPage
     {
         private View CreateUserItemView()

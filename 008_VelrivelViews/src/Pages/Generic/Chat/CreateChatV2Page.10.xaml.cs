@@ -83,7 +83,7 @@ namespace Velrivel.Views.Pages.Generic.Chat
                 isCheckBoxUnchecked.WidthRequest = 20;
                 isCheckBoxUnchecked.MinimumHeightRequest = 20;
                 isCheckBoxUnchecked.MinimumWidthRequest = 20;
-                isCheckBoxUnchecked.BorderColor = Color.Gray;
+                isCheckBoxUnchecked.BorderColor = Colors.Gray;
                 isCheckBoxUnchecked.VerticalOptions = LayoutOptions.Center;
                 isCheckBoxUnchecked.HasShadow = false;
 

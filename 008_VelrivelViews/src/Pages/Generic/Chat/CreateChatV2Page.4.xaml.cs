@@ -66,8 +66,8 @@ namespace Velrivel.Views.Pages.Generic.Chat
                     Margin = new Thickness(0),
                     HasShadow = false
                 };
-                selectionDot.Triggers.Add(CreateSelectionStateTrigger(typeof(ExFrame), "0", VisualElement.BackgroundColorProperty, Color.Transparent));
-                selectionDot.Triggers.Add(CreateSelectionStateTrigger(typeof(ExFrame), "1", VisualElement.BackgroundColorProperty, Color.Gray));
+                selectionDot.Triggers.Add(CreateSelectionStateTrigger(typeof(ExFrame), "0", VisualElement.BackgroundColorProperty, Colors.Transparent));
+                selectionDot.Triggers.Add(CreateSelectionStateTrigger(typeof(ExFrame), "1", VisualElement.BackgroundColorProperty, Colors.Gray));
                 selectionDot.Triggers.Add(CreateSelectionStateTrigger(typeof(ExFrame), "2", VisualElement.BackgroundColorProperty, GetAppColor("AppColor1")));
 
                 var selectionCircle = new ExFrame
@@ -78,7 +78,7 @@ namespace Velrivel.Views.Pages.Generic.Chat
                     CornerRadius = 10,
                     HeightRequest = 20,
                     WidthRequest = 20,
-                    BorderColor = Color.Gray,
+                    BorderColor = Colors.Gray,
                     VerticalOptions = LayoutOptions.Center,
                     HasShadow = false,
                     Content = selectionDot
@@ -93,7 +93,7 @@ namespace Velrivel.Views.Pages.Generic.Chat
                     Margin = new Thickness(0),
                     Padding = new Thickness(0),
                     HasShadow = false,
-                    BackgroundColor = Color.Transparent,
+                    BackgroundColor = Colors.Transparent,
                     Content = selectionCircle
                 };
                 selectionFrame.SetBinding(VisualElement.IsVisibleProperty, new Binding("BindingContext.MultiSelectEnabled", source: MainStack));

@@ -6,7 +6,7 @@ using Microsoft.Maui.Controls.Xaml;
 
 namespace Velrivel.Views.Pages.Generic.Chat
 {
-    public class CreateChatV2Page : BaseContentPage
+    public partial class CreateChatV2Page : BaseContentPage
     {
     }
 }

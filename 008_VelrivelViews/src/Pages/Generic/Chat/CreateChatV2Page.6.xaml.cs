@@ -100,7 +100,7 @@ namespace Velrivel.Views.Pages.Generic.Chat
                             CornerRadius = 10,
                             HeightRequest = 20,
                             WidthRequest = 20,
-                            BorderColor = Color.Gray,
+                            BorderColor = Colors.Gray,
                             VerticalOptions = LayoutOptions.Center,
                             HasShadow = false,
                             Content = checkMark
@@ -108,12 +108,6 @@ namespace Velrivel.Views.Pages.Generic.Chat
                     }
                 };
             });
-        }
-
-        private static Color GetAppColor(string setting)
-        {
-            IMarkupExtension<Color> appColor = new AppColorMarkupExtension() { Setting = setting };
-            return appColor.ProvideValue(null);
         }
     }
 }

@@ -12,7 +12,6 @@ using Microsoft.Maui.Controls.Xaml;
 
 namespace Velrivel.Views.Pages.Generic.Chat
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class CreateChatV2Page : BaseContentPage
     {
         private View CreateGroupHeaderView()
@@ -30,7 +29,7 @@ namespace Velrivel.Views.Pages.Generic.Chat
             titleLabel.SetBinding(Label.TextProperty, new TemplateBinding("Label"));
             titleLabel.SetDynamicResource(VisualElement.StyleProperty, "Label-FntBig-Bsz1-Clr1-Bld");
             titleLabel.TextColor = GetAppColor("AppColor1");
-            titleLabel.Triggers.Add(CreateSelectionStateTrigger(typeof(Label), "0", Label.TextColorProperty, GetAppColor("AppColor6")));
+            titleLabel.Triggers.Add(CreateParentSelectionStateTrigger(typeof(Label), "0", Label.TextColorProperty, GetAppColor("AppColor6")));
 
             var subLabel = new Label
             {
@@ -39,7 +38,7 @@ namespace Velrivel.Views.Pages.Generic.Chat
             subLabel.SetBinding(Label.TextProperty, new TemplateBinding("SubLabel"));
             subLabel.SetDynamicResource(VisualElement.StyleProperty, "Label-Fnt-Bsz3-Clr1");
             subLabel.TextColor = GetAppColor("AppColor1");
-            subLabel.Triggers.Add(CreateSelectionStateTrigger(typeof(Label), "0", Label.TextColorProperty, GetAppColor("AppColor6")));
+            subLabel.Triggers.Add(CreateParentSelectionStateTrigger(typeof(Label), "0", Label.TextColorProperty, GetAppColor("AppColor6")));
 
             var labelStack = new StackLayout();
             labelStack.Children.Add(titleLabel);
@@ -56,9 +55,9 @@ namespace Velrivel.Views.Pages.Generic.Chat
                 Margin = new Thickness(0),
                 HasShadow = false
             };
-            selectionDot.Triggers.Add(CreateSelectionStateTrigger(typeof(ExFrame), "0", VisualElement.BackgroundColorProperty, Color.Transparent));
-            selectionDot.Triggers.Add(CreateSelectionStateTrigger(typeof(ExFrame), "1", VisualElement.BackgroundColorProperty, Color.Gray));
-            selectionDot.Triggers.Add(CreateSelectionStateTrigger(typeof(ExFrame), "2", VisualElement.BackgroundColorProperty, GetAppColor("AppColor1")));
+            selectionDot.Triggers.Add(CreateParentSelectionStateTrigger(typeof(ExFrame), "0", VisualElement.BackgroundColorProperty, Colors.Transparent));
+            selectionDot.Triggers.Add(CreateParentSelectionStateTrigger(typeof(ExFrame), "1", VisualElement.BackgroundColorProperty, Colors.Gray));
+            selectionDot.Triggers.Add(CreateParentSelectionStateTrigger(typeof(ExFrame), "2", VisualElement.BackgroundColorProperty, GetAppColor("AppColor1")));
 
             var selectionCircle = new ExFrame
             {
@@ -68,7 +67,7 @@ namespace Velrivel.Views.Pages.Generic.Chat
                 CornerRadius = 10,
                 HeightRequest = 20,
                 WidthRequest = 20,
-                BorderColor = Color.Gray,
+                BorderColor = Colors.Gray,
                 VerticalOptions = LayoutOptions.Center,
                 HasShadow = false,
                 Content = selectionDot
@@ -89,7 +88,7 @@ namespace Velrivel.Views.Pages.Generic.Chat
             selectionArea.Margin = new Thickness(0);
             selectionArea.Padding = new Thickness(0);
             selectionArea.HasShadow = false;
-            selectionArea.BackgroundColor = Color.Transparent;
+            selectionArea.BackgroundColor = Colors.Transparent;
             selectionArea.GestureRecognizers.Add(selectGroupTap);
             selectionArea.Content = selectionCircle;
 
@@ -119,7 +118,7 @@ namespace Velrivel.Views.Pages.Generic.Chat
             return root;
         }
 
-        private static DataTrigger CreateSelectionStateTrigger(Type targetType, string state, BindableProperty property, object value)
+        private static DataTrigger CreateParentSelectionStateTrigger(Type targetType, string state, BindableProperty property, object value)
         {
             var trigger = new DataTrigger(targetType)
             {
@@ -128,11 +127,6 @@ namespace Velrivel.Views.Pages.Generic.Chat
             };
             trigger.Setters.Add(new Setter { Property = property, Value = value });
             return trigger;
-        }
-
-        private static Color GetAppColor(string setting)
-        {
-            return ((IMarkupExtension<Color>)new AppColorMarkupExtension { Setting = setting }).ProvideValue(null);
         }
     }
 }

@@ -6,7 +6,6 @@ using Velrivel.Views.Controls;
 
 namespace Velrivel.Views.Pages.Generic.Chat
 {
-    [XamlFilePath("Pages/Generic/Chat/CreateChatV2Page.xaml")]
     public partial class CreateChatV2Page : BaseContentPage
     {
         private View CreateChildItemView()

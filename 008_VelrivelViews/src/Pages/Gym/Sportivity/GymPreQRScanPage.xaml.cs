@@ -58,8 +58,8 @@ public partial class GymPreQRScanPage : BaseContentPage
             // granted; on refusal nothing starts and the scanner can still be opened.
             DependencyService.Get<IRequestPermission>().Request(new[] 
             { 
-                Android.Manifest.Permission.Camera, 
-                Android.Manifest.Permission.AccessFineLocation
+                "android.permission.CAMERA", 
+                "android.permission.ACCESS_FINE_LOCATION"
             }, (res) => 
             {
                 if (res)

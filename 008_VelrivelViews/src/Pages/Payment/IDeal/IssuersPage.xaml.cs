@@ -3,6 +3,7 @@
  * in a field.
  */
 using Velrivel.Views.Base;
+using Velrivel.Views.Models.Payment.IDeal;
 using MobileCMS_DTO.Objects;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Xaml;

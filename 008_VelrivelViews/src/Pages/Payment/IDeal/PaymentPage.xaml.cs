@@ -4,6 +4,7 @@
  */
 using MobileCMS_DTO.Objects;
 using Velrivel.Views.Base;
+using Velrivel.Views.Models.Payment.IDeal;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Xaml;
 

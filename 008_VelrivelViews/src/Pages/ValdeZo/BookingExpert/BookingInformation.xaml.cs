@@ -13,7 +13,7 @@ namespace Velrivel.Views.Pages.ValdeZo.BookingExpert
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class BookingInformation : BaseContentPage
     {
-        public BookingInformation(AppSection section, Booking booking) : base(section, new Models.ValdeZo.BookingExpert.BookingInformationModel(booking))
+        public BookingInformation(AppSection section, MobileCMSServiceReference.Booking booking) : base(section, new Models.ValdeZo.BookingExpert.BookingInformationModel(booking))
         {
             // Runs after the base constructor, so the model already exists when the XAML elements
             // are created.

@@ -1,5 +1,6 @@
 using Velrivel.Views.Base;
 using Velrivel.Views.Interfaces.Xamarin;
+using Velrivel.Views.Models.ValdeZo.BookingExpert;
 using MobileCMS_DTO.Objects;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Xaml;

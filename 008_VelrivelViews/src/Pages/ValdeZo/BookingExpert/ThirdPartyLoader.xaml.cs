@@ -1,5 +1,5 @@
 using Velrivel.Views.Base;
-using Velrivel.Views.Models.ValdeZo.BookingExpert;
+using Velrivel.Views.Models.ValdeZo.Booking;
 using MobileCMS_DTO;
 using MobileCMS_DTO.Objects;
 using Microsoft.Maui.Controls;

@@ -15,6 +15,7 @@ using Velrivel.Views.Pages.Base;
 using Velrivel.Views.Pages.Container;
 using Velrivel.Views.Pages.Splash;
 using MobileCMSServiceReference;
+using MobileCMS_DTO.Objects;
 using Microsoft.Maui.Controls;
 
 namespace Velrivel.AppLogic.Base

@@ -12,13 +12,13 @@ using MobileCMS_DTO.Objects;
 using System.Windows.Input;
 using System.Threading.Tasks;
 using Velrivel.Views.Interfaces;
-using Velrivel.Views.Interfaces.Interface;
 using Velrivel.Views.Models.Content;
 using Microsoft.Maui.Graphics;
 using System.Collections.ObjectModel;
 using MobileCMSServiceReference;
 using Velrivel.Views.Models.Container;
 using Velrivel.Views.Helper;
+using ConfigLoader = Velrivel.AppLogic.Base.ConfigLoader;
 
 
 namespace Velrivel.Views.Pages.Container.Alternatives.Galveza
@@ -129,7 +129,7 @@ namespace Velrivel.Views.Pages.Container.Alternatives.Galveza
             {
                 await GalvezaScanCode();
             }
-            else DependencyService.Get<IRequestPermission>().Request(Android.Manifest.Permission.Camera, async (result) =>
+            else DependencyService.Get<IRequestPermission>().Request("android.permission.CAMERA", async (result) =>
             {
                 if (!result){return;}
                 await GalvezaScanCode();
@@ -274,7 +274,7 @@ namespace Velrivel.Views.Pages.Container.Alternatives.Galveza
         {
             AppItem.Image = ImageSource.FromFile("app_icon");
             
-            ContainerLogic.SetContainerIcon(AppItem.AppId, AppItem.Name, () =>
+            Interface.ContainerLogic.SetContainerIcon(AppItem.AppId, AppItem.Name, () =>
             {
                 var result2 = new ContentViewItem { ViewableContentItem = new SetupAppView() };
                 ContentViews.Add(result2);
@@ -386,7 +386,7 @@ namespace Velrivel.Views.Pages.Container.Alternatives.Galveza
             if (Device.RuntimePlatform.Equals("Android"))
             {
              
-                ContainerLogic.SetContainerIcon(AppItem.AppId, AppItem.Name, () =>
+                Interface.ContainerLogic.SetContainerIcon(AppItem.AppId, AppItem.Name, () =>
                 {
 
                 });

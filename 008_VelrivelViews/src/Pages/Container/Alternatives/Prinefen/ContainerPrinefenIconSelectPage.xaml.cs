@@ -27,10 +27,10 @@ public partial class ContainerPrinefenIconSelectPage : ContentPage
 		_model = new ContainerBaseModel(Navigation);
 		BindingContext = _model;
 		
-		var cc = AppLogic.Base.App.Logic.GetValue(Settings.ContainerSearchResultColor1, null);
+		var cc = AppLogic.Base.App.Logic.GetValue(AppLogic.Base.Settings.ContainerSearchResultColor1, null);
 		if (!string.IsNullOrEmpty(cc))
 		{
-			BackgroundColor = global::AppLogic.Helpers.ColorHelper.GetColorForString(cc);
+			BackgroundColor = Velrivel.Core.PCL.ColorHelper.GetColorForString(cc);
 		}
 		
 		Resources = new ContainerResources();

@@ -18,10 +18,10 @@ namespace Velrivel.Views.Pages.Container.Alternatives.Remnants
             NavigationPage.SetHasNavigationBar(this, false);
             _model = new ContainerBaseModel(Navigation, -1);
             BindingContext = _model;
-            string color = Velrivel.AppLogic.Base.App.Logic.GetValue(Velrivel.AppLogic.Base.Settings.ContainerSearchResultColor1, (MobileCMS_DTO.Objects.AppSection)null, false, "");
+            string color = Velrivel.AppLogic.Base.App.Logic.GetValue(Velrivel.AppLogic.Base.Settings.ContainerSearchResultColor1);
             if (!string.IsNullOrEmpty(color))
             {
-                BackgroundColor = global::AppLogic.Helpers.ColorHelper.GetColorForString(color);
+                BackgroundColor = Velrivel.Core.PCL.ColorHelper.GetColorForString(color);
             }
             Resources = new ContainerResources();
             _app = app;

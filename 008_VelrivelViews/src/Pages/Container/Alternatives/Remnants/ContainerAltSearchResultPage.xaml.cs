@@ -43,7 +43,7 @@ public partial class ContainerAltSearchResultPage : ContentPage
             else
             {
                 app.Image = ImageSource.FromFile("app_icon");
-                _ = Interface.ContainerLogic.SetContainerIcon(app.AppId, () =>
+                Interface.ContainerLogic.SetContainerIcon(app.AppId, () =>
                   {
                       _ = Navigation.PushAsync(new ContainerAltSetupAppPage(app));
                   });

@@ -75,10 +75,10 @@ public partial class ContainerAltSetupAppPage : ContentPage
             // Only iOS and Android save graphics; on other platforms the config still loads
             // without them.
             if (DeviceInfo.Platform == DevicePlatform.iOS)
-                _Logic.SaveGraphicsiOS();
+                _Logic.SaveGraphicsiOS(() => { });
 
             if (DeviceInfo.Platform == DevicePlatform.Android)
-                _Logic.SaveGraphicsAndroid();
+                _Logic.SaveGraphicsAndroid(() => { });
 
 
             ContinueLoadingConfig();

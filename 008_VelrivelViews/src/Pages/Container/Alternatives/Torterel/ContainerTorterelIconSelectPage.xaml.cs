@@ -19,10 +19,10 @@ public partial class ContainerTorterelIconSelectPage : ContentPage
         _model = new ContainerBaseModel(Navigation);
         BindingContext = _model;
 
-        string? backgroundColor = App.Logic.GetValue(Settings.ContainerSearchResultColor1);
+        string? backgroundColor = App.Logic.GetValue(AppLogic.Base.Settings.ContainerSearchResultColor1);
         if(!string.IsNullOrEmpty(backgroundColor))
         {
-            BackgroundColor = global::AppLogic.Helpers.ColorHelper.GetColorForString(backgroundColor);
+            BackgroundColor = Velrivel.Core.PCL.ColorHelper.GetColorForString(backgroundColor);
         }
 #pragma warning disable CS0436 // Type conflicts with imported type
         Resources = new ContainerResources();

@@ -3,7 +3,6 @@ using Velrivel.Core.PCL.Serializer;
 using Velrivel.Views.Data.Loader;
 using Velrivel.Views.Helper;
 using Velrivel.Views.Helper.Interfaces;
-using Velrivel.Views.Interfaces.Interface;
 using Velrivel.Views.Logic;
 using Velrivel.Views.Models.Container;
 using MobileCMS_DTO.Objects;

@@ -1,0 +1,7 @@
+namespace Velrivel.Core.PCL
+{
+    public interface IShowToast
+    {
+        void ShowToast(string text);
+    }
+}

@@ -1,0 +1,11 @@
+using MobileCMS_DTO.Objects;
+
+namespace Velrivel.Views.Models.Gym
+{
+    public class GymNHNAppointmentsItemsModel : ContentItemsModel
+    {
+        public GymNHNAppointmentsItemsModel(AppSection section) : base(section)
+        {
+        }
+    }
+}

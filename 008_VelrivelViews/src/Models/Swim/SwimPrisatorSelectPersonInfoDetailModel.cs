@@ -1,0 +1,11 @@
+using MobileCMS_DTO.Objects;
+
+namespace Velrivel.Views.Models.Swim
+{
+    public class SwimPrisatorSelectPersonInfoDetailModel : ContentItemsModel
+    {
+        public SwimPrisatorSelectPersonInfoDetailModel(AppSection section) : base(section)
+        {
+        }
+    }
+}

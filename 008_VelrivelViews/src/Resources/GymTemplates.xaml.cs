@@ -1,0 +1,16 @@
+/*
+ * Code-behind that loads the XAML resource dictionary of the gym pages: the lesson detail and the
+ * Sportivity lesson rows.
+ */
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
+
+namespace Velrivel.Views.Resources;
+
+public partial class GymTemplates : ResourceDictionary
+{
+	public GymTemplates()
+	{
+		InitializeComponent();
+	}
+}
