@@ -1,10 +1,19 @@
 // Stand-in for the Forms-era FFImageLoading names: FFImageLoading.Forms.CachedImage and its event
 // arguments are the FFImageLoading.Maui ones under the older namespace (XAML that says
-// assembly=FFImageLoading.Forms finds them here).
+// assembly=FFImageLoading.Forms finds them here). The Forms image raises Success when a load ends.
 namespace FFImageLoading.Forms
 {
     public class CachedImage : FFImageLoading.Maui.CachedImage
     {
+        /// <summary>Raised when the image has finished loading its Source.</summary>
+        public event EventHandler<CachedImageEvents.SuccessEventArgs> Success;
+
+        protected override void OnPropertyChanged(string propertyName = null)
+        {
+            base.OnPropertyChanged(propertyName);
+            if (propertyName == IsLoadingProperty.PropertyName && !IsLoading && Source != null)
+                Success?.Invoke(this, new CachedImageEvents.SuccessEventArgs(new ImageInformation { CacheKey = GetCacheKey(Source) }));
+        }
     }
 }
 

@@ -22,6 +22,7 @@ namespace Velrivel.AppLogic.Base
 		public static AppShop Shop { get; } = new AppShop();
 		public static AppUserSettings UserSettings { get; } = new AppUserSettings();
 		public static Application Current => Application.Current;
+		public static AppUserSessionData UserSessionData { get; } = new AppUserSessionData();
 
 		public AppConfig Config { get; set; }
 		public ResourceDictionary Resources { get; set; }
@@ -144,5 +145,10 @@ namespace Velrivel.AppLogic.Base
 		}
 
 		public string GetSelectedBranchIdStr() => GetSelectedBranchIdInt()?.ToString() ?? string.Empty;
+	}
+
+	public class AppUserSessionData
+	{
+		public List<MobileCMSServiceReference.GetLessonSchedulesResult.Schedule> ScheduleList { get; set; }
 	}
 }

@@ -67,6 +67,7 @@ namespace Velrivel.Views.Base
 
                 model.Navigation = Navigation;
                 Title = model.NavTitle;
+                BindingContext = model;
             }
             else if (section != null)
             {

@@ -76,6 +76,16 @@ namespace Velrivel.Views.Logic
             }
         }
 
+        public static async Task<bool> BioMetricCheck(AppSection section)
+        {
+            LoginLogic loginLogic = new LoginLogic(section);
+
+            if (loginLogic.IsLoggedIn(section))
+                return await loginLogic.TryBiometricsLogin();
+
+            return true;
+        }
+
         public static Page GetPage(AppSection section)
 		{
 

@@ -575,6 +575,21 @@ namespace Velrivel.Models
             if (handler != null)
                 handler(this, new PropertyChangedEventArgs(propertyName));
         }
+
+        /// <summary>
+        /// Sets the field and calls OnPropertyChanged for the property and the additional properties, when the value changed
+        /// </summary>
+        protected bool Set<T>(ref T field, T value, [CallerMemberName] string propertyName = null, params string[] additionalPropertyNames)
+        {
+            if (EqualityComparer<T>.Default.Equals(field, value))
+                return false;
+
+            field = value;
+            OnPropertyChanged(propertyName);
+            foreach (var name in additionalPropertyNames)
+                OnPropertyChanged(name);
+            return true;
+        }
         #endregion
 
 
@@ -926,6 +941,84 @@ namespace Velrivel.Models
             {
                 return "#" + ViewColorHelper.HexConverter(App.Settings.Color6);
             }
+        }
+
+        private bool _hasEditButton = false;
+        private bool _complete = false;
+        private bool _addNew = false;
+        private bool _canOpenMenu = true;
+
+        /// <summary>
+        /// Indicates wether the edit button is shown in the top bar
+        /// </summary>
+        public bool HasEditButton
+        {
+            get { return _hasEditButton; }
+            set { Set(ref _hasEditButton, value); }
+        }
+
+        /// <summary>
+        /// Indicates wether the complete button is shown in the top bar
+        /// </summary>
+        public bool Complete
+        {
+            get { return _complete; }
+            set { Set(ref _complete, value); }
+        }
+
+        /// <summary>
+        /// Indicates wether the add new button is shown in the top bar
+        /// </summary>
+        public bool AddNew
+        {
+            get { return _addNew; }
+            set { Set(ref _addNew, value); }
+        }
+
+        /// <summary>
+        /// Indicates wether the side menu can be opened from the page
+        /// </summary>
+        public bool CanOpenMenu
+        {
+            get { return _canOpenMenu; }
+            set { Set(ref _canOpenMenu, value); }
+        }
+
+        public Color PrimaryColor
+        {
+            get { return App.Settings.Color1; }
+        }
+
+        public Color AccentColor
+        {
+            get { return App.Settings.Color2; }
+        }
+
+        public bool HasInternetConnectivity
+        {
+            get { return Connectivity.Current.NetworkAccess == NetworkAccess.Internet; }
+        }
+
+        /// <summary>
+        /// Checks the result of a CMS call and shows the error to the user. Returns wether there was an error, with its message
+        /// </summary>
+        protected (bool, string) HandleResultError(AsyncCompletedEventArgs e)
+        {
+            string message = null;
+
+            if (Velrivel.AppLogic.WcfClient.HasError(e.Error) || Velrivel.AppLogic.WcfClient.HasNullResult(e))
+                message = Translation["generic_error"];
+            else if (e.GetType().GetProperty("Result")?.GetValue(e) is MobileCMSServiceReference.RequestResultBase result && result.IsError)
+                message = string.IsNullOrEmpty(result.ErrorMessage) ? Translation["generic_error"] : result.ErrorMessage;
+
+            if (message == null)
+                return (false, null);
+
+            Device.BeginInvokeOnMainThread(async () =>
+            {
+                await Application.Current.MainPage.DisplayAlert(string.Empty, message, Translation["generic_ok"]);
+            });
+            return (true, message);
         }
     }
 }

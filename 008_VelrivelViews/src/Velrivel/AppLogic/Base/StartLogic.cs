@@ -233,6 +233,11 @@ namespace Velrivel.AppLogic.Base
             return retPage;
         }
 
-        
+        public Page StartMainpage()
+        {
+            MenuConfiguration configuration = MenuFactory.Get(null);
+
+            return new BaseNavigationPage(configuration.FirstPage);
+        }
     }
 }
