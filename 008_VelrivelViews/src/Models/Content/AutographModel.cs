@@ -120,7 +120,7 @@ public class AutographModel : BaseModel
         byte[] bytes = new byte[savedFile.Length];
         savedFile.Read(bytes, 0, (int)savedFile.Length);
 
-        var element = new Element(Velrivel.AppLogic.Objects.ElementType.ImageUpload, "form_signature", "form_signature", "")
+        var element = new Velrivel.AppLogic.Objects.Element(Velrivel.AppLogic.Objects.ElementType.ImageUpload, "form_signature", "form_signature", "")
         {
             Data = bytes
         };

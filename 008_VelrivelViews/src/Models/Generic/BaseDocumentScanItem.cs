@@ -4,6 +4,7 @@ using System.IO;
 using Velrivel.Models;
 using PdfSharpCore.Drawing;
 using PdfSharpCore.Pdf;
+using PdfSharpCore;
 using Microsoft.Maui.Controls;
 
 namespace Velrivel.Views.Models.Generic

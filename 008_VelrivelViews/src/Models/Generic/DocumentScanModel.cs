@@ -195,19 +195,19 @@ namespace Velrivel.Views.Models.Generic
                 App.LocalData.SetInt("documentscan_tutorial_shown",amount);
             }
 
-            var mediaPicker = DependencyService.Get<IMediaPicker>();
+            var mediaPicker = DependencyService.Get<Velrivel.Views.Interfaces.IMediaPicker>();
             // Scans take a camera shot but go through AddDocumentScanItem, and so through the
             // processing page, rather than AddImage.
             mediaPicker.TakePicture(AddDocumentScanItem);
         }
         public void TakePicture()
         {
-            var mediaPicker = DependencyService.Get<IMediaPicker>();
+            var mediaPicker = DependencyService.Get<Velrivel.Views.Interfaces.IMediaPicker>();
             mediaPicker.TakePicture(AddImage);
         }
         public void AddPicture()
         {
-            var mediaPicker = DependencyService.Get<IMediaPicker>();
+            var mediaPicker = DependencyService.Get<Velrivel.Views.Interfaces.IMediaPicker>();
             mediaPicker.GetImageStreamAsync(AddImage);
         }
 
