@@ -419,6 +419,16 @@ namespace Velrivel.AppLogic.Base
 			get { return App.Logic.GetBoolValue("ProfileListEditEnabled"); }
 		}
 
+		public bool DisableGroupChats
+		{
+			get { return App.Logic.GetBoolValue("DisableGroupChats"); }
+		}
+
+		public bool HidePushReceivedPopup
+		{
+			get { return App.Logic.GetBoolValue("HidePushReceivedPopup"); }
+		}
+
 		/// <summary>
 		/// OpenID Connect sign-in of the app (authority, client id and secret)
 		/// </summary>

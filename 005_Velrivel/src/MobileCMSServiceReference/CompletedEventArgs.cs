@@ -2431,4 +2431,23 @@ namespace MobileCMSServiceReference {
             }
         }
     }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class GetQuestionsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public GetQuestionsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public GetQuestionsResult Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((GetQuestionsResult)(this.results[0]));
+            }
+        }
+    }
 }

@@ -787,5 +787,10 @@ namespace MobileCMSServiceReference {
         System.IAsyncResult BeginUploadBlobSecure(UploadBlobRequest request, System.AsyncCallback callback, object asyncState);
         
         UploadBlobSecureResult EndUploadBlobSecure(System.IAsyncResult result);
-    }
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://cms.appsuite.example/services/IMobileCMSService/GetQuestions", ReplyAction="http://cms.appsuite.example/services/IMobileCMSService/GetQuestionsResponse")]
+        System.IAsyncResult BeginGetQuestions(GetQuestionsRequest request, System.AsyncCallback callback, object asyncState);
+        
+        GetQuestionsResult EndGetQuestions(System.IAsyncResult result);
+}
 }

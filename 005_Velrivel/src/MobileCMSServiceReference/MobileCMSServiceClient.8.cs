@@ -3531,5 +3531,59 @@ namespace MobileCMSServiceReference {
             base.InvokeAsync(this.onBeginGetLocalizationDataDelegate, new object[] {
                     request}, this.onEndGetLocalizationDataDelegate, this.onGetLocalizationDataCompletedDelegate, userState);
         }
-    }
+            
+        private System.ServiceModel.ClientBase<IMobileCMSService>.BeginOperationDelegate onBeginGetQuestionsDelegate;
+        
+        private System.ServiceModel.ClientBase<IMobileCMSService>.EndOperationDelegate onEndGetQuestionsDelegate;
+        
+        private System.Threading.SendOrPostCallback onGetQuestionsCompletedDelegate;
+        
+        public event System.EventHandler<GetQuestionsCompletedEventArgs> GetQuestionsCompleted;
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult IMobileCMSService.BeginGetQuestions(GetQuestionsRequest request, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginGetQuestions(request, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        GetQuestionsResult IMobileCMSService.EndGetQuestions(System.IAsyncResult result) {
+            return base.Channel.EndGetQuestions(result);
+        }
+        
+        private System.IAsyncResult OnBeginGetQuestions(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            GetQuestionsRequest inValue = ((GetQuestionsRequest)(inValues[0]));
+            return ((IMobileCMSService)(this)).BeginGetQuestions(inValue, callback, asyncState);
+        }
+        
+        private object[] OnEndGetQuestions(System.IAsyncResult result) {
+            GetQuestionsResult retVal = ((IMobileCMSService)(this)).EndGetQuestions(result);
+            return new object[] {
+                    retVal};
+        }
+        
+        private void OnGetQuestionsCompleted(object state) {
+            if ((this.GetQuestionsCompleted != null)) {
+                System.ServiceModel.ClientBase<IMobileCMSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IMobileCMSService>.InvokeAsyncCompletedEventArgs)(state));
+                this.GetQuestionsCompleted(this, new GetQuestionsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void GetQuestionsAsync(GetQuestionsRequest request) {
+            this.GetQuestionsAsync(request, null);
+        }
+        
+        public void GetQuestionsAsync(GetQuestionsRequest request, object userState) {
+            if ((this.onBeginGetQuestionsDelegate == null)) {
+                this.onBeginGetQuestionsDelegate = new System.ServiceModel.ClientBase<IMobileCMSService>.BeginOperationDelegate(this.OnBeginGetQuestions);
+            }
+            if ((this.onEndGetQuestionsDelegate == null)) {
+                this.onEndGetQuestionsDelegate = new System.ServiceModel.ClientBase<IMobileCMSService>.EndOperationDelegate(this.OnEndGetQuestions);
+            }
+            if ((this.onGetQuestionsCompletedDelegate == null)) {
+                this.onGetQuestionsCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetQuestionsCompleted);
+            }
+            base.InvokeAsync(this.onBeginGetQuestionsDelegate, new object[] {
+                    request}, this.onEndGetQuestionsDelegate, this.onGetQuestionsCompletedDelegate, userState);
+        }
+}
 }

@@ -3095,4 +3095,22 @@ namespace MobileCMSServiceReference {
     [System.Runtime.Serialization.DataContractAttribute(Name="WebshopPaymentChargeRequest", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
     public class WebshopPaymentChargeRequest : AppRequest {
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetQuestionsRequest", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class GetQuestionsRequest : AppRequest {
+        
+        private int ContentIdField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int ContentId {
+            get {
+                return this.ContentIdField;
+            }
+            set {
+                this.ContentIdField = value;
+            }
+        }
+    }
 }

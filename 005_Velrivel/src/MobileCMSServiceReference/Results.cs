@@ -2183,4 +2183,22 @@ namespace MobileCMSServiceReference {
     [System.Runtime.Serialization.DataContractAttribute(Name="WebshopPaymentChargeResult", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
     public class WebshopPaymentChargeResult {
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetQuestionsResult", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class GetQuestionsResult {
+        
+        private Question[] QuestionsField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public Question[] Questions {
+            get {
+                return this.QuestionsField;
+            }
+            set {
+                this.QuestionsField = value;
+            }
+        }
+    }
 }

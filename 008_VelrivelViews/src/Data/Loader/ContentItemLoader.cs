@@ -218,5 +218,21 @@ namespace Velrivel.Views.Data.Loader
             }, App.BranchData.GetSelectedBranchIdInt(), contentIds);
             return tcs.Task;
         }
+
+        /// <summary>
+        /// The quiz questions of a content item
+        /// </summary>
+        public static Task<Question[]> GetQuestions(int contentId)
+        {
+            var tcs = new TaskCompletionSource<Question[]>();
+            var wcf = WcfClient.Get();
+            wcf.GetQuestionsCompleted += (s, e) =>
+            {
+                if (e.Error != null) tcs.TrySetException(e.Error);
+                else tcs.TrySetResult(e.Result.Questions ?? new Question[0]);
+            };
+            wcf.GetQuestionsAsync(new GetQuestionsRequest { AppId = App.I.Config.AppId, ContentId = contentId });
+            return tcs.Task;
+        }
     }
 }

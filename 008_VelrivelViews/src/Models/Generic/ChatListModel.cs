@@ -60,7 +60,7 @@ public class ChatListModel : BaseModel
         var overruleColorText = AppLogic.Base.App.Logic.GetValue(AppSettings.NavigationBackIconColorSetting);
         if (!string.IsNullOrEmpty(overruleColorText))
         {
-            overruleNavBarColor = ColorHelper.GetColorForString(overruleColorText);
+            overruleNavBarColor = Velrivel.Core.PCL.ColorHelper.GetColorForString(overruleColorText);
         }
 
         FilterImage = ImageLoader.GetSvgImage("argon", "Edit-1", overruleNavBarColor);

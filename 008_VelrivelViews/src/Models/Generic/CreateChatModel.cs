@@ -66,6 +66,8 @@ namespace Velrivel.Views.Models.Generic
         public override Command NextCommand => new Command(obj => _ = NextProcessAsyc());
 
         public LocalChatParticipant SelectedItem { get => _selectedItem; set { _selectedItem = value; OnPropertyChanged(nameof(SelectedItem)); } }
+        private bool _next;
+        public bool Next { get => _next; set => Set(ref _next, value); }
         private bool ChatInMaking { get; set; }
         /// <summary>
         /// Set once the contact request has been sent, so a later appearance of the page does not

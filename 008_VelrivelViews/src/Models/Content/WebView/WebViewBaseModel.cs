@@ -14,5 +14,27 @@ namespace Velrivel.Views.Models.Content.WebView
 
         public HtmlWebViewSource HtmlSource { get; set; }
         public UrlWebViewSource UrlSource { get; set; }
+
+        private Command navigateForwardCommand;
+        private Command navigateBackCommand;
+
+        public Command NavigateForwardCommand
+        {
+            get { return navigateForwardCommand; }
+            set
+            {
+                navigateForwardCommand = value;
+                OnPropertyChanged("NavigateForwardCommand");
+            }
+        }
+        public Command NavigateBackCommand
+        {
+            get { return navigateBackCommand; }
+            set
+            {
+                navigateBackCommand = value;
+                OnPropertyChanged("NavigateBackCommand");
+            }
+        }
     }
 }

@@ -34,28 +34,6 @@ namespace Velrivel.Views.Models.Content.WebView
         }
 
         #region NavigationCommands
-        private Command navigateForwardCommand;
-        private Command navigateBackCommand;
-
-        public Command NavigateForwardCommand
-        {
-            get { return navigateForwardCommand; }
-            set
-            {
-                navigateForwardCommand = value;
-                OnPropertyChanged("NavigateForwardCommand");
-            }
-        }
-        public Command NavigateBackCommand
-        {
-            get { return navigateBackCommand; }
-            set
-            {
-                navigateBackCommand = value;
-                OnPropertyChanged("NavigateBackCommand");
-            }
-        }
-
         private bool backEnabled;
         public bool BackEnabled
         {
