@@ -12,6 +12,7 @@ using System.Net.Http.Headers;
 using System.Threading.Tasks;
 using Velrivel.AppLogic.Base;
 using Velrivel.Views.Interfaces;
+using IDeviceInfo = Velrivel.Views.Interfaces.IDeviceInfo;
 using Microsoft.Extensions.Http;
 using ParentCom.Rest.Client;
 using Polly;
@@ -20,8 +21,6 @@ using Microsoft.Maui.Controls;
 
 namespace Velrivel.App
 {
-	using App = Velrivel.AppLogic.Base.App;
-
 	internal class ParentComRestClient : HttpClientHandler
 	{
 		private string _accessToken;
@@ -52,7 +51,7 @@ namespace Velrivel.App
 				InnerHandler = parentComHttpClientHandler
 			};
 
-			string baseUrl = App.Settings.IsTestApp ? "https://api-test.example" : "https://api-prod.example";
+			string baseUrl = AppLogic.Base.App.Settings.IsTestApp ? "https://api-test.example" : "https://api-prod.example";
 			httpClient = new HttpClient(retryHandler)
 			{
 				BaseAddress = new Uri(baseUrl)
@@ -63,7 +62,7 @@ namespace Velrivel.App
 
 		private async Task UpdateAccessToken(ParentComClient client)
 		{
-			int appId = App.I.Config.AppId;
+			int appId = AppLogic.Base.App.I.Config.AppId;
 			string appIdentifier = AppInfo.PackageName;
 			string deviceId = DependencyService.Get<IDeviceInfo>().DeviceId;
 			string appVersion = AppInfo.VersionString;

@@ -1,9 +1,7 @@
 using Android.Content;
 using Android.Graphics.Drawables;
 using Velrivel.CMSApi;
-using Velrivel.Core.PCL.Helpers;
 using Velrivel.Forms;
-using Velrivel.Forms.Resources;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Compatibility.Platform.Android;
 using Color = Microsoft.Maui.Graphics.Color;

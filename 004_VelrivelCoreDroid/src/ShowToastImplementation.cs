@@ -1,6 +1,7 @@
 using Android.Widget;
 using Velrivel.Core.Droid;
 using Velrivel.Core.PCL;
+[assembly: Microsoft.Maui.Controls.Dependency(typeof(Velrivel.Core.Droid.ShowToastImplementation))]
 namespace Velrivel.Core.Droid
 {
     using Android.App;

@@ -5,6 +5,7 @@ using System;
 using Android.App;
 using Android.Content;
 
+[assembly: Microsoft.Maui.Controls.Dependency(typeof(Velrivel.Core.Droid.StaticImagesImplementation))]
 namespace Velrivel.Core.Droid
 {
 	public class StaticImagesImplementation : IStaticImages
@@ -90,7 +91,7 @@ namespace Velrivel.Core.Droid
 		public Stream GetColoredPixel(Microsoft.Maui.Graphics.Color color)
 		{
 			var pixel = Bitmap.CreateBitmap(100, 100, Bitmap.Config.Argb8888);
-			new Canvas(pixel).DrawColor(Android.Graphics.Color.Argb((int)(color.A * 255), (int)(color.R * 255), (int)(color.G * 255), (int)(color.B * 255)));
+			new Canvas(pixel).DrawColor(Android.Graphics.Color.Argb((int)(color.Alpha * 255), (int)(color.Red * 255), (int)(color.Green * 255), (int)(color.Blue * 255)));
 
 			var nm = new MemoryStream();
 

@@ -420,7 +420,7 @@ namespace Velrivel.Views
             var baCoMenuFont = App.Logic.GetValue(Settings.MenuFontStyleSetting);
             
 
-            if (baCoMenuFont.Equals("0") || string.IsNullOrEmpty(baCoMenuFont))
+            if (string.IsNullOrEmpty(baCoMenuFont) || baCoMenuFont.Equals("0"))
                 return string.Empty;
             else
             {

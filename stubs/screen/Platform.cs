@@ -61,7 +61,33 @@ namespace Velrivel.Screen
                 (_, _) => (page, a) => Dialog.Show(new Dialog(a.Title, null, null, (a.Buttons ?? Enumerable.Empty<string>()).Append(a.Destruction).Append(a.Cancel).ToArray()) { Kind = "choose", BackAnswer = a.Cancel }, d => d.Choice));
             services.AddKeyedSingleton<Func<Page, PromptArguments, Task<string>>>("Microsoft.Maui.Controls.DisplayPrompt",
                 (_, _) => (page, a) => Dialog.Show(new Dialog(a.Title, a.Message, a.Placeholder ?? "", a.Accept, a.Cancel) { Kind = "prompt", Text = a.InitialValue }, d => d.Choice == a.Accept ? d.Text ?? "" : null));
+            services.AddSingleton<Microsoft.Maui.Animations.IAnimationManager, Animations>();
             return new MauiContext(services.BuildServiceProvider());
+        }
+    }
+
+    // Animations run on frames of the UI thread (60 a second), as on the phone.
+    internal sealed class Animations : Microsoft.Maui.Animations.AnimationManager
+    {
+        public Animations() : base(new Frames()) { }
+
+        sealed class Frames : Microsoft.Maui.Animations.Ticker
+        {
+            IDispatcherTimer _timer;
+            public override bool IsRunning => _timer?.IsRunning == true;
+
+            public override void Start()
+            {
+                if (_timer == null)
+                {
+                    _timer = Dispatcher.GetForCurrentThread().CreateTimer();
+                    _timer.Interval = TimeSpan.FromMilliseconds(1000.0 / MaxFps);
+                    _timer.Tick += (_, _) => Fire?.Invoke();
+                }
+                _timer.Start();
+            }
+
+            public override void Stop() => _timer?.Stop();
         }
     }
 

@@ -430,6 +430,14 @@ namespace Velrivel.AppLogic.Base
 		}
 
 		/// <summary>
+		/// A test app loaded by scanning its code carries its TestAppId setting
+		/// </summary>
+		public bool IsTestApp
+		{
+			get { return !string.IsNullOrEmpty(App.Logic.GetValue("TestAppId", null)); }
+		}
+
+		/// <summary>
 		/// OpenID Connect sign-in of the app (authority, client id and secret)
 		/// </summary>
 		public static string OpenIDUrl => App.Logic.GetValue("OpenIDUrl");

@@ -38,5 +38,10 @@ namespace Velrivel.CMSApi
         {
             return AppConfig.AppSettings?.FirstOrDefault(s => s.Key == settingName)?.Value;
         }
+
+        public Android.Graphics.Color? GetValue_Color(string settingName)
+        {
+            return Helper.GetColorForString(GetValue(settingName));
+        }
     }
 }

@@ -132,5 +132,7 @@ namespace Android.App
         public string Title { get; set; }
         public void Show() => IsShowing = true;
         public void Hide() => IsShowing = false;
+        public void SetDisplayHomeAsUpEnabled(bool showHomeAsUp) { }
+        public void SetHomeButtonEnabled(bool enabled) { }
     }
 }

@@ -44,6 +44,7 @@ namespace Java.IO
         public string Path => AbsolutePath;
         public string Name => System.IO.Path.GetFileName(AbsolutePath);
         public File ParentFile => new File(System.IO.Path.GetDirectoryName(AbsolutePath));
+        public File AbsoluteFile => new File(AbsolutePath);
         public bool IsDirectory => Directory.Exists(AbsolutePath);
 
         public bool Exists() => System.IO.File.Exists(AbsolutePath) || Directory.Exists(AbsolutePath);

@@ -5,6 +5,7 @@ using Velrivel.Views.Interfaces;
 using System;
 using System.IO;
 using System.Threading.Tasks;
+using IFilePicker = Velrivel.Views.Interfaces.IFilePicker;
 
 namespace Velrivel.Droid.Implementations
 {

@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using Velrivel.Forms.Interfaces;
 
+[assembly: Microsoft.Maui.Controls.Dependency(typeof(Velrivel.Droid.Implementations.IMediaServiceImpl))]
 namespace Velrivel.Droid.Implementations
 {
     public class IMediaServiceImpl : IMediaService

@@ -2,6 +2,7 @@ using Velrivel.Droid.Helpers;
 using Velrivel.Views.Interfaces;
 using System;
 
+[assembly: Microsoft.Maui.Controls.Dependency(typeof(Velrivel.Droid.Implementations.IRequestPermissionImpl))]
 namespace Velrivel.Droid.Implementations
 {
     /// <inheritdoc cref="IRequestPermission"/>

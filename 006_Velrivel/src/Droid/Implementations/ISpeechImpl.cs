@@ -4,7 +4,9 @@ using Velrivel.Views.Interfaces;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
+using TextToSpeech = Android.Speech.Tts.TextToSpeech;
 
+[assembly: Microsoft.Maui.Controls.Dependency(typeof(Velrivel.Droid.Implementations.ISpeechImpl))]
 namespace Velrivel.Droid.Implementations
 {
 

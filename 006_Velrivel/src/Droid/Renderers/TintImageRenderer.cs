@@ -36,7 +36,7 @@ namespace Velrivel.Droid.Renderers
                 return;
             }
 
-            if (((TintImage)this.Element).TintColor.Equals(Microsoft.Maui.Graphics.Color.Transparent))
+            if (((TintImage)this.Element).TintColor.Equals(Microsoft.Maui.Graphics.Colors.Transparent))
             {
                 if (Control.ColorFilter != null)
                 {

@@ -165,7 +165,7 @@ namespace Velrivel.Views.Data.Loader
         }
 
         #region Startupnotification
-        public static void GetStartupNotification(AppSection section)
+        public static void GetStartupNotification(AppSection section = null)
         {
 
             MobileCMSServiceClient client = WcfClient.Get();

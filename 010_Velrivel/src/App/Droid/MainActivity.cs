@@ -152,7 +152,7 @@ namespace Velrivel.App.Droid
         {
             base.OnStart();
 
-            Velrivel.App.Droid.PushControls.PushHelper.RegisterForPush(this);
+            RegisterForPush();
 
 
             UpdateStatusBarColor();

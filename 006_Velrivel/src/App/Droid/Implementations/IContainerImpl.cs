@@ -26,8 +26,10 @@ using Android.Webkit;
 using Android.Content;
 
 using Microsoft.Maui.Controls;
+using IContainer = Velrivel.Views.Interfaces.IContainer;
 
 
+[assembly: Microsoft.Maui.Controls.Dependency(typeof(Velrivel.App.Droid.Implementations.IContainerImpl))]
 namespace Velrivel.App.Droid.Implementations
 {
     public class IContainerImpl : IContainer

@@ -14,12 +14,8 @@ using Velrivel.AppLogic.Base;
 using Velrivel.Droid;
 using Velrivel.Droid.Helpers;
 using Velrivel.Droid.Implementations.CustomActivities;
-using Velrivel.Core.Helpers;
-using Velrivel.Views.Helper.CustomViews;
-using Velrivel.Views.Helper.CustomViews.BottomPopupViewHelpers;
 using Velrivel.Views.Helper.Enums;
 using Velrivel.Views.Interfaces;
-using Velrivel.Views.Views.BottomPopupView;
 using Java.Lang;
 using Java.Security;
 using System;
@@ -32,8 +28,17 @@ using Microsoft.Maui.Controls.Compatibility.Platform.Android;
 using static Android.Content.Res.Resources;
 using KeyguardManager = Android.App.KeyguardManager;
 using Application = Android.App.Application;
+using BiometricResult = Velrivel.Views.Interfaces.BiometricResult;
+using IDeviceInfo = Velrivel.Views.Interfaces.IDeviceInfo;
+using IMediaPicker = Velrivel.Views.Interfaces.IMediaPicker;
+using Paint = Android.Graphics.Paint;
+using Settings = Android.Provider.Settings;
 
 [assembly: Dependency(typeof(Velrivel.App.Droid.Implementations.IDeviceImpl))]
+[assembly: Dependency(typeof(Velrivel.App.Droid.Implementations.IDeviceInfoImpl))]
+[assembly: Dependency(typeof(Velrivel.App.Droid.Implementations.IGraphicsImpl))]
+[assembly: Dependency(typeof(Velrivel.App.Droid.Implementations.IMediaPickerImpl))]
+[assembly: Dependency(typeof(Velrivel.App.Droid.Implementations.OpenOtherAppImplementation))]
 namespace Velrivel.App.Droid.Implementations
 {
 	public class IDeviceImpl : IDevice
@@ -65,7 +70,7 @@ namespace Velrivel.App.Droid.Implementations
 			builder.SetDescription(message);
 			builder.SetNegativeButton("Annuleren", Application.Context.MainExecutor, new dialogListener(() =>
 			{
-				tcs.SetResult(BiometricResult.Cancelled);
+				tcs.SetResult(BiometricResult.Failed);
 			}));
 
 			var biometricPrompt = builder.Build();
@@ -73,16 +78,18 @@ namespace Velrivel.App.Droid.Implementations
 			biometricPrompt.Authenticate(new Android.OS.CancellationSignal(), Application.Context.MainExecutor,
 				new BiometricCallback(() =>
 				{
-					tcs.SetResult(BiometricResult.Success);
+					tcs.SetResult(BiometricResult.Successful);
 				}, () =>
 				{
-					tcs.SetResult(BiometricResult.Cancelled);
+					tcs.SetResult(BiometricResult.Failed);
 				}, () => KeyguardUnlock("Offline gegevens inzien", message).ContinueWith((t) =>
 				{
-					tcs.SetResult(t.Result ? BiometricResult.Success : BiometricResult.Cancelled);
+					tcs.SetResult(t.Result ? BiometricResult.Successful : BiometricResult.Failed);
 				})));
             return tcs.Task;
 		}
+
+		Task<BiometricResult> IDevice.AuthenticateBiometrics() => AuthenticateBiometrics();
         public Task<bool> KeyguardUnlock(string title, string description)
 		{
 			TaskCompletionSource<bool> t = new TaskCompletionSource<bool>();
@@ -299,7 +306,7 @@ namespace Velrivel.App.Droid.Implementations
         }
         public byte[] RotateImage(byte[] image, int angle = 90, bool rotationNeeded = false)
         {
-            string deviceManufacturer = Microsoft.Maui.ApplicationModel.DeviceInfo.Manufacturer.ToLower();
+            string deviceManufacturer = Build.Manufacturer.ToLower();
             Bitmap srcBmp = BitmapFactory.DecodeByteArray(image, 0, image.Length);
             srcBmp = Rotate(angle, srcBmp);
             MemoryStream ms = new MemoryStream();
@@ -346,6 +353,9 @@ namespace Velrivel.App.Droid.Implementations
             }
 
         }
+        void IMediaPicker.GetImageStreamAsync(Action<System.IO.Stream> callback) => GetImageStreamAsync(callback);
+        void IMediaPicker.TakePicture(Action<System.IO.Stream> callback) => TakePicture(callback);
+        byte[] IMediaPicker.RotateImage(byte[] image) => RotateImage(image);
         public Task<System.IO.Stream> SelectPictureAsync(bool multiple = false)
         {
             TaskCompletionSource<System.IO.Stream> t = new TaskCompletionSource<System.IO.Stream>();

@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.IO;
 using System.Threading.Tasks;
-using Velrivel.AppLogic.Media;
 using Velrivel.Droid.Implementations.CustomActivities;
 using Velrivel.Views;
 using Microsoft.Maui.Controls;
@@ -17,6 +16,7 @@ using Android.OS;
 using Android.Database;
 using Android.Provider;
 using Android.Runtime;
+using IFilePicker = Velrivel.Views.Interfaces.IFilePicker;
 
 
 
@@ -24,13 +24,13 @@ namespace Velrivel.App.Droid.Implementations
 {
     public class IFilePickerImpl : IFilePicker
     {
-        public async Task<(bool success, Stream stream, string fileName)> SelectChatFile(string filter = "*/*")
+        public async Task<(bool success, Stream stream, string filename)> SelectChatFile(string filter = "*/*")
         {
             return await this.SelectFile(filter);
 
         }
 
-        public Task<(bool success, Stream stream, string fileName)> SelectFile(string filter = null)
+        public Task<(bool success, Stream stream, string filename)> SelectFile(string filter = null)
         {
 
 

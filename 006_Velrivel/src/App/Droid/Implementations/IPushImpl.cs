@@ -6,6 +6,7 @@ using Velrivel.Droid.Implementations.CustomActivities;
 using Velrivel.Views.Interfaces;
 using Microsoft.Maui.ApplicationModel;
 
+[assembly: Microsoft.Maui.Controls.Dependency(typeof(Velrivel.App.Droid.Implementations.IPushImpl))]
 namespace Velrivel.App.Droid.Implementations
 {
     class IPushImpl : IPush

@@ -7,15 +7,16 @@ using Android.Views;
 using AndroidX.Core.Content;
 using AndroidX.Core.Content.Resources;
 using AndroidX.DocumentFile.Provider;
-using Velrivel.AppLogic.Media;
 using Velrivel.Droid.Implementations.CustomActivities;
 using Velrivel.Views;
 using Java.IO;
 using Java.Nio;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.ApplicationModel;
+using IShare = Velrivel.Views.IShare;
 
 
+[assembly: Microsoft.Maui.Controls.Dependency(typeof(Velrivel.App.Droid.Implementations.IShareImpl))]
 namespace Velrivel.App.Droid.Implementations
 {
 	public class IShareImpl : IShare

@@ -11,7 +11,11 @@ using Velrivel.AppLogic.Base;
 using Velrivel.Views.Models.Content;
 using Velrivel.Views;
 using Velrivel.Models;
+using Element = Velrivel.AppLogic.Objects.Element;
+using Color = Android.Graphics.Color;
+using Button = Android.Widget.Button;
 
+[assembly: Microsoft.Maui.Controls.Dependency(typeof(Velrivel.App.Droid.Implementations.ISignatureImpl))]
 namespace Velrivel.App.Droid.Implementations
 {
     public class ISignatureImpl : ISignature

@@ -3,6 +3,7 @@ using Android.Media;
 using Velrivel.Views.Interfaces;
 using Java.Net;
 
+[assembly: Microsoft.Maui.Controls.Dependency(typeof(Velrivel.App.Droid.Implementations.ISoundPlayerImpl))]
 namespace Velrivel.App.Droid.Implementations
 {
     public class ISoundPlayerImpl : ISoundPlayer

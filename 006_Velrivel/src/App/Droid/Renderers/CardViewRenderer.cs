@@ -10,6 +10,7 @@ using Microsoft.Maui.Controls.Compatibility.Platform.Android;
 using Microsoft.Maui.Controls.Compatibility.Platform.Android.AppCompat;
 using AView = Android.Views.View;
 using CardView = Velrivel.Views.Controls.CardView;
+using Paint = Android.Graphics.Paint;
 
 [assembly: ExportRenderer(typeof(CardView), typeof(CardViewRenderer))]
 namespace Velrivel.App.Droid.Renderers

@@ -22,6 +22,8 @@ using System.Diagnostics;
 using System.IO;
 using System.Threading;
 using Microsoft.Maui.Controls;
+using Activity = Android.App.Activity;
+using Stream = System.IO.Stream;
 
 namespace Velrivel.Droid.Implementations.CustomActivities
 {

@@ -13,6 +13,8 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Threading.Tasks;
+using Activity = Android.App.Activity;
+using View = Android.Views.View;
 
 namespace Velrivel.Droid.Implementations.CustomActivities
 {

@@ -1,6 +1,5 @@
 using System.IO;
 using Android.Graphics;
-using Velrivel.App.Base;
 using Velrivel.AppLogic.Base;
 using Velrivel.Views.Interfaces;
 using Microsoft.Maui.Controls;

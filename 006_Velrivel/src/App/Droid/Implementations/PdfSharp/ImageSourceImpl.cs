@@ -5,6 +5,7 @@ using System.Threading;
 using Android.Graphics;
 using MigraDocCore.DocumentObjectModel.MigraDoc.DocumentObjectModel.Shapes;
 using PdfSharp.Xamarin.Forms;
+using ImageSource = MigraDocCore.DocumentObjectModel.MigraDoc.DocumentObjectModel.Shapes.ImageSource;
 
 namespace Velrivel.App.Droid.Implementations.PdfSharp
 {
@@ -60,7 +61,13 @@ namespace Velrivel.App.Droid.Implementations.PdfSharp
                 }
             }
 
-            public void SaveAsJpeg(MemoryStream ms, CancellationToken ct)
+            // The images are written as JPEG only, so none of them reports transparency and the
+            // PDF writer never asks for the bitmap form.
+            public bool Transparent => false;
+
+            public void SaveAsPdfBitmap(MemoryStream ms) => SaveAsJpeg(ms);
+
+            public void SaveAsJpeg(MemoryStream ms)
             {
                 using (var stream = _streamSource())
                 {
