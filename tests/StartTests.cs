@@ -2,7 +2,12 @@ using System;
 using System.IO;
 using System.Linq;
 using Velrivel.AndroidStandIn;
+using Velrivel.AppLogic.Base;
 using Velrivel.Core.PCL;
+using Velrivel.Screen;
+using Velrivel.Views;
+using Velrivel.Views.Base;
+using Velrivel.Views.Pages.Splash;
 
 namespace VelrivelTests
 {
@@ -17,7 +22,7 @@ namespace VelrivelTests
         [Fact]
         public void BundledConfigLoadsThroughThePlatformAppConfig()
         {
-            var config = new ConfigLoader().LoadAppConfig();
+            var config = new Velrivel.Core.PCL.ConfigLoader().LoadAppConfig();
 
             Assert.Equal("Velrivel Demo", config.AppName);
             Assert.Equal(new[] { "Nieuws", "Website", "Meer" }, config.AppSections.Select(s => s.Name));
@@ -35,6 +40,58 @@ namespace VelrivelTests
             Assert.Equal("abc", UserData.GetStringWithoutPrefix("deviceId", ""));
             string prefs = File.ReadAllText(Path.Combine(AndroidHost.DataDirectory, "shared_prefs", "UserData.xml"));
             Assert.Contains("1001_onboarding_done", prefs);
+        }
+    
+        [Fact]
+        public void FirstStartShowsTheSplashThenTheOnboardingStepsAndEndsOnTheMenu()
+        {
+            Phone.Start();
+            Assert.IsType<SplashScreen>(Screen.Current);
+
+            Phone.WaitFor<OnBoardingBasePage>();
+            for (int step = 0; step < 5 && Screen.Current is OnBoardingBasePage; step++)
+            {
+                Screen.Tap("Volgende");
+                Screen.WaitIdle(TimeSpan.FromSeconds(2));
+            }
+
+            Phone.WaitFor<BaseMenuPage>();
+            string menu = Screen.Render();
+            Assert.All(new[] { "Nieuws", "Website", "Meer" }, name => Assert.Contains(name, menu));
+            Assert.Equal(1, UserData.GetInt("onboarding_done", 0));
+        }
+
+        [Fact]
+        public void NextStartGoesStraightToTheMenuOnceOnboardingIsDone()
+        {
+            UserData.PutInt("onboarding_done", 1);
+
+            Phone.Start(AndroidHost.DataDirectory);
+
+            Assert.IsType<SplashScreen>(Screen.Current);
+            Phone.WaitFor<BaseMenuPage>();
+        }
+
+        [Fact]
+        public void ResumeRunsTheStartTasksAgain()
+        {
+            UserData.PutInt("onboarding_done", 1);
+            var activity = Phone.Start(AndroidHost.DataDirectory);
+            Phone.WaitFor<BaseMenuPage>();
+            Assert.True(Screen.WaitFor(() => App.LocalData.GetIntWithoutPrefix("num_ratings", 0) > 0, TimeSpan.FromSeconds(10)));
+            int starts = App.LocalData.GetIntWithoutPrefix("num_ratings", 0);
+
+            Screen.Invoke(() =>
+            {
+                activity.PerformPause();
+                activity.PerformStop();
+                activity.PerformRestart();
+                activity.PerformResume();
+            });
+
+            Assert.True(Screen.WaitFor(() => App.LocalData.GetIntWithoutPrefix("num_ratings", 0) == starts + 1, TimeSpan.FromSeconds(10)));
+            Assert.IsAssignableFrom<BaseMenuPage>(Screen.Current);
+            Assert.Empty(Screen.Errors);
         }
     }
 }

@@ -1,0 +1,59 @@
+using System;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using Velrivel.AndroidStandIn;
+using Velrivel.App.Droid;
+using Velrivel.Screen;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace VelrivelTests
+{
+    /// <summary>
+    /// The phone as host/ starts it: the screen, the CMS replacement on a free loopback port, and
+    /// MainActivity launched as Android's launcher does, on a fresh data folder.
+    /// </summary>
+    public static class Phone
+    {
+        static readonly TimeSpan Timeout = TimeSpan.FromSeconds(30);
+
+        static Phone()
+        {
+            Screen.Start();
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            string data = NewFolder();
+            string stored = AppContext.BaseDirectory;
+            while (!Directory.Exists(Path.Combine(stored, "stubs", "cms", "data")))
+                stored = Path.GetDirectoryName(stored.TrimEnd('/'));
+            stored = Path.Combine(stored, "stubs", "cms", "data");
+            foreach (string file in Directory.GetFiles(stored, "*", SearchOption.AllDirectories))
+            {
+                string target = Path.Combine(data, Path.GetRelativePath(stored, file));
+                Directory.CreateDirectory(Path.GetDirectoryName(target));
+                File.Copy(file, target);
+            }
+            string url = "http://127.0.0.1:" + port;
+            Velrivel.Cms.CmsServer.Start(url, data);
+            Environment.SetEnvironmentVariable("VELRIVEL_CMS_URL", url + Velrivel.Cms.CmsServer.Path);
+        }
+
+        public static string NewFolder() => Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "velrivel-tests-" + Guid.NewGuid().ToString("N"))).FullName;
+
+        public static MainActivity Start(string dataDirectory = null)
+        {
+            AndroidHost.DataDirectory = dataDirectory ?? NewFolder();
+            return Screen.Invoke(() => ActivityHost.Launch<MainActivity>());
+        }
+
+        public static T WaitFor<T>() where T : Page
+        {
+            Assert.True(Screen.WaitFor(() => Screen.Current is T, Timeout), "shown instead: " + Screen.Render());
+            Screen.WaitIdle(TimeSpan.FromSeconds(2));
+            return (T)Screen.Current;
+        }
+    }
+}
