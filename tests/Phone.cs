@@ -33,6 +33,9 @@ namespace VelrivelTests
             foreach (string file in Directory.GetFiles(stored, "*", SearchOption.AllDirectories))
             {
                 string target = Path.Combine(data, Path.GetRelativePath(stored, file));
+                // The start tests run on the app without its poll and startup notification.
+                if (target.Contains("/polls/") || target.Contains("/notifications/"))
+                    continue;
                 Directory.CreateDirectory(Path.GetDirectoryName(target));
                 File.Copy(file, target);
             }
@@ -53,7 +56,7 @@ namespace VelrivelTests
         {
             Assert.True(Screen.WaitFor(() => Screen.Current is T, Timeout), "shown instead: " + Screen.Render());
             Screen.WaitIdle(TimeSpan.FromSeconds(2));
-            return (T)Screen.Current;
+            return Screen.Current as T;
         }
     }
 }

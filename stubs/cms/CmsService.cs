@@ -1,5 +1,12 @@
 // The operations the CMS replacement answers, one method per operation of IMobileCMSService.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using MobileCMS_DTO.GenericObjects;
+using MobileCMS_DTO.Objects;
 using MobileCMSServiceReference;
+using Velrivel.Core.PCL.Serializer;
+using ContentObject = MobileCMS_DTO.ContentObject;
 
 namespace Velrivel.Cms
 {
@@ -17,10 +24,142 @@ namespace Velrivel.Cms
             return new GetAppConfigResult { Config = _data.LoadApp(request.AppId) };
         }
 
+        public GetAppConfigResult GetAppConfigByAppSecret(GetAppConfigByAppSecretRequest request)
+        {
+            return new GetAppConfigResult { Config = _data.LoadAppBySecret(request.AppSecret) };
+        }
+
+        public GetAppSectionsResult GetAppSections(GetAppSectionsRequest request)
+        {
+            AppConfig app = _data.LoadApp(request.AppId) ?? throw new ArgumentException("Unknown app " + request.AppId);
+            return new GetAppSectionsResult { SerializedAppSections = new ObjectSerializer().SerializeObject(app.AppSections ?? new List<AppSection>()) };
+        }
+
+        public GetContentItemsResult GetContentItems(GetContentItemsRequest request)
+        {
+            var filter = request.CategoryFilter;
+            var login = (request as GetContentItemsRequestEx)?.LoginId;
+            return new GetContentItemsResult { ContentItems = Contents(request.AppId, request.BranchId, request.SectionId, c =>
+                (request.ContentIds == null || request.ContentIds.Length == 0 || request.ContentIds.Contains(c.ContentId))
+                && (request.ContentType == null || request.ContentType.ToString() == c.ContentType.ToString())
+                && (filter?.Categories == null || c.ContribConnections.Any(x => filter.Categories.Contains(x.ContribId.ToString()) && (filter.ContentType == 0 || (int)x.ContentType == filter.ContentType)))
+                && (request.Dates == null || (c.PublishDate >= (request.Dates.StartDate ?? DateTime.MinValue) && c.PublishDate <= (request.Dates.EndDate ?? DateTime.MaxValue)))
+                && (login == null || c.ContribConnections.All(x => x.ContentType != MobileCMS_DTO.ContentType.Personal || x.ContribId == login))) };
+        }
+
+        public GetContentItemsResult GetContentItemsEx(GetContentItemsRequestEx request)
+        {
+            return GetContentItems(request);
+        }
+
+        public GetContentItemsFeedResult GetContentItemsFeed(GetContentItemsFeedRequest request)
+        {
+            return new GetContentItemsFeedResult { ContentItems = Contents(request.AppId, request.BranchId, request.SectionId, c => true) };
+        }
+
+        /// <summary>The published items of a section (all sections when none is given), newest first; items tied to branches only for those branches.</summary>
+        Content[] Contents(int appId, int? branchId, string sectionId, Func<ContentObject, bool> match)
+        {
+            DateTime now = DateTime.UtcNow;
+            return _data.Load<ContentObject>("content", appId)
+                .Where(c => string.IsNullOrEmpty(sectionId) || c.SectionId == sectionId)
+                .Where(c => c.PublishDate <= now && (c.WithdrawalDate == null || c.WithdrawalDate > now))
+                .Where(c => branchId == null || !c.ContribConnections.Any(x => x.ContentType == MobileCMS_DTO.ContentType.Branches) || c.ContribConnections.Any(x => x.ContentType == MobileCMS_DTO.ContentType.Branches && x.ContribId == branchId))
+                .Where(match)
+                .OrderByDescending(c => c.PublishDate)
+                .Select(c => new Content { Id = c.ContentId, AppId = appId, SectionId = c.SectionId, ContentType = (int)c.ContentType, ContentStatus = (int)c.ContentStatus, AddDate = c.PublishDate, PublishDate = c.PublishDate, ContentObject = new ObjectSerializer().SerializeObject(c) })
+                .ToArray();
+        }
+
+        public GetContribContentItemsResult GetContribContentItems(GetContribContentItemsRequest request)
+        {
+            return new GetContribContentItemsResult { Content = _data.Load<ContribItem>("contrib", request.AppId)
+                .Where(c => request.ContentType == null || c.ContentType.ToString() == request.ContentType.ToString())
+                .Where(c => string.IsNullOrEmpty(c.SectionId) || c.SectionId == request.SectionId || c.SectionId == request.ContextSectionId)
+                .Select(c => new ContribContent { Id = c.Id, Type = c.Type, Object = new ObjectSerializer().SerializeObject(c.Object) })
+                .ToArray() };
+        }
+
+        public QueryNotificationsResult QueryNotifications(QueryNotificationsRequest request)
+        {
+            return new QueryNotificationsResult { Notifications = Notifications(request.AppId)
+                .Where(n => (n.SectionId ?? "") == (request.SectionId ?? ""))
+                .Select(n => new NotificationItem { Id = n.Id, Date = n.Date, DisplayCount = n.DisplayCount, DisplayType = n.DisplayType, Message = n.Message, SectionId = n.SectionId })
+                .ToArray() };
+        }
+
+        public GetNotificationSummaryResult GetNotificationSummary(GetNotificationSummaryRequest request)
+        {
+            return new GetNotificationSummaryResult { Notifications = Notifications(request.AppId)
+                .Select(n => new Notification { Id = n.Id, Date = n.Date, DisplayCount = n.DisplayCount, Message = n.Message, SectionId = n.SectionId, Type = n.Type, InterestCategory = n.InterestCategory })
+                .ToArray() };
+        }
+
+        IEnumerable<NotificationRecord> Notifications(int appId)
+        {
+            return _data.Load<NotificationRecord>("notifications", appId).Where(n => n.Date <= DateTime.UtcNow).OrderByDescending(n => n.Date);
+        }
+
+        /// <summary>The first poll of the app that this device has not answered.</summary>
+        public GetPollsResult GetPolls(GetPollsRequest request)
+        {
+            var answered = _data.ReceivedOf<SubmitPollRequest>().Where(a => a.AppId == request.AppId && a.DeviceId == request.DeviceId).Select(a => a.PollId).ToList();
+            return new GetPollsResult { PollItem = _data.Load<Poll>("polls", request.AppId).FirstOrDefault(p => !answered.Contains(p.Id)) };
+        }
+
+        public SubmitPollResult SubmitPoll(SubmitPollRequest request)
+        {
+            _data.Keep("SubmitPoll", request);
+            return new SubmitPollResult();
+        }
+
+        /// <summary>The settings this push token sent last, else the stored ones of the token or of every token.</summary>
+        public GetUserSettingsResult GetUserSettings(GetUserSettingsRequest request)
+        {
+            string sent = _data.ReceivedOf<SetUserSettingsRequest>().LastOrDefault(s => s.AppId == request.AppId && s.PushToken == request.PushToken)?.UserSettings;
+            if (sent != null)
+                return new GetUserSettingsResult { User = new User { UserSettings = sent } };
+
+            var stored = _data.Load<UserSettingsRecord>("usersettings", request.AppId);
+            var settings = stored.FirstOrDefault(s => s.PushToken != null && s.PushToken == request.PushToken) ?? stored.FirstOrDefault(s => s.PushToken == null);
+            return new GetUserSettingsResult { User = settings == null ? null : new User { UserSettings = settings.Settings == null ? null : ObjectSerializer.Compress(settings.Settings.OuterXml) } };
+        }
+
+        public SetUserSettingsResult SetUserSettings(SetUserSettingsRequest request)
+        {
+            _data.Keep("SetUserSettings", request);
+            return new SetUserSettingsResult();
+        }
+
         public RegisterPushResult RegisterPush(RegisterPushRequest request)
         {
             _data.Keep("RegisterPush", request);
             return new RegisterPushResult();
+        }
+
+        public UnregisterPushResult UnregisterPush(UnregisterPushRequest request)
+        {
+            _data.Keep("UnregisterPush", request);
+            return new UnregisterPushResult();
+        }
+
+        public AppLogResult AppLog(AppLogRequest request)
+        {
+            _data.Keep("AppLog", request);
+            return new AppLogResult();
+        }
+
+        public GetLoginGroupsResult GetLoginGroups(GetLoginGroupsRequest request)
+        {
+            return new GetLoginGroupsResult { Groups = _data.Load<LoginGroupRecord>("logingroups", request.AppId)
+                .Where(g => g.LoginId == request.LoginId)
+                .Select(g => new Content { Id = g.Group.ContribId, AppId = request.AppId, ContentType = (int)MobileCMS_DTO.ContentType.Groups, ContentObject = new ObjectSerializer().SerializeObject(g.Group) })
+                .ToArray() };
+        }
+
+        public GetLessonSchedulesResult GetLessonSchedules(GetLessonSchedulesRequest request)
+        {
+            return new GetLessonSchedulesResult { Items = _data.Load<GetLessonSchedulesResult.Schedule>("lessonschedules", request.AppId).ToArray() };
         }
     }
 }
