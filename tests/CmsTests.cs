@@ -1,6 +1,4 @@
 using System;
-using System.Net;
-using System.Net.Sockets;
 using Velrivel.AndroidStandIn;
 using Velrivel.Core.PCL;
 using Velrivel.Screen;
@@ -15,10 +13,7 @@ namespace VelrivelTests
         {
             AndroidHost.DataDirectory = Phone.NewFolder();
             string running = Environment.GetEnvironmentVariable("VELRIVEL_CMS_URL");
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int closedPort = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
+            int closedPort = Phone.FreePort();
             Environment.SetEnvironmentVariable("VELRIVEL_CMS_URL", "http://127.0.0.1:" + closedPort + "/MobileCMSService.svc");
             try
             {

@@ -21,10 +21,7 @@ namespace VelrivelTests
         static Phone()
         {
             Screen.Start();
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
+            int port = FreePort();
             string data = NewFolder();
             string stored = AppContext.BaseDirectory;
             while (!Directory.Exists(Path.Combine(stored, "stubs", "cms", "data")))
@@ -42,6 +39,16 @@ namespace VelrivelTests
             string url = "http://127.0.0.1:" + port;
             Velrivel.Cms.CmsServer.Start(url, data);
             Environment.SetEnvironmentVariable("VELRIVEL_CMS_URL", url + Velrivel.Cms.CmsServer.Path);
+        }
+
+        /// <summary>A loopback port that nothing listens on.</summary>
+        public static int FreePort()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return port;
         }
 
         public static string NewFolder() => Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "velrivel-tests-" + Guid.NewGuid().ToString("N"))).FullName;
