@@ -1,13 +1,61 @@
 using System;
+using System.IO;
 using Velrivel.AndroidStandIn;
 using Velrivel.Core.PCL;
 using Velrivel.Screen;
 using Velrivel.Views.Base;
+using Velrivel.Views.Pages.Generic;
 
 namespace VelrivelTests
 {
     public class CmsTests
     {
+        static readonly TimeSpan Timeout = TimeSpan.FromSeconds(20);
+
+        [Fact]
+        public void SectionsChangedOnTheCmsRebuildTheMenuAtTheNextResume()
+        {
+            AndroidHost.DataDirectory = Phone.NewFolder();
+            UserData.PutInt("onboarding_done", 1);
+            var activity = Phone.Start(AndroidHost.DataDirectory);
+            Phone.WaitFor<BaseMenuPage>();
+            string apps = Path.Combine(Phone.CmsFolder, "apps", "1001.xml");
+            string stored = File.ReadAllText(apps);
+            try
+            {
+                File.WriteAllText(apps, stored.Replace("<Name>Nieuws</Name>", "<Name>Actueel</Name>")
+                    .Replace("</AppSections>", "<AppSection><Id>agenda</Id><AppId>1001</AppId><Name>Agenda</Name><SectionType>Event</SectionType></AppSection></AppSections>"));
+
+                Phone.Resume(activity);
+
+                Assert.True(Screen.WaitFor(() => Screen.Current is ToastPopUpPage, Timeout), Screen.Render());
+                Assert.Contains("De app wordt bijgewerkt.", Screen.Render());
+                Assert.True(Screen.WaitFor(() => Screen.Current is BaseMenuPage && Screen.Render().Contains("Actueel") && Screen.Render().Contains("Agenda"), Timeout), Screen.Render());
+                Assert.DoesNotContain("Nieuws", Screen.Render());
+            }
+            finally
+            {
+                File.WriteAllText(apps, stored);
+            }
+        }
+
+        [Fact]
+        public void TheStartupNotificationShowsOnceAtStart()
+        {
+            AndroidHost.DataDirectory = Phone.NewFolder();
+            UserData.PutInt("onboarding_done", 1);
+            using (Phone.CmsServes("notifications"))
+            {
+                Phone.Start(AndroidHost.DataDirectory);
+                Assert.True(Screen.WaitFor(() => Screen.Current is ToastPopUpPage, Timeout), Screen.Render());
+                Assert.Contains("Welkom in de Velrivel Demo app!", Screen.Render());
+
+                Assert.True(Screen.WaitFor(() => Screen.Current is BaseMenuPage, Timeout));
+                Phone.Start(AndroidHost.DataDirectory);
+                Assert.False(Screen.WaitFor(() => Screen.Current is ToastPopUpPage, TimeSpan.FromSeconds(5)));
+            }
+        }
+
         [Fact]
         public void WithTheCmsStoppedTheStartReachesTheMenuFromTheBundledConfig()
         {

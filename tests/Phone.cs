@@ -18,6 +18,24 @@ namespace VelrivelTests
     {
         static readonly TimeSpan Timeout = TimeSpan.FromSeconds(30);
 
+        /// <summary>The CMS replacement's data folder, and stubs/cms/data that it starts from.</summary>
+        public static string CmsFolder { get; }
+        public static string StoredCmsFolder { get; }
+
+        /// <summary>Puts the stored items of one kind (e.g. polls) on the CMS replacement until disposed.</summary>
+        public static IDisposable CmsServes(string kind)
+        {
+            string target = Path.Combine(CmsFolder, kind, "1001.xml");
+            Directory.CreateDirectory(Path.GetDirectoryName(target));
+            File.Copy(Path.Combine(StoredCmsFolder, kind, "1001.xml"), target, true);
+            return new Removal(target);
+        }
+
+        sealed class Removal(string file) : IDisposable
+        {
+            public void Dispose() => File.Delete(file);
+        }
+
         static Phone()
         {
             Screen.Start();
@@ -26,7 +44,7 @@ namespace VelrivelTests
             string stored = AppContext.BaseDirectory;
             while (!Directory.Exists(Path.Combine(stored, "stubs", "cms", "data")))
                 stored = Path.GetDirectoryName(stored.TrimEnd('/'));
-            stored = Path.Combine(stored, "stubs", "cms", "data");
+            stored = StoredCmsFolder = Path.Combine(stored, "stubs", "cms", "data");
             foreach (string file in Directory.GetFiles(stored, "*", SearchOption.AllDirectories))
             {
                 string target = Path.Combine(data, Path.GetRelativePath(stored, file));
@@ -38,6 +56,7 @@ namespace VelrivelTests
             }
             string url = "http://127.0.0.1:" + port;
             Velrivel.Cms.CmsServer.Start(url, data);
+            CmsFolder = data;
             Environment.SetEnvironmentVariable("VELRIVEL_CMS_URL", url + Velrivel.Cms.CmsServer.Path);
         }
 
@@ -58,6 +77,15 @@ namespace VelrivelTests
             AndroidHost.DataDirectory = dataDirectory ?? NewFolder();
             return Screen.Invoke(() => ActivityHost.Launch<MainActivity>());
         }
+
+        /// <summary>Android leaving the app and coming back to it.</summary>
+        public static void Resume(MainActivity activity) => Screen.Invoke(() =>
+        {
+            activity.PerformPause();
+            activity.PerformStop();
+            activity.PerformRestart();
+            activity.PerformResume();
+        });
 
         public static T WaitFor<T>() where T : Page
         {

@@ -81,13 +81,7 @@ namespace VelrivelTests
             Assert.True(Screen.WaitFor(() => App.LocalData.GetIntWithoutPrefix("num_ratings", 0) > 0, TimeSpan.FromSeconds(10)));
             int starts = App.LocalData.GetIntWithoutPrefix("num_ratings", 0);
 
-            Screen.Invoke(() =>
-            {
-                activity.PerformPause();
-                activity.PerformStop();
-                activity.PerformRestart();
-                activity.PerformResume();
-            });
+            Phone.Resume(activity);
 
             Assert.True(Screen.WaitFor(() => App.LocalData.GetIntWithoutPrefix("num_ratings", 0) == starts + 1, TimeSpan.FromSeconds(10)));
             Assert.IsAssignableFrom<BaseMenuPage>(Screen.Current);

@@ -1,7 +1,8 @@
 // Stand-in for Rg.Plugins.Popup's PopupNavigation: a stack of popup pages. Each pushed page is also
 // pushed as a modal page on Application.Current.MainPage.Navigation, so whatever shows the main
 // page shows the popup on top; popping takes it off again. A popup that the app's own navigation
-// closed (e.g. Back pops the modal page) leaves the stack by itself.
+// closed (e.g. Back pops the modal page) leaves the stack by itself. Popups stay on their own layer:
+// when the app sets another main page, the shown popups move onto it.
 using Rg.Plugins.Popup.Contracts;
 using Rg.Plugins.Popup.Pages;
 
@@ -35,6 +36,8 @@ namespace Rg.Plugins.Popup.Services
 
         static INavigation Host => Application.Current?.MainPage?.Navigation;
 
+        Application watched;
+
         public IReadOnlyList<PopupPage> PopupStack
         {
             get { Prune(); return stack.ToList(); }
@@ -49,6 +52,16 @@ namespace Rg.Plugins.Popup.Services
                 throw new InvalidOperationException("The page has already been pushed; pop or remove it before pushing it again.");
 
             stack.Add(page);
+            if (watched != Application.Current && Application.Current != null)
+            {
+                watched = Application.Current;
+                watched.PropertyChanged += (s, e) =>
+                {
+                    if (e.PropertyName == nameof(Application.MainPage) && Host != null)
+                        foreach (var carried in stack.Where(p => shown.Contains(p) && !Host.ModalStack.Contains(p)).ToList())
+                            Host.PushModalAsync(carried, false);
+                };
+            }
             var host = Host;
             if (host != null)
             {
