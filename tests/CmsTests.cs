@@ -1,6 +1,8 @@
 using System;
 using System.IO;
+using System.Linq;
 using Velrivel.AndroidStandIn;
+using Velrivel.AppLogic.Base;
 using Velrivel.Core.PCL;
 using Velrivel.Screen;
 using Velrivel.Views.Base;
@@ -54,6 +56,27 @@ namespace VelrivelTests
                 Phone.Start(AndroidHost.DataDirectory);
                 Assert.False(Screen.WaitFor(() => Screen.Current is ToastPopUpPage, TimeSpan.FromSeconds(5)));
             }
+        }
+
+        [Fact]
+        public void TheStartRegistersTheDeviceForPushAndFetchesThePushSettings()
+        {
+            AndroidHost.DataDirectory = Phone.NewFolder();
+            UserData.PutInt("onboarding_done", 1);
+            Phone.Start(AndroidHost.DataDirectory);
+            Phone.WaitFor<BaseMenuPage>();
+
+            Assert.True(Screen.WaitFor(() => App.UserSettings.PushSettings?.InterestCategories == "2001;", Timeout));
+            Assert.True(Screen.WaitFor(() => UserData.GetStringWithoutPrefix(LocalData.DEVICEID, "") != "", Timeout));
+            string device = ">" + UserData.GetStringWithoutPrefix(LocalData.DEVICEID, "") + "<";
+            Assert.True(Screen.WaitFor(() => Received("RegisterPush").Any(r => r.Contains(device)), Timeout));
+            Assert.Contains(">" + UserData.GetStringWithoutPrefix(LocalData.PUSHTOKEN, "") + "<", Received("RegisterPush").Last(r => r.Contains(device)));
+        }
+
+        static string[] Received(string operation)
+        {
+            string folder = Path.Combine(Phone.CmsFolder, "received");
+            return Directory.Exists(folder) ? Directory.GetFiles(folder, operation + "-*.xml").Select(File.ReadAllText).ToArray() : new string[0];
         }
 
         [Fact]

@@ -203,7 +203,7 @@ namespace Velrivel.PushService
 			}
 
 			// Build the notification:
-			Notification notification = builder.Build();
+			Android.App.Notification notification = builder.Build();
 
 			// Get the notification manager:
 			NotificationManager notificationManager =

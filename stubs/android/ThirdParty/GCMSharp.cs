@@ -1,8 +1,11 @@
 // Stand-in for GCMSharp (the old push registration client). No push server is reached: Register
-// records the request, and the host delivers a registration or a message through the service's
-// Perform* methods, as the GCM service would.
+// records the request and, as GCM does, hands the device's registration id (kept once issued) to
+// the app's GCMIntentService; the host delivers messages through the service's Perform* methods.
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Threading.Tasks;
 using Android.App;
 using Android.Content;
 
@@ -25,6 +28,15 @@ namespace GCMSharp.Client
         {
             SenderIds = senderIds ?? Array.Empty<string>();
             RegistrationRequested?.Invoke(senderIds);
+            var service = AppDomain.CurrentDomain.GetAssemblies()
+                .SelectMany(a => { try { return a.GetTypes(); } catch (ReflectionTypeLoadException e) { return e.Types.Where(t => t != null).ToArray(); } })
+                .FirstOrDefault(t => t.Name == "GCMIntentService" && t.IsSubclassOf(typeof(GCMBaseIntentService)) && !t.IsAbstract);
+            if (service == null)
+                return;
+            string id = GetRegistrationId(context);
+            if (id.Length == 0)
+                id = Guid.NewGuid().ToString("N");
+            Task.Run(() => ((GCMBaseIntentService)Activator.CreateInstance(service)).PerformRegistered(id));
         }
 
         public static void UnRegister(Context context) => SetRegistrationId(context, "");
