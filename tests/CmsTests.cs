@@ -5,7 +5,9 @@ using Velrivel.AndroidStandIn;
 using Velrivel.AppLogic.Base;
 using Velrivel.Core.PCL;
 using Velrivel.Screen;
+using Velrivel.Views;
 using Velrivel.Views.Base;
+using Velrivel.Views.Models.Content.WebView;
 using Velrivel.Views.Pages.Generic;
 
 namespace VelrivelTests
@@ -71,6 +73,22 @@ namespace VelrivelTests
             string device = ">" + UserData.GetStringWithoutPrefix(LocalData.DEVICEID, "") + "<";
             Assert.True(Screen.WaitFor(() => Received("RegisterPush").Any(r => r.Contains(device)), Timeout));
             Assert.Contains(">" + UserData.GetStringWithoutPrefix(LocalData.PUSHTOKEN, "") + "<", Received("RegisterPush").Last(r => r.Contains(device)));
+        }
+
+        [Fact]
+        public void TheStoredBranchIsRestoredAndItsUrlOpensInTheWebViewSection()
+        {
+            AndroidHost.DataDirectory = Phone.NewFolder();
+            UserData.PutInt("onboarding_done", 1);
+            App.LocalData.SetInt(LocalData.USER_SELECTED_BRANCH, 3001);
+            Phone.Start(AndroidHost.DataDirectory);
+            Phone.WaitFor<BaseMenuPage>();
+
+            Assert.True(Screen.WaitFor(() => App.BranchData.SelectedBranch?.Name == "Vestiging Centrum", Timeout));
+            Screen.Tap("Website");
+
+            var page = Phone.WaitFor<WebViewPage>();
+            Assert.Equal("http://127.0.0.1/centrum/", ((WebViewModel)page.BindingContext).Url);
         }
 
         static string[] Received(string operation)
