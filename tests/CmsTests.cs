@@ -91,6 +91,25 @@ namespace VelrivelTests
             Assert.Equal("http://127.0.0.1/centrum/", ((WebViewModel)page.BindingContext).Url);
         }
 
+        [Fact]
+        public void APollOnTheCmsIsShownAndItsAnswerReachesTheCms()
+        {
+            AndroidHost.DataDirectory = Phone.NewFolder();
+            UserData.PutInt("onboarding_done", 1);
+            using (Phone.CmsServes("polls"))
+            {
+                Phone.Start(AndroidHost.DataDirectory);
+
+                Phone.WaitFor<PollPage>();
+                Assert.Contains("Hoe bevalt de nieuwe app?", Screen.Render());
+                Screen.Type("picker", "Gaat wel");
+                Screen.Tap("button");
+
+                string device = ">" + UserData.GetStringWithoutPrefix(LocalData.DEVICEID, "") + "<";
+                Assert.True(Screen.WaitFor(() => Received("SubmitPoll").Any(r => r.Contains(device) && r.Contains(">1</SelectedOption>")), Timeout), Screen.Render());
+            }
+        }
+
         static string[] Received(string operation)
         {
             string folder = Path.Combine(Phone.CmsFolder, "received");
