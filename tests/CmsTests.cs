@@ -76,7 +76,7 @@ namespace VelrivelTests
         }
 
         [Fact]
-        public void TheStoredBranchIsRestoredAndItsUrlOpensInTheWebViewSection()
+        public void TheStoredBranchIsRestoredWithItsUrlAndMenuSliders()
         {
             AndroidHost.DataDirectory = Phone.NewFolder();
             UserData.PutInt("onboarding_done", 1);
@@ -89,6 +89,12 @@ namespace VelrivelTests
 
             var page = Phone.WaitFor<WebViewPage>();
             Assert.Equal("http://127.0.0.1/centrum/", ((WebViewModel)page.BindingContext).Url);
+
+            // The next start applies the config stored online, whose BranchSlidersUrl serves the branch's sliders.
+            Phone.Start(AndroidHost.DataDirectory);
+            Phone.WaitFor<BaseMenuPage>();
+            var menu = Screen.Invoke(() => ((BaseMenuPage)Screen.Current)._menuModel as Velrivel.Models.MenuModel);
+            Assert.True(Screen.WaitFor(() => menu.SliderItems.Any(v => (v.BindingContext as SliderItem)?.Title == "Open dag in Centrum"), Timeout));
         }
 
         [Fact]

@@ -1,5 +1,5 @@
 // The CMS replacement's store: apps (AppConfig XML, as the app bundles it) are read from
-// data/apps/<AppId>.xml and the other kinds from data/<kind>/<AppId>.xml on each call, so a changed
+// data/apps/<AppId>.xml, the menu sliders per branch from data/branchsliders/<AppId>.xml and the other kinds from data/<kind>/<AppId>.xml on each call, so a changed
 // file is served at once; what the app sends is kept in memory and written to data/received/
 // (<operation>-<n>.xml), from where it is read again at start.
 using System;
@@ -20,6 +20,9 @@ namespace Velrivel.Cms
 
         public List<object> Received { get; } = new List<object>();
 
+        /// <summary>This replacement's address: app setting values starting with "~/" are addresses on it.</summary>
+        public string BaseUrl { get; set; } = "";
+
         public CmsData(string directory)
         {
             Directory = directory;
@@ -39,7 +42,10 @@ namespace Velrivel.Cms
         public AppConfig LoadApp(int appId)
         {
             string file = Path.Combine(Directory, "apps", appId + ".xml");
-            return File.Exists(file) ? new ObjectSerializer(typeof(AppConfig)).DeserializeObjectNoDecompress<AppConfig>(File.ReadAllText(file)) : null;
+            var app = File.Exists(file) ? new ObjectSerializer(typeof(AppConfig)).DeserializeObjectNoDecompress<AppConfig>(File.ReadAllText(file)) : null;
+            foreach (var setting in app?.AppSettings?.Where(s => s.Value?.StartsWith("~/") == true) ?? Enumerable.Empty<KeyValue>())
+                setting.Value = BaseUrl + setting.Value.Substring(1);
+            return app;
         }
 
         public AppConfig LoadAppBySecret(string appSecret)

@@ -19,8 +19,15 @@ namespace Velrivel.Cms
             builder.Logging.ClearProviders();
             builder.WebHost.UseUrls(url);
             var app = builder.Build();
-            var service = new CmsService(new CmsData(dataDirectory));
+            var data = new CmsData(dataDirectory) { BaseUrl = url.TrimEnd('/') };
+            var service = new CmsService(data);
             app.MapPost(Path, context => SoapEndpoint.HandleAsync(context, service));
+            // The menu sliders per branch (the app's BranchSlidersUrl setting).
+            app.MapGet("/branchsliders/{appId:int}", (int appId) =>
+            {
+                string file = System.IO.Path.Combine(dataDirectory, "branchsliders", appId + ".xml");
+                return File.Exists(file) ? Results.Text(File.ReadAllText(file), "text/xml") : Results.NotFound();
+            });
             app.StartAsync().GetAwaiter().GetResult();
             return app;
         }
