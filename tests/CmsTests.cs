@@ -128,7 +128,7 @@ namespace VelrivelTests
             AndroidHost.DataDirectory = Phone.NewFolder();
             string running = Environment.GetEnvironmentVariable("VELRIVEL_CMS_URL");
             int closedPort = Phone.FreePort();
-            Environment.SetEnvironmentVariable("VELRIVEL_CMS_URL", "http://127.0.0.1:" + closedPort + "/MobileCMSService.svc");
+            Environment.SetEnvironmentVariable("VELRIVEL_CMS_URL", "http://127.0.0.1:" + closedPort);
             try
             {
                 UserData.PutInt("onboarding_done", 1);

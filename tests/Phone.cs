@@ -57,7 +57,7 @@ namespace VelrivelTests
             string url = "http://127.0.0.1:" + port;
             Velrivel.Cms.CmsServer.Start(url, data);
             CmsFolder = data;
-            Environment.SetEnvironmentVariable("VELRIVEL_CMS_URL", url + Velrivel.Cms.CmsServer.Path);
+            Environment.SetEnvironmentVariable("VELRIVEL_CMS_URL", url);
         }
 
         /// <summary>A loopback port that nothing listens on.</summary>

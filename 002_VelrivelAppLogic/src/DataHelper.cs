@@ -1,7 +1,5 @@
 // The service and signing part of DataHelper: the request Hash and the CMS client.
 // Partial, so its other members (app state of this project) can sit in another file.
-using System.Security.Cryptography;
-using System.Text;
 using MobileCMSServiceReference;
 using Velrivel.AppLogic;
 
@@ -11,8 +9,7 @@ namespace Velrivel.Core.PCL
     {
         public static string PasswordHash(string toHash)
         {
-            var hash = SHA512.HashData(Encoding.UTF8.GetBytes(toHash ?? string.Empty));
-            return Convert.ToHexString(hash).ToLowerInvariant();
+            return Microsoft.Maui.Controls.DependencyService.Get<IPasswordHash>().PasswordHash(toHash);
         }
 
         public static MobileCMSServiceClient GetWcfService()

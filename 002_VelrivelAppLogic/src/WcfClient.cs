@@ -1,45 +1,20 @@
-// Builds the CMS web service client (BasicHttpBinding, SOAP 1.1) and checks the completed-event
-// results. The service address comes from the setting VELRIVEL_CMS_URL (an environment variable;
-// the start command and the tests point it at this machine).
+// Hands out the CMS web service client of the platform (IWcfClient) and checks the completed-event
+// results.
 using System;
 using System.ComponentModel;
 using System.ServiceModel;
-using System.Xml;
 using MobileCMSServiceReference;
 
 namespace Velrivel.AppLogic
 {
     public static class WcfClient
     {
-        public const string UrlSetting = "VELRIVEL_CMS_URL";
-
-        public const string DefaultUrl = "http://cms-service.example/MobileCMSService.svc";
-
         static readonly object sharedLock = new object();
         static MobileCMSServiceClient shared;
 
-        public static string Url
-        {
-            get
-            {
-                var url = Environment.GetEnvironmentVariable(UrlSetting);
-                return string.IsNullOrWhiteSpace(url) ? DefaultUrl : url.Trim();
-            }
-        }
-
         public static MobileCMSServiceClient Get()
         {
-            var url = Url;
-            var security = url.StartsWith("https:", StringComparison.OrdinalIgnoreCase)
-                ? BasicHttpSecurityMode.Transport
-                : BasicHttpSecurityMode.None;
-            var binding = new BasicHttpBinding(security)
-            {
-                MaxReceivedMessageSize = int.MaxValue,
-                MaxBufferSize = int.MaxValue,
-                ReaderQuotas = XmlDictionaryReaderQuotas.Max
-            };
-            return new MobileCMSServiceClient(binding, new EndpointAddress(url));
+            return Microsoft.Maui.Controls.DependencyService.Get<Velrivel.Core.PCL.IWcfClient>().GetWcfClient();
         }
 
         public static MobileCMSServiceClient GetShared()

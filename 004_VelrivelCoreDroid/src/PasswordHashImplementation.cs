@@ -1,6 +1,7 @@
 using Velrivel.Core.PCL;
 using Microsoft.Maui.Controls;
 
+[assembly: Dependency(typeof(Velrivel.Core.Droid.PasswordHashImplementation))]
 namespace Velrivel.Core.Droid
 {
     public class PasswordHashImplementation : IPasswordHash

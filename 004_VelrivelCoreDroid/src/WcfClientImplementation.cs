@@ -22,6 +22,7 @@ using Velrivel.CMSApi;
 
 
 
+[assembly: Dependency(typeof(Velrivel.Core.Droid.WcfClientImplementation))]
 namespace Velrivel.Core.Droid
 {
 	public class WcfClientImplementation : Velrivel.Core.PCL.IWcfClient

@@ -10,7 +10,7 @@ namespace Velrivel.Cms
 {
     public static class CmsServer
     {
-        public const string Path = "/MobileCMSService.svc";
+        public const string Path = "/" + MobileCMS_DTO.Helpers.Constants.WCF_Version_Tag;
 
         /// <summary>Starts the service on url (e.g. http://127.0.0.1:5080) over the data folder.</summary>
         public static WebApplication Start(string url, string dataDirectory)

@@ -20,5 +20,14 @@ namespace Velrivel.CMSApi
         {
             return Core.PCL.ColorHelper.GetColorForString(color).ToAndroid();
         }
+
+        /// <summary>
+        /// The Hash of a CMS request: SHA-512 of the request's fields, as lower-case hex.
+        /// </summary>
+        public static string PasswordHash(string toHash)
+        {
+            var hash = System.Security.Cryptography.SHA512.HashData(System.Text.Encoding.UTF8.GetBytes(toHash ?? string.Empty));
+            return System.Convert.ToHexString(hash).ToLowerInvariant();
+        }
     }
 }

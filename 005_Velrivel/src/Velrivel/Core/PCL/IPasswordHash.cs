@@ -1,0 +1,7 @@
+namespace Velrivel.Core.PCL
+{
+    public interface IPasswordHash
+    {
+        string PasswordHash(string ToHash);
+    }
+}

@@ -1,0 +1,7 @@
+namespace Velrivel.Core.PCL
+{
+    public interface IWcfClient
+    {
+        MobileCMSServiceReference.MobileCMSServiceClient GetWcfClient();
+    }
+}
