@@ -1,0 +1,65 @@
+using System;
+using System.IO;
+using Velrivel.AndroidStandIn;
+using Velrivel.Core.PCL;
+using Velrivel.Screen;
+using Velrivel.Views.Base;
+
+namespace VelrivelTests
+{
+    public class MenuTests
+    {
+        /// <summary>Starts on the config stored by an earlier online load, with its MenuType set to menuType.</summary>
+        static void StartWithMenu(int menuType)
+        {
+            AndroidHost.DataDirectory = Phone.NewFolder();
+            UserData.PutInt("onboarding_done", 1);
+            string config = File.ReadAllText(Path.Combine(Phone.StoredCmsFolder, "apps", "1001.xml"))
+                .Replace("<Key>MenuType</Key><Value>1</Value>", "<Key>MenuType</Key><Value>" + menuType + "</Value>");
+            Directory.CreateDirectory(Path.Combine(AndroidHost.DataDirectory, "files"));
+            File.WriteAllText(Path.Combine(AndroidHost.DataDirectory, "files", "1001_appconfig.xml"), config);
+            Phone.Start(AndroidHost.DataDirectory);
+        }
+
+        [Theory]
+        [InlineData(1)]
+        [InlineData(2)]
+        [InlineData(3)]
+        [InlineData(10)]
+        [InlineData(100)]
+        [InlineData(200)]
+        [InlineData(300)]
+        [InlineData(400)]
+        [InlineData(800)]
+        public void EachMenuTypeListsTheSectionsAndOpensThem(int menuType)
+        {
+            StartWithMenu(menuType);
+            var menu = Phone.WaitFor<BaseMenuPage>();
+            Assert.Contains("Website", Screen.Render());
+
+            Screen.Tap("Website");
+            Assert.True(Screen.WaitFor(() => Screen.Current is Velrivel.Views.WebViewPage, TimeSpan.FromSeconds(10)), Screen.Render());
+            Screen.Back();
+            Assert.True(Screen.WaitFor(() => Screen.Current == menu, TimeSpan.FromSeconds(10)), Screen.Render());
+        }
+
+        [Fact]
+        public void ALinkSectionOpensItsSubmenuWithoutHiddenSectionsAndHomeReturnsToTheMenu()
+        {
+            StartWithMenu(1);
+            var menu = Phone.WaitFor<BaseMenuPage>();
+            Assert.DoesNotContain("Contact", Screen.Render());
+
+            Screen.Tap("Meer");
+            Assert.True(Screen.WaitFor(() => Screen.Current is BaseMenuPage && Screen.Current != menu, TimeSpan.FromSeconds(10)), Screen.Render());
+            Screen.WaitIdle(TimeSpan.FromSeconds(2));
+            Assert.Contains("Contact", Screen.Render());
+            Assert.DoesNotContain("Intern", Screen.Render());
+
+            Screen.Tap("Contact");
+            var page = Phone.WaitFor<Velrivel.Views.WebViewPage>();
+            Screen.Invoke(() => ((Velrivel.Models.BaseModel)page.BindingContext).GoHome.Execute(null));
+            Assert.True(Screen.WaitFor(() => Screen.Current == menu, TimeSpan.FromSeconds(10)), Screen.Render());
+        }
+    }
+}
