@@ -93,8 +93,7 @@ namespace VelrivelTests
             // The next start applies the config stored online, whose BranchSlidersUrl serves the branch's sliders.
             Phone.Start(AndroidHost.DataDirectory);
             Phone.WaitFor<BaseMenuPage>();
-            var menu = Screen.Invoke(() => ((BaseMenuPage)Screen.Current)._menuModel as Velrivel.Models.MenuModel);
-            Assert.True(Screen.WaitFor(() => menu.SliderItems.Any(v => (v.BindingContext as SliderItem)?.Title == "Open dag in Centrum"), Timeout));
+            Assert.True(Screen.WaitFor(() => Screen.Render().Contains("Open dag in Centrum"), Timeout), Screen.Render());
         }
 
         [Fact]

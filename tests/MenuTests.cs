@@ -44,6 +44,15 @@ namespace VelrivelTests
         }
 
         [Fact]
+        public void TheMenuSliderShowsTheSlidersOfTheConfig()
+        {
+            StartWithMenu(1);
+            Phone.WaitFor<BaseMenuPage>();
+
+            Assert.True(Screen.WaitFor(() => Screen.Render().Contains("Welkom bij Velrivel"), TimeSpan.FromSeconds(10)), Screen.Render());
+        }
+
+        [Fact]
         public void ALinkSectionOpensItsSubmenuWithoutHiddenSectionsAndHomeReturnsToTheMenu()
         {
             StartWithMenu(1);

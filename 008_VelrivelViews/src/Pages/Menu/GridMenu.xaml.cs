@@ -28,6 +28,14 @@ namespace Velrivel.Views.Pages.Menu
             gridLayout.Span = columns;
 
             BindingContext = _model;
+
+            // The menu slider (the model's slider template) heads the tiles.
+            if (_model.SliderTemplate != null)
+            {
+                var slider = (View)_model.SliderTemplate.CreateContent();
+                slider.BindingContext = _model;
+                collectionView.Header = slider;
+            }
         }
 
         void OnSelectionChanged(object sender, SelectionChangedEventArgs e)
