@@ -9,10 +9,14 @@ namespace VelrivelTests
 {
     public class MenuTests
     {
+        public MenuTests()
+        {
+            AndroidHost.DataDirectory = Phone.NewFolder();
+        }
+
         /// <summary>Starts on the config stored by an earlier online load, with its MenuType set to menuType.</summary>
         static void StartWithMenu(int menuType)
         {
-            AndroidHost.DataDirectory = Phone.NewFolder();
             UserData.PutInt("onboarding_done", 1);
             string config = File.ReadAllText(Path.Combine(Phone.StoredCmsFolder, "apps", "1001.xml"))
                 .Replace("<Key>MenuType</Key><Value>1</Value>", "<Key>MenuType</Key><Value>" + menuType + "</Value>");
@@ -50,6 +54,22 @@ namespace VelrivelTests
             Phone.WaitFor<BaseMenuPage>();
 
             Assert.True(Screen.WaitFor(() => Screen.Render().Contains("Welkom bij Velrivel"), TimeSpan.FromSeconds(10)), Screen.Render());
+        }
+
+        [Fact]
+        public void ASectionWithANotificationShowsTheBadgeUntilItIsOpened()
+        {
+            Velrivel.AppLogic.Base.App.LocalData.SetStringWithoutPrefix("notification_icon_sectionid", "news");
+            StartWithMenu(1);
+            Phone.WaitFor<BaseMenuPage>();
+            Assert.True(Screen.WaitFor(() => Screen.Render().Contains("*Nieuws"), TimeSpan.FromSeconds(10)), Screen.Render());
+
+            Screen.Tap("Nieuws");
+            Assert.True(Screen.WaitFor(() => Screen.Current is not BaseMenuPage, TimeSpan.FromSeconds(10)), Screen.Render());
+            Screen.Back();
+
+            Assert.True(Screen.WaitFor(() => Screen.Current is BaseMenuPage && !Screen.Render().Contains("*Nieuws"), TimeSpan.FromSeconds(10)), Screen.Render());
+            Assert.Equal("", Velrivel.AppLogic.Base.App.LocalData.GetStringWithoutPrefix("notification_icon_sectionid", ""));
         }
 
         [Fact]
