@@ -73,6 +73,23 @@ namespace VelrivelTests
         }
 
         [Fact]
+        public void TheFilterButtonOfAListOpensItsFilter()
+        {
+            StartWithMenu(1);
+            Phone.WaitFor<BaseMenuPage>();
+            Screen.Tap("Nieuws");
+            Assert.True(Screen.WaitFor(() => Screen.Current is not BaseMenuPage, TimeSpan.FromSeconds(10)), Screen.Render());
+            var list = Screen.Current;
+
+            Screen.Invoke(() => ((Velrivel.Models.BaseModel)list.BindingContext).GoFilter.Execute(null));
+
+            Assert.True(Screen.WaitFor(() => Screen.Current is Velrivel.Views.FilterPage, TimeSpan.FromSeconds(10)), Screen.Render());
+            Assert.True(Screen.WaitFor(() => Screen.Render().Contains("== < Filter ==") && Screen.Render().Contains("Alle"), TimeSpan.FromSeconds(10)), Screen.Render());
+            Screen.Tap("Alle");
+            Assert.True(Screen.WaitFor(() => Screen.Current == list, TimeSpan.FromSeconds(10)), Screen.Render());
+        }
+
+        [Fact]
         public void ALinkSectionOpensItsSubmenuWithoutHiddenSectionsAndHomeReturnsToTheMenu()
         {
             StartWithMenu(1);
