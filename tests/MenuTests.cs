@@ -15,14 +15,14 @@ namespace VelrivelTests
         }
 
         /// <summary>Starts on the config stored by an earlier online load, with its MenuType set to menuType.</summary>
-        static void StartWithMenu(int menuType)
+        static Velrivel.App.Droid.MainActivity StartWithMenu(int menuType)
         {
             UserData.PutInt("onboarding_done", 1);
             string config = File.ReadAllText(Path.Combine(Phone.StoredCmsFolder, "apps", "1001.xml"))
                 .Replace("<Key>MenuType</Key><Value>1</Value>", "<Key>MenuType</Key><Value>" + menuType + "</Value>");
             Directory.CreateDirectory(Path.Combine(AndroidHost.DataDirectory, "files"));
             File.WriteAllText(Path.Combine(AndroidHost.DataDirectory, "files", "1001_appconfig.xml"), config);
-            Phone.Start(AndroidHost.DataDirectory);
+            return Phone.Start(AndroidHost.DataDirectory);
         }
 
         [Theory]
@@ -60,8 +60,10 @@ namespace VelrivelTests
         public void ASectionWithANotificationShowsTheBadgeUntilItIsOpened()
         {
             Velrivel.AppLogic.Base.App.LocalData.SetStringWithoutPrefix("notification_icon_sectionid", "news");
-            StartWithMenu(1);
+            var activity = StartWithMenu(1);
             Phone.WaitFor<BaseMenuPage>();
+            // The badge is set when the online config arrives while the menu is shown: at the latest on resume.
+            Phone.Resume(activity);
             Assert.True(Screen.WaitFor(() => Screen.Render().Contains("*Nieuws"), TimeSpan.FromSeconds(10)), Screen.Render());
 
             Screen.Tap("Nieuws");
