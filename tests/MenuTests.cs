@@ -92,6 +92,17 @@ namespace VelrivelTests
         }
 
         [Fact]
+        public void HelpOpensTheSharedHelpSection()
+        {
+            StartWithMenu(1);
+            var menu = Phone.WaitFor<BaseMenuPage>();
+
+            Screen.Invoke(() => ((Velrivel.Models.BaseModel)menu._menuModel).GoHelp.Execute(null));
+
+            Assert.True(Screen.WaitFor(() => Screen.Current != menu && Screen.Render().Contains("Hoe werkt de app?"), TimeSpan.FromSeconds(10)), Screen.Render());
+        }
+
+        [Fact]
         public void ALinkSectionOpensItsSubmenuWithoutHiddenSectionsAndHomeReturnsToTheMenu()
         {
             StartWithMenu(1);

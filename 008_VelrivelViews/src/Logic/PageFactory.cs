@@ -106,6 +106,7 @@ namespace Velrivel.Views.Logic
 
 
                 case ContentType.News:
+                case ContentType.NewsList:
                     return GetListPage(section, new NewsItemsModel(section));
 
                 case ContentType.Feed:
