@@ -27,6 +27,18 @@ namespace Velrivel.Views.Base
         /// to it.
         /// </summary>
         public IMenuModel _menuModel;
+
+        /// <summary>Opens the section tile tapped in a menu's collection, which stays unselected.</summary>
+        protected void OnSelectionChanged(object sender, SelectionChangedEventArgs e)
+        {
+            object item = e.CurrentSelection.Count > 0 ? e.CurrentSelection[0] : null;
+            if (item == null)
+                return;
+
+            ((SelectableItemsView)sender).SelectedItem = null;
+            _menuModel.OnItemTapped(item);
+        }
+
         public BaseMenuPage()
         {
             InitializeComponent();

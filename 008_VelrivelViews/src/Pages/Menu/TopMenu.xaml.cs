@@ -29,15 +29,5 @@ namespace Velrivel.Views.Pages.Menu
             BindingContext = _model;
 			
 		}
-
-        void OnSelectionChanged(object sender, SelectionChangedEventArgs e)
-        {
-            object item = e.CurrentSelection.Count > 0 ? e.CurrentSelection[0] : null;
-            if (item == null)
-                return;
-
-            collectionView.SelectedItem = null;
-            _model.OnItemTapped(item);
-        }
 	}
 }
