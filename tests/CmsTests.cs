@@ -16,11 +16,16 @@ namespace VelrivelTests
     {
         static readonly TimeSpan Timeout = TimeSpan.FromSeconds(20);
 
-        [Fact]
-        public void SectionsChangedOnTheCmsRebuildTheMenuAtTheNextResume()
+        /// <summary>Each test starts on a fresh phone that has been through the onboarding.</summary>
+        public CmsTests()
         {
             AndroidHost.DataDirectory = Phone.NewFolder();
             UserData.PutInt("onboarding_done", 1);
+        }
+
+        [Fact]
+        public void SectionsChangedOnTheCmsRebuildTheMenuAtTheNextResume()
+        {
             var activity = Phone.Start(AndroidHost.DataDirectory);
             Phone.WaitFor<BaseMenuPage>();
             string apps = Path.Combine(Phone.CmsFolder, "apps", "1001.xml");
@@ -46,8 +51,6 @@ namespace VelrivelTests
         [Fact]
         public void TheStartupNotificationShowsOnceAtStart()
         {
-            AndroidHost.DataDirectory = Phone.NewFolder();
-            UserData.PutInt("onboarding_done", 1);
             using (Phone.CmsServes("notifications"))
             {
                 Phone.Start(AndroidHost.DataDirectory);
@@ -63,8 +66,6 @@ namespace VelrivelTests
         [Fact]
         public void TheStartRegistersTheDeviceForPushAndFetchesThePushSettings()
         {
-            AndroidHost.DataDirectory = Phone.NewFolder();
-            UserData.PutInt("onboarding_done", 1);
             Phone.Start(AndroidHost.DataDirectory);
             Phone.WaitFor<BaseMenuPage>();
 
@@ -78,8 +79,6 @@ namespace VelrivelTests
         [Fact]
         public void TheStoredBranchIsRestoredWithItsUrlAndMenuSliders()
         {
-            AndroidHost.DataDirectory = Phone.NewFolder();
-            UserData.PutInt("onboarding_done", 1);
             App.LocalData.SetInt(LocalData.USER_SELECTED_BRANCH, 3001);
             Phone.Start(AndroidHost.DataDirectory);
             Phone.WaitFor<BaseMenuPage>();
@@ -99,8 +98,6 @@ namespace VelrivelTests
         [Fact]
         public void APollOnTheCmsIsShownAndItsAnswerReachesTheCms()
         {
-            AndroidHost.DataDirectory = Phone.NewFolder();
-            UserData.PutInt("onboarding_done", 1);
             using (Phone.CmsServes("polls"))
             {
                 Phone.Start(AndroidHost.DataDirectory);
@@ -124,13 +121,11 @@ namespace VelrivelTests
         [Fact]
         public void WithTheCmsStoppedTheStartReachesTheMenuFromTheBundledConfig()
         {
-            AndroidHost.DataDirectory = Phone.NewFolder();
             string running = Environment.GetEnvironmentVariable("VELRIVEL_CMS_URL");
             int closedPort = Phone.FreePort();
             Environment.SetEnvironmentVariable("VELRIVEL_CMS_URL", "http://127.0.0.1:" + closedPort);
             try
             {
-                UserData.PutInt("onboarding_done", 1);
                 Phone.Start(AndroidHost.DataDirectory);
 
                 Phone.WaitFor<BaseMenuPage>();

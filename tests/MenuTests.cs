@@ -12,12 +12,12 @@ namespace VelrivelTests
         public MenuTests()
         {
             AndroidHost.DataDirectory = Phone.NewFolder();
+            UserData.PutInt("onboarding_done", 1);
         }
 
         /// <summary>Starts on the config stored by an earlier online load, with its MenuType set to menuType.</summary>
         static Velrivel.App.Droid.MainActivity StartWithMenu(int menuType)
         {
-            UserData.PutInt("onboarding_done", 1);
             string config = File.ReadAllText(Path.Combine(Phone.StoredCmsFolder, "apps", "1001.xml"))
                 .Replace("<Key>MenuType</Key><Value>1</Value>", "<Key>MenuType</Key><Value>" + menuType + "</Value>");
             Directory.CreateDirectory(Path.Combine(AndroidHost.DataDirectory, "files"));

@@ -38,6 +38,8 @@ namespace VelrivelTests
 
         static Phone()
         {
+            // The app's platform layer (DependencyService implementations) is loaded as on the phone.
+            System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(Velrivel.Core.Droid.AppConfigImplementation).TypeHandle);
             Screen.Start();
             int port = FreePort();
             string data = NewFolder();

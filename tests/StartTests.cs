@@ -15,8 +15,7 @@ namespace VelrivelTests
     {
         public StartTests()
         {
-            AndroidHost.DataDirectory = Path.Combine(Path.GetTempPath(), "velrivel-tests-" + Guid.NewGuid().ToString("N"));
-            System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(Velrivel.Core.Droid.AppConfigImplementation).TypeHandle);
+            AndroidHost.DataDirectory = Phone.NewFolder();
         }
 
         [Fact]

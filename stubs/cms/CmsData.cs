@@ -1,7 +1,8 @@
 // The CMS replacement's store: apps (AppConfig XML, as the app bundles it) are read from
-// data/apps/<AppId>.xml, the menu sliders per branch from data/branchsliders/<AppId>.xml and the other kinds from data/<kind>/<AppId>.xml on each call, so a changed
-// file is served at once; what the app sends is kept in memory and written to data/received/
-// (<operation>-<n>.xml), from where it is read again at start.
+// data/apps/<AppId>.xml, the menu sliders per branch from data/branchsliders/<AppId>.xml and the
+// other kinds from data/<kind>/<AppId>.xml on each call, so a changed file is served at once; what
+// the app sends is kept in memory and written to data/received/ (<operation>-<n>.xml), from where
+// it is read again at start.
 using System;
 using System.Collections.Generic;
 using System.IO;
