@@ -72,8 +72,8 @@ namespace VelrivelTests
             Assert.True(Screen.WaitFor(() => App.UserSettings.PushSettings?.InterestCategories == "2001;", Timeout));
             Assert.True(Screen.WaitFor(() => UserData.GetStringWithoutPrefix(LocalData.DEVICEID, "") != "", Timeout));
             string device = ">" + UserData.GetStringWithoutPrefix(LocalData.DEVICEID, "") + "<";
-            Assert.True(Screen.WaitFor(() => Received("RegisterPush").Any(r => r.Contains(device)), Timeout));
-            Assert.Contains(">" + UserData.GetStringWithoutPrefix(LocalData.PUSHTOKEN, "") + "<", Received("RegisterPush").Last(r => r.Contains(device)));
+            Assert.True(Screen.WaitFor(() => Phone.Received("RegisterPush").Any(r => r.Contains(device)), Timeout));
+            Assert.Contains(">" + UserData.GetStringWithoutPrefix(LocalData.PUSHTOKEN, "") + "<", Phone.Received("RegisterPush").Last(r => r.Contains(device)));
         }
 
         [Fact]
@@ -108,14 +108,8 @@ namespace VelrivelTests
                 Screen.Tap("button");
 
                 string device = ">" + UserData.GetStringWithoutPrefix(LocalData.DEVICEID, "") + "<";
-                Assert.True(Screen.WaitFor(() => Received("SubmitPoll").Any(r => r.Contains(device) && r.Contains(">1</SelectedOption>")), Timeout), Screen.Render());
+                Assert.True(Screen.WaitFor(() => Phone.Received("SubmitPoll").Any(r => r.Contains(device) && r.Contains(">1</SelectedOption>")), Timeout), Screen.Render());
             }
-        }
-
-        static string[] Received(string operation)
-        {
-            string folder = Path.Combine(Phone.CmsFolder, "received");
-            return Directory.Exists(folder) ? Directory.GetFiles(folder, operation + "-*.xml").Select(File.ReadAllText).ToArray() : new string[0];
         }
 
         [Fact]

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using Velrivel.AndroidStandIn;
@@ -70,6 +71,13 @@ namespace VelrivelTests
             int port = ((IPEndPoint)listener.LocalEndpoint).Port;
             listener.Stop();
             return port;
+        }
+
+        /// <summary>The requests of one operation that the CMS replacement kept.</summary>
+        public static string[] Received(string operation)
+        {
+            string folder = Path.Combine(CmsFolder, "received");
+            return Directory.Exists(folder) ? Directory.GetFiles(folder, operation + "-*.xml").Select(File.ReadAllText).ToArray() : new string[0];
         }
 
         public static string NewFolder() => Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "velrivel-tests-" + Guid.NewGuid().ToString("N"))).FullName;

@@ -2,8 +2,10 @@ using Android.App;
 using Android.Content;
 using Velrivel.Core.PCL;
 using System;
+using System.Globalization;
 using System.Text;
 
+[assembly: Microsoft.Maui.Controls.Dependency(typeof(Velrivel.Core.Droid.LocalizationImplementation))]
 namespace Velrivel.Core.Droid
 {
     public class LocalizationImplementation : ILocalization
@@ -26,6 +28,27 @@ namespace Velrivel.Core.Droid
 
             System.Console.WriteLine("Velrivel.Core.Droid.LocalizationImplementation.GetString : Warning! Resource not found for ID " + Id);
             return "";
+        }
+
+        public void SaveLanguageCode(string languageCode)
+        {
+            SetSavedLanguageCode(languageCode);
+            SetCulture(languageCode);
+        }
+
+        public string GetSavedLanguageCode()
+        {
+            return UserData.GetStringWithoutPrefix("language_code", null);
+        }
+
+        public void SetSavedLanguageCode(string languageCode)
+        {
+            UserData.PutStringWithoutPrefix("language_code", languageCode);
+        }
+
+        public static void SetCulture(string languageCode)
+        {
+            CultureInfo.CurrentCulture = CultureInfo.CurrentUICulture = CultureInfo.DefaultThreadCurrentCulture = CultureInfo.DefaultThreadCurrentUICulture = new CultureInfo(languageCode);
         }
     }
 }

@@ -30,6 +30,7 @@ namespace Velrivel.Views
         End,
         Branch,
         Push,
-        InterestCategories
+        InterestCategories,
+        Language
     }
 }

@@ -46,6 +46,9 @@ namespace Velrivel.Views
                 case OnBoardingType.Push:
                     _model = new PushSelectModel(resources, next);
                     break;
+                case OnBoardingType.Language:
+                    _model = new OnboardingSelectLanguageModel(resources, next);
+                    break;
                 case OnBoardingType.End:
                     _model = new OnBoardingEndModel(resources, next);
                     break;

@@ -120,6 +120,8 @@ namespace Velrivel.AppLogic.Base
 
 		public double MapsZoomFactor => App.Logic.GetDoubleValue("MapsZoomFactor");
 
+		public string AppSupportedLanguages => App.Logic.GetValue("AppSupportedLanguages");
+
 		public static string BranchMatchesLanguage = "BranchMatchesLanguage";
 
 		/// <summary>

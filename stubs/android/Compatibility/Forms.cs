@@ -1,7 +1,9 @@
 // Stand-in for the Forms Android platform layer's entry points: Forms.Init, ExportRenderer and
 // the colour conversion to Android colours.
 using System;
+using System.Reflection;
 using Android.Content;
+using Microsoft.Maui.Devices;
 using Android.OS;
 
 namespace Microsoft.Maui.Controls.Compatibility
@@ -21,7 +23,39 @@ namespace Microsoft.Maui.Controls.Compatibility
         public static void Init(Context activity, Bundle bundle)
         {
             Context = activity ?? throw new ArgumentNullException(nameof(activity));
+            // From here the app runs as on an Android phone (Device.RuntimePlatform is "Android").
+            typeof(DeviceInfo).GetMethod("SetCurrent", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { new AndroidDeviceInfo() });
+            DependencyService.Register<Internals.IFontNamedSizeService, AndroidFontNamedSizes>();
             IsInitialized = true;
+        }
+
+        /// <summary>The text sizes (sp) of the Android type scale.</summary>
+        class AndroidFontNamedSizes : Internals.IFontNamedSizeService
+        {
+            public double GetNamedSize(NamedSize size, Type targetElementType, bool useOldSizes) => size switch
+            {
+                NamedSize.Micro => 10,
+                NamedSize.Small => 12,
+                NamedSize.Medium => 16,
+                NamedSize.Large => 22,
+                NamedSize.Header => 96,
+                NamedSize.Title => 24,
+                NamedSize.Subtitle => 16,
+                NamedSize.Caption => 12,
+                _ => 14,
+            };
+        }
+
+        class AndroidDeviceInfo : IDeviceInfo
+        {
+            public string Model => Build.Model;
+            public string Manufacturer => Build.Manufacturer;
+            public string Name => Build.Model;
+            public string VersionString => Build.VERSION.Release;
+            public Version Version => new Version(Build.VERSION.Release + ".0");
+            public DevicePlatform Platform => DevicePlatform.Android;
+            public DeviceIdiom Idiom => DeviceIdiom.Phone;
+            public DeviceType DeviceType => DeviceType.Physical;
         }
     }
 

@@ -5,6 +5,7 @@ namespace Velrivel.Views.Models.OnBoarding
     using System.Globalization;
     using System.Linq;
     using Velrivel.AppLogic.Base;
+    using Velrivel.Core.PCL;
     using Velrivel.Models;
     using Velrivel.Views.Data.Extensions;
     using Microsoft.Maui.Controls;

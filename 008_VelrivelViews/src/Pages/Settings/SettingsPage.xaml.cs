@@ -1,12 +1,18 @@
 /*
- * The app's settings: push messages on or off, the selected branch (when the app has branches),
- * the onboarding once more, and the app's name and version.
+ * The app's settings: push messages on or off and per interest category, the selected branch (when
+ * the app has branches), the language (when the app has more), the onboarding once more, and the
+ * app's name and version.
  */
+using System.Collections.Generic;
+using System.Linq;
 using Microsoft.Maui.Controls;
+using MobileCMS_DTO.GenericObjects;
 using MobileCMS_DTO.Objects;
 using Velrivel.AppLogic.Base;
 using Velrivel.Core.PCL;
 using Velrivel.Models;
+using Velrivel.Views.Data.Loader;
+using Velrivel.Views.Logic;
 using Velrivel.Views.Interfaces;
 using Velrivel.Views.Pages.Base;
 
@@ -71,6 +77,13 @@ namespace Velrivel.Views
             get { return App.LocalData.GetString(LocalData.BRANCH_NAME, string.Empty); }
         }
 
+        public List<SettingsItem> InterestCategories { get; set; }
+
+        public bool HasLanguages
+        {
+            get { return !string.IsNullOrEmpty(App.Settings.AppSupportedLanguages); }
+        }
+
         public string AppInfo
         {
             get { return string.Format("{0} {1}", App.I.Config.AppName, typeof(SettingsPage).Assembly.GetName().Version); }
@@ -83,6 +96,18 @@ namespace Velrivel.Views
                 return new Command(async () =>
                 {
                     var page = new OnBoardingBasePage(OnBoardingType.Branch, null, 1, 1);
+                    await Navigation.PushAsync(page);
+                });
+            }
+        }
+
+        public Command ChangeLanguageCommand
+        {
+            get
+            {
+                return new Command(async () =>
+                {
+                    var page = new OnBoardingBasePage(OnBoardingType.Language, null, 1, 1);
                     await Navigation.PushAsync(page);
                 });
             }
@@ -106,6 +131,26 @@ namespace Velrivel.Views
         {
             OnPropertyChanged(nameof(PushEnabled));
             OnPropertyChanged(nameof(BranchName));
+
+            ContribItemLoader.GetContribItems(new CategoryData(MobileCMS_DTO.ContentType.Groups), string.Empty, null, list =>
+            {
+                if (list == null)
+                    return;
+
+                var pushSettings = new UserPushSettings();
+                InterestCategories = list.Cast<Category>().Select(x => new SettingsItem
+                {
+                    Title = x.Name,
+                    IdStr = x.ContribId.ToString(),
+                    Type = SettingsType.InterestCategorySelection,
+                    Selected = pushSettings.PushIsRegistered(x.ContribId.ToString(), UserPushSettings.PushType.Interest)
+                }).ToList();
+
+                foreach (var item in InterestCategories)
+                    item.PropertyChanged += (sender, e) => pushSettings.AddAndRemoveToList(item.IdStr, UserPushSettings.PushType.Interest, item.Selected);
+
+                OnPropertyChanged(nameof(InterestCategories));
+            });
         }
     }
 }

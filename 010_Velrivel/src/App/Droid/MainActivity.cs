@@ -110,6 +110,10 @@ namespace Velrivel.App.Droid
 
             InitAppCenter();
 
+            var languageCode = new Velrivel.Core.Droid.LocalizationImplementation().GetSavedLanguageCode();
+            if (!string.IsNullOrEmpty(languageCode))
+                Velrivel.Core.Droid.LocalizationImplementation.SetCulture(languageCode);
+
             LoadApplication(new App());
 
             InitAppUI();

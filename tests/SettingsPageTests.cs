@@ -1,0 +1,77 @@
+using System;
+using System.Globalization;
+using System.Linq;
+using Velrivel.AndroidStandIn;
+using Velrivel.AppLogic.Base;
+using Velrivel.AppLogic.Objects;
+using Velrivel.Core.PCL;
+using Velrivel.Core.PCL.Serializer;
+using Velrivel.Screen;
+using Velrivel.Views;
+using Velrivel.Views.Base;
+
+namespace VelrivelTests
+{
+    public class SettingsPageTests : IDisposable
+    {
+        static readonly TimeSpan Timeout = TimeSpan.FromSeconds(10);
+        readonly CultureInfo _culture = CultureInfo.CurrentUICulture;
+
+        public SettingsPageTests()
+        {
+            AndroidHost.DataDirectory = Phone.NewFolder();
+            UserData.PutInt("onboarding_done", 1);
+            Phone.Start(AndroidHost.DataDirectory);
+        }
+
+        public void Dispose()
+        {
+            CultureInfo.CurrentCulture = CultureInfo.CurrentUICulture = CultureInfo.DefaultThreadCurrentCulture = CultureInfo.DefaultThreadCurrentUICulture = _culture;
+        }
+
+        static void OpenSettings()
+        {
+            Phone.WaitFor<BaseMenuPage>();
+            Screen.Tap("toolbar");
+            Phone.WaitFor<SettingsPage>();
+        }
+
+        static int LineOf(string text) => Screen.Render().Split('\n').SkipWhile(l => l != text).Skip(1).Select(l => int.Parse(l.Substring(1, l.IndexOf(']') - 1))).First();
+
+        [Fact]
+        public void APushPreferenceIsKeptAndSentToTheCms()
+        {
+            OpenSettings();
+            Assert.True(Screen.WaitFor(() => Screen.Render().Contains("Activiteiten\n[3] switch off"), Timeout), Screen.Render());
+
+            Screen.Tap(LineOf("Activiteiten"));
+
+            Assert.True(Screen.WaitFor(() => Phone.Received("SetUserSettings").Any(r => Settings(r).InterestCategories.Contains("2002;")), Timeout));
+            Screen.Back();
+            OpenSettings();
+            Assert.True(Screen.WaitFor(() => Screen.Render().Contains("Activiteiten\n[3] switch on"), Timeout), Screen.Render());
+        }
+
+        static UserPushSettings Settings(string request)
+        {
+            string sent = request.Split("<UserSettings>")[1].Split("</UserSettings>")[0];
+            return new ObjectSerializer(typeof(UserPushSettings)).DeserializeObject<UserPushSettings>(sent);
+        }
+
+        [Fact]
+        public void AnotherLanguageChangesTheTexts()
+        {
+            OpenSettings();
+            Assert.Contains("== < Instellingen ==", Screen.Render());
+
+            Screen.Tap("Taal");
+            Phone.WaitFor<OnBoardingBasePage>();
+            Screen.Tap("Deutsch");
+            Screen.Tap("Volgende");
+
+            OpenSettings();
+            Assert.True(Screen.WaitFor(() => Screen.Render().Contains("== < Einstellungen =="), Timeout), Screen.Render());
+            Assert.Equal("de", UserData.GetStringWithoutPrefix("language_code", null).ToLower());
+        }
+    }
+}
