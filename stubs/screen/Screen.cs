@@ -169,6 +169,7 @@ namespace Velrivel.Screen
             var app = Application.Current;
             if (app == null || app.MainPage == null)
                 return;
+            ScreenHandler.Attach(app);
             if (app.Windows.Count == 0)
             {
                 var window = ((IApplication)app).CreateWindow(null) as Window;

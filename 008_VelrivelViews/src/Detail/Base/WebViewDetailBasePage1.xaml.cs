@@ -47,6 +47,8 @@ namespace Velrivel.Views.Detail.Base
         public WebViewDetailBasePage1(Objects.ContentItem contentItem, MobileCMS_DTO.Objects.AppSection section) : base(section, new BaseModel())
         {
             InitializeComponent();
+            // A derived page loads its own XAML with the same names next: it gets a name scope of its own.
+            ClearValue(Microsoft.Maui.Controls.Internals.NameScope.NameScopeProperty);
 
             this._contentItem = contentItem;
 

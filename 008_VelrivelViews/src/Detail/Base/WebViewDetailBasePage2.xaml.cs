@@ -46,6 +46,8 @@ namespace Velrivel.Views.Detail.Base
         public WebViewDetailBasePage2(Objects.ContentItem contentItem, AppSection section) : base(section, null)
         {
             InitializeComponent();
+            // A derived page loads its own XAML with the same names next: it gets a name scope of its own.
+            ClearValue(Microsoft.Maui.Controls.Internals.NameScope.NameScopeProperty);
 
             contentView.DataTemplate = TemplateFactory.GetDetailTemplate(section, this.Resources);
 

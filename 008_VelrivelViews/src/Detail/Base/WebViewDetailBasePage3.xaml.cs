@@ -49,6 +49,8 @@ namespace Velrivel.Views.Detail.Base
         public WebViewDetailBasePage3(Objects.ContentItem contentItem, MobileCMS_DTO.Objects.AppSection section) : base(section, null)
         {
             InitializeComponent();
+            // A derived page loads its own XAML with the same names next: it gets a name scope of its own.
+            ClearValue(Microsoft.Maui.Controls.Internals.NameScope.NameScopeProperty);
 
             contentView.DataTemplate = TemplateFactory.GetDetailTemplate(section, this.Resources);
 
