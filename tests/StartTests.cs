@@ -24,7 +24,7 @@ namespace VelrivelTests
             var config = new Velrivel.Core.PCL.ConfigLoader().LoadAppConfig();
 
             Assert.Equal("Velrivel Demo", config.AppName);
-            Assert.Equal(new[] { "Nieuws", "Website", "Meer" }, config.AppSections.Select(s => s.Name));
+            Assert.Equal(new[] { "Nieuws", "Website", "Agenda", "Locaties", "Favorieten", "Meer" }, config.AppSections.Select(s => s.Name));
             Assert.Equal(MobileCMS_DTO.ContentType.WebView, config.AppSections[1].SectionType);
         }
 

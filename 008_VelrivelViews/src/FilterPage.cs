@@ -40,7 +40,7 @@ namespace Velrivel.Views
 
             Content = _listView;
 
-            ContribItemLoader.GetContribItems(new CategoryData(ContentType.Category), section.Id, section, (IList items) =>
+            ContribItemLoader.GetContribItems(new CategoryData(section.SectionType == ContentType.Event ? ContentType.EventCategory : ContentType.Category), section.Id, section, (IList items) =>
             {
                 var categories = new List<Category> { new Category { Name = "Alle" } };
                 if (items != null)

@@ -143,6 +143,12 @@ namespace Velrivel.Screen
             var groupIndex = 0;
             foreach (var group in groups ?? Enumerable.Empty<IEnumerable>())
             {
+                if (grouped && list is ListView { GroupDisplayBinding: Binding display })
+                {
+                    var groupHeader = new Label { BindingContext = group };
+                    groupHeader.SetBinding(Label.TextProperty, new Binding(display.Path, converter: display.Converter, stringFormat: display.StringFormat));
+                    Line(indent, "# " + groupHeader.Text);
+                }
                 var index = 0;
                 foreach (var item in group ?? Array.Empty<object>())
                 {
