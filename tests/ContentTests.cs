@@ -1,4 +1,6 @@
 using System;
+using System.IO;
+using System.Linq;
 using Velrivel.AndroidStandIn;
 using Velrivel.Core.PCL;
 using Velrivel.Screen;
@@ -49,6 +51,57 @@ namespace VelrivelTests
             Screen.Tap("Cultuur");
 
             Assert.True(Screen.WaitFor(() => Screen.Render().Contains("Zomerconcert") && !Screen.Render().Contains("Hardlooptoernooi"), Timeout), Screen.Render());
+        }
+    
+        [Fact]
+        public void TheContactPageShowsTheCardAndTheLocationsAsAList()
+        {
+            Screen.Tap("Locaties");
+            Assert.True(Screen.WaitFor(() => Screen.Render().Contains("item: Vestiging Noord"), Timeout), Screen.Render());
+            Screen.Tap("Vestiging Noord");
+            Assert.True(Screen.WaitFor(() => Screen.Render().Contains("Open op werkdagen."), Timeout), Screen.Render());
+
+            Screen.Invoke(() => ((Velrivel.Models.BaseModel)Screen.Current.BindingContext).GoHome.Execute(null));
+            Phone.WaitFor<BaseMenuPage>();
+            Screen.Tap("Meer");
+            Assert.True(Screen.WaitFor(() => Screen.Render().Contains("Contactgegevens"), Timeout), Screen.Render());
+            Screen.Tap("Contactgegevens");
+
+            Assert.True(Screen.WaitFor(() => Screen.Render().Contains("Telefoon 0123 456 789"), Timeout), Screen.Render());
+        }
+    
+        [Fact]
+        public void AnItemWhoseBodyIsAPdfLinkOpensThePdfViewer()
+        {
+            Screen.Tap("Nieuws");
+            Assert.True(Screen.WaitFor(() => Screen.Render().Contains("item: Jaarverslag 2024"), Timeout), Screen.Render());
+
+            Screen.Tap("Jaarverslag 2024");
+
+            var page = Phone.WaitFor<Velrivel.Views.Pages.Detail.FileDetailPage>();
+            Assert.Equal("https://127.0.0.1/jaarverslag-2024.pdf", Screen.Invoke(() => page.FindByName<Velrivel.Views.Controls.ExWebView>("webview").FileUri));
+        }
+    
+        [Fact]
+        public void PullToRefreshShowsItemsAddedOnTheCms()
+        {
+            string file = Path.Combine(Phone.CmsFolder, "content", "1001.xml");
+            string data = File.ReadAllText(file);
+            Screen.Tap("Nieuws");
+            Assert.True(Screen.WaitFor(() => Screen.Render().Contains("item: Welkom bij Velrivel"), Timeout), Screen.Render());
+            try
+            {
+                File.WriteAllText(file, data.Replace("</ArrayOfContentObject>",
+                    "<ContentObject><ContentId>199</ContentId><ContentType>News</ContentType><SectionId>news</SectionId><PublishDate>2025-04-01T09:00:00Z</PublishDate><ContentStatus>Published</ContentStatus><Title>Nieuw clubhuis</Title></ContentObject></ArrayOfContentObject>"));
+
+                Screen.Invoke(() => Screen.Current.GetVisualTreeDescendants().OfType<ListView>().First().BeginRefresh());
+
+                Assert.True(Screen.WaitFor(() => Screen.Render().Contains("item: Nieuw clubhuis"), Timeout), Screen.Render());
+            }
+            finally
+            {
+                File.WriteAllText(file, data);
+            }
         }
     }
 }
