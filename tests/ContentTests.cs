@@ -103,5 +103,44 @@ namespace VelrivelTests
                 File.WriteAllText(file, data);
             }
         }
+    
+        [Fact]
+        public void ADeepLinkOpensTheSectionOrTheItemById()
+        {
+            var app = (Velrivel.App.App)Screen.Invoke(() => Application.Current);
+            var menu = Screen.Current;
+
+            Screen.Invoke(() => app.OpenDeepLink("agenda"));
+            Assert.True(Screen.WaitFor(() => Screen.Render().Contains("== < Agenda =="), Timeout), Screen.Render());
+            Screen.Back();
+            Assert.True(Screen.WaitFor(() => Screen.Current == menu, Timeout), Screen.Render());
+
+            Screen.Invoke(() => app.OpenDeepLink("news", "102"));
+            Assert.True(Screen.WaitFor(() => Screen.Render().Contains("zaterdag open van 9:00"), Timeout), Screen.Render());
+            Screen.Back();
+
+            Screen.Invoke(() => app.OpenDeepLink("news", "laatste"));
+            string unavailable = Velrivel.Views.Helper.TranslationDictionary.Translation["item_unavailable"];
+            Assert.True(Screen.WaitFor(() => Screen.Current is Velrivel.Views.Detail.Base.WebViewDetailBasePage1 && Screen.Render().Contains(unavailable), Timeout), Screen.Render());
+        }
+    
+        [Fact]
+        public void AFavouriteShowsInTheFavouritesSectionUntilItIsRemoved()
+        {
+            Velrivel.Views.Helper.FavoritesHelper.AddFavoriteAsync(new MobileCMS_DTO.ContentObject { ContentId = 102, Title = "Nieuwe openingstijden", Body = "<p>Vanaf 1 april zijn wij op zaterdag open.</p>" }, "news").Wait();
+
+            Screen.Tap("Favorieten");
+            Assert.True(Screen.WaitFor(() => Screen.Render().Contains("Nieuwe openingstijden"), Timeout), Screen.Render());
+            Assert.Contains("Nieuws", Screen.Render().Split("== < Favorieten ==")[1]);
+            var favourites = Screen.Current;
+            Screen.Tap("Nieuwe openingstijden");
+            Assert.True(Screen.WaitFor(() => Screen.Current != favourites && Screen.Render().Contains("zaterdag open"), Timeout), Screen.Render());
+            Screen.Back();
+
+            Screen.Tap("button \"Verwijderen\"");
+
+            Assert.True(Screen.WaitFor(() => !Screen.Render().Contains("Nieuwe openingstijden"), Timeout), Screen.Render());
+            Assert.Empty(Velrivel.Views.Helper.FavoritesHelper.GetFavorites());
+        }
     }
 }

@@ -2,8 +2,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using MobileCMS_DTO;
-using Newtonsoft.Json;
 using Velrivel.AppLogic.Base;
+using Velrivel.Core.PCL.Serializer;
 
 namespace Velrivel.Views.Helper
 {
@@ -14,15 +14,15 @@ namespace Velrivel.Views.Helper
     {
         public static List<ContentObject> GetFavorites()
         {
-            var json = App.LocalData.GetString(LocalData.FAVORITE_OBJECTS);
-            if (string.IsNullOrEmpty(json))
+            var data = App.LocalData.GetString(LocalData.FAVORITE_OBJECTS);
+            if (string.IsNullOrEmpty(data))
                 return new List<ContentObject>();
 
             try
             {
-                return JsonConvert.DeserializeObject<List<ContentObject>>(json) ?? new List<ContentObject>();
+                return new ObjectSerializer(typeof(List<ContentObject>)).DeserializeObject<List<ContentObject>>(data) ?? new List<ContentObject>();
             }
-            catch (JsonException)
+            catch (System.InvalidOperationException)
             {
                 return new List<ContentObject>();
             }
@@ -62,7 +62,7 @@ namespace Velrivel.Views.Helper
 
         private static void Save(List<ContentObject> favorites)
         {
-            App.LocalData.SetString(LocalData.FAVORITE_OBJECTS, JsonConvert.SerializeObject(favorites));
+            App.LocalData.SetString(LocalData.FAVORITE_OBJECTS, new ObjectSerializer(typeof(List<ContentObject>)).SerializeObject(favorites));
         }
     }
 }
