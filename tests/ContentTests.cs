@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using Velrivel.AndroidStandIn;
+using Velrivel.AppLogic.Base;
 using Velrivel.Core.PCL;
 using Velrivel.Screen;
 using Velrivel.Views.Base;
@@ -16,13 +17,18 @@ namespace VelrivelTests
         {
             AndroidHost.DataDirectory = Phone.NewFolder();
             UserData.PutInt("onboarding_done", 1);
-            Phone.Start(AndroidHost.DataDirectory);
+        }
+
+        static void StartAtTheMenu()
+        {
+            Phone.StartWithConfig(c => c);
             Phone.WaitFor<BaseMenuPage>();
         }
 
         [Fact]
         public void TheNewsListShowsTheNewestFirstAndOpensAnItem()
         {
+            StartAtTheMenu();
             Screen.Tap("Nieuws");
             Assert.True(Screen.WaitFor(() => Screen.Render().Contains("item: Welkom bij Velrivel"), Timeout), Screen.Render());
             string list = Screen.Render();
@@ -40,6 +46,7 @@ namespace VelrivelTests
         [Fact]
         public void EventsAreGroupedPerMonthAndACategoryNarrowsThem()
         {
+            StartAtTheMenu();
             Screen.Tap("Agenda");
             Assert.True(Screen.WaitFor(() => Screen.Render().Contains("Hardlooptoernooi"), Timeout), Screen.Render());
             string list = Screen.Render();
@@ -56,6 +63,7 @@ namespace VelrivelTests
         [Fact]
         public void TheContactPageShowsTheCardAndTheLocationsAsAList()
         {
+            StartAtTheMenu();
             Screen.Tap("Locaties");
             Assert.True(Screen.WaitFor(() => Screen.Render().Contains("item: Vestiging Noord"), Timeout), Screen.Render());
             Screen.Tap("Vestiging Noord");
@@ -73,6 +81,7 @@ namespace VelrivelTests
         [Fact]
         public void AnItemWhoseBodyIsAPdfLinkOpensThePdfViewer()
         {
+            StartAtTheMenu();
             Screen.Tap("Nieuws");
             Assert.True(Screen.WaitFor(() => Screen.Render().Contains("item: Jaarverslag 2024"), Timeout), Screen.Render());
 
@@ -85,6 +94,7 @@ namespace VelrivelTests
         [Fact]
         public void PullToRefreshShowsItemsAddedOnTheCms()
         {
+            StartAtTheMenu();
             string file = Path.Combine(Phone.CmsFolder, "content", "1001.xml");
             string data = File.ReadAllText(file);
             Screen.Tap("Nieuws");
@@ -107,6 +117,7 @@ namespace VelrivelTests
         [Fact]
         public void ADeepLinkOpensTheSectionOrTheItemById()
         {
+            StartAtTheMenu();
             var app = (Velrivel.App.App)Screen.Invoke(() => Application.Current);
             var menu = Screen.Current;
 
@@ -125,9 +136,10 @@ namespace VelrivelTests
         }
     
         [Fact]
-        public void AFavouriteShowsInTheFavouritesSectionUntilItIsRemoved()
+        public async System.Threading.Tasks.Task AFavouriteShowsInTheFavouritesSectionUntilItIsRemoved()
         {
-            Velrivel.Views.Helper.FavoritesHelper.AddFavoriteAsync(new MobileCMS_DTO.ContentObject { ContentId = 102, Title = "Nieuwe openingstijden", Body = "<p>Vanaf 1 april zijn wij op zaterdag open.</p>" }, "news").Wait();
+            StartAtTheMenu();
+            await Velrivel.Views.Helper.FavoritesHelper.AddFavoriteAsync(new MobileCMS_DTO.ContentObject { ContentId = 102, Title = "Nieuwe openingstijden", Body = "<p>Vanaf 1 april zijn wij op zaterdag open.</p>" }, "news");
 
             Screen.Tap("Favorieten");
             Assert.True(Screen.WaitFor(() => Screen.Render().Contains("Nieuwe openingstijden"), Timeout), Screen.Render());
@@ -141,6 +153,28 @@ namespace VelrivelTests
 
             Assert.True(Screen.WaitFor(() => !Screen.Render().Contains("Nieuwe openingstijden"), Timeout), Screen.Render());
             Assert.Empty(Velrivel.Views.Helper.FavoritesHelper.GetFavorites());
+        }
+    
+        [Fact]
+        public void TheSearchBarFindsAnItemByAWordOfItsTitleOrShowsTheEmptyState()
+        {
+            // Only the generic list of a health rebrand app has the search bar; such an app has no splash graphics, so it
+            // is set in place once the demo app is at its menu.
+            StartAtTheMenu();
+            Screen.Invoke(async () =>
+            {
+                App.I.Config.AppType = MobileCMS_DTO.Objects.AppType.LorverelMobileHealthRebrand;
+                var section = new MobileCMS_DTO.Objects.AppSection { Id = "news", Name = "Nieuws", SectionType = MobileCMS_DTO.ContentType.Content, DesignTemplate = "genericlist4" };
+                await Screen.Current.Navigation.PushAsync(await Velrivel.Views.Logic.PageFactory.Get(section));
+            });
+            Assert.True(Screen.WaitFor(() => Screen.Render().Contains("item: Welkom bij Velrivel"), Timeout), Screen.Render());
+
+            Screen.Type("search", "openingstijden");
+            Assert.True(Screen.WaitFor(() => Screen.Render().Contains("item: Nieuwe openingstijden") && !Screen.Render().Contains("Welkom bij Velrivel"), Timeout), Screen.Render());
+
+            Screen.Type("search", "zwembad");
+            string nodata = Velrivel.Views.Helper.TranslationDictionary.Translation["generic_nodata"];
+            Assert.True(Screen.WaitFor(() => Screen.Render().Contains(nodata) && !Screen.Render().Contains("Nieuwe openingstijden"), Timeout), Screen.Render());
         }
     }
 }

@@ -15,15 +15,8 @@ namespace VelrivelTests
             UserData.PutInt("onboarding_done", 1);
         }
 
-        /// <summary>Starts on the config stored by an earlier online load, with its MenuType set to menuType.</summary>
-        static Velrivel.App.Droid.MainActivity StartWithMenu(int menuType)
-        {
-            string config = File.ReadAllText(Path.Combine(Phone.StoredCmsFolder, "apps", "1001.xml"))
-                .Replace("<Key>MenuType</Key><Value>1</Value>", "<Key>MenuType</Key><Value>" + menuType + "</Value>");
-            Directory.CreateDirectory(Path.Combine(AndroidHost.DataDirectory, "files"));
-            File.WriteAllText(Path.Combine(AndroidHost.DataDirectory, "files", "1001_appconfig.xml"), config);
-            return Phone.Start(AndroidHost.DataDirectory);
-        }
+        static Velrivel.App.Droid.MainActivity StartWithMenu(int menuType) =>
+            Phone.StartWithConfig(c => c.Replace("<Key>MenuType</Key><Value>1</Value>", "<Key>MenuType</Key><Value>" + menuType + "</Value>"));
 
         [Theory]
         [InlineData(1)]

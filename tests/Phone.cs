@@ -82,6 +82,15 @@ namespace VelrivelTests
 
         public static string NewFolder() => Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "velrivel-tests-" + Guid.NewGuid().ToString("N"))).FullName;
 
+        /// <summary>Starts on the config stored by an earlier online load, changed by change.</summary>
+        public static MainActivity StartWithConfig(Func<string, string> change)
+        {
+            string config = change(File.ReadAllText(Path.Combine(StoredCmsFolder, "apps", "1001.xml")));
+            Directory.CreateDirectory(Path.Combine(AndroidHost.DataDirectory, "files"));
+            File.WriteAllText(Path.Combine(AndroidHost.DataDirectory, "files", "1001_appconfig.xml"), config);
+            return Start(AndroidHost.DataDirectory);
+        }
+
         public static MainActivity Start(string dataDirectory = null)
         {
             AndroidHost.DataDirectory = dataDirectory ?? NewFolder();

@@ -269,15 +269,38 @@ namespace Velrivel.Views
                 return;
             }
 
-            Items = AllItems.Where(x =>
+            var found = AllItems.Where(x =>
                 (x.Title != null && x.Title.IndexOf(text, StringComparison.CurrentCultureIgnoreCase) >= 0) ||
                 (x.SubTitle != null && x.SubTitle.IndexOf(text, StringComparison.CurrentCultureIgnoreCase) >= 0)).ToList();
-            OnPropertyChanged(nameof(Items));
+
+            // Nothing found: the list shows its no-data line and keeps its own template for later.
+            if (found.Count == 0)
+            {
+                _listTemplate = _listTemplate ?? ItemTemplate;
+                SetNoData();
+                return;
+            }
+
+            ShowItems(found);
         }
 
         public void ResetItems()
         {
-            Items = AllItems;
+            ShowItems(AllItems);
+        }
+
+        DataTemplate _listTemplate;
+
+        void ShowItems(List<ContentItem> items)
+        {
+            if (_listTemplate != null)
+            {
+                ItemTemplate = _listTemplate;
+                _listTemplate = null;
+                OnPropertyChanged(nameof(ItemTemplate));
+            }
+
+            Items = items;
             OnPropertyChanged(nameof(Items));
         }
 
