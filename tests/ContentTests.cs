@@ -19,10 +19,11 @@ namespace VelrivelTests
             UserData.PutInt("onboarding_done", 1);
         }
 
-        static void StartAtTheMenu()
+        static void StartAtTheMenu(Func<string, string> config = null)
         {
-            Phone.StartWithConfig(c => c);
+            Phone.StartWithConfig(config ?? (c => c));
             Phone.WaitFor<BaseMenuPage>();
+            Assert.True(Screen.WaitFor(() => Screen.Render().Contains("item: Meer"), Timeout), Screen.Render());
         }
 
         [Fact]
@@ -175,6 +176,32 @@ namespace VelrivelTests
             Screen.Type("search", "zwembad");
             string nodata = Velrivel.Views.Helper.TranslationDictionary.Translation["generic_nodata"];
             Assert.True(Screen.WaitFor(() => Screen.Render().Contains(nodata) && !Screen.Render().Contains("Nieuwe openingstijden"), Timeout), Screen.Render());
+        }
+    
+        [Fact]
+        public void TheLocationsShowOnTheMap()
+        {
+            string file = Path.Combine(Phone.CmsFolder, "apps", "1001.xml");
+            string data = File.ReadAllText(file);
+            File.WriteAllText(file, data.Replace("<DesignTemplate>location2</DesignTemplate>", "<DesignTemplate>location1</DesignTemplate>"));
+            try
+            {
+                // The next start is on the config that this start loads online.
+                StartAtTheMenu();
+                Assert.True(Screen.WaitFor(() => App.Logic.GetSection("locaties")?.DesignTemplate == "location1", Timeout));
+                Phone.Start(AndroidHost.DataDirectory);
+                Assert.True(Screen.WaitFor(() => Screen.Render().Contains("item: Meer"), Timeout), Screen.Render());
+                Screen.Tap("Locaties");
+
+                var page = Phone.WaitFor<Velrivel.Views.MapsPage>();
+                var map = Screen.Invoke(() => page.FindByName<Microsoft.Maui.Controls.Maps.Map>("map"));
+                Assert.True(Screen.WaitFor(() => Screen.Invoke(() => map.Pins.Count) == 2, Timeout), Screen.Render());
+                Assert.Equal(new[] { "Vestiging Centrum", "Vestiging Noord" }, Screen.Invoke(() => map.Pins.Select(p => p.Label).ToArray()));
+            }
+            finally
+            {
+                File.WriteAllText(file, data);
+            }
         }
     }
 }
