@@ -5,5 +5,6 @@ using Velrivel.AndroidStandIn;
 using Velrivel.Screen;
 
 Screen.Start();
+Microsoft.Maui.Controls.Compatibility.Forms.ApplicationLoaded += (activity, application) => Screen.Load(application);
 Screen.Invoke(() => ActivityHost.Launch<Velrivel.App.Droid.MainActivity>());
 Screen.Run(Console.In, Console.Out);

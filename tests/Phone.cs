@@ -42,6 +42,7 @@ namespace VelrivelTests
             // The app's platform layer (DependencyService implementations) is loaded as on the phone.
             System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(Velrivel.Core.Droid.AppConfigImplementation).TypeHandle);
             Screen.Start();
+            Microsoft.Maui.Controls.Compatibility.Forms.ApplicationLoaded += (activity, application) => Screen.Load(application);
             int port = FreePort();
             string data = NewFolder();
             string stored = AppContext.BaseDirectory;

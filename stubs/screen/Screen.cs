@@ -26,6 +26,9 @@ namespace Velrivel.Screen
             DispatcherProvider.SetCurrent(_ui);
         }
 
+        /// <summary>The platform gives an application its context as soon as it is loaded (before its first page).</summary>
+        public static void Load(Application application) => ScreenHandler.Attach(application);
+
         public static T Invoke<T>(Func<T> func) => _ui.Invoke(func);
 
         public static void Invoke(Action action) => _ui.Invoke(() => { action(); return 0; });

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using Velrivel.Views.Interfaces;
 
+[assembly: Microsoft.Maui.Controls.Dependency(typeof(Velrivel.Droid.Implementations.IAppLink))]
 namespace Velrivel.Droid.Implementations
 {
     /// <inheritdoc/>
@@ -40,6 +41,8 @@ namespace Velrivel.Droid.Implementations
                     Register(path, appLinkHandler);
                     appLinkHandler.DataReceived(data);
                 }
+                else
+                    return false;
             }
             return true;
         }
