@@ -27,12 +27,32 @@ namespace VelrivelTests
             Assert.True(Screen.WaitFor(() => Screen.Render().Contains("zaterdag open van 9:00"), Timeout), Screen.Render());
             Screen.Back();
             Phone.WaitFor<BaseMenuPage>();
+            // The start's own delayed work (deep links of notifications, the online config) settles first.
+            System.Threading.Thread.Sleep(2500);
 
             Screen.Invoke(() => activity.PerformNewIntent(Link("http://elders/agenda")));
             Screen.WaitIdle(TimeSpan.FromSeconds(2));
             Assert.IsAssignableFrom<BaseMenuPage>(Screen.Current);
 
             Screen.Invoke(() => activity.PerformNewIntent(Link("http://velrivel-demo/agenda")));
+            Assert.True(Screen.WaitFor(() => Screen.Render().Contains("== < Agenda =="), Timeout), Screen.Render());
+        }
+    
+        [Fact]
+        public void APushMessageIsNotifiedAndTheNextStartAsksAndOpensItsSection()
+        {
+            var activity = Phone.Start(AndroidHost.DataDirectory);
+            Phone.WaitFor<BaseMenuPage>();
+
+            new Velrivel.PushService.GCMIntentService().PerformMessage(new Intent().PutExtra("message", "Bekijk de nieuwe agenda").PutExtra("sectionid", "agenda"));
+
+            Assert.Contains(0, Android.App.NotificationManager.FromContext(activity).Active.Keys);
+            Phone.Start(AndroidHost.DataDirectory);
+            string question = string.Format(Velrivel.Views.Helper.TranslationDictionary.Translation["push_received_message"], "Agenda");
+            Assert.True(Screen.WaitFor(() => Screen.Pending?.Contains(question) == true, Timeout), Screen.Render());
+            // The question can come while the splash is still shown; it is answered on the menu.
+            Assert.True(Screen.WaitFor(() => Screen.Invoke(() => Application.Current.MainPage is NavigationPage), Timeout));
+            Screen.Answer(Velrivel.Views.Helper.TranslationDictionary.Translation["generic_ok"]);
             Assert.True(Screen.WaitFor(() => Screen.Render().Contains("== < Agenda =="), Timeout), Screen.Render());
         }
     }

@@ -142,8 +142,18 @@ namespace Velrivel.PushService
             Android.Util.Log.Verbose("CMSApp-GCM", "GCM Unregistered: " + registrationId);
 		}
 
+		/// <summary>
+		/// Keeps the message and the section (and item) it links to for the app's next start, and
+		/// shows it as a notification.
+		/// </summary>
 		protected override void OnMessage(Context context, Intent intent)
 		{
+			string message = intent.Extras?.GetString("message") ?? string.Empty;
+			AppLogic.Base.App.LocalData.SetStringWithoutPrefix("last_notification_alert", message);
+			AppLogic.Base.App.LocalData.SetStringWithoutPrefix("notification_sectionid", intent.Extras?.GetString("sectionid") ?? string.Empty);
+			AppLogic.Base.App.LocalData.SetStringWithoutPrefix("notification_contentid", intent.Extras?.GetString("contentid") ?? string.Empty);
+
+			CreateNotification(AppLogic.Base.App.I.Config.AppName, message);
 		}
 
 		/// <summary>
