@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Android.Content;
 using Velrivel.AndroidStandIn;
 using Velrivel.App.Droid;
@@ -54,6 +55,30 @@ namespace VelrivelTests
             Assert.True(Screen.WaitFor(() => Screen.Invoke(() => Application.Current.MainPage is NavigationPage), Timeout));
             Screen.Answer(Velrivel.Views.Helper.TranslationDictionary.Translation["generic_ok"]);
             Assert.True(Screen.WaitFor(() => Screen.Render().Contains("== < Agenda =="), Timeout), Screen.Render());
+        }
+    
+        [Fact]
+        public void TheFifthStartAsksForARatingAndACrashCarriesTheDeviceInfo()
+        {
+            for (int start = 1; start <= 4; start++)
+            {
+                Phone.Start(AndroidHost.DataDirectory);
+                Phone.WaitFor<BaseMenuPage>();
+                Assert.True(Screen.WaitFor(() => Velrivel.AppLogic.Base.App.LocalData.GetIntWithoutPrefix("num_ratings", 0) == start, Timeout));
+                Assert.Null(Screen.Pending);
+            }
+
+            string ask = Velrivel.Views.Helper.TranslationDictionary.Translation["ask_app_rating"];
+            Phone.Start(AndroidHost.DataDirectory);
+            Assert.True(Screen.WaitFor(() => Screen.Pending?.Contains(ask) == true, Timeout), Screen.Render());
+            Screen.Answer(Velrivel.Views.Helper.TranslationDictionary.Translation["generic_ok"]);
+            Assert.True(Screen.WaitFor(() => ActivityHost.SystemIntents.Any(i => i.Intent.Data?.ToString() == "market://details?id=" + AndroidHost.PackageName), Timeout));
+
+            var attachment = Microsoft.AppCenter.Crashes.Crashes.GetErrorAttachments(new Microsoft.AppCenter.Crashes.ErrorReport()).Single();
+            string text = System.Text.Encoding.UTF8.GetString(attachment.Data);
+            Assert.Equal("Device.info", attachment.FileName);
+            Assert.Contains("AppId:" + Environment.NewLine + "1001", text);
+            Assert.Contains("Android Build: " + AndroidHost.PackageName, text);
         }
     }
 }
