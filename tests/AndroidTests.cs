@@ -80,5 +80,48 @@ namespace VelrivelTests
             Assert.Contains("AppId:" + Environment.NewLine + "1001", text);
             Assert.Contains("Android Build: " + AndroidHost.PackageName, text);
         }
+    
+        [Fact]
+        public void SharingAFileFromItsPageHandsItsLinkToTheSystemChooser()
+        {
+            Phone.Start(AndroidHost.DataDirectory);
+            Phone.WaitFor<BaseMenuPage>();
+            Screen.Tap("Nieuws");
+            Assert.True(Screen.WaitFor(() => Screen.Render().Contains("item: Jaarverslag 2024"), Timeout), Screen.Render());
+            Screen.Tap("Jaarverslag 2024");
+            Phone.WaitFor<Velrivel.Views.Pages.Detail.FileDetailPage>();
+
+            Screen.Tap("button \"" + Velrivel.Views.Helper.TranslationDictionary.Translation["generic_save"] + "\"");
+
+            var chooser = ActivityHost.SystemIntents.Last().Intent;
+            Assert.Equal(Intent.ActionChooser, chooser.Action);
+            var shared = (Intent)chooser.Extras.Get(Intent.ExtraIntent);
+            Assert.Equal(Intent.ActionSend, shared.Action);
+            Assert.Equal("https://127.0.0.1/jaarverslag-2024.pdf", shared.Extras.Get(Intent.ExtraStream).ToString());
+        }
+
+        [Fact]
+        public void ACameraRequestGetsTheAnswerOfThePermissionDialog()
+        {
+            Phone.Start(AndroidHost.DataDirectory);
+            Phone.WaitFor<BaseMenuPage>();
+            var permission = Microsoft.Maui.Controls.DependencyService.Get<Velrivel.Views.Interfaces.IRequestPermission>();
+            var asked = ActivityHost.PermissionDialog;
+            try
+            {
+                bool? answer = null;
+                ActivityHost.PermissionDialog = requested => Array.Empty<string>();
+                Screen.Invoke(() => permission.Request("android.permission.CAMERA", granted => answer = granted));
+                Assert.True(Screen.WaitFor(() => answer == false, Timeout));
+
+                ActivityHost.PermissionDialog = requested => requested;
+                Screen.Invoke(() => permission.Request("android.permission.CAMERA", granted => answer = granted));
+                Assert.True(Screen.WaitFor(() => answer == true, Timeout));
+            }
+            finally
+            {
+                ActivityHost.PermissionDialog = asked;
+            }
+        }
     }
 }
