@@ -123,5 +123,40 @@ namespace VelrivelTests
                 ActivityHost.PermissionDialog = asked;
             }
         }
+    
+        [Fact]
+        public void PickingOrTakingAPictureHandsTheImageToTheCallerAndCancelGivesNull()
+        {
+            Phone.Start(AndroidHost.DataDirectory);
+            Phone.WaitFor<BaseMenuPage>();
+            var picker = Microsoft.Maui.Controls.DependencyService.Get<Velrivel.Views.Interfaces.IMediaPicker>();
+            byte[] picture = { 0xFF, 0xD8, 0xFF, 0xE0, 1, 2, 3 };
+            string file = System.IO.Path.Combine(Phone.NewFolder(), "picture.jpg");
+            System.IO.File.WriteAllBytes(file, picture);
+            System.IO.Stream received = System.IO.Stream.Null;
+
+            Screen.Invoke(() => picker.GetImageStreamAsync(stream => received = stream));
+            ActivityHost.AnswerSystemIntent(Android.App.Result.Ok, new Intent().SetData(Android.Net.Uri.Parse(new Uri(file).AbsoluteUri)));
+            Assert.True(Screen.WaitFor(() => received != System.IO.Stream.Null, Timeout));
+            Assert.Equal(picture, ReadAll(received));
+
+            Screen.Invoke(() => picker.GetImageStreamAsync(stream => received = stream));
+            ActivityHost.AnswerSystemIntent(Android.App.Result.Canceled);
+            Assert.True(Screen.WaitFor(() => received == null, Timeout));
+
+            Screen.Invoke(() => picker.TakePicture(stream => received = stream));
+            System.IO.File.WriteAllBytes(Velrivel.Droid.Implementations.CustomActivities.TakePictureActivity.App._file.AbsolutePath, picture);
+            ActivityHost.AnswerSystemIntent(Android.App.Result.Ok);
+            Assert.True(Screen.WaitFor(() => received != null, Timeout));
+            Assert.Equal(picture, ReadAll(received));
+        }
+
+        static byte[] ReadAll(System.IO.Stream stream)
+        {
+            using var copy = new System.IO.MemoryStream();
+            stream.Seek(0, System.IO.SeekOrigin.Begin);
+            stream.CopyTo(copy);
+            return copy.ToArray();
+        }
     }
 }
