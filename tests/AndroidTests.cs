@@ -3,7 +3,6 @@ using System.Linq;
 using Android.Content;
 using Velrivel.AndroidStandIn;
 using Velrivel.App.Droid;
-using Velrivel.Core.PCL;
 using Velrivel.Screen;
 using Velrivel.Views.Base;
 
@@ -15,8 +14,7 @@ namespace VelrivelTests
 
         public AndroidTests()
         {
-            AndroidHost.DataDirectory = Phone.NewFolder();
-            UserData.PutInt("onboarding_done", 1);
+            Phone.NewPastOnboarding();
         }
 
         static Intent Link(string url) => new Intent(Intent.ActionView, Android.Net.Uri.Parse(url));

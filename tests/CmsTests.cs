@@ -19,8 +19,7 @@ namespace VelrivelTests
         /// <summary>Each test starts on a fresh phone that has been through the onboarding.</summary>
         public CmsTests()
         {
-            AndroidHost.DataDirectory = Phone.NewFolder();
-            UserData.PutInt("onboarding_done", 1);
+            Phone.NewPastOnboarding();
         }
 
         [Fact]

@@ -3,7 +3,6 @@ using System.IO;
 using System.Linq;
 using Velrivel.AndroidStandIn;
 using Velrivel.AppLogic.Base;
-using Velrivel.Core.PCL;
 using Velrivel.Screen;
 using Velrivel.Views.Base;
 
@@ -15,8 +14,7 @@ namespace VelrivelTests
 
         public ContentTests()
         {
-            AndroidHost.DataDirectory = Phone.NewFolder();
-            UserData.PutInt("onboarding_done", 1);
+            Phone.NewPastOnboarding();
         }
 
         static void StartAtTheMenu(Func<string, string> config = null)

@@ -1,7 +1,5 @@
 using System;
 using System.IO;
-using Velrivel.AndroidStandIn;
-using Velrivel.Core.PCL;
 using Velrivel.Screen;
 using Velrivel.Views.Base;
 
@@ -11,8 +9,7 @@ namespace VelrivelTests
     {
         public MenuTests()
         {
-            AndroidHost.DataDirectory = Phone.NewFolder();
-            UserData.PutInt("onboarding_done", 1);
+            Phone.NewPastOnboarding();
         }
 
         static Velrivel.App.Droid.MainActivity StartWithMenu(int menuType) =>

@@ -81,6 +81,13 @@ namespace VelrivelTests
             return Directory.Exists(folder) ? Directory.GetFiles(folder, operation + "-*.xml").Select(File.ReadAllText).ToArray() : new string[0];
         }
 
+        /// <summary>A new phone on which the onboarding was done.</summary>
+        public static void NewPastOnboarding()
+        {
+            AndroidHost.DataDirectory = NewFolder();
+            Velrivel.Core.PCL.UserData.PutInt("onboarding_done", 1);
+        }
+
         public static string NewFolder() => Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "velrivel-tests-" + Guid.NewGuid().ToString("N"))).FullName;
 
         /// <summary>Starts on the config stored by an earlier online load, changed by change.</summary>

@@ -19,8 +19,7 @@ namespace VelrivelTests
 
         public SettingsPageTests()
         {
-            AndroidHost.DataDirectory = Phone.NewFolder();
-            UserData.PutInt("onboarding_done", 1);
+            Phone.NewPastOnboarding();
             Phone.Start(AndroidHost.DataDirectory);
         }
 
