@@ -1,0 +1,36 @@
+using System;
+using Velrivel.Screen;
+using Velrivel.Views;
+using Velrivel.Views.Base;
+
+namespace VelrivelTests
+{
+    public class WebTests
+    {
+        static readonly TimeSpan Timeout = TimeSpan.FromSeconds(10);
+
+        public WebTests()
+        {
+            Phone.NewPastOnboarding();
+        }
+
+        [Fact]
+        public void SocialMediaTogglesBetweenFacebookAndTwitter()
+        {
+            Phone.StartWithConfig(c => c);
+            Phone.WaitFor<BaseMenuPage>();
+            Screen.Tap("Meer");
+            Assert.True(Screen.WaitFor(() => Screen.Render().Contains("Social media"), Timeout), Screen.Render());
+            Screen.Tap("Social media");
+            var page = Phone.WaitFor<SocialMediaWebviewPage>();
+            var model = (SocialMediaModel)page.BindingContext;
+            // With both accounts set, the code ends on Facebook.
+            Assert.Equal("http://m.facebook.com/velrivel", model.ActiveSocialUrl.Url);
+
+            Screen.Tap("Twitter");
+            Assert.Equal("http://mobile.twitter.com/velrivel", model.ActiveSocialUrl.Url);
+            Screen.Tap("Facebook");
+            Assert.Equal("http://m.facebook.com/velrivel", model.ActiveSocialUrl.Url);
+        }
+    }
+}
