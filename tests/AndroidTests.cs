@@ -134,20 +134,26 @@ namespace VelrivelTests
             System.IO.Stream received = System.IO.Stream.Null;
 
             Screen.Invoke(() => picker.GetImageStreamAsync(stream => received = stream));
+            WaitForTheOtherApp();
             ActivityHost.AnswerSystemIntent(Android.App.Result.Ok, new Intent().SetData(Android.Net.Uri.Parse(new Uri(file).AbsoluteUri)));
             Assert.True(Screen.WaitFor(() => received != System.IO.Stream.Null, Timeout));
             Assert.Equal(picture, ReadAll(received));
 
             Screen.Invoke(() => picker.GetImageStreamAsync(stream => received = stream));
+            WaitForTheOtherApp();
             ActivityHost.AnswerSystemIntent(Android.App.Result.Canceled);
             Assert.True(Screen.WaitFor(() => received == null, Timeout));
 
             Screen.Invoke(() => picker.TakePicture(stream => received = stream));
+            WaitForTheOtherApp();
             System.IO.File.WriteAllBytes(Velrivel.Droid.Implementations.CustomActivities.TakePictureActivity.App._file.AbsolutePath, picture);
             ActivityHost.AnswerSystemIntent(Android.App.Result.Ok);
             Assert.True(Screen.WaitFor(() => received != null, Timeout));
             Assert.Equal(picture, ReadAll(received));
         }
+
+        static void WaitForTheOtherApp() =>
+            Assert.True(Screen.WaitFor(() => ActivityHost.SystemIntents.Any(i => i.RequestCode >= 0 && !i.Answered), Timeout));
 
         static byte[] ReadAll(System.IO.Stream stream)
         {

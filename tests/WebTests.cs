@@ -32,5 +32,25 @@ namespace VelrivelTests
             Screen.Tap("Facebook");
             Assert.Equal("http://m.facebook.com/velrivel", model.ActiveSocialUrl.Url);
         }
+    
+        [Fact]
+        public void TheCarerixPortalOpensForTheNameGivenInItsPopup()
+        {
+            Phone.StartWithConfig(c => c);
+            Phone.WaitFor<BaseMenuPage>();
+            // The start's config update (with its toast) settles first.
+            System.Threading.Thread.Sleep(2500);
+            Phone.WaitFor<BaseMenuPage>();
+            Screen.Tap("Meer");
+            Assert.True(Screen.WaitFor(() => Screen.Render().Contains("Vacatures"), Timeout), Screen.Render());
+            Screen.Tap("Vacatures");
+            Assert.True(Screen.WaitFor(() => Screen.Render().Contains("Naam van de app") && Screen.Render().Contains("button \"OK\" (disabled)"), Timeout), Screen.Render());
+
+            Screen.Type("Naam van de app", "velrivel");
+            Screen.Tap("button \"OK\"");
+
+            var page = Phone.WaitFor<WebViewPage>();
+            Assert.Equal("http://velrivel.carerix.com/cxmobile/", ((Velrivel.Views.Models.Content.WebView.WebViewModel)page.BindingContext).Url);
+        }
     }
 }
