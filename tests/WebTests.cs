@@ -52,5 +52,29 @@ namespace VelrivelTests
             var page = Phone.WaitFor<WebViewPage>();
             Assert.Equal("http://velrivel.carerix.com/cxmobile/", ((Velrivel.Views.Models.Content.WebView.WebViewModel)page.BindingContext).Url);
         }
+    
+        [Fact]
+        public void ThePartnerPortalsBuildTheirAddressesFromTheSectionAndTheDevice()
+        {
+            Phone.StartWithConfig(c => c);
+            Phone.WaitFor<BaseMenuPage>();
+            System.Threading.Thread.Sleep(2500);
+            string Open(string name)
+            {
+                Screen.Invoke(() => ((Velrivel.Models.BaseModel)Screen.Current.BindingContext).GoHome.Execute(null));
+                Phone.WaitFor<BaseMenuPage>();
+                Screen.Tap("Meer");
+                Assert.True(Screen.WaitFor(() => Screen.Render().Contains(name), Timeout), Screen.Render());
+                Screen.Tap(name);
+                return ((Velrivel.Views.Models.Content.WebView.WebViewBaseModel)Phone.WaitFor<WebViewPage>().BindingContext).Url;
+            }
+
+            string device = Velrivel.Core.PCL.UserData.GetStringWithoutPrefix(Velrivel.AppLogic.Base.LocalData.DEVICEID, "");
+            Assert.StartsWith("http://127.0.0.1/gesprek/?school=1&h=" + Velrivel.Core.PCL.DataHelper.PasswordHash(device) + "&c1=", Open("Oudergesprek"));
+            string benFit = Open("Menukaart");
+            Assert.Equal("http://127.0.0.1/benfit/id=" + Velrivel.Core.PCL.UserData.GetString("_benFitHashKey", "?"), benFit);
+            // Without a land code the address stays empty.
+            Assert.Equal(string.Empty, Open("Mijn vitaliteit"));
+        }
     }
 }
