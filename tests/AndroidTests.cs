@@ -23,18 +23,17 @@ namespace VelrivelTests
         public void AnAppLinkOpensTheSectionAndTheItemAndALinkForAnotherHostIsIgnored()
         {
             var activity = Screen.Invoke(() => ActivityHost.Launch<MainActivity>(Link("http://velrivel-demo/news?id=102")));
-            Assert.True(Screen.WaitFor(() => Screen.Render().Contains("zaterdag open van 9:00"), Timeout), Screen.Render());
+            Phone.WaitToSee("zaterdag open van 9:00");
             Screen.Back();
             Phone.WaitFor<BaseMenuPage>();
-            // The start's own delayed work (deep links of notifications, the online config) settles first.
-            System.Threading.Thread.Sleep(2500);
+            Phone.LetTheStartSettle();
 
             Screen.Invoke(() => activity.PerformNewIntent(Link("http://elders/agenda")));
             Screen.WaitIdle(TimeSpan.FromSeconds(2));
             Assert.IsAssignableFrom<BaseMenuPage>(Screen.Current);
 
             Screen.Invoke(() => activity.PerformNewIntent(Link("http://velrivel-demo/agenda")));
-            Assert.True(Screen.WaitFor(() => Screen.Render().Contains("== < Agenda =="), Timeout), Screen.Render());
+            Phone.WaitToSee("== < Agenda ==");
         }
     
         [Fact]
@@ -52,7 +51,7 @@ namespace VelrivelTests
             // The question can come while the splash is still shown; it is answered on the menu.
             Assert.True(Screen.WaitFor(() => Screen.Invoke(() => Application.Current.MainPage is NavigationPage), Timeout));
             Screen.Answer(Velrivel.Views.Helper.TranslationDictionary.Translation["generic_ok"]);
-            Assert.True(Screen.WaitFor(() => Screen.Render().Contains("== < Agenda =="), Timeout), Screen.Render());
+            Phone.WaitToSee("== < Agenda ==");
         }
     
         [Fact]
@@ -85,7 +84,7 @@ namespace VelrivelTests
             Phone.Start(AndroidHost.DataDirectory);
             Phone.WaitFor<BaseMenuPage>();
             Screen.Tap("Nieuws");
-            Assert.True(Screen.WaitFor(() => Screen.Render().Contains("item: Jaarverslag 2024"), Timeout), Screen.Render());
+            Phone.WaitToSee("item: Jaarverslag 2024");
             Screen.Tap("Jaarverslag 2024");
             Phone.WaitFor<Velrivel.Views.Pages.Detail.FileDetailPage>();
 

@@ -91,7 +91,7 @@ namespace VelrivelTests
             // The next start applies the config stored online, whose BranchSlidersUrl serves the branch's sliders.
             Phone.Start(AndroidHost.DataDirectory);
             Phone.WaitFor<BaseMenuPage>();
-            Assert.True(Screen.WaitFor(() => Screen.Render().Contains("Open dag in Centrum"), Timeout), Screen.Render());
+            Phone.WaitToSee("Open dag in Centrum");
         }
 
         [Fact]

@@ -21,7 +21,7 @@ namespace VelrivelTests
         {
             Phone.StartWithConfig(config ?? (c => c));
             Phone.WaitFor<BaseMenuPage>();
-            Assert.True(Screen.WaitFor(() => Screen.Render().Contains("item: Meer"), Timeout), Screen.Render());
+            Phone.WaitToSee("item: Meer");
         }
 
         [Fact]
@@ -29,7 +29,7 @@ namespace VelrivelTests
         {
             StartAtTheMenu();
             Screen.Tap("Nieuws");
-            Assert.True(Screen.WaitFor(() => Screen.Render().Contains("item: Welkom bij Velrivel"), Timeout), Screen.Render());
+            Phone.WaitToSee("item: Welkom bij Velrivel");
             string list = Screen.Render();
             Assert.True(list.IndexOf("Meld u aan voor pushberichten") < list.IndexOf("Nieuwe openingstijden"), list);
             var page = Screen.Current;
@@ -47,13 +47,13 @@ namespace VelrivelTests
         {
             StartAtTheMenu();
             Screen.Tap("Agenda");
-            Assert.True(Screen.WaitFor(() => Screen.Render().Contains("Hardlooptoernooi"), Timeout), Screen.Render());
+            Phone.WaitToSee("Hardlooptoernooi");
             string list = Screen.Render();
             Assert.Contains("# " + new DateTime(2026, 10, 1).ToString("MMMMM yyyy") + "\n", list);
             Assert.Contains("# " + new DateTime(2026, 11, 1).ToString("MMMMM yyyy") + "\n", list);
 
             Screen.Tap("Filter");
-            Assert.True(Screen.WaitFor(() => Screen.Render().Contains("Cultuur"), Timeout), Screen.Render());
+            Phone.WaitToSee("Cultuur");
             Screen.Tap("Cultuur");
 
             Assert.True(Screen.WaitFor(() => Screen.Render().Contains("Zomerconcert") && !Screen.Render().Contains("Hardlooptoernooi"), Timeout), Screen.Render());
@@ -64,17 +64,17 @@ namespace VelrivelTests
         {
             StartAtTheMenu();
             Screen.Tap("Locaties");
-            Assert.True(Screen.WaitFor(() => Screen.Render().Contains("item: Vestiging Noord"), Timeout), Screen.Render());
+            Phone.WaitToSee("item: Vestiging Noord");
             Screen.Tap("Vestiging Noord");
-            Assert.True(Screen.WaitFor(() => Screen.Render().Contains("Open op werkdagen."), Timeout), Screen.Render());
+            Phone.WaitToSee("Open op werkdagen.");
 
             Screen.Invoke(() => ((Velrivel.Models.BaseModel)Screen.Current.BindingContext).GoHome.Execute(null));
             Phone.WaitFor<BaseMenuPage>();
             Screen.Tap("Meer");
-            Assert.True(Screen.WaitFor(() => Screen.Render().Contains("Contactgegevens"), Timeout), Screen.Render());
+            Phone.WaitToSee("Contactgegevens");
             Screen.Tap("Contactgegevens");
 
-            Assert.True(Screen.WaitFor(() => Screen.Render().Contains("Telefoon 0123 456 789"), Timeout), Screen.Render());
+            Phone.WaitToSee("Telefoon 0123 456 789");
         }
     
         [Fact]
@@ -82,7 +82,7 @@ namespace VelrivelTests
         {
             StartAtTheMenu();
             Screen.Tap("Nieuws");
-            Assert.True(Screen.WaitFor(() => Screen.Render().Contains("item: Jaarverslag 2024"), Timeout), Screen.Render());
+            Phone.WaitToSee("item: Jaarverslag 2024");
 
             Screen.Tap("Jaarverslag 2024");
 
@@ -97,7 +97,7 @@ namespace VelrivelTests
             string file = Path.Combine(Phone.CmsFolder, "content", "1001.xml");
             string data = File.ReadAllText(file);
             Screen.Tap("Nieuws");
-            Assert.True(Screen.WaitFor(() => Screen.Render().Contains("item: Welkom bij Velrivel"), Timeout), Screen.Render());
+            Phone.WaitToSee("item: Welkom bij Velrivel");
             try
             {
                 File.WriteAllText(file, data.Replace("</ArrayOfContentObject>",
@@ -105,7 +105,7 @@ namespace VelrivelTests
 
                 Screen.Invoke(() => Screen.Current.GetVisualTreeDescendants().OfType<ListView>().First().BeginRefresh());
 
-                Assert.True(Screen.WaitFor(() => Screen.Render().Contains("item: Nieuw clubhuis"), Timeout), Screen.Render());
+                Phone.WaitToSee("item: Nieuw clubhuis");
             }
             finally
             {
@@ -121,12 +121,12 @@ namespace VelrivelTests
             var menu = Screen.Current;
 
             Screen.Invoke(() => app.OpenDeepLink("agenda"));
-            Assert.True(Screen.WaitFor(() => Screen.Render().Contains("== < Agenda =="), Timeout), Screen.Render());
+            Phone.WaitToSee("== < Agenda ==");
             Screen.Back();
             Assert.True(Screen.WaitFor(() => Screen.Current == menu, Timeout), Screen.Render());
 
             Screen.Invoke(() => app.OpenDeepLink("news", "102"));
-            Assert.True(Screen.WaitFor(() => Screen.Render().Contains("zaterdag open van 9:00"), Timeout), Screen.Render());
+            Phone.WaitToSee("zaterdag open van 9:00");
             Screen.Back();
 
             Screen.Invoke(() => app.OpenDeepLink("news", "laatste"));
@@ -141,7 +141,7 @@ namespace VelrivelTests
             await Velrivel.Views.Helper.FavoritesHelper.AddFavoriteAsync(new MobileCMS_DTO.ContentObject { ContentId = 102, Title = "Nieuwe openingstijden", Body = "<p>Vanaf 1 april zijn wij op zaterdag open.</p>" }, "news");
 
             Screen.Tap("Favorieten");
-            Assert.True(Screen.WaitFor(() => Screen.Render().Contains("Nieuwe openingstijden"), Timeout), Screen.Render());
+            Phone.WaitToSee("Nieuwe openingstijden");
             Assert.Contains("Nieuws", Screen.Render().Split("== < Favorieten ==")[1]);
             var favourites = Screen.Current;
             Screen.Tap("Nieuwe openingstijden");
@@ -166,7 +166,7 @@ namespace VelrivelTests
                 var section = new MobileCMS_DTO.Objects.AppSection { Id = "news", Name = "Nieuws", SectionType = MobileCMS_DTO.ContentType.Content, DesignTemplate = "genericlist4" };
                 await Screen.Current.Navigation.PushAsync(await Velrivel.Views.Logic.PageFactory.Get(section));
             });
-            Assert.True(Screen.WaitFor(() => Screen.Render().Contains("item: Welkom bij Velrivel"), Timeout), Screen.Render());
+            Phone.WaitToSee("item: Welkom bij Velrivel");
 
             Screen.Type("search", "openingstijden");
             Assert.True(Screen.WaitFor(() => Screen.Render().Contains("item: Nieuwe openingstijden") && !Screen.Render().Contains("Welkom bij Velrivel"), Timeout), Screen.Render());
@@ -188,7 +188,7 @@ namespace VelrivelTests
                 StartAtTheMenu();
                 Assert.True(Screen.WaitFor(() => App.Logic.GetSection("locaties")?.DesignTemplate == "location1", Timeout));
                 Phone.Start(AndroidHost.DataDirectory);
-                Assert.True(Screen.WaitFor(() => Screen.Render().Contains("item: Meer"), Timeout), Screen.Render());
+                Phone.WaitToSee("item: Meer");
                 Screen.Tap("Locaties");
 
                 var page = Phone.WaitFor<Velrivel.Views.MapsPage>();

@@ -114,6 +114,13 @@ namespace VelrivelTests
             activity.PerformResume();
         });
 
+        /// <summary>Waits until the screen shows text.</summary>
+        public static void WaitToSee(string text) =>
+            Assert.True(Screen.WaitFor(() => Screen.Render().Contains(text), TimeSpan.FromSeconds(10)), Screen.Render());
+
+        /// <summary>Lets the start's own delayed work (deep links of notifications, the online config and its toast) settle.</summary>
+        public static void LetTheStartSettle() => System.Threading.Thread.Sleep(2500);
+
         public static T WaitFor<T>() where T : Page
         {
             Assert.True(Screen.WaitFor(() => Screen.Current is T, Timeout), "shown instead: " + Screen.Render());

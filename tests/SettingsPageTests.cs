@@ -41,14 +41,14 @@ namespace VelrivelTests
         public void APushPreferenceIsKeptAndSentToTheCms()
         {
             OpenSettings();
-            Assert.True(Screen.WaitFor(() => Screen.Render().Contains("Activiteiten\n[3] switch off"), Timeout), Screen.Render());
+            Phone.WaitToSee("Activiteiten\n[3] switch off");
 
             Screen.Tap(LineOf("Activiteiten"));
 
             Assert.True(Screen.WaitFor(() => Phone.Received("SetUserSettings").Any(r => Settings(r).InterestCategories.Contains("2002;")), Timeout));
             Screen.Back();
             OpenSettings();
-            Assert.True(Screen.WaitFor(() => Screen.Render().Contains("Activiteiten\n[3] switch on"), Timeout), Screen.Render());
+            Phone.WaitToSee("Activiteiten\n[3] switch on");
         }
 
         static UserPushSettings Settings(string request)
@@ -69,7 +69,7 @@ namespace VelrivelTests
             Screen.Tap("Volgende");
 
             OpenSettings();
-            Assert.True(Screen.WaitFor(() => Screen.Render().Contains("== < Einstellungen =="), Timeout), Screen.Render());
+            Phone.WaitToSee("== < Einstellungen ==");
             Assert.Equal("de", UserData.GetStringWithoutPrefix("language_code", null).ToLower());
         }
     }

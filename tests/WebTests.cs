@@ -20,7 +20,7 @@ namespace VelrivelTests
             Phone.StartWithConfig(c => c);
             Phone.WaitFor<BaseMenuPage>();
             Screen.Tap("Meer");
-            Assert.True(Screen.WaitFor(() => Screen.Render().Contains("Social media"), Timeout), Screen.Render());
+            Phone.WaitToSee("Social media");
             Screen.Tap("Social media");
             var page = Phone.WaitFor<SocialMediaWebviewPage>();
             var model = (SocialMediaModel)page.BindingContext;
@@ -38,11 +38,10 @@ namespace VelrivelTests
         {
             Phone.StartWithConfig(c => c);
             Phone.WaitFor<BaseMenuPage>();
-            // The start's config update (with its toast) settles first.
-            System.Threading.Thread.Sleep(2500);
+            Phone.LetTheStartSettle();
             Phone.WaitFor<BaseMenuPage>();
             Screen.Tap("Meer");
-            Assert.True(Screen.WaitFor(() => Screen.Render().Contains("Vacatures"), Timeout), Screen.Render());
+            Phone.WaitToSee("Vacatures");
             Screen.Tap("Vacatures");
             Assert.True(Screen.WaitFor(() => Screen.Render().Contains("Naam van de app") && Screen.Render().Contains("button \"OK\" (disabled)"), Timeout), Screen.Render());
 
@@ -58,13 +57,13 @@ namespace VelrivelTests
         {
             Phone.StartWithConfig(c => c);
             Phone.WaitFor<BaseMenuPage>();
-            System.Threading.Thread.Sleep(2500);
+            Phone.LetTheStartSettle();
             string Open(string name)
             {
                 Screen.Invoke(() => ((Velrivel.Models.BaseModel)Screen.Current.BindingContext).GoHome.Execute(null));
                 Phone.WaitFor<BaseMenuPage>();
                 Screen.Tap("Meer");
-                Assert.True(Screen.WaitFor(() => Screen.Render().Contains(name), Timeout), Screen.Render());
+                Phone.WaitToSee(name);
                 Screen.Tap(name);
                 return ((Velrivel.Views.Models.Content.WebView.WebViewBaseModel)Phone.WaitFor<WebViewPage>().BindingContext).Url;
             }
