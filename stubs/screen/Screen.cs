@@ -172,7 +172,6 @@ namespace Velrivel.Screen
             var app = Application.Current;
             if (app == null || app.MainPage == null)
                 return;
-            ScreenHandler.Attach(app);
             if (app.Windows.Count == 0)
             {
                 var window = ((IApplication)app).CreateWindow(null) as Window;
