@@ -105,7 +105,7 @@ namespace VelrivelTests
             Assert.Contains("Contact", Screen.Render());
             Assert.DoesNotContain("Intern", Screen.Render());
 
-            Screen.Tap("Contact");
+            Screen.Tap("Oudergesprek");
             var page = Phone.WaitFor<Velrivel.Views.WebViewPage>();
             Screen.Invoke(() => ((Velrivel.Models.BaseModel)page.BindingContext).GoHome.Execute(null));
             Assert.True(Screen.WaitFor(() => Screen.Current == menu, TimeSpan.FromSeconds(10)), Screen.Render());

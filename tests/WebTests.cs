@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Velrivel.Screen;
 using Velrivel.Views;
 using Velrivel.Views.Base;
@@ -74,6 +75,35 @@ namespace VelrivelTests
             Assert.Equal("http://127.0.0.1/benfit/id=" + Velrivel.Core.PCL.UserData.GetString("_benFitHashKey", "?"), benFit);
             // Without a land code the address stays empty.
             Assert.Equal(string.Empty, Open("Mijn vitaliteit"));
+        }
+
+        [Fact]
+        public void AWebViewGoesBackAndForwardThroughTheVisitedPagesOrOpensInTheBrowser()
+        {
+            Phone.StartWithConfig(c => c);
+            Phone.WaitFor<BaseMenuPage>();
+            Phone.LetTheStartSettle();
+            Phone.WaitFor<BaseMenuPage>();
+            Screen.Tap("Website");
+            var page = Phone.WaitFor<WebViewPage>();
+            var model = (Velrivel.Views.Models.Content.WebView.WebViewModel)page.BindingContext;
+            // The section's address, or its branch's when one is chosen.
+            string home = "web: " + model.Url + "\n";
+            Phone.WaitToSee(home);
+            Screen.Type("web: ", "http://127.0.0.1/agenda/");
+            Phone.WaitToSee("web: http://127.0.0.1/agenda/");
+            Screen.Invoke(() => model.NavigateBackCommand.Execute(null));
+            Phone.WaitToSee(home);
+            Screen.Invoke(() => model.NavigateForwardCommand.Execute(null));
+            Phone.WaitToSee("web: http://127.0.0.1/agenda/");
+
+            // A section set to open externally hands its address to the browser.
+            Screen.Invoke(() => model.GoHome.Execute(null));
+            Phone.WaitFor<BaseMenuPage>();
+            Screen.Tap("Meer");
+            Phone.WaitToSee("Contact");
+            Screen.Tap("Contact");
+            Assert.True(Screen.WaitFor(() => Velrivel.AndroidStandIn.ActivityHost.SystemIntents.Any(i => i.Intent.Action == Android.Content.Intent.ActionView && i.Intent.Data?.ToString() == "http://127.0.0.1/contact/"), Timeout));
         }
     }
 }

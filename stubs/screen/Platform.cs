@@ -42,10 +42,15 @@ namespace Velrivel.Screen
         public void SetVirtualView(IElement view) => _view = view;
         public void UpdateValue(string property) { }
         // A navigation page asks its platform view to show the new stack; here it is shown at once.
+        // A web view goes back or forward through the pages it has shown.
         public void Invoke(string command, object args)
         {
             if (command == nameof(IStackNavigation.RequestNavigation) && _view is IStackNavigation stack && args is NavigationRequest request)
                 stack.NavigationFinished(request.NavigationStack);
+            else if (_view is WebView web && command == nameof(IWebView.GoBack))
+                WebHistory.Of(web).Go(web, -1, WebNavigationEvent.Back);
+            else if (_view is WebView forward && command == nameof(IWebView.GoForward))
+                WebHistory.Of(forward).Go(forward, 1, WebNavigationEvent.Forward);
         }
         public void DisconnectHandler() => _view = null;
         public Size GetDesiredSize(double widthConstraint, double heightConstraint) => Size.Zero;
@@ -63,6 +68,51 @@ namespace Velrivel.Screen
                 (_, _) => (page, a) => Dialog.Show(new Dialog(a.Title, a.Message, a.Placeholder ?? "", a.Accept, a.Cancel) { Kind = "prompt", Text = a.InitialValue }, d => d.Choice == a.Accept ? d.Text ?? "" : null));
             services.AddSingleton<Microsoft.Maui.Animations.IAnimationManager, Animations>();
             return new MauiContext(services.BuildServiceProvider());
+        }
+    }
+
+    // The pages a web view has shown: its source, then each link the user followed ("type N url"),
+    // and where back and forward have brought it. A new source starts over.
+    internal sealed class WebHistory
+    {
+        static readonly System.Runtime.CompilerServices.ConditionalWeakTable<WebView, WebHistory> All = new();
+        readonly List<string> _pages = new List<string>();
+        WebViewSource _source;
+        int _at;
+
+        public static WebHistory Of(WebView web)
+        {
+            var history = All.GetValue(web, _ => new WebHistory());
+            if (history._pages.Count == 0 || history._source != web.Source)
+            {
+                history._source = web.Source;
+                history._pages.Clear();
+                var html = (web.Source as HtmlWebViewSource)?.Html ?? "";
+                history._pages.Add((web.Source as UrlWebViewSource)?.Url ?? (html.Length > 200 ? html.Substring(0, 200) + "..." : html));
+                history._at = 0;
+                history.Go(web, 0, WebNavigationEvent.NewPage);
+            }
+            return history;
+        }
+
+        public string Shown => _pages[_at];
+
+        public void Follow(WebView web, string url)
+        {
+            if (((IWebView)web).Navigating(WebNavigationEvent.NewPage, url))
+                return;
+            _pages.RemoveRange(_at + 1, _pages.Count - _at - 1);
+            _pages.Add(url);
+            Go(web, 1, WebNavigationEvent.NewPage);
+        }
+
+        public void Go(WebView web, int step, WebNavigationEvent how)
+        {
+            _at = Math.Clamp(_at + step, 0, _pages.Count - 1);
+            ((IWebView)web).CanGoBack = _at > 0;
+            ((IWebView)web).CanGoForward = _at < _pages.Count - 1;
+            if (step != 0)
+                ((IWebView)web).Navigated(how, Shown, WebNavigationResult.Success);
         }
     }
 

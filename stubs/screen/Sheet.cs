@@ -102,8 +102,9 @@ namespace Velrivel.Screen
                     Add(indent, $"time {time.Time:hh\\:mm}{off}", null, text => time.Time = TimeSpan.Parse(text));
                     return;
                 case WebView web:
-                    var html = (web.Source as HtmlWebViewSource)?.Html ?? "";
-                    Line(indent, "web: " + ((web.Source as UrlWebViewSource)?.Url ?? (html.Length > 200 ? html.Substring(0, 200) + "..." : html)));
+                    ScreenHandler.Attach(web);
+                    var history = WebHistory.Of(web);
+                    Add(indent, "web: " + history.Shown, null, url => history.Follow(web, url));
                     return;
                 case ListView list:
                     WalkList(list, list.ItemsSource, list.IsGroupingEnabled, list.ItemTemplate, indent,
