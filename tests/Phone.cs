@@ -62,6 +62,9 @@ namespace VelrivelTests
             Velrivel.Cms.CmsServer.Start(url, data);
             CmsFolder = data;
             Environment.SetEnvironmentVariable("VELRIVEL_CMS_URL", url);
+            Environment.SetEnvironmentVariable("VELRIVEL_API_URL", url + "/api");
+            Environment.SetEnvironmentVariable("VELRIVEL_MILATO_API_URL", url + "/milato/v1/");
+            Environment.SetEnvironmentVariable("VELRIVEL_MILATO_TOKEN_URL", url + "/milato/oauth/token");
         }
 
         /// <summary>A loopback port that nothing listens on.</summary>

@@ -105,5 +105,34 @@ namespace VelrivelTests
             Screen.Tap("Contact");
             Assert.True(Screen.WaitFor(() => Velrivel.AndroidStandIn.ActivityHost.SystemIntents.Any(i => i.Intent.Action == Android.Content.Intent.ActionView && i.Intent.Data?.ToString() == "http://127.0.0.1/contact/"), Timeout));
         }
+
+        [Fact]
+        public void MilatoSignsInTheStoredUserToTheProfileAndTheWorkoutOfTheWeekAndRefusesAWrongPassword()
+        {
+            Phone.StartWithConfig(c => c);
+            Phone.WaitFor<BaseMenuPage>();
+            Phone.LetTheStartSettle();
+            Phone.WaitFor<BaseMenuPage>();
+            Screen.Tap("Meer");
+            Phone.WaitToSee("MilaTo");
+            Screen.Tap("MilaTo");
+            Phone.WaitToSee("PROFIEL");
+            Screen.Tap("PROFIEL");
+            Phone.WaitFor<Velrivel.Forms.MilatoLogInPage>();
+            Screen.Type(1, "sanne@velrivel.example");
+            Screen.Type(2, "sportief2025");
+            Assert.True(Screen.WaitFor(() => Screen.Pending == "Gebruikersnaam / wachtwoord combinatie niet bekend", Timeout), Screen.Render());
+            Screen.Answer("Oke");
+
+            Screen.Type(2, "sportief2026");
+            var profile = Phone.WaitFor<Velrivel.Forms.MilatoContentPage>();
+            Phone.WaitToSee("item: Full Body");
+            var model = (Velrivel.Forms.MilatoContentModel)profile.BindingContext;
+            Assert.Equal(("SANNE", "GEVORDERD", "1", "2"), Screen.Invoke(() => (model.UsernameLabel, model.LevelName, model.ChallengesTotal, model.WorkoutsTotal)));
+
+            Screen.Tap("Workout van de week");
+            Phone.WaitToSee("item: 20x Squats");
+            Assert.Contains("WINTER WARM-UP", Screen.Render());
+        }
     }
 }

@@ -22,6 +22,20 @@ namespace Velrivel.Forms
 {
     public class HelpersMilato
     {
+        /// <summary>
+        /// The addresses of the MilaTo API and of its token request come from the settings
+        /// VELRIVEL_MILATO_API_URL and VELRIVEL_MILATO_TOKEN_URL (environment variables; the start
+        /// command and the tests point them at this machine).
+        /// </summary>
+        public static string ApiUrl => Setting("VELRIVEL_MILATO_API_URL", "https://api.milato.com/v1/");
+
+        public static string TokenUrl => Setting("VELRIVEL_MILATO_TOKEN_URL", "https://app.milato.nl/oauth/token");
+
+        static string Setting(string name, string defaultUrl)
+        {
+            var url = Environment.GetEnvironmentVariable(name);
+            return string.IsNullOrWhiteSpace(url) ? defaultUrl : url.Trim();
+        }
 
         public static void GoMilatoApp()
         {
@@ -81,7 +95,7 @@ namespace Velrivel.Forms
             try
             {
                 string jsonString = json.ToString();
-                string baseurl = "https://api.milato.com/v1/";
+                string baseurl = ApiUrl;
                 string totalUrl = baseurl + addedUrl;
 
                 var request = WebRequest.Create(totalUrl);
@@ -113,7 +127,7 @@ namespace Velrivel.Forms
             {
                 HttpClient client = new HttpClient();
 
-                string baseUrl = "https://api.milato.com/v1/";
+                string baseUrl = ApiUrl;
                 string totalUrl = baseUrl + addedUrl;
 
                 var httpRequest = new HttpRequestMessage(new HttpMethod("GET"), totalUrl);
@@ -157,7 +171,7 @@ namespace Velrivel.Forms
             {
                 HttpClient client = new HttpClient();
 
-                string baseUrl = "https://api.milato.com/v1/";
+                string baseUrl = ApiUrl;
                 string totalUrl = baseUrl + addedUrl;
 
                 var httpRequest = new HttpRequestMessage(new HttpMethod("GET"), totalUrl);

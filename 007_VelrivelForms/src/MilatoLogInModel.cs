@@ -67,7 +67,7 @@ namespace Velrivel.Forms
             KeyValue clientId = config.ConfigValues.Where(x => x.Key == "MilatoClientId").FirstOrDefault();
             KeyValue clientSecret = config.ConfigValues.Where(x => x.Key == "MilatoClientSecret").FirstOrDefault();
 
-            string url = "https://app.milato.nl/oauth/token";
+            string url = HelpersMilato.TokenUrl;
             string body = "client_id=" + Uri.EscapeDataString(clientId.Value ?? "") + "&client_secret=" + Uri.EscapeDataString(clientSecret.Value ?? "") + "&username=" + Uri.EscapeDataString(Username ?? "") + "&password=" + Uri.EscapeDataString(Password ?? "") + "&grant_type=password";
 
             try

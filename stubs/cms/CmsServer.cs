@@ -28,6 +28,7 @@ namespace Velrivel.Cms
                 string file = System.IO.Path.Combine(dataDirectory, "branchsliders", appId + ".xml");
                 return File.Exists(file) ? Results.Text(File.ReadAllText(file), "text/xml") : Results.NotFound();
             });
+            PartnerApis.Map(app, dataDirectory);
             app.StartAsync().GetAwaiter().GetResult();
             return app;
         }

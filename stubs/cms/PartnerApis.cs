@@ -1,0 +1,64 @@
+// Replacements of two partner servers, on their own paths beside the CMS service:
+// - the Velrivel API's server configuration (GET /api/serverconfig/{referenceId}/{name}), answered
+//   from data/serverconfig/{referenceId}/{name}.json (an AppConfig with its ConfigValues);
+// - the MilaTo fitness API: the OAuth2 password grant (POST /milato/oauth/token, form fields
+//   client_id, client_secret, username, password, grant_type) gives a new token to a user of
+//   data/milato/milato.json whose password matches, and GET /milato/v1/{users/self, completedworkouts,
+//   feed, workouts/weekly} answer that user's stored JSON to a request whose Authorization header
+//   holds a token it was given; anything else is refused with 401.
+using System;
+using System.Collections.Concurrent;
+using System.IO;
+using System.Linq;
+using Microsoft.AspNetCore.Builder;
+using Microsoft.AspNetCore.Http;
+using Newtonsoft.Json.Linq;
+
+namespace Velrivel.Cms
+{
+    public static class PartnerApis
+    {
+        static readonly ConcurrentDictionary<string, string> tokens = new ConcurrentDictionary<string, string>();
+
+        public static void Map(WebApplication app, string dataDirectory)
+        {
+            app.MapGet("/api/serverconfig/{referenceId}/{name}", (string referenceId, string name) =>
+            {
+                string file = Path.Combine(dataDirectory, "serverconfig", Path.GetFileName(referenceId), Path.GetFileName(name) + ".json");
+                return File.Exists(file) ? Results.Text(File.ReadAllText(file), "application/json") : Results.NotFound();
+            });
+
+            JObject Milato() => JObject.Parse(File.ReadAllText(Path.Combine(dataDirectory, "milato", "milato.json")));
+
+            app.MapPost("/milato/oauth/token", async (HttpRequest request) =>
+            {
+                var form = await request.ReadFormAsync();
+                var milato = Milato();
+                var user = milato["users"].FirstOrDefault(u => (string)u["username"] == form["username"] && (string)u["password"] == form["password"]);
+                if (form["grant_type"] != "password" || form["client_id"] != (string)milato["client_id"] || form["client_secret"] != (string)milato["client_secret"] || user == null)
+                    return Results.Json(new { error = "invalid_grant" }, statusCode: StatusCodes.Status401Unauthorized);
+                string token = Guid.NewGuid().ToString("N");
+                tokens[token] = (string)user["username"];
+                return Results.Json(new { access_token = token, expires_in = 3600 });
+            });
+
+            app.MapGet("/milato/v1/{**call}", (string call, HttpRequest request) =>
+            {
+                var milato = Milato();
+                var user = tokens.TryGetValue(request.Headers.Authorization.ToString(), out string name)
+                    ? milato["users"].FirstOrDefault(u => (string)u["username"] == name) : null;
+                if (user == null)
+                    return Results.Json(new { error = "unauthorized" }, statusCode: StatusCodes.Status401Unauthorized);
+                JToken answer = call switch
+                {
+                    "users/self" => user["self"],
+                    "completedworkouts" => user["completedworkouts"],
+                    "feed" => user["feed"],
+                    "workouts/weekly" => milato["weekly"],
+                    _ => null
+                };
+                return answer == null ? Results.NotFound() : Results.Text(answer.ToString(), "application/json");
+            });
+        }
+    }
+}
