@@ -76,7 +76,7 @@ namespace Velrivel.Views
         /// <summary>
         /// The input view of one form element; it writes what is entered back into the element.
         /// </summary>
-        public static View CreateView(Element element, FormModel model, Page page)
+        public static View CreateView(Element element, FormModel model, FormPage page)
         {
             switch (element.ElementType)
             {
@@ -127,11 +127,7 @@ namespace Velrivel.Views
                         return null;
 
                     var signButton = new Button { Text = string.IsNullOrEmpty(element.PlaceholderText) ? model.Translation["form_signature"] : element.PlaceholderText, Style = GetStyle(page, "Button") };
-                    signButton.Clicked += async (s, e) =>
-                    {
-                        var autographModel = new AutographModel(model.Section) { IsMultiAutograph = model.IsMultiAutograph };
-                        await page.Navigation.PushModalAsync(new AutographPage(model.Section, autographModel));
-                    };
+                    signButton.Clicked += async (s, e) => await page.Navigation.PushModalAsync(new SignaturePage(model, page));
                     return signButton;
 
                 case ElementType.Media:
@@ -165,7 +161,7 @@ namespace Velrivel.Views
             }
         }
 
-        static Style GetStyle(Page page, string key)
+        static Style GetStyle(FormPage page, string key)
         {
             return page.Resources.TryGetValue(key, out var style) ? style as Style : null;
         }

@@ -37,6 +37,10 @@ namespace Velrivel.Cms
 
         public GetContentItemsResult GetContentItems(GetContentItemsRequest request)
         {
+            // A form section's one item is its form, stored as the app writes it: data/forms/<AppId>/<SectionId>.xml.
+            string form = System.IO.Path.Combine(_data.Directory, "forms", request.AppId.ToString(), System.IO.Path.GetFileName(request.SectionId ?? "") + ".xml");
+            if (System.IO.File.Exists(form))
+                return new GetContentItemsResult { ContentItems = new[] { new Content { Id = 1, AppId = request.AppId, SectionId = request.SectionId, ContentType = (int)MobileCMS_DTO.ContentType.Form, ContentObject = ObjectSerializer.Compress(System.IO.File.ReadAllText(form)) } } };
             var filter = request.CategoryFilter;
             var login = (request as GetContentItemsRequestEx)?.LoginId;
             return new GetContentItemsResult { ContentItems = Contents(request.AppId, request.BranchId, request.SectionId, c =>
@@ -105,6 +109,13 @@ namespace Velrivel.Cms
         {
             var answered = _data.ReceivedOf<SubmitPollRequest>().Where(a => a.AppId == request.AppId && a.DeviceId == request.DeviceId).Select(a => a.PollId).ToList();
             return new GetPollsResult { PollItem = _data.Load<Poll>("polls", request.AppId).FirstOrDefault(p => !answered.Contains(p.Id)) };
+        }
+
+        /// <summary>Keeps what the app adds (e.g. a filled-in form).</summary>
+        public bool AddContentItem(AddContentItemRequest request)
+        {
+            _data.Keep("AddContentItem", request);
+            return true;
         }
 
         public SubmitPollResult SubmitPoll(SubmitPollRequest request)

@@ -106,6 +106,11 @@ namespace Velrivel.Screen
                     var history = WebHistory.Of(web);
                     Add(indent, "web: " + history.Shown, null, url => history.Follow(web, url));
                     return;
+                case SignaturePad.Forms.SignaturePadView pad:
+                    // A stroke is typed as its points: "x,y x,y ...".
+                    Add(indent, $"signature pad: {pad.Strokes.Count} strokes", null, text => pad.Strokes.Add(text.Split(' ', StringSplitOptions.RemoveEmptyEntries)
+                        .Select(p => p.Split(',')).Select(p => new Point(double.Parse(p[0], System.Globalization.CultureInfo.InvariantCulture), double.Parse(p[1], System.Globalization.CultureInfo.InvariantCulture))).ToList()));
+                    return;
                 case ListView list:
                     WalkList(list, list.ItemsSource, list.IsGroupingEnabled, list.ItemTemplate, indent,
                         (item, view, group, index) =>

@@ -1,0 +1,119 @@
+using System;
+using System.Linq;
+using System.Xml.Linq;
+using Velrivel.AppLogic.Objects;
+using Velrivel.Core.PCL.Serializer;
+using Velrivel.Screen;
+using Velrivel.Views;
+using Velrivel.Views.Base;
+
+namespace VelrivelTests
+{
+    public class FormTests
+    {
+        static readonly TimeSpan Timeout = TimeSpan.FromSeconds(10);
+
+        public FormTests()
+        {
+            Phone.NewPastOnboarding();
+        }
+
+        static void Open(string name)
+        {
+            Phone.StartWithConfig(c => c);
+            Phone.WaitFor<BaseMenuPage>();
+            Phone.LetTheStartSettle();
+            Phone.WaitFor<BaseMenuPage>();
+            Phone.WaitToSee("item: Meer");
+            Screen.Tap("Meer");
+            Phone.WaitToSee(name);
+            Screen.Tap(name);
+        }
+
+        /// <summary>The forms the CMS replacement received, as the app sent them.</summary>
+        static CustomForm[] SentForms() => Phone.Received("AddContentItem")
+            .Select(r => XDocument.Parse(r).Descendants().First(e => e.Name.LocalName == "ContentObject").Value)
+            .Select(c => new ObjectSerializer().DeserializeObject<CustomForm>(c)).ToArray();
+
+        /// <summary>Waits for the form's confirmation and closes it.</summary>
+        static void Sent()
+        {
+            Assert.True(Screen.WaitFor(() => Screen.Pending == "Het formulier is verstuurd.", Timeout), Screen.Render());
+            Screen.Answer("OK");
+        }
+
+        static string Value(CustomForm form, string id) => form.Elements.Single(e => e.Id == id).InputValue;
+
+        [Fact]
+        public void AFilledInFormIsSentWithItsAnswersAndConfirmed()
+        {
+            Open("Contactformulier");
+            Phone.WaitToSee("entry \"Naam\"");
+            string name = "Jan " + Guid.NewGuid().ToString("N");
+            Screen.Type("entry \"Naam\"", name);
+            Screen.Type("entry \"E-mailadres\"", "jan@velrivel.example");
+            Screen.Type("date", "2027-01-15");
+            Screen.Type("picker \"Onderwerp\"", "Klacht");
+            Screen.Tap("switch");
+            Screen.Tap("button \"Versturen\"");
+
+            Sent();
+            var form = SentForms().Single(f => Value(f, "naam") == name);
+            Assert.Equal(("jan@velrivel.example", "15-01-2027", "Klacht", "True"), (Value(form, "email"), Value(form, "datum"), Value(form, "onderwerp"), Value(form, "terugbellen")));
+        }
+
+        [Fact]
+        public void ARequiredFieldLeftEmptyStopsTheForm()
+        {
+            Open("Contactformulier");
+            Phone.WaitToSee("entry \"Naam\"");
+            int sent = Phone.Received("AddContentItem").Length;
+            Screen.Type("entry \"Naam\"", "Jan");
+            Screen.Tap("button \"Versturen\"");
+
+            Assert.True(Screen.WaitFor(() => Screen.Pending == "Vul alle verplichte velden in.", Timeout), Screen.Render());
+            Screen.Answer("OK");
+            Assert.IsType<FormPage>(Screen.Current);
+            Assert.Equal(sent, Phone.Received("AddContentItem").Length);
+        }
+
+        [Fact]
+        public void ASignatureIsSentAsAnImage()
+        {
+            Open("Contactformulier");
+            Phone.WaitToSee("entry \"Naam\"");
+            string name = "Jan " + Guid.NewGuid().ToString("N");
+            Screen.Type("entry \"Naam\"", name);
+            Screen.Type("entry \"E-mailadres\"", "jan@velrivel.example");
+            Screen.Tap("button \"Handtekening\"");
+            Phone.WaitToSee("signature pad");
+            Screen.Type("signature pad", "10,10 100,60 200,20");
+            Screen.Tap("button \"Opslaan\"");
+            Phone.WaitFor<FormPage>();
+            Screen.Tap("button \"Versturen\"");
+
+            Sent();
+            byte[] signature = SentForms().Single(f => Value(f, "naam") == name).Elements.Single(e => e.Id == "handtekening").Data;
+            Assert.Equal(new byte[] { 0x89, (byte)'P', (byte)'N', (byte)'G' }, signature.Take(4));
+        }
+
+        [Fact]
+        public void AMultiSectionFormIsFilledInPartByPartAndSentFromItsOverview()
+        {
+            Open("Aanmelden");
+            Phone.WaitToSee("Uw gegevens");
+            string name = "Piet " + Guid.NewGuid().ToString("N");
+            Screen.Type("entry \"Naam\"", name);
+            Screen.Tap("button \"Volgende\"");
+            Phone.WaitToSee("picker \"Activiteit\"");
+            Screen.Type("picker \"Activiteit\"", "Fitness");
+            Screen.Tap("button \"Volgende\"");
+            Phone.WaitToSee(name);
+            Assert.DoesNotContain("entry", Screen.Render());
+            Screen.Tap("button \"Versturen\"");
+
+            Sent();
+            Assert.Equal("Fitness", Value(SentForms().Single(f => Value(f, "naam") == name), "activiteit"));
+        }
+    }
+}
