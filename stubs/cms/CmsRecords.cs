@@ -48,4 +48,16 @@ namespace Velrivel.Cms
         [XmlAttribute] public int LoginId { get; set; }
         public Category Group { get; set; }
     }
+
+    /// <summary>An app user (data/users) who signs in with a user name and password.</summary>
+    public class UserRecord
+    {
+        public int Id { get; set; }
+        public string Username { get; set; }
+        public string Password { get; set; }
+        public bool Blocked { get; set; }
+        public string FirstName { get; set; }
+        public string LastName { get; set; }
+        public string Email { get; set; }
+    }
 }

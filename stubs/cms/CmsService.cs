@@ -118,6 +118,35 @@ namespace Velrivel.Cms
             return true;
         }
 
+        /// <summary>A known, unblocked user with the right password gets a new session, kept as data/sessions/<key> (holding the user name).</summary>
+        public AuthenticateAppUserResult AuthenticateAppUser(AuthenticateAppUserRequest request)
+        {
+            var user = _data.Load<UserRecord>("users", request.AppId).FirstOrDefault(u => string.Equals(u.Username, request.Username, StringComparison.OrdinalIgnoreCase));
+            if (user == null || user.Password != request.Password)
+                return new AuthenticateAppUserResult();
+            if (user.Blocked)
+                return new AuthenticateAppUserResult { UserBlocked = true };
+            string key = Guid.NewGuid().ToString("N");
+            System.IO.Directory.CreateDirectory(System.IO.Path.Combine(_data.Directory, "sessions"));
+            System.IO.File.WriteAllText(System.IO.Path.Combine(_data.Directory, "sessions", key), user.Username);
+            return new AuthenticateAppUserResult { Success = true, UserId = user.Id, SessionKey = key };
+        }
+
+        /// <summary>A session is valid while its file is there and names this user, who is not blocked since.</summary>
+        public ValidateSessionResult ValidateSession(ValidateSessionRequest request)
+        {
+            string file = System.IO.Path.Combine(_data.Directory, "sessions", System.IO.Path.GetFileName(request.SessionKey ?? ""));
+            bool valid = request.SessionKey?.Length > 0 && System.IO.File.Exists(file) && string.Equals(System.IO.File.ReadAllText(file), request.Username, StringComparison.OrdinalIgnoreCase);
+            var user = _data.Load<UserRecord>("users", request.AppId).FirstOrDefault(u => string.Equals(u.Username, request.Username, StringComparison.OrdinalIgnoreCase));
+            return new ValidateSessionResult { Success = valid && user != null && !user.Blocked, UserBlocked = user?.Blocked == true };
+        }
+
+        public StudentAccountResult GetStudentAccountInfoEx(StudentAccountRequestEx request)
+        {
+            var user = _data.Load<UserRecord>("users", request.AppId).FirstOrDefault(u => u.Id == request.UserAccountId) ?? throw new ArgumentException("Unknown user " + request.UserAccountId);
+            return new StudentAccountResult { UserAccountId = user.Id, FirstName = user.FirstName, LastName = user.LastName, Email = user.Email, UserIds = new int[0], GroupIds = new int[0] };
+        }
+
         public SubmitPollResult SubmitPoll(SubmitPollRequest request)
         {
             _data.Keep("SubmitPoll", request);

@@ -420,10 +420,11 @@ namespace Velrivel.Views.Logic.Login
             if (taskCompletionSource == null)
             {
                 taskCompletionSource = new TaskCompletionSource<bool>();
-                Views.Data.Loader.LoginLoader.ValidateLogin((obj) =>
+                // Called off the UI thread, so the answer does not wait for the UI thread that waits for it.
+                Task.Run(() => Views.Data.Loader.LoginLoader.ValidateLogin((obj) =>
                 {
                     taskCompletionSource.SetResult(obj);
-                });
+                }));
             }
 
             return taskCompletionSource.Task.Result;

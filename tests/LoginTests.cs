@@ -1,0 +1,80 @@
+using System;
+using System.IO;
+using Velrivel.Screen;
+using Velrivel.Views.Base;
+
+namespace VelrivelTests
+{
+    public class LoginTests
+    {
+        static readonly TimeSpan Timeout = TimeSpan.FromSeconds(10);
+
+        public LoginTests()
+        {
+            Phone.NewPastOnboarding();
+        }
+
+        static void OpenMembersNews()
+        {
+            Phone.WaitFor<BaseMenuPage>();
+            Phone.LetTheStartSettle();
+            Phone.WaitFor<BaseMenuPage>();
+            Phone.WaitToSee("item: Meer");
+            Screen.Tap("Meer");
+            Phone.WaitToSee("Ledennieuws");
+            Screen.Tap("Ledennieuws");
+        }
+
+        static void LogIn(string user, string password)
+        {
+            Screen.Type("entry \"Vul uw gebruikersnaam in\"", user);
+            Screen.Type("entry \"Vul uw wachtwoord in\"", password);
+            Screen.Tap("button \"Inloggen\"");
+        }
+
+        static void Refused(string message)
+        {
+            Assert.True(Screen.WaitFor(() => Screen.Pending == message, Timeout), Screen.Render());
+            Screen.Answer("OK");
+        }
+
+        [Fact]
+        public void ASectionThatNeedsALoginOpensForTheRightPasswordOnly()
+        {
+            Phone.StartWithConfig(c => c);
+            OpenMembersNews();
+            Phone.WaitFor<Velrivel.Views.Pages.Login.LoginPage>();
+
+            Screen.Tap("button \"Inloggen\"");
+            Refused("Vul alle verplichte velden in.");
+            LogIn("lid@velrivel.example", "welkom00");
+            Refused("Inloggen is niet gelukt. Controleer uw gegevens en probeer het opnieuw.");
+            LogIn("geblokkeerd@velrivel.example", "welkom02");
+            Refused("Inloggen is niet gelukt. Controleer uw gegevens en probeer het opnieuw.");
+
+            LogIn("lid@velrivel.example", "welkom01");
+            Phone.WaitToSee("item: Ledenvergadering");
+        }
+
+        [Fact]
+        public void TheSessionIsKeptUntilTheCmsNoLongerKnowsIt()
+        {
+            var activity = Phone.StartWithConfig(c => c);
+            OpenMembersNews();
+            LogIn("lid@velrivel.example", "welkom01");
+            Phone.WaitToSee("item: Ledenvergadering");
+            Screen.Invoke(() => activity.Finish());
+
+            Phone.Start(Velrivel.AndroidStandIn.AndroidHost.DataDirectory);
+            OpenMembersNews();
+            Phone.WaitToSee("item: Ledenvergadering");
+
+            Screen.Invoke(() => ((Velrivel.Models.BaseModel)Screen.Current.BindingContext).GoHome.Execute(null));
+            string session = Velrivel.AppLogic.Base.App.LocalData.GetString(Velrivel.AppLogic.Base.LocalData.SINGLELOGIN_SESSIONKEY);
+            File.Delete(Path.Combine(Phone.CmsFolder, "sessions", session));
+            OpenMembersNews();
+            Refused("Uw sessie is verlopen. Log opnieuw in.");
+            Phone.WaitFor<Velrivel.Views.Pages.Login.LoginPage>();
+        }
+    }
+}
