@@ -76,5 +76,29 @@ namespace VelrivelTests
             Refused("Uw sessie is verlopen. Log opnieuw in.");
             Phone.WaitFor<Velrivel.Views.Pages.Login.LoginPage>();
         }
+
+        [Fact]
+        public void TheInboxShowsTheUsersMessagesNewestFirstAndTheirPersonalPage()
+        {
+            Phone.StartWithConfig(c => c);
+            Phone.WaitFor<BaseMenuPage>();
+            Phone.LetTheStartSettle();
+            Phone.WaitToSee("item: Meer");
+            Screen.Tap("Meer");
+            Phone.WaitToSee("Berichten");
+            Screen.Tap("Berichten");
+            LogIn("lid@velrivel.example", "welkom01");
+            Phone.WaitToSee("item: Uw lidmaatschap is verlengd");
+            string inbox = Screen.Render();
+            Assert.True(inbox.IndexOf("Factuur december") < inbox.IndexOf("Uw lidmaatschap is verlengd"), inbox);
+            Assert.DoesNotContain("Bericht voor een ander lid", inbox);
+
+            Screen.Tap("Factuur december");
+            Phone.WaitToSee("De factuur van december staat klaar.");
+            Screen.Back();
+            Phone.WaitToSee("toolbar \"Persoonlijke Pagina\"");
+            Screen.Tap("toolbar \"Persoonlijke Pagina\"");
+            Phone.WaitToSee("Lotte de Vries");
+        }
     }
 }

@@ -57,6 +57,7 @@ namespace Velrivel.Views
             // Logout is added only for booked-lesson lists, and only when the app has lesson
             // reservation enabled.
             if (Velrivel.Views.Data.Loader.GymLessonLoader.AppHasLessonReservation() && _model is GymBookedLessonItemsModel) SetLogout();
+            if (_model is PersonalInboxMessagesModel) SetPersonalInbox();
             var theme = ControlTemplateFactory.Get(false, false);
             NavScrollLogic.Init(_model, theme);
             float scrollY = 0;
