@@ -42,22 +42,31 @@ namespace VelrivelTests
         }
     
         [Fact]
-        public void FirstStartShowsTheSplashThenTheOnboardingStepsAndEndsOnTheMenu()
+        public void FirstStartShowsTheSplashThenTheOnboardingStepsAndEndsOnTheMenuWithTheirChoices()
         {
             Phone.Start();
             Assert.IsType<SplashScreen>(Screen.Current);
-
-            Phone.WaitFor<OnBoardingBasePage>();
-            for (int step = 0; step < 5 && Screen.Current is OnBoardingBasePage; step++)
-            {
-                Screen.Tap("Volgende");
-                Screen.WaitIdle(TimeSpan.FromSeconds(2));
-            }
+            Phone.WaitToSee("1/4");
+            Screen.Tap("Volgende");
+            Phone.WaitToSee("item: Vestiging Centrum");
+            Screen.Tap("Vestiging Centrum");
+            Screen.Tap("Volgende");
+            Phone.WaitToSee("button \"Pushberichten");
+            Assert.True(Screen.WaitFor(() => UserData.GetStringWithoutPrefix(LocalData.DEVICEID, "") != "", TimeSpan.FromSeconds(10)));
+            string device = ">" + UserData.GetStringWithoutPrefix(LocalData.DEVICEID, "") + "<";
+            int registered = Phone.Received("RegisterPush").Count(r => r.Contains(device));
+            Screen.Tap("button \"Pushberichten");
+            Phone.WaitToSee("Pushberichten staan aan");
+            Assert.True(Screen.WaitFor(() => Phone.Received("RegisterPush").Count(r => r.Contains(device)) > registered, TimeSpan.FromSeconds(10)));
+            Screen.Tap("Volgende");
+            Phone.WaitToSee("4/4");
+            Screen.Tap("Volgende");
 
             Phone.WaitFor<BaseMenuPage>();
-            string menu = Screen.Render();
-            Assert.All(new[] { "Nieuws", "Website", "Meer" }, name => Assert.Contains(name, menu));
             Assert.Equal(1, UserData.GetInt("onboarding_done", 0));
+            Assert.Equal("Vestiging Centrum", App.BranchData.SelectedBranch?.Name);
+            Screen.Tap("Website");
+            Assert.Equal("http://127.0.0.1/centrum/", ((Velrivel.Views.Models.Content.WebView.WebViewModel)Phone.WaitFor<WebViewPage>().BindingContext).Url);
         }
 
         [Fact]
