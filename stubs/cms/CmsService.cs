@@ -65,7 +65,7 @@ namespace Velrivel.Cms
         Content[] Contents(int appId, int? branchId, string sectionId, Func<ContentObject, bool> match)
         {
             DateTime now = DateTime.UtcNow;
-            return _data.Load<ContentObject>("content", appId)
+            return _data.Load<ContentObject>("content", appId).Concat(Added(appId))
                 .Where(c => string.IsNullOrEmpty(sectionId) || c.SectionId == sectionId)
                 .Where(c => c.PublishDate <= now && (c.WithdrawalDate == null || c.WithdrawalDate > now))
                 .Where(c => branchId == null || !c.ContribConnections.Any(x => x.ContentType == MobileCMS_DTO.ContentType.Branches) || c.ContribConnections.Any(x => x.ContentType == MobileCMS_DTO.ContentType.Branches && x.ContribId == branchId))
@@ -111,11 +111,45 @@ namespace Velrivel.Cms
             return new GetPollsResult { PollItem = _data.Load<Poll>("polls", request.AppId).FirstOrDefault(p => !answered.Contains(p.Id)) };
         }
 
-        /// <summary>Keeps what the app adds (e.g. a filled-in form).</summary>
+        /// <summary>Keeps what the app adds (e.g. a filled-in form); a content object added to a section is served with it from then on.</summary>
         public bool AddContentItem(AddContentItemRequest request)
         {
             _data.Keep("AddContentItem", request);
             return true;
+        }
+
+        /// <summary>The content objects added by the app, numbered after the stored ones in the order they came.</summary>
+        IEnumerable<ContentObject> Added(int appId)
+        {
+            int id = 900000;
+            foreach (var request in _data.ReceivedOf<AddContentItemRequest>())
+            {
+                id++;
+                ContentObject added;
+                try
+                {
+                    added = new ObjectSerializer().DeserializeObject<ContentObject>(request.Item.ContentObject);
+                }
+                catch (InvalidOperationException)
+                {
+                    continue;
+                }
+                if (request.AppId != appId)
+                    continue;
+                added.ContentId = id;
+                added.SectionId ??= request.Item.SectionId;
+                added.PublishDate = request.Item.PublishDate;
+                yield return added;
+            }
+        }
+
+        /// <summary>Keeps an uploaded file as data/blobs/<name>; its name is its address on the replacement.</summary>
+        public UploadBlobResponse UploadBlob(UploadBlobRequest request)
+        {
+            string name = System.IO.Path.GetFileName(request.Name);
+            System.IO.Directory.CreateDirectory(System.IO.Path.Combine(_data.Directory, "blobs"));
+            System.IO.File.WriteAllBytes(System.IO.Path.Combine(_data.Directory, "blobs", name), request.Blob);
+            return new UploadBlobResponse { FileName = _data.BaseUrl + "/blobs/" + name };
         }
 
         /// <summary>A known, unblocked user with the right password gets a new session, kept as data/sessions/<key> (holding the user name).</summary>
