@@ -39,9 +39,20 @@ namespace VelrivelTests
             string title = "Open dag " + Guid.NewGuid().ToString("N").Substring(0, 8);
             Screen.Type("entry \"Titel\"", title);
             Screen.Type("editor", "Kom langs op zaterdag.");
+            Screen.Tap("tap:");
+            Assert.True(Screen.WaitFor(() => Screen.Pending != null, Timeout), Screen.Render());
+            Screen.Answer("Selecteer foto bibliotheek");
+            Assert.True(Screen.WaitFor(() => System.Linq.Enumerable.Any(ActivityHost.SystemIntents, i => i.RequestCode >= 0 && !i.Answered), Timeout));
+            string picture = System.IO.Path.Combine(Phone.NewFolder(), "open-dag.jpg");
+            using (var bitmap = Android.Graphics.Bitmap.CreateBitmap(40, 30, Android.Graphics.Bitmap.Config.Argb8888))
+            using (var file = System.IO.File.Create(picture))
+                bitmap.Compress(Android.Graphics.Bitmap.CompressFormat.Jpeg, 90, file);
+            ActivityHost.AnswerSystemIntent(Android.App.Result.Ok, new Android.Content.Intent().SetData(Android.Net.Uri.Parse(new Uri(picture).AbsoluteUri)));
+            Phone.WaitToSee("button \"Toevoegen\"");
             Screen.Tap("button \"Toevoegen\"");
             Assert.True(Screen.WaitFor(() => Screen.Pending == "Bericht toegevoegd\nHet bericht is succesvol toegevoegd.", Timeout), Screen.Render());
             Screen.Answer("Ok");
+            Assert.Single(System.IO.Directory.GetFiles(System.IO.Path.Combine(Phone.CmsFolder, "blobs")), f => new System.IO.FileInfo(f).LastWriteTimeUtc > DateTime.UtcNow.AddMinutes(-1));
 
             Phone.Start(AndroidHost.DataDirectory);
             Phone.WaitFor<BaseMenuPage>();
