@@ -18,12 +18,7 @@ namespace VelrivelTests
         public void AnEditorSignsInAndAddsANewsItemThatTheNewsListShows()
         {
             Phone.StartWithConfig(c => c);
-            Phone.WaitFor<BaseMenuPage>();
-            Phone.LetTheStartSettle();
-            Phone.WaitToSee("item: Meer");
-            Screen.Tap("Meer");
-            Phone.WaitToSee("Beheer");
-            Screen.Tap("Beheer");
+            Phone.OpenFromMore("Beheer");
             Phone.WaitToSee("button \"Login\"");
             Screen.Type(1, "redactie@velrivel.example");
             Screen.Type(2, "beheer2025");

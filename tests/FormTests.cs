@@ -21,19 +21,14 @@ namespace VelrivelTests
         static void Open(string name)
         {
             Phone.StartWithConfig(c => c);
-            Phone.WaitFor<BaseMenuPage>();
-            Phone.LetTheStartSettle();
-            Phone.WaitFor<BaseMenuPage>();
-            Phone.WaitToSee("item: Meer");
-            Screen.Tap("Meer");
-            Phone.WaitToSee(name);
-            Screen.Tap(name);
+            Phone.OpenFromMore(name);
         }
 
         /// <summary>The forms the CMS replacement received, as the app sent them.</summary>
         static CustomForm[] SentForms() => Phone.Received("AddContentItem")
             .Select(r => XDocument.Parse(r).Descendants().First(e => e.Name.LocalName == "ContentObject").Value)
-            .Select(c => new ObjectSerializer().DeserializeObject<CustomForm>(c)).ToArray();
+            .Select(ObjectSerializer.Decompress).Where(x => x.Contains("<CustomForm"))
+            .Select(x => new ObjectSerializer().DeserializeObjectNoDecompress<CustomForm>(x)).ToArray();
 
         /// <summary>Waits for the form's confirmation and closes it.</summary>
         static void Sent()

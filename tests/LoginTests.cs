@@ -16,13 +16,7 @@ namespace VelrivelTests
 
         static void OpenMembersNews()
         {
-            Phone.WaitFor<BaseMenuPage>();
-            Phone.LetTheStartSettle();
-            Phone.WaitFor<BaseMenuPage>();
-            Phone.WaitToSee("item: Meer");
-            Screen.Tap("Meer");
-            Phone.WaitToSee("Ledennieuws");
-            Screen.Tap("Ledennieuws");
+            Phone.OpenFromMore("Ledennieuws");
         }
 
         static void LogIn(string user, string password)
@@ -81,12 +75,7 @@ namespace VelrivelTests
         public void TheInboxShowsTheUsersMessagesNewestFirstAndTheirPersonalPage()
         {
             Phone.StartWithConfig(c => c);
-            Phone.WaitFor<BaseMenuPage>();
-            Phone.LetTheStartSettle();
-            Phone.WaitToSee("item: Meer");
-            Screen.Tap("Meer");
-            Phone.WaitToSee("Berichten");
-            Screen.Tap("Berichten");
+            Phone.OpenFromMore("Berichten");
             LogIn("lid@velrivel.example", "welkom01");
             Phone.WaitToSee("item: Uw lidmaatschap is verlengd");
             string inbox = Screen.Render();

@@ -117,6 +117,18 @@ namespace VelrivelTests
             activity.PerformResume();
         });
 
+        /// <summary>Opens a section of the demo's "Meer" submenu from the menu, once the start has settled.</summary>
+        public static void OpenFromMore(string name)
+        {
+            WaitFor<Velrivel.Views.Base.BaseMenuPage>();
+            LetTheStartSettle();
+            WaitFor<Velrivel.Views.Base.BaseMenuPage>();
+            WaitToSee("item: Meer");
+            Screen.Tap("Meer");
+            WaitToSee(name);
+            Screen.Tap(name);
+        }
+
         /// <summary>Waits until the screen shows text.</summary>
         public static void WaitToSee(string text) =>
             Assert.True(Screen.WaitFor(() => Screen.Render().Contains(text), TimeSpan.FromSeconds(10)), Screen.Render());

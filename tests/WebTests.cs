@@ -38,12 +38,7 @@ namespace VelrivelTests
         public void TheCarerixPortalOpensForTheNameGivenInItsPopup()
         {
             Phone.StartWithConfig(c => c);
-            Phone.WaitFor<BaseMenuPage>();
-            Phone.LetTheStartSettle();
-            Phone.WaitFor<BaseMenuPage>();
-            Screen.Tap("Meer");
-            Phone.WaitToSee("Vacatures");
-            Screen.Tap("Vacatures");
+            Phone.OpenFromMore("Vacatures");
             Assert.True(Screen.WaitFor(() => Screen.Render().Contains("Naam van de app") && Screen.Render().Contains("button \"OK\" (disabled)"), Timeout), Screen.Render());
 
             Screen.Type("Naam van de app", "velrivel");
@@ -110,12 +105,7 @@ namespace VelrivelTests
         public void MilatoSignsInTheStoredUserToTheProfileAndTheWorkoutOfTheWeekAndRefusesAWrongPassword()
         {
             Phone.StartWithConfig(c => c);
-            Phone.WaitFor<BaseMenuPage>();
-            Phone.LetTheStartSettle();
-            Phone.WaitFor<BaseMenuPage>();
-            Screen.Tap("Meer");
-            Phone.WaitToSee("MilaTo");
-            Screen.Tap("MilaTo");
+            Phone.OpenFromMore("MilaTo");
             Phone.WaitToSee("PROFIEL");
             Screen.Tap("PROFIEL");
             Phone.WaitFor<Velrivel.Forms.MilatoLogInPage>();
