@@ -3,6 +3,7 @@ using Android.Content;
 using Android.Net;
 using Velrivel.Core.PCL;
 using System;
+using Application = Android.App.Application;
 
 namespace Velrivel.Core.Droid
 {

@@ -4,6 +4,7 @@ using Java;
 using Android.Webkit;
 using Java.Interop;
 using Velrivel.CMSApi;
+using WebView = Android.Webkit.WebView;
 
 
 namespace Velrivel.Core.Droid

@@ -31,6 +31,7 @@ namespace Android.Views
         public Android.Graphics.Drawables.Drawable Background { get; set; }
         public float Elevation { get; set; }
         public bool Enabled { get; set; } = true;
+        public bool SaveEnabled { get; set; } = true;
         public object Tag { get; set; }
         public int MinimumWidth { get; private set; }
         public int MinimumHeight { get; private set; }
