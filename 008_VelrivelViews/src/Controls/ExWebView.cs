@@ -1,7 +1,8 @@
 /*
  * A WebView that can show a file (FileUri) and exposes back and forward navigation commands, which
  * the platform renderer fills in. AndroidOpenPdfWith picks how Android opens a pdf: 0 the online
- * viewer, 1 the built-in pdf viewer.
+ * viewer, 1 the built-in pdf viewer. With EnableImageDownload, a long press on an image offers to
+ * save it.
  */
 using Microsoft.Maui.Controls;
 
@@ -19,6 +20,8 @@ namespace Velrivel.Views.Controls
         }
 
         public int AndroidOpenPdfWith { get; set; }
+
+        public bool EnableImageDownload { get; set; }
 
         public Command GoBackNav { get; set; }
 

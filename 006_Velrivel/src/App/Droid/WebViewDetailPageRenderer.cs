@@ -14,6 +14,8 @@ using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Compatibility.Platform.Android;
 using WebView = Microsoft.Maui.Controls.WebView;
 using Context = Android.Content.Context;
+using WebViewRenderer = Microsoft.Maui.Controls.Compatibility.Platform.Android.WebViewRenderer;
+using IBrowser = Velrivel.Views.Interfaces.IBrowser;
 
 [assembly: ExportRenderer(typeof(Velrivel.Views.Controls.DetailPageWebView), typeof(WebViewDetailPageRenderer))]
 namespace Velrivel.App.Droid

@@ -24,6 +24,7 @@ using Android.App;
 using static Android.App.DownloadManager;
 using Environment = Android.OS.Environment;
 using Uri = Android.Net.Uri;
+using WebViewRenderer = Microsoft.Maui.Controls.Compatibility.Platform.Android.WebViewRenderer;
 
 [assembly: ExportRenderer(typeof(ExWebView), typeof(ExWebViewRenderer))]
 namespace Velrivel.App.Droid.Renderers
@@ -232,7 +233,7 @@ namespace Velrivel.App.Droid.Renderers
         {
 
             var uri = Uri.Parse(fileName);
-            var file = new File(uri.Path);
+            var file = new Java.IO.File(uri.Path);
             var applicationId =
                 $"{Context.PackageName}.fileprovider";
             Uri contentUri = FileProvider.GetUriForFile(Context, applicationId, file);
@@ -315,7 +316,7 @@ namespace Velrivel.App.Droid.Renderers
                     {
                         try
                         {
-                            Device.OpenUri(new System.Uri(url));
+                            Microsoft.Maui.ApplicationModel.Launcher.OpenAsync(new System.Uri(url));
                             return true;
                         }
                         catch
