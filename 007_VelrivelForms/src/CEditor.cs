@@ -8,5 +8,7 @@ namespace Velrivel.Forms
         {
 
         }
+
+        public bool UseContentManagerDesign { get; set; }
     }
 }

@@ -13,12 +13,13 @@ namespace Velrivel.Forms
 {
     public class CSignature : ContentPage
     {
-        readonly Action<object> _callback;
+        /// <summary>Gets the signature as PNG bytes, or null for an empty pad.</summary>
+        public Action<object> Action { get; }
         readonly SignaturePadView _signaturePad;
 
         public CSignature(Action<object> callback)
         {
-            _callback = callback;
+            Action = callback;
 
             Title = "Handtekening";
             BackgroundColor = App.Settings.Color3;
@@ -71,7 +72,7 @@ namespace Velrivel.Forms
                 }
             }
 
-            _callback?.Invoke(data);
+            Action?.Invoke(data);
             await Navigation.PopAsync();
         }
     }
