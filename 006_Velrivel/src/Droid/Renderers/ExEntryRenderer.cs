@@ -24,9 +24,9 @@ namespace Velrivel.Droid.Renderers
 
             if (Control != null)
             {
-                Microsoft.Maui.Graphics.Color androidColor = Element is ExEntry entry && !entry.TextEntryColor.IsDefault
+                Microsoft.Maui.Graphics.Color androidColor = Element is ExEntry entry && entry.TextEntryColor != null
                     ? entry.TextEntryColor
-                    : App.Settings.Color6;
+                    : AppLogic.Base.App.Settings.Color6;
 
                 Android.Graphics.Color textColor = androidColor.ToAndroid();
 
@@ -36,7 +36,7 @@ namespace Velrivel.Droid.Renderers
                 gd.SetColor((int)Android.Graphics.Color.Transparent);
                 Control.SetBackground(gd);
 
-                Control.SetHintTextColor(ColorStateList.ValueOf(App.Settings.Color5.ToAndroid()));
+                Control.SetHintTextColor(ColorStateList.ValueOf(AppLogic.Base.App.Settings.Color5.ToAndroid()));
 
             }
 
