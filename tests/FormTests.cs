@@ -37,16 +37,23 @@ namespace VelrivelTests
             Screen.Answer("OK");
         }
 
-        static string Value(CustomForm form, string id) => form.Elements.Single(e => e.Id == id).InputValue;
-
-        [Fact]
-        public void AFilledInFormIsSentWithItsAnswersAndConfirmed()
+        /// <summary>Opens the demo's contact form and fills in its required fields; the name is new each time.</summary>
+        static string OpenTheContactFormWithItsRequiredFields()
         {
             Open("Contactformulier");
             Phone.WaitToSee("entry \"Naam\"");
             string name = "Jan " + Guid.NewGuid().ToString("N");
             Screen.Type("entry \"Naam\"", name);
             Screen.Type("entry \"E-mailadres\"", "jan@velrivel.example");
+            return name;
+        }
+
+        static string Value(CustomForm form, string id) => form.Elements.Single(e => e.Id == id).InputValue;
+
+        [Fact]
+        public void AFilledInFormIsSentWithItsAnswersAndConfirmed()
+        {
+            string name = OpenTheContactFormWithItsRequiredFields();
             Screen.Type("date", "2027-01-15");
             Screen.Type("picker \"Onderwerp\"", "Klacht");
             Screen.Tap("switch");
@@ -75,11 +82,7 @@ namespace VelrivelTests
         [Fact]
         public void ASignatureIsSentAsAnImage()
         {
-            Open("Contactformulier");
-            Phone.WaitToSee("entry \"Naam\"");
-            string name = "Jan " + Guid.NewGuid().ToString("N");
-            Screen.Type("entry \"Naam\"", name);
-            Screen.Type("entry \"E-mailadres\"", "jan@velrivel.example");
+            string name = OpenTheContactFormWithItsRequiredFields();
             Screen.Tap("button \"Handtekening\"");
             Phone.WaitToSee("signature pad");
             Screen.Type("signature pad", "10,10 100,60 200,20");

@@ -161,7 +161,7 @@ namespace Velrivel.Views
             }
         }
 
-        static Style GetStyle(FormPage page, string key)
+        static Style GetStyle(Page page, string key)
         {
             return page.Resources.TryGetValue(key, out var style) ? style as Style : null;
         }

@@ -125,6 +125,8 @@ namespace Velrivel.Cms
             foreach (var request in _data.ReceivedOf<AddContentItemRequest>())
             {
                 id++;
+                if (request.AppId != appId)
+                    continue;
                 ContentObject added;
                 try
                 {
@@ -134,8 +136,6 @@ namespace Velrivel.Cms
                 {
                     continue;
                 }
-                if (request.AppId != appId)
-                    continue;
                 added.ContentId = id;
                 added.SectionId ??= request.Item.SectionId;
                 added.PublishDate = request.Item.PublishDate;
@@ -155,25 +155,30 @@ namespace Velrivel.Cms
         /// <summary>A known, unblocked user with the right password gets a new session, kept as data/sessions/<key> (holding the user name).</summary>
         public AuthenticateAppUserResult AuthenticateAppUser(AuthenticateAppUserRequest request)
         {
-            var user = _data.Load<UserRecord>("users", request.AppId).FirstOrDefault(u => string.Equals(u.Username, request.Username, StringComparison.OrdinalIgnoreCase));
+            var user = UserNamed(request.AppId, request.Username);
             if (user == null || user.Password != request.Password)
                 return new AuthenticateAppUserResult();
             if (user.Blocked)
                 return new AuthenticateAppUserResult { UserBlocked = true };
             string key = Guid.NewGuid().ToString("N");
-            System.IO.Directory.CreateDirectory(System.IO.Path.Combine(_data.Directory, "sessions"));
-            System.IO.File.WriteAllText(System.IO.Path.Combine(_data.Directory, "sessions", key), user.Username);
+            System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(SessionFile(key)));
+            System.IO.File.WriteAllText(SessionFile(key), user.Username);
             return new AuthenticateAppUserResult { Success = true, UserId = user.Id, SessionKey = key };
         }
 
         /// <summary>A session is valid while its file is there and names this user, who is not blocked since.</summary>
         public ValidateSessionResult ValidateSession(ValidateSessionRequest request)
         {
-            string file = System.IO.Path.Combine(_data.Directory, "sessions", System.IO.Path.GetFileName(request.SessionKey ?? ""));
+            string file = SessionFile(request.SessionKey);
             bool valid = request.SessionKey?.Length > 0 && System.IO.File.Exists(file) && string.Equals(System.IO.File.ReadAllText(file), request.Username, StringComparison.OrdinalIgnoreCase);
-            var user = _data.Load<UserRecord>("users", request.AppId).FirstOrDefault(u => string.Equals(u.Username, request.Username, StringComparison.OrdinalIgnoreCase));
+            var user = UserNamed(request.AppId, request.Username);
             return new ValidateSessionResult { Success = valid && user != null && !user.Blocked, UserBlocked = user?.Blocked == true };
         }
+
+        UserRecord UserNamed(int appId, string username) =>
+            _data.Load<UserRecord>("users", appId).FirstOrDefault(u => string.Equals(u.Username, username, StringComparison.OrdinalIgnoreCase));
+
+        string SessionFile(string key) => System.IO.Path.Combine(_data.Directory, "sessions", System.IO.Path.GetFileName(key ?? ""));
 
         public StudentAccountResult GetStudentAccountInfoEx(StudentAccountRequestEx request)
         {
