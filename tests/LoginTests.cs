@@ -14,11 +14,6 @@ namespace VelrivelTests
             Phone.NewPastOnboarding();
         }
 
-        static void OpenMembersNews()
-        {
-            Phone.OpenFromMore("Ledennieuws");
-        }
-
         static void LogIn(string user, string password)
         {
             Screen.Type("entry \"Vul uw gebruikersnaam in\"", user);
@@ -36,7 +31,7 @@ namespace VelrivelTests
         public void ASectionThatNeedsALoginOpensForTheRightPasswordOnly()
         {
             Phone.StartWithConfig(c => c);
-            OpenMembersNews();
+            Phone.OpenFromMore("Ledennieuws");
             Phone.WaitFor<Velrivel.Views.Pages.Login.LoginPage>();
 
             Screen.Tap("button \"Inloggen\"");
@@ -54,19 +49,19 @@ namespace VelrivelTests
         public void TheSessionIsKeptUntilTheCmsNoLongerKnowsIt()
         {
             var activity = Phone.StartWithConfig(c => c);
-            OpenMembersNews();
+            Phone.OpenFromMore("Ledennieuws");
             LogIn("lid@velrivel.example", "welkom01");
             Phone.WaitToSee("item: Ledenvergadering");
             Screen.Invoke(() => activity.Finish());
 
             Phone.Start(Velrivel.AndroidStandIn.AndroidHost.DataDirectory);
-            OpenMembersNews();
+            Phone.OpenFromMore("Ledennieuws");
             Phone.WaitToSee("item: Ledenvergadering");
 
             Screen.Invoke(() => ((Velrivel.Models.BaseModel)Screen.Current.BindingContext).GoHome.Execute(null));
             string session = Velrivel.AppLogic.Base.App.LocalData.GetString(Velrivel.AppLogic.Base.LocalData.SINGLELOGIN_SESSIONKEY);
             File.Delete(Path.Combine(Phone.CmsFolder, "sessions", session));
-            OpenMembersNews();
+            Phone.OpenFromMore("Ledennieuws");
             Refused("Uw sessie is verlopen. Log opnieuw in.");
             Phone.WaitFor<Velrivel.Views.Pages.Login.LoginPage>();
         }
