@@ -89,6 +89,13 @@ namespace Velrivel.Views
         {
             Dictionary<string, string> authResult = null;
 
+            AuthFlowInfo = info;
+            if (AuthFlowInfoReceived != null)
+            {
+                AuthFlowInfoReceived(this, info);
+                return;
+            }
+
             try
             {
                 var query = new Dictionary<string, string>
@@ -119,6 +126,19 @@ namespace Velrivel.Views
                 System.Diagnostics.Debug.WriteLine(ex);
             }
 
+            OnImplicitFlowAuthenticationCompleted(authResult);
+        }
+
+        /// <summary>
+        /// The third party's data of the last flow, and the event by which a page renderer that runs
+        /// the flow itself takes it over; it hands the answer back to OnAuthenticationCompleted.
+        /// </summary>
+        public GetThirdPartyOAuthDataResult AuthFlowInfo { get; private set; }
+
+        public event EventHandler<GetThirdPartyOAuthDataResult> AuthFlowInfoReceived;
+
+        public void OnAuthenticationCompleted(Dictionary<string, string> authResult, string error)
+        {
             OnImplicitFlowAuthenticationCompleted(authResult);
         }
 

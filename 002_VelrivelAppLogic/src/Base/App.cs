@@ -78,6 +78,11 @@ namespace Velrivel.AppLogic.Base
 		public bool IsParentComApp() => GetBoolValue("IsParentComApp");
 
 		/// <summary>
+		/// Whether the app is the partner app whose social sign-in returns to the partner's address, by its IsMiteVoApp setting
+		/// </summary>
+		public bool IsMiteVoApp() => GetBoolValue("IsMiteVoApp");
+
+		/// <summary>
 		/// Base address (ending in a slash) of the blob storage of the environment; VELRIVEL_BLOB_URL overrides the live one.
 		/// </summary>
 		public string GetBlobStorageBaseUri(Velrivel.AppLogic.Enums.Environment environment)

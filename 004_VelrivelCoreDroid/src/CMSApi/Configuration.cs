@@ -1,6 +1,9 @@
 using System.IO;
 using System.Linq;
+using Android.Content;
+using MobileCMS_DTO.GenericObjects;
 using MobileCMS_DTO.Objects;
+using Velrivel.Core.Droid;
 using Velrivel.Core.PCL.Serializer;
 
 namespace Velrivel.CMSApi
@@ -37,6 +40,15 @@ namespace Velrivel.CMSApi
         public string GetValue(string settingName)
         {
             return AppConfig.AppSettings?.FirstOrDefault(s => s.Key == settingName)?.Value;
+        }
+
+        /// <summary>
+        /// Keeps the chosen branch's id and name in the user data.
+        /// </summary>
+        public void SaveBranchSelection(Context context, Branch branch)
+        {
+            UserDataHelper.Prefs_PutString(SettingsNames.BranchId, branch.ContribId.ToString());
+            UserDataHelper.Prefs_PutString(SettingsNames.BranchName, branch.Name);
         }
 
         public Android.Graphics.Color? GetValue_Color(string settingName)

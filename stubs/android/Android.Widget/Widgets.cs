@@ -139,6 +139,13 @@ namespace Android.Widget
         public void SetGravity(GravityFlags gravity) => Gravity = gravity;
     }
 
+    public class RelativeLayout : ViewGroup
+    {
+        public RelativeLayout(Context context) : base(context) { }
+        public GravityFlags Gravity { get; private set; }
+        public void SetGravity(GravityFlags gravity) => Gravity = gravity;
+    }
+
     public class Toolbar : ViewGroup
     {
         public Toolbar(Context context) : base(context) { }

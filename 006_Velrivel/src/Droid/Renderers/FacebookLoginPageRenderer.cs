@@ -30,7 +30,7 @@ namespace Velrivel.Droid.Renderers
 
         public void DoFacebookAuthentication()
         {
-            var auth = new OAuth2Authenticator("YOUR_FACEBOOK_APP_ID", "", new Uri("https://www.facebook.com/v2.3/dialog/oauth/"), new Uri(App.Logic.IsMiteVoApp() == true ? "https://www.partner-app.example/oauth/" : "http://www.main-app.example/oauth/"), null, false);
+            var auth = new OAuth2Authenticator("YOUR_FACEBOOK_APP_ID", "", new Uri("https://www.facebook.com/v2.3/dialog/oauth/"), new Uri(AppLogic.Base.App.Logic.IsMiteVoApp() == true ? "https://www.partner-app.example/oauth/" : "http://www.main-app.example/oauth/"), null, false);
            
 
             auth.Completed += async (sender, eventArgs) =>
@@ -138,12 +138,12 @@ namespace Velrivel.Droid.Renderers
                                 email = string.Format("{0}", name.Trim().ToLower());
                             }
 
-                            App.LocalData.SetBool("facebook_login", true);
-                            App.LocalData.SetString("current_social_user", email);
-                            App.LocalData.SetInt("UserSocialType", 0);
-                            App.LocalData.SetString("current_social_id", item.Val10);
-                            App.LocalData.SetString("current_social_location", item.Val2);
-                            App.LocalData.SetString("current_social_link", item.Link1);
+                            AppLogic.Base.App.LocalData.SetBool("facebook_login", true);
+                            AppLogic.Base.App.LocalData.SetString("current_social_user", email);
+                            AppLogic.Base.App.LocalData.SetInt("UserSocialType", 0);
+                            AppLogic.Base.App.LocalData.SetString("current_social_id", item.Val10);
+                            AppLogic.Base.App.LocalData.SetString("current_social_location", item.Val2);
+                            AppLogic.Base.App.LocalData.SetString("current_social_link", item.Link1);
 
                             Device.BeginInvokeOnMainThread(() =>
                             {

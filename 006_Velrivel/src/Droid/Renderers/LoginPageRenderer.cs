@@ -9,6 +9,7 @@ using Android.Widget;
 using Velrivel.Droid.Classes;
 using Velrivel.Views;
 using Velrivel.Views.Base;
+using Velrivel.Views.Pages.Login;
 using MobileCMSServiceReference;
 using Xamarin.Auth;
 using Microsoft.Maui.Controls;

@@ -2,7 +2,6 @@ using System;
 using Android.Content;
 using Android.Gms.Maps.Model;
 using Velrivel.Forms.Maps;
-using Velrivel.Views.Controls.ExMap;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Maps.Android;
 using Microsoft.Maui.Controls.Compatibility.Platform.Android;
@@ -22,7 +21,7 @@ namespace Velrivel.Droid.Renderers
             if (pin is CustomPin)
             {
                 Color pinColor = (pin as CustomPin).Color;
-                if (!pinColor.Equals(Color.Default))
+                if (pinColor != null)
                 {
                     float color = pinColor.ToAndroid().GetHue();
                     color = color % 360;
