@@ -3,6 +3,8 @@ using System;
 
 namespace Android.Graphics
 {
+    public enum Format { Unknown = 0, Rgba8888 = 1, Rgb565 = 4 }
+
     public struct Color : IEquatable<Color>
     {
         uint argb;

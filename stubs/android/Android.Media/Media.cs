@@ -72,3 +72,45 @@ namespace Android.Media
         public void Release() { }
     }
 }
+
+namespace Android.Media
+{
+    public enum AudioSource { Default = 0, Mic = 1, Camcorder = 5 }
+    public enum VideoSource { Default = 0, Camera = 1, Surface = 2 }
+    public enum VideoEncoder { Default = 0, H263 = 1, H264 = 2 }
+    public enum OutputFormat { Default = 0, ThreeGpp = 1, Mpeg4 = 2 }
+    public enum CamcorderQuality { Low = 0, High = 1, Q480p = 4, Q720p = 5, Q1080p = 6 }
+
+    public class CamcorderProfile : Java.Lang.Object
+    {
+        public CamcorderQuality Quality { get; private set; }
+        public VideoEncoder VideoCodec { get; set; }
+        public OutputFormat FileFormat { get; set; }
+        public int VideoBitRate { get; set; }
+        public int VideoFrameRate { get; set; }
+
+        public static CamcorderProfile Get(CamcorderQuality quality) => new CamcorderProfile { Quality = quality };
+    }
+
+    /// <summary>Plain stand-in for the recorder: it keeps its settings and state; the output file stays as the caller made it.</summary>
+    public class MediaRecorder : Java.Lang.Object
+    {
+        public AudioSource AudioSource { get; private set; }
+        public VideoSource VideoSource { get; private set; }
+        public CamcorderProfile Profile { get; private set; }
+        public string OutputFile { get; private set; }
+        public int OrientationHint { get; private set; }
+        public bool Recording { get; private set; }
+        public Android.Views.Surface Surface { get; private set; }
+
+        public void SetAudioSource(AudioSource audioSource) => AudioSource = audioSource;
+        public void SetVideoSource(VideoSource videoSource) => VideoSource = videoSource;
+        public void SetProfile(CamcorderProfile profile) => Profile = profile;
+        public void SetOutputFile(string path) => OutputFile = path;
+        public void SetOrientationHint(int degrees) => OrientationHint = degrees;
+        public void Prepare() => Surface = new Android.Views.Surface();
+        public void Start() => Recording = true;
+        public void Stop() => Recording = false;
+        public void Release() => Surface = null;
+    }
+}

@@ -16,3 +16,8 @@ namespace Android.OS
         }
     }
 }
+
+namespace Android.OS
+{
+    public class Handler : Java.Lang.Object { }
+}

@@ -106,6 +106,33 @@ namespace Android.Views
         }
 
         public void Measure(int widthMeasureSpec, int heightMeasureSpec) => OnMeasure(widthMeasureSpec, heightMeasureSpec);
+        public int MeasuredWidth { get; private set; }
+        public int MeasuredHeight { get; private set; }
+        protected int SuggestedMinimumWidth => MinimumWidth;
+        protected int SuggestedMinimumHeight => MinimumHeight;
+        protected void SetMeasuredDimension(int measuredWidth, int measuredHeight) { MeasuredWidth = measuredWidth; MeasuredHeight = measuredHeight; }
+        public Android.Content.Res.Resources Resources => Context.Resources;
+        public Display Display => new Display();
+
+        /// <summary>The size a view takes: the spec's size when exact, at most the spec's size when bounded, else its own.</summary>
+        public static int ResolveSize(int size, int measureSpec)
+        {
+            int specSize = MeasureSpec.GetSize(measureSpec);
+            return MeasureSpec.GetMode(measureSpec) switch
+            {
+                MeasureSpecMode.Exactly => specSize,
+                MeasureSpecMode.AtMost => Math.Min(size, specSize),
+                _ => size
+            };
+        }
+
+        public static class MeasureSpec
+        {
+            const int ModeMask = unchecked((int)0xC0000000);
+            public static int MakeMeasureSpec(int size, MeasureSpecMode mode) => (size & ~ModeMask) | ((int)mode & ModeMask);
+            public static int GetSize(int measureSpec) => measureSpec & ~ModeMask;
+            public static MeasureSpecMode GetMode(int measureSpec) => (MeasureSpecMode)(measureSpec & ModeMask);
+        }
 
         public void Layout(int l, int t, int r, int b)
         {
@@ -375,6 +402,7 @@ namespace Android.Views
     public sealed class Display : Java.Lang.Object
     {
         public int DisplayId => 0;
+        public SurfaceOrientation Rotation => SurfaceOrientation.Rotation0;
 
         public void GetMetrics(DisplayMetrics outMetrics)
         {
@@ -386,6 +414,59 @@ namespace Android.Views
             outMetrics.Xdpi = screen.Xdpi;
             outMetrics.Ydpi = screen.Ydpi;
             outMetrics.ScaledDensity = screen.Density * Android.App.Application.Context.Resources.Configuration.FontScale;
+        }
+    }
+}
+
+namespace Android.Views
+{
+    public enum SurfaceOrientation { Rotation0 = 0, Rotation90 = 1, Rotation180 = 2, Rotation270 = 3 }
+    public enum MeasureSpecMode { Unspecified = 0, Exactly = 1073741824, AtMost = -2147483648 }
+
+    public class Surface : Java.Lang.Object { }
+
+    public interface ISurfaceHolderCallback
+    {
+        void SurfaceChanged(ISurfaceHolder holder, Android.Graphics.Format format, int width, int height);
+        void SurfaceCreated(ISurfaceHolder holder);
+        void SurfaceDestroyed(ISurfaceHolder holder);
+    }
+
+    public interface ISurfaceHolder
+    {
+        Surface Surface { get; }
+        void AddCallback(ISurfaceHolderCallback callback);
+        void SetFixedSize(int width, int height);
+    }
+
+    /// <summary>A view with a drawing surface; its holder tells the callbacks when the surface is made and when its size is fixed.</summary>
+    public class SurfaceView : View
+    {
+        public SurfaceView(Context context) : base(context) { Holder = new SurfaceHolder(); }
+
+        public ISurfaceHolder Holder { get; }
+
+        protected override void OnAttachedToWindow() => ((SurfaceHolder)Holder).Created();
+
+        sealed class SurfaceHolder : ISurfaceHolder
+        {
+            readonly List<ISurfaceHolderCallback> callbacks = new List<ISurfaceHolderCallback>();
+
+            public Surface Surface { get; } = new Surface();
+
+            public void AddCallback(ISurfaceHolderCallback callback) => callbacks.Add(callback);
+
+            public void SetFixedSize(int width, int height)
+            {
+                foreach (var callback in callbacks.ToList())
+                    callback.SurfaceChanged(this, Android.Graphics.Format.Rgb565, width, height);
+            }
+
+            internal void Created()
+            {
+                foreach (var callback in callbacks.ToList())
+                    callback.SurfaceCreated(this);
+            }
         }
     }
 }

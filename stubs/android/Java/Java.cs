@@ -10,6 +10,14 @@ namespace Java.Lang
         public IntPtr Handle => IntPtr.Zero;
         public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
         protected virtual void Dispose(bool disposing) { }
+        public static explicit operator int(Object value) => ((Integer)value).IntValue();
+    }
+
+    public sealed class Integer : Object
+    {
+        readonly int value;
+        public Integer(int value) { this.value = value; }
+        public int IntValue() => value;
     }
 
     public interface ICharSequence
@@ -49,6 +57,7 @@ namespace Java.IO
 
         public bool Exists() => System.IO.File.Exists(AbsolutePath) || Directory.Exists(AbsolutePath);
         public long Length() => System.IO.File.Exists(AbsolutePath) ? new FileInfo(AbsolutePath).Length : 0;
+        public bool CreateNewFile() { if (Exists()) return false; System.IO.File.WriteAllBytes(AbsolutePath, Array.Empty<byte>()); return true; }
         public bool Mkdirs() { if (Exists()) return false; Directory.CreateDirectory(AbsolutePath); return true; }
 
         public bool Delete()

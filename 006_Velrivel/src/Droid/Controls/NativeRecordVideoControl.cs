@@ -14,6 +14,9 @@ using Android.Widget;
 using Velrivel.Droid.Controls;
 using Velrivel.Forms.Controls;
 using Java.IO;
+using File = Java.IO.File;
+using View = Android.Views.View;
+using Color = Android.Graphics.Color;
 
 namespace Velrivel.Droid.Controls
 {
