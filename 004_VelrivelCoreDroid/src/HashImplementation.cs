@@ -3,6 +3,7 @@ using Velrivel.Core.PCL;
 using System.Text;
 using System.Security.Cryptography;
 
+[assembly: Microsoft.Maui.Controls.Dependency(typeof(Velrivel.Core.Droid.HashImplementation))]
 namespace Velrivel.Core.Droid
 {
 	public class HashImplementation : IHash

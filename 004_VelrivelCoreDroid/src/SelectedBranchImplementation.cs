@@ -3,6 +3,7 @@ using Android.Content;
 using Velrivel.Core.PCL;
 using MobileCMS_DTO.GenericObjects;
 
+[assembly: Microsoft.Maui.Controls.Dependency(typeof(Velrivel.Core.Droid.SelectedBranchImplementation))]
 namespace Velrivel.Core.Droid
 {
     public class SelectedBranchImplementation : ISelectedBranch

@@ -1,5 +1,6 @@
 using MobileCMS_DTO.Helpers;
 
+[assembly: Microsoft.Maui.Controls.Dependency(typeof(Velrivel.Core.Droid.SerializerImplementation))]
 namespace Velrivel.Core.Droid
 {
     public class SerializerImplementation : Velrivel.Core.PCL.ISerializer

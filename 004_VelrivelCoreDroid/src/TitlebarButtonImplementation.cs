@@ -4,6 +4,7 @@ using Velrivel.CMSApi;
 using Android.Widget;
 using Android.Views;
 
+[assembly: Microsoft.Maui.Controls.Dependency(typeof(Velrivel.Core.Droid.TitlebarButtonImplementation))]
 namespace Velrivel.Core.Droid
 {
 	public class TitlebarButtonImplementation : Velrivel.Core.PCL.ITitlebarButton

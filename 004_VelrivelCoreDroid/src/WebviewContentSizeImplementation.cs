@@ -7,6 +7,7 @@ using Velrivel.CMSApi;
 using WebView = Android.Webkit.WebView;
 
 
+[assembly: Microsoft.Maui.Controls.Dependency(typeof(Velrivel.Core.Droid.WebviewContentSizeImplementation))]
 namespace Velrivel.Core.Droid
 {
 	public class WebviewContentSizeImplementation: Velrivel.Core.PCL.IWebviewContentSize

@@ -7,6 +7,7 @@ using Android.Views;
 using Android.Widget;
 using Velrivel.Forms.Interfaces;
 
+[assembly: Microsoft.Maui.Controls.Dependency(typeof(Velrivel.Droid.Helpers.ToastMessage))]
 namespace Velrivel.Droid.Helpers
 {
     /// <summary>

@@ -20,6 +20,7 @@ using IFilePicker = Velrivel.Views.Interfaces.IFilePicker;
 
 
 
+[assembly: Microsoft.Maui.Controls.Dependency(typeof(Velrivel.App.Droid.Implementations.IFilePickerImpl))]
 namespace Velrivel.App.Droid.Implementations
 {
     public class IFilePickerImpl : IFilePicker
