@@ -105,6 +105,8 @@ namespace VelrivelTests
         public static MainActivity Start(string dataDirectory = null)
         {
             AndroidHost.DataDirectory = dataDirectory ?? NewFolder();
+            // A start is a new process: a config that an earlier start loaded online is gone with it.
+            typeof(Velrivel.AppLogic.Base.ConfigLoader).GetField("_newConfig", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, null);
             return Screen.Invoke(() => ActivityHost.Launch<MainActivity>());
         }
 

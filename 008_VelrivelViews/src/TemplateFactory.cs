@@ -94,7 +94,8 @@ namespace Velrivel.Views
                     Children = { image, title }
                 };
 
-                if (isList)
+                // The animated list menu stacks the views itself; only the list menu's ListView takes cells.
+                if (menuType == MenuType.List)
                     return new ViewCell { View = layout };
 
                 return layout;

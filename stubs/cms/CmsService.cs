@@ -180,6 +180,56 @@ namespace Velrivel.Cms
 
         string SessionFile(string key) => System.IO.Path.Combine(_data.Directory, "sessions", System.IO.Path.GetFileName(key ?? ""));
 
+        /// <summary>The insurer's sign-in: a known, unblocked app user with the right password is its client.</summary>
+        public AuthenticateResult Authenticate(AuthenticateRequest request)
+        {
+            var user = UserNamed(request.AppId, request.UserName);
+            if (user == null || user.Blocked || user.Password != request.Password)
+                return new AuthenticateResult();
+            return new AuthenticateResult { Success = true, ClientId = user.Id, Username = user.Username, SessionKey = Guid.NewGuid().ToString("N") };
+        }
+
+        public RegisterThirdPartyDataResult RegisterThirdPartyData(RegisterThirdPartyDataRequest request)
+        {
+            _data.Keep("RegisterThirdPartyData", request);
+            return new RegisterThirdPartyDataResult();
+        }
+
+        public GetInsurancePoliciesResult GetInsurancePolicies(GetInsurancePoliciesRequest request) => Insured<GetInsurancePoliciesResult>(request.ClientId);
+
+        public GetAssurancePersonalInfoResult GetAssurancePersonalInfo(GetAssurancePersonalInfoRequest request) => Insured<GetAssurancePersonalInfoResult>(request.ClientId);
+
+        public GetAssuranceContactInfoResult GetAssuranceContactInfo(GetAssuranceContactInfoRequest request) => Insured<GetAssuranceContactInfoResult>(request.ClientId);
+
+        public GetAssuranceInvoicesResult GetAssuranceInvoices(GetAssuranceInvoicesRequest request) => Insured<GetAssuranceInvoicesResult>(request.ClientId);
+
+        public GetInsuranceClaimsResult GetInsuranceClaims(GetInsuranceClaimsRequest request) => Insured<GetInsuranceClaimsResult>(request.ClientId);
+
+        public GetAssuranceDocumentsResult GetAssuranceDocuments(GetAssuranceDocumentsRequest request) => Insured<GetAssuranceDocumentsResult>(request.ClientId);
+
+        /// <summary>One of the client's documents with its file, from data/insurance/<ClientId>/files/.</summary>
+        public GetAssuranceDocumentResult GetAssuranceDocument(GetAssuranceDocumentRequest request)
+        {
+            var document = Insured<GetAssuranceDocumentsResult>(request.ClientId, "GetAssuranceDocuments").Documents?.FirstOrDefault(d => d.Id == request.DocumentId);
+            string file = System.IO.Path.Combine(InsuredFolder(request.ClientId), "files", System.IO.Path.GetFileName(document?.FileName ?? ""));
+            if (document == null || !System.IO.File.Exists(file))
+                return new GetAssuranceDocumentResult { ErrorMessage = "Unknown document " + request.DocumentId };
+            document.Blob = System.IO.File.ReadAllBytes(file);
+            return new GetAssuranceDocumentResult { Success = true, Document = document };
+        }
+
+        /// <summary>What the insurer holds of a client, as the operation answers it: data/insurance/<ClientId>/<operation>.xml.</summary>
+        T Insured<T>(string clientId, [System.Runtime.CompilerServices.CallerMemberName] string operation = null) where T : new()
+        {
+            string file = System.IO.Path.Combine(InsuredFolder(clientId), operation + ".xml");
+            if (!System.IO.File.Exists(file))
+                return new T();
+            using (var reader = System.Xml.XmlReader.Create(file))
+                return (T)new System.Runtime.Serialization.DataContractSerializer(typeof(T)).ReadObject(reader);
+        }
+
+        string InsuredFolder(string clientId) => System.IO.Path.Combine(_data.Directory, "insurance", System.IO.Path.GetFileName(clientId ?? ""));
+
         public StudentAccountResult GetStudentAccountInfoEx(StudentAccountRequestEx request)
         {
             var user = _data.Load<UserRecord>("users", request.AppId).FirstOrDefault(u => u.Id == request.UserAccountId) ?? throw new ArgumentException("Unknown user " + request.UserAccountId);

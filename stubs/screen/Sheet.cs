@@ -155,7 +155,7 @@ namespace Velrivel.Screen
                     groupHeader.SetBinding(Label.TextProperty, new Binding(display.Path, converter: display.Converter, stringFormat: display.StringFormat));
                     Line(indent, "# " + groupHeader.Text);
                 }
-                else if (grouped && list is GroupableItemsView { GroupHeaderTemplate: DataTemplate headerTemplate } && Realize(list, headerTemplate, group) is Element headerView)
+                else if (grouped && ((list as ListView)?.GroupHeaderTemplate ?? (list as GroupableItemsView)?.GroupHeaderTemplate) is DataTemplate headerTemplate && Realize(list, headerTemplate, group) is Element headerView)
                     Line(indent, "# " + Summary(headerView));
                 var index = 0;
                 foreach (var item in group ?? Array.Empty<object>())

@@ -38,6 +38,8 @@ namespace Android.Content
         public const string ExtraSubject = "android.intent.extra.SUBJECT";
         public const string ExtraStream = "android.intent.extra.STREAM";
         public const string ExtraTitle = "android.intent.extra.TITLE";
+        public const string ExtraEmail = "android.intent.extra.EMAIL";
+        public const string ExtraHtmlText = "android.intent.extra.HTML_TEXT";
         public const string ExtraIntent = "android.intent.extra.INTENT";
         public const string ExtraMimeTypes = "android.intent.extra.MIME_TYPES";
         public const string ExtraAllowMultiple = "android.intent.extra.ALLOW_MULTIPLE";

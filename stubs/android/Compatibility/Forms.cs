@@ -1,5 +1,6 @@
 // Stand-in for the Forms Android platform layer's entry points: Forms.Init, ExportRenderer and
-// the colour conversion to Android colours.
+// the colour conversion to Android colours. Init also gives the app Android's launcher: an
+// address is opened by a view intent to the app that takes it.
 using System;
 using System.Reflection;
 using Android.Content;
@@ -25,6 +26,9 @@ namespace Microsoft.Maui.Controls.Compatibility
             Context = activity ?? throw new ArgumentNullException(nameof(activity));
             // From here the app runs as on an Android phone (Device.RuntimePlatform is "Android").
             typeof(DeviceInfo).GetMethod("SetCurrent", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { new AndroidDeviceInfo() });
+            // The compatibility layouts (RelativeLayout...) are enabled, as the compatibility host does.
+            typeof(Application).Assembly.GetType("Microsoft.Maui.Controls.Hosting.CompatibilityCheck").GetMethod("UseCompatibility", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
+            typeof(Microsoft.Maui.ApplicationModel.Launcher).GetMethod("SetDefault", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { new AndroidLauncher() });
             DependencyService.Register<Internals.IFontNamedSizeService, AndroidFontNamedSizes>();
             IsInitialized = true;
         }
@@ -44,6 +48,22 @@ namespace Microsoft.Maui.Controls.Compatibility
                 NamedSize.Caption => 12,
                 _ => 14,
             };
+        }
+
+        class AndroidLauncher : Microsoft.Maui.ApplicationModel.ILauncher
+        {
+            public System.Threading.Tasks.Task<bool> CanOpenAsync(Uri uri) => System.Threading.Tasks.Task.FromResult(true);
+
+            public System.Threading.Tasks.Task<bool> OpenAsync(Uri uri)
+            {
+                Context.StartActivity(new Intent(Intent.ActionView, global::Android.Net.Uri.Parse(uri.ToString())).AddFlags(ActivityFlags.NewTask));
+                return System.Threading.Tasks.Task.FromResult(true);
+            }
+
+            public System.Threading.Tasks.Task<bool> OpenAsync(Microsoft.Maui.ApplicationModel.OpenFileRequest request) =>
+                OpenAsync(new Uri("file://" + request.File.FullPath));
+
+            public System.Threading.Tasks.Task<bool> TryOpenAsync(Uri uri) => OpenAsync(uri);
         }
 
         class AndroidDeviceInfo : IDeviceInfo

@@ -1,0 +1,95 @@
+using System;
+using System.IO;
+using System.Linq;
+using Velrivel.AndroidStandIn;
+using Velrivel.Screen;
+
+namespace VelrivelTests
+{
+    public class InsuranceTests
+    {
+        static readonly TimeSpan Timeout = TimeSpan.FromSeconds(10);
+
+        public InsuranceTests()
+        {
+            Phone.NewPastOnboarding();
+            // The phone holds the insurer's app (1002 on the CMS replacement) as its stored config.
+            Phone.StartWithConfig(c => File.ReadAllText(Path.Combine(Phone.StoredCmsFolder, "apps", "1002.xml")));
+        }
+
+        static void Open(string name)
+        {
+            Phone.WaitFor<Velrivel.Views.Base.BaseMenuPage>();
+            Phone.LetTheStartSettle();
+            Phone.WaitToSee("item: " + name);
+            Screen.Tap(name);
+        }
+
+        static void LogInTo(string name)
+        {
+            Open(name);
+            Phone.WaitFor<Velrivel.Views.Pages.Login.LoginPage>();
+            Screen.Type("entry \"Vul uw gebruikersnaam in\"", "verzekerd@velrivel.example");
+            Screen.Type("entry \"Vul uw wachtwoord in\"", "polis2026");
+            Screen.Tap("button \"Inloggen\"");
+        }
+
+        static void Confirm(string question)
+        {
+            Assert.True(Screen.WaitFor(() => Screen.Pending == question, Timeout), Screen.Render());
+            Screen.Answer("1");
+        }
+
+        static bool Handed(string action, Func<Android.Content.Intent, bool> intent) =>
+            Screen.WaitFor(() => ActivityHost.SystemIntents.Any(i => i.Intent.Action == action && intent(i.Intent)), Timeout);
+
+        [Fact]
+        public void TheInsuredSeesTheirPoliciesAPolicysDetailsPersonalInfoInvoicesAndGroupedClaims()
+        {
+            LogInTo("Mijn polissen");
+            Phone.WaitToSee("# Reispakket");
+            Screen.Tap("Autoverzekering");
+            Phone.WaitToSee("Eigen risico");
+            Screen.Back();
+            Screen.Back();
+
+            Open("Mijn gegevens");
+            Phone.WaitToSee("Jeroen Bakker");
+            Screen.Back();
+            Open("Facturen");
+            Phone.WaitToSee("Premie februari");
+            Screen.Back();
+            Open("Schades");
+            Phone.WaitToSee("# In behandeling");
+            string claims = Screen.Render();
+            Assert.True(claims.IndexOf("# Afgehandeld") < claims.IndexOf("Waterschade keuken") && claims.IndexOf("Waterschade keuken") < claims.IndexOf("# In behandeling")
+                && claims.IndexOf("# In behandeling") < claims.IndexOf("Verloren koffer"), claims);
+        }
+
+        [Fact]
+        public void TheOfficeShowsItsHoursAndHandsItsMailAddressAndNumberToThePhone()
+        {
+            LogInTo("Kantoor");
+            Phone.WaitToSee("Marktplein 4");
+            Phone.WaitToSee("09:00 - 17:00");
+
+            Screen.Tap("button \"schade@velrivel.example\"");
+            Confirm("Wilt u een e-mail sturen?");
+            Assert.True(Handed(Android.Content.Intent.ActionView, i => i.Data?.ToString() == "mailto:schade@velrivel.example"), Screen.Render());
+            Screen.Tap("button \"020 555 0100\"");
+            Confirm("Wilt u dit nummer bellen?");
+            Assert.True(Handed(Android.Content.Intent.ActionView, i => i.Data?.ToString().StartsWith("tel:020") == true), Screen.Render());
+        }
+
+        [Fact]
+        public void ADocumentOpensAsThePdfTheInsurerHolds()
+        {
+            LogInTo("Documenten");
+            Phone.WaitToSee("Groene kaart");
+            Screen.Tap("Polisblad autoverzekering");
+            Assert.True(Handed(Android.Content.Intent.ActionView, i => i.Type == "application/pdf" && i.Data.ToString().EndsWith("polisblad-auto.pdf")), Screen.Render());
+            string saved = Directory.GetFiles(AndroidHost.DataDirectory, "polisblad-auto.pdf", SearchOption.AllDirectories).Single();
+            Assert.Equal(File.ReadAllBytes(Path.Combine(Phone.StoredCmsFolder, "insurance", "5004", "files", "polisblad-auto.pdf")), File.ReadAllBytes(saved));
+        }
+    }
+}
