@@ -37,12 +37,7 @@ namespace VelrivelTests
             Screen.Tap("tap:");
             Assert.True(Screen.WaitFor(() => Screen.Pending != null, Timeout), Screen.Render());
             Screen.Answer("Selecteer foto bibliotheek");
-            Assert.True(Screen.WaitFor(() => System.Linq.Enumerable.Any(ActivityHost.SystemIntents, i => i.RequestCode >= 0 && !i.Answered), Timeout));
-            string picture = System.IO.Path.Combine(Phone.NewFolder(), "open-dag.jpg");
-            using (var bitmap = Android.Graphics.Bitmap.CreateBitmap(40, 30, Android.Graphics.Bitmap.Config.Argb8888))
-            using (var file = System.IO.File.Create(picture))
-                bitmap.Compress(Android.Graphics.Bitmap.CompressFormat.Jpeg, 90, file);
-            ActivityHost.AnswerSystemIntent(Android.App.Result.Ok, new Android.Content.Intent().SetData(Android.Net.Uri.Parse(new Uri(picture).AbsoluteUri)));
+            Phone.PickPicture();
             Phone.WaitToSee("button \"Toevoegen\"");
             Screen.Tap("button \"Toevoegen\"");
             Assert.True(Screen.WaitFor(() => Screen.Pending == "Bericht toegevoegd\nHet bericht is succesvol toegevoegd.", Timeout), Screen.Render());

@@ -82,6 +82,36 @@ namespace VelrivelTests
         }
 
         [Fact]
+        public void TwoPagesScannedOneRemovedAreUploadedAsAOnePagePdfForTheAskedPart()
+        {
+            LogInTo("Onderdelen");
+            Phone.WaitToSee("Kopie rijbewijs");
+            Screen.Tap("button \"Uploaden\"");
+            Assert.True(Screen.WaitFor(() => Screen.Pending?.StartsWith("Informatie") == true, Timeout), Screen.Render());
+            Screen.Answer("OK");
+            for (int page = 0; page < 2; page++)
+            {
+                Phone.WaitToSee("button \"Pagina toevoegen\"");
+                Screen.Tap("button \"Pagina toevoegen\"");
+                Assert.True(Screen.WaitFor(() => Screen.Pending != null, Timeout), Screen.Render());
+                Screen.Answer("Foto kiezen");
+                Phone.PickPicture();
+            }
+            Assert.True(Screen.WaitFor(() => Screen.Render().Split("tap:").Length == 4, Timeout), Screen.Render());
+            Screen.Tap("tap:");
+            Assert.True(Screen.WaitFor(() => Screen.Pending != null, Timeout), Screen.Render());
+            Screen.Answer("Pagina verwijderen");
+            Assert.True(Screen.WaitFor(() => Screen.Render().Split("tap:").Length == 3, Timeout), Screen.Render());
+
+            Screen.Tap("button \"Versturen\"");
+            Confirm("Het document is verstuurd.");
+            byte[] pdf = File.ReadAllBytes(Path.Combine(Phone.CmsFolder, "insurance", "5004", "files", "part-1.pdf"));
+            Assert.Single(System.Text.RegularExpressions.Regex.Matches(System.Text.Encoding.Latin1.GetString(pdf), @"/Type\s*/Page\b"));
+            // Back from the gallery the app ran its start work again; it settles before the next phone starts in this process.
+            Phone.LetTheStartSettle();
+        }
+
+        [Fact]
         public void ADocumentOpensAsThePdfTheInsurerHolds()
         {
             LogInTo("Documenten");

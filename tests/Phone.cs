@@ -131,6 +131,17 @@ namespace VelrivelTests
             Screen.Tap(name);
         }
 
+        /// <summary>Answers the gallery that the app opened with a new picture.</summary>
+        public static void PickPicture()
+        {
+            Assert.True(Screen.WaitFor(() => ActivityHost.SystemIntents.Any(i => i.RequestCode >= 0 && !i.Answered), Timeout));
+            string picture = Path.Combine(NewFolder(), "picture.jpg");
+            using (var bitmap = Android.Graphics.Bitmap.CreateBitmap(40, 30, Android.Graphics.Bitmap.Config.Argb8888))
+            using (var file = File.Create(picture))
+                bitmap.Compress(Android.Graphics.Bitmap.CompressFormat.Jpeg, 90, file);
+            ActivityHost.AnswerSystemIntent(Android.App.Result.Ok, new Android.Content.Intent().SetData(Android.Net.Uri.Parse(new Uri(picture).AbsoluteUri)));
+        }
+
         /// <summary>Waits until the screen shows text.</summary>
         public static void WaitToSee(string text) =>
             Assert.True(Screen.WaitFor(() => Screen.Render().Contains(text), TimeSpan.FromSeconds(10)), Screen.Render());

@@ -207,6 +207,27 @@ namespace Velrivel.Cms
 
         public GetAssuranceDocumentsResult GetAssuranceDocuments(GetAssuranceDocumentsRequest request) => Insured<GetAssuranceDocumentsResult>(request.ClientId);
 
+        /// <summary>The parts the insurer asks of the client, each with the document uploaded for it (files/part-<Id>.pdf).</summary>
+        public GetAssurancePartsListResult GetAssurancePartsList(GetAssurancePartsListRequest request)
+        {
+            var result = Insured<GetAssurancePartsListResult>(request.ClientId);
+            foreach (var part in result.Parts ?? new AssurancePart[0])
+                if (System.IO.File.Exists(PartFile(request.ClientId, part.Id)))
+                    part.DocumentId = "part-" + part.Id;
+            return result;
+        }
+
+        public UploadAssurancePartResult UploadAssurancePart(UploadAssurancePartRequest request)
+        {
+            if (Insured<GetAssurancePartsListResult>(request.ClientId, "GetAssurancePartsList").Parts?.Any(p => p.Id == request.PartId && p.CanUploadDocument) != true)
+                return new UploadAssurancePartResult { ErrorMessage = "Unknown part " + request.PartId };
+            System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(PartFile(request.ClientId, request.PartId)));
+            System.IO.File.WriteAllBytes(PartFile(request.ClientId, request.PartId), Convert.FromBase64String(request.File));
+            return new UploadAssurancePartResult { Success = true };
+        }
+
+        string PartFile(string clientId, int partId) => System.IO.Path.Combine(InsuredFolder(clientId), "files", "part-" + partId + ".pdf");
+
         /// <summary>One of the client's documents with its file, from data/insurance/<ClientId>/files/.</summary>
         public GetAssuranceDocumentResult GetAssuranceDocument(GetAssuranceDocumentRequest request)
         {
