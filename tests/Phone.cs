@@ -87,6 +87,7 @@ namespace VelrivelTests
         /// <summary>A new phone on which the onboarding was done.</summary>
         public static void NewPastOnboarding()
         {
+            LetThePhoneBeforeSettle();
             AndroidHost.DataDirectory = NewFolder();
             Velrivel.Core.PCL.UserData.PutInt("onboarding_done", 1);
         }
@@ -102,8 +103,24 @@ namespace VelrivelTests
             return Start(AndroidHost.DataDirectory);
         }
 
+        static DateTime lastStart;
+
+        /// <summary>
+        /// The phones share this process: the start work of the one before (its delayed start tasks
+        /// and online config, which set the app's static config and store it in the data folder)
+        /// ends before another phone's folder is used, as it would end with its process.
+        /// </summary>
+        static void LetThePhoneBeforeSettle()
+        {
+            TimeSpan settling = lastStart.AddSeconds(4) - DateTime.UtcNow;
+            if (settling > TimeSpan.Zero)
+                System.Threading.Thread.Sleep(settling);
+        }
+
         public static MainActivity Start(string dataDirectory = null)
         {
+            LetThePhoneBeforeSettle();
+            lastStart = DateTime.UtcNow;
             AndroidHost.DataDirectory = dataDirectory ?? NewFolder();
             // A start is a new process: a config that an earlier start loaded online is gone with it.
             typeof(Velrivel.AppLogic.Base.ConfigLoader).GetField("_newConfig", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, null);

@@ -251,6 +251,15 @@ namespace Velrivel.Cms
 
         string InsuredFolder(string clientId) => System.IO.Path.Combine(_data.Directory, "insurance", System.IO.Path.GetFileName(clientId ?? ""));
 
+        /// <summary>The apps a container can add: every stored app, or those that have each of the request's settings.</summary>
+        public SearchForContainerAppsResult SearchForContainerApps(SearchForContainerAppsRequest request)
+        {
+            var apps = System.IO.Directory.GetFiles(System.IO.Path.Combine(_data.Directory, "apps"), "*.xml")
+                .Select(f => _data.LoadApp(int.Parse(System.IO.Path.GetFileNameWithoutExtension(f))))
+                .Where(a => request.Settings == null || request.Settings.All(s => a.AppSettings?.Any(k => k.Key == s.Key && k.Value == s.Value) == true));
+            return new SearchForContainerAppsResult { AppList = apps.Select(a => new ContainerApp { AppId = a.AppId, Name = a.FullName ?? a.AppName, Location = a.Location }).ToArray() };
+        }
+
         public StudentAccountResult GetStudentAccountInfoEx(StudentAccountRequestEx request)
         {
             var user = _data.Load<UserRecord>("users", request.AppId).FirstOrDefault(u => u.Id == request.UserAccountId) ?? throw new ArgumentException("Unknown user " + request.UserAccountId);

@@ -32,7 +32,7 @@ using IContainer = Velrivel.Views.Interfaces.IContainer;
 [assembly: Microsoft.Maui.Controls.Dependency(typeof(Velrivel.App.Droid.Implementations.IContainerImpl))]
 namespace Velrivel.App.Droid.Implementations
 {
-    public class IContainerImpl : IContainer
+    public class IContainerImpl : IContainer, IContainerService
     {
 
         private Context context;

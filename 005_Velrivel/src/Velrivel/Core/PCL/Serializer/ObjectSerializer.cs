@@ -27,8 +27,13 @@ namespace Velrivel.Core.PCL.Serializer
             _extraTypes = extraTypes;
         }
 
+        /// <summary>
+        /// No data (an empty stored value) is no object: default(T).
+        /// </summary>
         public T DeserializeObject<T>(string data, bool decompress = true)
         {
+            if (string.IsNullOrEmpty(data))
+                return default(T);
             return DeserializeObjectNoDecompress<T>(decompress ? Decompress(data) : data);
         }
 
