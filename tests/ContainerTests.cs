@@ -8,16 +8,35 @@ namespace VelrivelTests
         public ContainerTests()
         {
             Phone.NewPastOnboarding();
-            // The stored config is a container's (IsContainer): the app switcher of other CMS apps.
-            Phone.StartWithConfig(c => c.Replace("<Key>MenuType</Key><Value>1</Value>", "<Key>MenuType</Key><Value>1</Value></KeyValue><KeyValue><Key>IsContainer</Key><Value>1</Value>"));
+        }
+
+        /// <summary>
+        /// Starts on a container's stored config (IsContainer): the app switcher of other CMS apps,
+        /// whose QR codes are links of its own scheme (CustomUriName).
+        /// </summary>
+        static void StartAsContainer() => Phone.StartWithConfig(c => c.Replace("<Key>MenuType</Key><Value>1</Value>",
+            "<Key>MenuType</Key><Value>1</Value></KeyValue><KeyValue><Key>IsContainer</Key><Value>1</Value></KeyValue><KeyValue><Key>CustomUriName</Key><Value>velrivel</Value>"));
+
+        static void StartAtTheSearch()
+        {
+            StartAsContainer();
             Phone.WaitToSee("button \"Ga verder\"");
             Screen.Tap("button \"Ga verder\"");
             Phone.WaitToSee("button \"Zoeken\"");
         }
 
         [Fact]
+        public void AnAppToUpgradeMovesIntoTheContainerAtTheStart()
+        {
+            Velrivel.AppLogic.Base.App.LocalData.SetIntWithoutPrefix("AppUpgrade", 1002);
+            StartAsContainer();
+            Phone.WaitToSee("item: Mijn polissen");
+        }
+
+        [Fact]
         public void AnEmptySearchStaysAndANameFindsTheAppsOfTheCms()
         {
+            StartAtTheSearch();
             Screen.Tap("button \"Zoeken\"");
             Screen.WaitIdle(TimeSpan.FromSeconds(2));
             Assert.IsType<Velrivel.Views.Pages.Container.ContainerSearchStartPage>(Screen.Current);
@@ -28,8 +47,29 @@ namespace VelrivelTests
         }
 
         [Fact]
+        public void TheQrCodeOfAnAppAddsIt()
+        {
+            StartAtTheSearch();
+            Screen.Tap("button \"QR-code scannen\"");
+            var scanner = Phone.WaitFor<ZXing.Net.Mobile.Forms.ZXingScannerPage>();
+            var code = new ZXing.QrCode.QRCodeWriter().encode("velrivel://verzekeringen-1002", ZXing.BarcodeFormat.QR_CODE, 200, 200);
+            using (var image = new SkiaSharp.SKBitmap(code.Width, code.Height))
+            {
+                for (int x = 0; x < code.Width; x++)
+                    for (int y = 0; y < code.Height; y++)
+                        image.SetPixel(x, y, code[x, y] ? SkiaSharp.SKColors.Black : SkiaSharp.SKColors.White);
+                using (var frame = image.Encode(SkiaSharp.SKEncodedImageFormat.Png, 100).AsStream())
+                    Screen.Invoke(() => scanner.Scan(frame));
+            }
+            Phone.WaitToSee("button \"Ga verder\"");
+            Screen.Tap("button \"Ga verder\"");
+            Phone.WaitToSee("item: Mijn polissen");
+        }
+
+        [Fact]
         public void AnAppFromTheResultsIsAddedAndShowsItsOwnMenu()
         {
+            StartAtTheSearch();
             Screen.Type("entry \"\"", "velrivel");
             Phone.WaitToSee("item: Velrivel Demo");
             Screen.Tap("Velrivel Verzekeringen");
@@ -39,6 +79,9 @@ namespace VelrivelTests
             var added = new Velrivel.Core.PCL.Serializer.ObjectSerializer(typeof(System.Collections.Generic.List<MobileCMSServiceReference.ContainerApp>))
                 .DeserializeObject<System.Collections.Generic.List<MobileCMSServiceReference.ContainerApp>>(Velrivel.AppLogic.Base.App.LocalData.GetStringWithoutPrefix("selected_container_apps", ""));
             Assert.Equal(1002, Assert.Single(added).AppId);
+            // Its icon (from the blob storage) is the shortcut's, which opens the app's link.
+            var shortcuts = (Android.Content.PM.ShortcutManager)Android.App.Application.Context.GetSystemService(Android.Content.Context.ShortcutService);
+            Assert.Contains(shortcuts.PinnedShortcuts, s => s.Intent.Data.ToString() == "http://velrivel/1002");
         }
     }
 }

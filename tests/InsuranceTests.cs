@@ -107,8 +107,6 @@ namespace VelrivelTests
             Confirm("Het document is verstuurd.");
             byte[] pdf = File.ReadAllBytes(Path.Combine(Phone.CmsFolder, "insurance", "5004", "files", "part-1.pdf"));
             Assert.Single(System.Text.RegularExpressions.Regex.Matches(System.Text.Encoding.Latin1.GetString(pdf), @"/Type\s*/Page\b"));
-            // Back from the gallery the app ran its start work again; it settles before the next phone starts in this process.
-            Phone.LetTheStartSettle();
         }
 
         [Fact]

@@ -63,6 +63,7 @@ namespace VelrivelTests
             CmsFolder = data;
             Environment.SetEnvironmentVariable("VELRIVEL_CMS_URL", url);
             Environment.SetEnvironmentVariable("VELRIVEL_API_URL", url + "/api");
+            Environment.SetEnvironmentVariable("VELRIVEL_BLOB_URL", url + "/storage");
             Environment.SetEnvironmentVariable("VELRIVEL_MILATO_API_URL", url + "/milato/v1/");
             Environment.SetEnvironmentVariable("VELRIVEL_MILATO_TOKEN_URL", url + "/milato/oauth/token");
         }
@@ -104,17 +105,21 @@ namespace VelrivelTests
         }
 
         static DateTime lastStart;
+        static int answeredAtStart;
 
         /// <summary>
         /// The phones share this process: the start work of the one before (its delayed start tasks
         /// and online config, which set the app's static config and store it in the data folder)
-        /// ends before another phone's folder is used, as it would end with its process.
+        /// ends before another phone's folder is used, as it would end with its process. That work
+        /// runs again when the app comes back from another app (an answered system intent).
         /// </summary>
         static void LetThePhoneBeforeSettle()
         {
-            TimeSpan settling = lastStart.AddSeconds(4) - DateTime.UtcNow;
+            DateTime startWork = ActivityHost.SystemIntents.Count(i => i.Answered) != answeredAtStart ? DateTime.UtcNow : lastStart;
+            TimeSpan settling = startWork.AddSeconds(4) - DateTime.UtcNow;
             if (settling > TimeSpan.Zero)
                 System.Threading.Thread.Sleep(settling);
+            answeredAtStart = ActivityHost.SystemIntents.Count(i => i.Answered);
         }
 
         public static MainActivity Start(string dataDirectory = null)
@@ -128,13 +133,18 @@ namespace VelrivelTests
         }
 
         /// <summary>Android leaving the app and coming back to it.</summary>
-        public static void Resume(MainActivity activity) => Screen.Invoke(() =>
+        public static void Resume(MainActivity activity)
         {
-            activity.PerformPause();
-            activity.PerformStop();
-            activity.PerformRestart();
-            activity.PerformResume();
-        });
+            Screen.Invoke(() =>
+            {
+                activity.PerformPause();
+                activity.PerformStop();
+                activity.PerformRestart();
+                activity.PerformResume();
+            });
+            // Coming back, the app runs its start work again.
+            lastStart = DateTime.UtcNow;
+        }
 
         /// <summary>Opens a section of the demo's "Meer" submenu from the menu, once the start has settled.</summary>
         public static void OpenFromMore(string name)

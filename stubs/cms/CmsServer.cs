@@ -28,6 +28,12 @@ namespace Velrivel.Cms
                 string file = System.IO.Path.Combine(dataDirectory, "branchsliders", appId + ".xml");
                 return File.Exists(file) ? Results.Text(File.ReadAllText(file), "text/xml") : Results.NotFound();
             });
+            // The blob storage (the app's VELRIVEL_BLOB_URL): the files of data/storage/.
+            app.MapGet("/storage/{**file}", (string file) =>
+            {
+                string path = System.IO.Path.GetFullPath(System.IO.Path.Combine(dataDirectory, "storage", file));
+                return File.Exists(path) ? Results.File(path) : Results.NotFound();
+            });
             PartnerApis.Map(app, dataDirectory);
             app.StartAsync().GetAwaiter().GetResult();
             return app;
