@@ -105,7 +105,7 @@ namespace Velrivel.Views.Models.Generic
             string backgroundColor = App.Logic.GetValue("SplashBackgroundColor");
             if (!string.IsNullOrEmpty(backgroundColor))
             {
-                MainBackgroundColor = global::AppLogic.Helpers.ColorHelper.GetColorForString(backgroundColor);
+                MainBackgroundColor = Velrivel.Core.PCL.ColorHelper.GetColorForString(backgroundColor);
             }
 
             Logo = ImageSource.FromFile("logo.png");
