@@ -14,7 +14,7 @@ namespace VelrivelTests
             Phone.NewPastOnboarding();
         }
 
-        static void LogIn(string user, string password)
+        internal static void LogIn(string user, string password)
         {
             Screen.Type("entry \"Vul uw gebruikersnaam in\"", user);
             Screen.Type("entry \"Vul uw wachtwoord in\"", password);

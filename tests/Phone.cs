@@ -23,6 +23,9 @@ namespace VelrivelTests
         public static string CmsFolder { get; }
         public static string StoredCmsFolder { get; }
 
+        /// <summary>The CMS replacement's service, for what another user sends it.</summary>
+        public static Velrivel.Cms.CmsService Cms { get; }
+
         /// <summary>Puts the stored items of one kind (e.g. polls) on the CMS replacement until disposed.</summary>
         public static IDisposable CmsServes(string kind)
         {
@@ -59,7 +62,7 @@ namespace VelrivelTests
                 File.Copy(file, target);
             }
             string url = "http://127.0.0.1:" + port;
-            Velrivel.Cms.CmsServer.Start(url, data);
+            Cms = (Velrivel.Cms.CmsService)Velrivel.Cms.CmsServer.Start(url, data).Services.GetService(typeof(Velrivel.Cms.CmsService));
             CmsFolder = data;
             Environment.SetEnvironmentVariable("VELRIVEL_CMS_URL", url);
             Environment.SetEnvironmentVariable("VELRIVEL_API_URL", url + "/api");

@@ -59,5 +59,8 @@ namespace Velrivel.Cms
         public string FirstName { get; set; }
         public string LastName { get; set; }
         public string Email { get; set; }
+        /// <summary>In chat: a teacher (who logs in with that account type), or else a parent of the child Subtitle names.</summary>
+        public bool IsTeacher { get; set; }
+        public string Subtitle { get; set; }
     }
 }

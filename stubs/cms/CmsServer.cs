@@ -4,6 +4,8 @@ using System;
 using System.IO;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Http;
+using Microsoft.AspNetCore.SignalR;
+using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Logging;
 
 namespace Velrivel.Cms
@@ -18,10 +20,15 @@ namespace Velrivel.Cms
             var builder = WebApplication.CreateBuilder();
             builder.Logging.ClearProviders();
             builder.WebHost.UseUrls(url);
-            var app = builder.Build();
             var data = new CmsData(dataDirectory) { BaseUrl = url.TrimEnd('/') };
             var service = new CmsService(data);
+            // The service is app.Services' CmsService, so a test can send what another chat participant sends.
+            builder.Services.AddSingleton(service).AddSignalR();
+            var app = builder.Build();
+            service.Hub = app.Services.GetRequiredService<IHubContext<ChatHub>>();
             app.MapPost(Path, context => SoapEndpoint.HandleAsync(context, service));
+            // The chat hub (the app's GetSignalRPath).
+            app.MapHub<ChatHub>("/chathub");
             // The menu sliders per branch (the app's BranchSlidersUrl setting).
             app.MapGet("/branchsliders/{appId:int}", (int appId) =>
             {

@@ -10,7 +10,7 @@ using ContentObject = MobileCMS_DTO.ContentObject;
 
 namespace Velrivel.Cms
 {
-    public class CmsService
+    public partial class CmsService
     {
         readonly CmsData _data;
 
@@ -163,7 +163,7 @@ namespace Velrivel.Cms
             string key = Guid.NewGuid().ToString("N");
             System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(SessionFile(key)));
             System.IO.File.WriteAllText(SessionFile(key), user.Username);
-            return new AuthenticateAppUserResult { Success = true, UserId = user.Id, SessionKey = key };
+            return new AuthenticateAppUserResult { Success = true, UserId = user.Id, SessionKey = key, AccountType = user.IsTeacher ? (int)AccountType.Teacher : null };
         }
 
         /// <summary>A session is valid while its file is there and names this user, who is not blocked since.</summary>

@@ -26,10 +26,15 @@ namespace Microsoft.Maui.Controls.Compatibility
             Context = activity ?? throw new ArgumentNullException(nameof(activity));
             // From here the app runs as on an Android phone (Device.RuntimePlatform is "Android").
             typeof(DeviceInfo).GetMethod("SetCurrent", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { new AndroidDeviceInfo() });
+            typeof(Microsoft.Maui.Networking.Connectivity).GetMethod("SetCurrent", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { new AndroidConnectivity() });
             // The compatibility layouts (RelativeLayout...) are enabled, as the compatibility host does.
             typeof(Application).Assembly.GetType("Microsoft.Maui.Controls.Hosting.CompatibilityCheck").GetMethod("UseCompatibility", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
             typeof(Microsoft.Maui.ApplicationModel.Launcher).GetMethod("SetDefault", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { new AndroidLauncher() });
             DependencyService.Register<Internals.IFontNamedSizeService, AndroidFontNamedSizes>();
+            // The implementations that the app's assemblies name (Android loads them all at its start).
+            foreach (var name in activity.GetType().Assembly.GetReferencedAssemblies())
+                Assembly.Load(name);
+            DependencyService.Register(AppDomain.CurrentDomain.GetAssemblies());
             IsInitialized = true;
         }
 
@@ -76,6 +81,16 @@ namespace Microsoft.Maui.Controls.Compatibility
             public DevicePlatform Platform => DevicePlatform.Android;
             public DeviceIdiom Idiom => DeviceIdiom.Phone;
             public DeviceType DeviceType => DeviceType.Physical;
+        }
+
+        /// <summary>The phone's network: Velrivel.AndroidStandIn.AndroidHost.NetworkType, on the internet when there is one.</summary>
+        class AndroidConnectivity : Microsoft.Maui.Networking.IConnectivity
+        {
+            public System.Collections.Generic.IEnumerable<Microsoft.Maui.Networking.ConnectionProfile> ConnectionProfiles =>
+                Velrivel.AndroidStandIn.AndroidHost.NetworkType == null ? new Microsoft.Maui.Networking.ConnectionProfile[0]
+                : new[] { Velrivel.AndroidStandIn.AndroidHost.NetworkType == global::Android.Net.ConnectivityType.Wifi ? Microsoft.Maui.Networking.ConnectionProfile.WiFi : Microsoft.Maui.Networking.ConnectionProfile.Cellular };
+            public Microsoft.Maui.Networking.NetworkAccess NetworkAccess => Velrivel.AndroidStandIn.AndroidHost.NetworkType == null ? Microsoft.Maui.Networking.NetworkAccess.None : Microsoft.Maui.Networking.NetworkAccess.Internet;
+            public event EventHandler<Microsoft.Maui.Networking.ConnectivityChangedEventArgs> ConnectivityChanged { add { } remove { } }
         }
     }
 

@@ -468,5 +468,40 @@ namespace Velrivel.Views.Data.Loader
 
             return tcs.Task;
         }
+
+        /// <summary>
+        /// The chat contacts as one group: the teachers, and the other contacts as the parents of
+        /// the child their subtitle names.
+        /// </summary>
+        public static Task<IEnumerable<ExtChatGroup>> LoadChatContacts()
+        {
+            var client = WcfClient.Get();
+            var tcs = new TaskCompletionSource<IEnumerable<ExtChatGroup>>();
+
+            Task.Run(() =>
+            {
+                client.GetChatContactsCompleted += (o, e) =>
+                {
+                    if (WcfClient.HasError(e.Error, handleResult: false))
+                    {
+                        tcs.SetResult(Enumerable.Empty<ExtChatGroup>());
+                        return;
+                    }
+
+                    var contacts = e.Result.Contacts.Where(x => x.LoginId != App.LocalData.GetInt("singlelogin_clientid"))
+                        .Select(x => new CheckedParticipant { DisplayName = x.DisplayName, LoginId = x.LoginId, UserAccountId = x.UserAccountId, IsTeacher = x.IsTeacher, ProfilePicture = x.ProfilePicture, ScreenName = x.ScreenName, Subtitle = x.Subtitle, SubTitle = x.Subtitle }).ToList();
+                    tcs.SetResult(new[] { new ExtChatGroup
+                    {
+                        GroupName = App.I.Config.AppName,
+                        Teachers = contacts.Where(x => x.IsTeacher).ToArray(),
+                        Children = contacts.Where(x => !x.IsTeacher).GroupBy(x => x.Subtitle).Select(x => new ChatChild { DisplayName = x.Key, Parents = x.ToArray() }).ToArray()
+                    } });
+                };
+
+                client.GetChatContactsAsync(new GetChatContactsRequest { AppId = App.I.Config.AppId });
+            });
+
+            return tcs.Task;
+        }
     }
 }

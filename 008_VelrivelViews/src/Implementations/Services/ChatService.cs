@@ -16,6 +16,8 @@ using Velrivel.AppLogic;
 using MobileCMSServiceReference;
 using Velrivel.AppLogic.Base;
 
+[assembly: Microsoft.Maui.Controls.Dependency(typeof(ChatService))]
+
 namespace Velrivel.Views.Implementations.Services
 {
     public class ChatService: IChatService

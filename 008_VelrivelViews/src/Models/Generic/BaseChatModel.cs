@@ -82,6 +82,26 @@ namespace Velrivel.Views.Models.Generic
         protected void Init()
         {
             RefreshData();
+            JoinChatUpdates();
+        }
+
+        /// <summary>Loads the messages again when the chat hub tells of a new or changed message of this chat.</summary>
+        async void JoinChatUpdates()
+        {
+            var chatService = DependencyService.Get<Interfaces.IChatService>();
+            if (!(await chatService.BuildChatHub()).Success)
+                return;
+
+            Action<int, int> changed = (chatId, messageId) =>
+            {
+                if (chatId == Chat?.Chat.Id)
+                    Device.BeginInvokeOnMainThread(RefreshData);
+            };
+            chatService.AddMessage(changed);
+            chatService.UpdateMessage(changed);
+            if (!chatService.IsHubConnected())
+                await chatService.Connect();
+            await chatService.JoinChatUpdatesAsync(AppLogic.Base.App.I.Config.AppId, Chat.Chat.Id, accountId);
         }
 
         public async void RefreshData()

@@ -37,7 +37,7 @@ namespace Velrivel.Views.Models.Generic
         private async Task LoadFromContentItem()
         {
             IsLoading = true;
-            var chat = (await ChatLoader.LoadChats(x => x.ContextContentId == this.contentItem.Object.ContentId))
+            var chat = (await ChatLoader.LoadChats(x => x.ContextContentId == this.contentItem.Object.ContentId)).Result?
                 .FirstOrDefault();
             if (chat != null)
             {
@@ -89,7 +89,7 @@ namespace Velrivel.Views.Models.Generic
             {
                 AppId = App.I.Config.AppId,
                 ContextContentId= contentItem.Object.ContentId,
-                Message = new ChatMessage()
+                Message = new MobileCMSServiceReference.ChatMessage()
                 {
                     Message = message,
                     Sender = new ChatParticipant()

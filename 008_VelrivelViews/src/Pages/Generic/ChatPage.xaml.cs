@@ -23,7 +23,13 @@ namespace Velrivel.Views.Pages.Generic
             ToolbarItems.Add(new ToolbarItem
             {
                 Text = _model.Translation["chat_settings"],
-                Command = new Command(async () => await Navigation.PushAsync(new ChatSettingsPage(Section, new ChatSettingsModel(Section, _model.Chat))))
+                Command = new Command(async () =>
+                {
+                    var settings = new ChatSettingsModel(Section, _model.Chat);
+                    await settings.Init(new System.Collections.ObjectModel.ObservableCollection<LocalChatParticipant>(_model.Chat.Participants.Select(p =>
+                        new LocalChatParticipant { DisplayName = p.DisplayName, LoginId = p.LoginId, Muted = p.Muted, ProfilePicture = p.ProfilePicture, ScreenName = p.ScreenName })));
+                    await Navigation.PushAsync(new ChatSettingsPage(Section, settings));
+                })
             });
 
             _model.Messages.CollectionChanged += (s, e) => ScrollToLast();

@@ -19,6 +19,7 @@ namespace Velrivel.Views.Pages.Generic
             BindingContext = _model;
 
             muteSwitch.Toggled += (s, e) => _model.ChatMuteCommand.Execute(null);
+            subjectEntry.TextChanged += (s, e) => _model.SubjectChangedCommand.Execute(null);
         }
 
         protected override void OnAppearing()

@@ -24,6 +24,9 @@ namespace Velrivel.Views.Pages.Generic.Chat
 			Padding = new Thickness(0);
 
 			MainStack = new StackLayout { StyleId = "MainStack" };
+			Microsoft.Maui.Controls.Internals.INameScope nameScope = new Microsoft.Maui.Controls.Internals.NameScope();
+			Microsoft.Maui.Controls.Internals.NameScope.SetNameScope(this, nameScope);
+			nameScope.RegisterName("MainStack", MainStack);
 			MainStack.SetBinding(View.MarginProperty, "ContentInset");
 
 			// Header
@@ -101,7 +104,7 @@ namespace Velrivel.Views.Pages.Generic.Chat
 			};
 			var teacherGroupsStack = new StackLayout();
 			teacherGroupsStack.SetBinding(BindableLayout.ItemsSourceProperty, "TeacherGroups");
-			BindableLayout.SetItemTemplate(teacherGroupsStack, new DataTemplate(LoadTeacherGroupTemplate));
+			BindableLayout.SetItemTemplate(teacherGroupsStack, CreateTeacherGroupTemplate());
 			teacherGroupsStack.Children.Add(new ExFrame
 			{
 				HasShadow = false,
@@ -128,7 +131,7 @@ namespace Velrivel.Views.Pages.Generic.Chat
 			};
 			var parentGroupsStack = new StackLayout();
 			parentGroupsStack.SetBinding(BindableLayout.ItemsSourceProperty, "ParentGroups");
-			BindableLayout.SetItemTemplate(parentGroupsStack, new DataTemplate(LoadParentGroupTemplate));
+			BindableLayout.SetItemTemplate(parentGroupsStack, new DataTemplate(new GroupTemplate { root = this }.LoadDataTemplate));
 			parentsStack.Children.Add(parentGroupsStack);
 			parentsStack.Children.Add(new ExFrame
 			{

@@ -21,6 +21,8 @@ namespace Velrivel.Views.Pages.Generic.Chat
         {
             internal sealed partial class xc
             {
+                internal object[] parentValues;
+
                 internal object LoadDataTemplate()
                 {
                     var frame = new ExFrame();

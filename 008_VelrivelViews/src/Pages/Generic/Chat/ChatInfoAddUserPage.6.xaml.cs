@@ -8,6 +8,8 @@ namespace Velrivel.Views.Pages.Generic.Chat {
 	public partial class ChatInfoAddUserPage : BaseContentPage {
 		private sealed partial class xb {
 			internal sealed partial class xd {
+				internal object[] parentValues;
+
 				internal object LoadDataTemplate() {
 					object mainStack = FindMainStack();
 

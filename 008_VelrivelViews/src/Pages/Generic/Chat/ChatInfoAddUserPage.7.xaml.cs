@@ -23,8 +23,7 @@ namespace Velrivel.Views.Pages.Generic.Chat
                 collapseView.SetBinding(CollapseView.LabelProperty, "GroupName");
                 collapseView.SetBinding(CollapseView.SubLabelProperty, "ParentCount");
 
-                var labelTemplate = new GroupLabelTemplate { root = root };
-                collapseView.SetValue(CollapseView.LabelTemplateProperty, new DataTemplate(labelTemplate.LoadDataTemplate));
+                collapseView.SetValue(CollapseView.LabelTemplateProperty, root.CreateGroupHeaderTemplate());
 
                 var expandedFrame = new ExFrame
                 {
@@ -40,8 +39,7 @@ namespace Velrivel.Views.Pages.Generic.Chat
                 };
                 childrenLayout.SetBinding(BindableLayout.ItemsSourceProperty, "Children");
 
-                var childTemplate = new ChildItemTemplate { root = root };
-                BindableLayout.SetItemTemplate(childrenLayout, new DataTemplate(childTemplate.LoadDataTemplate));
+                BindableLayout.SetItemTemplate(childrenLayout, new DataTemplate(root.CreateUserItemView));
 
                 expandedFrame.Content = childrenLayout;
                 collapseView.SetValue(CollapseView.ExpandedViewProperty, expandedFrame);

@@ -50,7 +50,7 @@ namespace Velrivel.Views.Pages.Generic.Chat
                         parentValues = CombineParentValues(parentValues, labelTemplate, collapseView, groupStack),
                         root = root
                     };
-                    ((global::Microsoft.Maui.Controls.Internals.IDataTemplate)labelTemplate).LoadTemplate = groupLabel.LoadDataTemplate;
+                    labelTemplate = new global::Microsoft.Maui.Controls.DataTemplate(root.CreateTeacherGroupHeaderTemplate().CreateContent);
                     collapseView.SetValue(global::Velrivel.Views.Controls.CollapseView.LabelTemplateProperty, labelTemplate);
 
                     teacherFrame.HasShadow = false;
@@ -61,12 +61,7 @@ namespace Velrivel.Views.Pages.Generic.Chat
                     teacherList.Orientation = global::Microsoft.Maui.Controls.StackOrientation.Vertical;
                     teacherList.SetBinding(global::Microsoft.Maui.Controls.BindableLayout.ItemsSourceProperty, new global::Microsoft.Maui.Controls.Binding("Teachers"));
 
-                    var teacherItem = new TeacherItemTemplate
-                    {
-                        parentValues = CombineParentValues(parentValues, teacherTemplate, teacherList, teacherFrame, collapseView, groupStack),
-                        root = root
-                    };
-                    ((global::Microsoft.Maui.Controls.Internals.IDataTemplate)teacherTemplate).LoadTemplate = teacherItem.LoadDataTemplate;
+                    teacherTemplate = root.CreateUserTemplate();
                     global::Microsoft.Maui.Controls.BindableLayout.SetItemTemplate(teacherList, teacherTemplate);
 
                     teacherFrame.Content = teacherList;

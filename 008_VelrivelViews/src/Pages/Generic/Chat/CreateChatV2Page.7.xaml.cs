@@ -50,7 +50,7 @@ namespace Velrivel.Views.Pages.Generic.Chat
                 GroupLabelTemplateLoader labelLoader = new GroupLabelTemplateLoader();
                 labelLoader.parentValues = labelValues;
                 labelLoader.root = root;
-                ((IDataTemplate)labelTemplate).LoadTemplate = labelLoader.LoadDataTemplate;
+                labelTemplate = new DataTemplate(root.CreateGroupHeaderView);
                 collapseView.SetValue(CollapseView.LabelTemplateProperty, labelTemplate);
 
                 expandedFrame.HasShadow = false;
@@ -68,10 +68,7 @@ namespace Velrivel.Views.Pages.Generic.Chat
                 itemValues[2] = expandedFrame;
                 itemValues[3] = collapseView;
                 itemValues[4] = container;
-                GroupItemTemplateLoader itemLoader = new GroupItemTemplateLoader();
-                itemLoader.parentValues = itemValues;
-                itemLoader.root = root;
-                ((IDataTemplate)itemTemplate).LoadTemplate = itemLoader.LoadDataTemplate;
+                itemTemplate = new DataTemplate(root.CreateChildItemView);
                 itemsLayout.SetValue(BindableLayout.ItemTemplateProperty, itemTemplate);
 
                 expandedFrame.Content = itemsLayout;
@@ -84,7 +81,7 @@ namespace Velrivel.Views.Pages.Generic.Chat
                 separator.VerticalOptions = LayoutOptions.Start;
                 separator.Padding = new Thickness(0);
                 separator.HeightRequest = 1;
-                separator.BackgroundColor = new Color(0.9254902005195618, 0.9254902005195618, 0.9490196108818054, 1.0);
+                separator.BackgroundColor = Color.FromRgb(236, 236, 242);
                 container.Children.Add(separator);
 
                 return container;

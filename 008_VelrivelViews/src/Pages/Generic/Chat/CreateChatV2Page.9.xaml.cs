@@ -20,7 +20,7 @@ namespace Velrivel.Views.Pages.Generic.Chat
                 HorizontalOptions = LayoutOptions.FillAndExpand
             };
             parentsLayout.SetBinding(BindableLayout.ItemsSourceProperty, "Parents");
-            BindableLayout.SetItemTemplate(parentsLayout, new DataTemplate(CreateParentItemView));
+            BindableLayout.SetItemTemplate(parentsLayout, CreateUserItemTemplate());
 
             var container = new StackLayout
             {

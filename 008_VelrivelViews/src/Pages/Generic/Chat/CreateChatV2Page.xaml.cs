@@ -13,6 +13,8 @@ namespace Velrivel.Views.Pages.Generic.Chat
         public CreateChatV2Page(AppSection section, CreateChatV2Model model) : base(section, model)
         {
             this.InitializeComponent();
+            BindableLayout.SetItemTemplate(TeacherGroupsLayout, new DataTemplate(new TeacherGroupTemplate { root = this, parentValues = new object[] { this } }.LoadDataTemplate));
+            BindableLayout.SetItemTemplate(ParentGroupsLayout, new DataTemplate(new GroupTemplateLoader { root = this, parentValues = new object[] { this } }.LoadDataTemplate));
             this.model = model;
             this.model.PropertyChanged += Model_PropertyChanged;
         }
