@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Velrivel.AndroidStandIn;
 using Velrivel.Screen;
 using Velrivel.Views.Base;
@@ -17,6 +18,8 @@ namespace VelrivelTests
         [Fact]
         public void AnEditorSignsInAndAddsANewsItemThatTheNewsListShows()
         {
+            string blobs = System.IO.Path.Combine(Phone.CmsFolder, "blobs");
+            int uploaded = System.IO.Directory.Exists(blobs) ? System.IO.Directory.GetFiles(blobs).Length : 0;
             Phone.StartWithConfig(c => c);
             Phone.OpenFromMore("Beheer");
             Phone.WaitToSee("button \"Login\"");
@@ -42,13 +45,94 @@ namespace VelrivelTests
             Screen.Tap("button \"Toevoegen\"");
             Assert.True(Screen.WaitFor(() => Screen.Pending == "Bericht toegevoegd\nHet bericht is succesvol toegevoegd.", Timeout), Screen.Render());
             Screen.Answer("Ok");
-            Assert.Single(System.IO.Directory.GetFiles(System.IO.Path.Combine(Phone.CmsFolder, "blobs")), f => new System.IO.FileInfo(f).LastWriteTimeUtc > DateTime.UtcNow.AddMinutes(-1));
+            Assert.Equal(uploaded + 1, System.IO.Directory.GetFiles(blobs).Length);
 
             Phone.Start(AndroidHost.DataDirectory);
             Phone.WaitFor<BaseMenuPage>();
             Phone.WaitToSee("item: Nieuws");
             Screen.Tap("item: Nieuws");
             Phone.WaitToSee("item: " + title);
+        }
+
+        [Fact]
+        public void AnEditorSendsAPushMessageThatTheCmsKeeps()
+        {
+            Phone.StartWithConfig(c => c);
+            Phone.OpenFromMore("Beheer");
+            Phone.WaitToSee("button \"Login\"");
+            Screen.Type(1, "redactie@velrivel.example");
+            Screen.Type(2, "beheer2026");
+            Phone.WaitToSee("item: Push");
+
+            Screen.Tap("item: Push");
+            Phone.WaitToSee("button \"Verzenden\"");
+            Screen.Type("editor", "De ledenavond begint om acht uur.");
+            Screen.Tap("button \"Verzenden\"");
+            Assert.True(Screen.WaitFor(() => Screen.Pending?.StartsWith("Pushbericht verzonden") == true, Timeout), Screen.Render());
+            Screen.Answer("Ok");
+            Assert.Contains(Phone.Received("SendNotification"), r => r.Contains("De ledenavond begint om acht uur."));
+        }
+
+        [Fact]
+        public void AnEditorAddsTwoPhotosToAnAlbumRotatesOneAndRemovesOne()
+        {
+            // The content manager edits the app as the CMS holds it: here with a photo album section.
+            string app = System.IO.Path.Combine(Phone.CmsFolder, "apps", "1001.xml");
+            string stored = System.IO.File.ReadAllText(app);
+            Func<string, string> withAlbum = c => c.Replace("<AppSections>", "<AppSections><AppSection><Id>fotos</Id><AppId>1001</AppId><Name>Fotoalbum</Name><SectionType>Fotos</SectionType></AppSection>");
+            System.IO.File.WriteAllText(app, withAlbum(stored));
+            try
+            {
+                Phone.StartWithConfig(withAlbum);
+                AddTwoPhotosRotateOneAndRemoveOne();
+            }
+            finally
+            {
+                System.IO.File.WriteAllText(app, stored);
+            }
+        }
+
+        static void AddTwoPhotosRotateOneAndRemoveOne()
+        {
+            Phone.OpenFromMore("Beheer");
+            Phone.WaitToSee("button \"Login\"");
+            Screen.Type(1, "redactie@velrivel.example");
+            Screen.Type(2, "beheer2026");
+            Phone.WaitToSee("item: Fotoalbum");
+            Screen.Tap("item: Fotoalbum");
+            Phone.WaitToSee("button \"Toevoegen\"");
+            Screen.Tap("button \"Toevoegen\"");
+            Phone.WaitToSee("button \"Foto toevoegen\"");
+            Screen.Type("entry \"Titel\"", "Zomerfeest");
+            Func<string[]> pictures = () => System.Text.RegularExpressions.Regex.Matches(Screen.Render(), @"tap: \((http[^)]*)\)").Select(m => m.Groups[1].Value).ToArray();
+            for (int i = 1; i <= 2; i++)
+            {
+                Screen.Tap("button \"Foto toevoegen\"");
+                Assert.True(Screen.WaitFor(() => Screen.Pending != null, Timeout), Screen.Render());
+                Screen.Answer("Selecteer foto bibliotheek");
+                Phone.PickPicture();
+                Assert.True(Screen.WaitFor(() => pictures().Distinct().Count() == i, Timeout), Screen.Render());
+            }
+
+            string[] added = pictures();
+            Screen.Tap("tap: (" + added[0]);
+            Screen.Tap("button \"Draaien\"");
+            Assert.True(Screen.WaitFor(() => !pictures().Contains(added[0]) && pictures().Length == 2, Timeout), Screen.Render());
+            string rotated = pictures().Single(p => p != added[1]);
+
+            Screen.Tap("tap: (" + added[1]);
+            Screen.Tap("button \"Verwijderen\"");
+            Assert.True(Screen.WaitFor(() => Screen.Pending?.StartsWith("Verwijder afbeeldingen uit album") == true, Timeout), Screen.Render());
+            Screen.Answer("Ja");
+            Assert.True(Screen.WaitFor(() => pictures().SequenceEqual(new[] { rotated }), Timeout), Screen.Render());
+
+            Screen.Tap("tap: Opslaan");
+            Assert.True(Screen.WaitFor(() => Screen.Pending == "Foto album\nHet album is opgeslagen", Timeout), Screen.Render());
+            Screen.Answer("Ok");
+            var album = Phone.Cms.GetContentItems(new MobileCMSServiceReference.GetContentItemsRequest { AppId = 1001 }).ContentItems
+                .Select(c => new Velrivel.Core.PCL.Serializer.ObjectSerializer().DeserializeObject<MobileCMS_DTO.ContentObject>(c.ContentObject))
+                .Single(c => c.Title == "Zomerfeest");
+            Assert.Equal(new[] { System.IO.Path.GetFileName(rotated) }, album.ContribConnections.Select(x => System.IO.Path.GetFileName(x.Description)));
         }
     }
 }

@@ -41,6 +41,12 @@ namespace Velrivel.Cms
                 string path = System.IO.Path.GetFullPath(System.IO.Path.Combine(dataDirectory, "storage", file));
                 return File.Exists(path) ? Results.File(path) : Results.NotFound();
             });
+            // The uploaded files (UploadBlob's addresses); a thumbnail (small/) is the file itself.
+            app.MapGet("/blobs/{**file}", (string file) =>
+            {
+                string path = System.IO.Path.Combine(dataDirectory, "blobs", System.IO.Path.GetFileName(file));
+                return File.Exists(path) ? Results.File(path) : Results.NotFound();
+            });
             PartnerApis.Map(app, dataDirectory);
             app.StartAsync().GetAwaiter().GetResult();
             return app;

@@ -111,6 +111,13 @@ namespace Velrivel.Cms
             return new GetPollsResult { PollItem = _data.Load<Poll>("polls", request.AppId).FirstOrDefault(p => !answered.Contains(p.Id)) };
         }
 
+        /// <summary>Keeps a push message that an editor sends to the app's users.</summary>
+        public SendNotification SendNotification(SendNotificationRequest request)
+        {
+            _data.Keep("SendNotification", request);
+            return new SendNotification();
+        }
+
         /// <summary>Keeps what the app adds (e.g. a filled-in form); a content object added to a section is served with it from then on.</summary>
         public bool AddContentItem(AddContentItemRequest request)
         {
