@@ -1,15 +1,18 @@
 using System;
+using System.Text.RegularExpressions;
 using Velrivel.Screen;
+using Velrivel.Views;
 using Velrivel.Views.Base;
 using Velrivel.Views.Models.Content;
+using Velrivel.Views.Models.Gym;
 using Velrivel.Views.Pages.Detail.Gym;
 
 namespace VelrivelTests
 {
     /// <summary>
-    /// Nothing in the app opens the BMI calculator (no section type or button leads there); it is
-    /// opened on the section shown, as a page opens its next page with its section and its
-    /// resources.
+    /// Nothing in the app opens the BMI calculator, the stopwatch or the exercises (no section type
+    /// or button leads there); they are opened on the section shown, as a page opens its next page
+    /// with its section and its resources.
     /// </summary>
     public class GymTests
     {
@@ -28,6 +31,8 @@ namespace VelrivelTests
         static void Open(Func<BaseContentPage, Page> page) =>
             Screen.Invoke(() => Screen.Current.Navigation.PushAsync(page((BaseContentPage)Screen.Current)));
 
+        static string StopwatchTime() => Regex.Match(Screen.Render(), @"\d\d:\d\d\.\d").Value;
+
         [Fact]
         public void TheBmiComesFromWeightAndHeightWithItsClassAndAnEmptyFieldIsRefused()
         {
@@ -45,6 +50,42 @@ namespace VelrivelTests
             Assert.True(Screen.WaitFor(() => Screen.Pending == "Ongeldige lengte\nVul uw lengte in centimeters in.", Timeout), Screen.Render());
             Screen.Answer("OK");
             Assert.DoesNotContain("overgewicht", Screen.Render());
+        }
+
+        [Fact]
+        public void TheStopwatchRunsStandsAndGoesBackToZero()
+        {
+            Open(p => new StopwatchPage(p.Section, new GymStopwatchItemModel(p.Section)));
+            Phone.WaitFor<StopwatchPage>();
+            Assert.Equal("00:00.0", StopwatchTime());
+
+            Screen.Tap("button \"Start\"");
+            Assert.True(Screen.WaitFor(() => string.CompareOrdinal(StopwatchTime(), "00:00.5") >= 0, Timeout), Screen.Render());
+
+            Screen.Tap("button \"Pauze\"");
+            string stood = StopwatchTime();
+            System.Threading.Thread.Sleep(500);
+            Assert.Equal(stood, StopwatchTime());
+
+            Screen.Tap("button \"Stop\"");
+            Assert.Equal("00:00.0", StopwatchTime());
+        }
+
+        [Fact]
+        public void AWorkoutListsItsExercisesAndAnExerciseShowsItsDetail()
+        {
+            Open(p => new ContentListPage(p.Section, new GymWorkoutsGroupModel(p.Section, p.Resources)));
+            Phone.WaitToSee("item: Buik en rug");
+            Phone.WaitToSee("item: Kracht");
+
+            Screen.Tap("Kracht");
+            Phone.WaitToSee("item: Squat");
+            Phone.WaitToSee("item: Push-up");
+
+            Screen.Tap("Lunge");
+            Phone.WaitFor<ExerciseItemDetailPage>();
+            Phone.WaitToSee("Lunge\n3 x 10 per been\n");
+            Phone.WaitToSee("Zet een grote stap naar voren");
         }
     }
 }
