@@ -84,6 +84,11 @@ namespace Velrivel.Forms
 
 		private void OnRegisterTapped(object sender, EventArgs e)
 		{
+			if (DataModel.IsSubscribed)
+			{
+				Unsubscribe();
+				return;
+			}
 			Helper.ShowDialog(this, DataModel.Translation ["daltavo_detailsignuptitle"], DataModel.Translation ["daltavo_detailsignupmessage"], DataModel.Translation ["generic_yes"], DataModel.Translation ["generic_cancel"], (EDialogResult v) =>
 				{
 
