@@ -69,6 +69,7 @@ namespace VelrivelTests
             Environment.SetEnvironmentVariable("VELRIVEL_BLOB_URL", url + "/storage");
             Environment.SetEnvironmentVariable("VELRIVEL_MILATO_API_URL", url + "/milato/v1/");
             Environment.SetEnvironmentVariable("VELRIVEL_MILATO_TOKEN_URL", url + "/milato/oauth/token");
+            Environment.SetEnvironmentVariable("VELRIVEL_DALTAVO_URL", url + "/daltavo");
         }
 
         /// <summary>A loopback port that nothing listens on.</summary>

@@ -1,11 +1,12 @@
-// Replacements of two partner servers, on their own paths beside the CMS service:
+// Replacements of the partner servers, on their own paths beside the CMS service:
 // - the Velrivel API's server configuration (GET /api/serverconfig/{referenceId}/{name}), answered
 //   from data/serverconfig/{referenceId}/{name}.json (an AppConfig with its ConfigValues);
 // - the MilaTo fitness API: the OAuth2 password grant (POST /milato/oauth/token, form fields
 //   client_id, client_secret, username, password, grant_type) gives a new token to a user of
 //   data/milato/milato.json whose password matches, and GET /milato/v1/{users/self, completedworkouts,
 //   feed, workouts/weekly} answer that user's stored JSON to a request whose Authorization header
-//   holds a token it was given; anything else is refused with 401.
+//   holds a token it was given; anything else is refused with 401;
+// - the DALTAVO gym API on /daltavo (DaltavoApi.cs).
 using System;
 using System.Collections.Concurrent;
 using System.IO;
@@ -59,6 +60,8 @@ namespace Velrivel.Cms
                 };
                 return answer == null ? Results.NotFound() : Results.Text(answer.ToString(), "application/json");
             });
+
+            DaltavoApi.Map(app, dataDirectory);
         }
     }
 }

@@ -1,0 +1,85 @@
+using System;
+using System.IO;
+using Velrivel.Forms;
+using Velrivel.Screen;
+
+namespace VelrivelTests
+{
+    /// <summary>
+    /// The demo has no DALTAVO lessons section; the test adds one under "Meer".
+    /// </summary>
+    public class DaltavoTests
+    {
+        static readonly TimeSpan Timeout = TimeSpan.FromSeconds(10);
+
+        public DaltavoTests()
+        {
+            Phone.NewPastOnboarding();
+        }
+
+        static void Answer(string alert, string answer)
+        {
+            Assert.True(Screen.WaitFor(() => Screen.Pending == alert, Timeout), Screen.Render());
+            Screen.Answer(answer);
+        }
+
+        static string WithLessons(string config) => config.Replace("</ChildSections>",
+            "<AppSection><Id>lessen</Id><AppId>1001</AppId><Name>Lessen</Name><SectionType>FitForFunPage1</SectionType><Hidden>true</Hidden></AppSection></ChildSections>");
+
+        [Fact]
+        public void AMemberSeesTheLessonsOfTheChosenDayAndRegistersForOneAndSignsOffAgain()
+        {
+            // The CMS serves the same sections, so the config loaded online keeps the added one.
+            string apps = Path.Combine(Phone.CmsFolder, "apps", "1001.xml");
+            string stored = File.ReadAllText(apps);
+            File.WriteAllText(apps, WithLessons(stored));
+            try
+            {
+                Phone.StartWithConfig(WithLessons);
+                Phone.OpenFromMore("Lessen");
+                Phone.WaitFor<DALTAVOFilterPage>();
+                Screen.Tap("button \"Kies een club\"");
+                Phone.WaitToSee("item: Vestiging Centrum");
+                Screen.Tap("item: Vestiging Centrum");
+                Phone.WaitToSee("button \"Vestiging Centrum\"");
+                var day = DateTime.Today.AddDays(2);
+                Screen.Type("date", day.ToString("yyyy-MM-dd"));
+                Screen.Tap("button \"Verder\"");
+
+                Phone.WaitFor<DALTAVOLoginPage>();
+                Screen.Type("entry \"Pasnummer\"", "200417");
+                Screen.Type("entry \"Postcode\"", "1234 ab");
+                Screen.Tap("button \"Inloggen\"");
+                Answer("U bent ingelogd.", "Ok");
+                Phone.WaitFor<DALTAVOLessonsPage>();
+                Phone.WaitToSee("item: Spinning 19:00 - 19:45");
+                Assert.Contains(Screen.Invoke(() => day.ToString("dddd d MMMM")), Screen.Render());
+
+                Screen.Tap("item: Spinning");
+                Phone.WaitFor<DALTAVOLessonDetailPage>();
+                Phone.WaitToSee("Spinningzaal");
+                Screen.Tap("button \"Aanmelden\"");
+                Answer("Aanmelden\nWilt u zich aanmelden voor deze les?", "Ja");
+                Answer("Aanmelden\nU bent aangemeld voor deze les. Wilt u de les in uw agenda zetten?", "Nee");
+                string kept = Path.Combine(Phone.CmsFolder, "daltavo", "members", "200417.json");
+                string schedule = "103-" + day.ToString("yyyyMMdd");
+                Assert.Contains(schedule, File.ReadAllText(kept));
+
+                // The lesson opened again finds the subscription and signs off.
+                Screen.Back();
+                Phone.WaitFor<DALTAVOLessonsPage>();
+                Screen.Tap("item: Spinning");
+                Phone.WaitFor<DALTAVOLessonDetailPage>();
+                Assert.True(Screen.WaitFor(() => Screen.Render().Contains("Nog 5 plekken vrij") && !Screen.Render().Contains("button \"Aanmelden\""), Timeout), Screen.Render());
+                Screen.Tap("button \"Afmelden\"");
+                Answer("Afmelden\nU bent afgemeld voor deze les.", "OK");
+                Phone.WaitToSee("button \"Aanmelden\"");
+                Assert.DoesNotContain(schedule, File.ReadAllText(kept));
+            }
+            finally
+            {
+                File.WriteAllText(apps, stored);
+            }
+        }
+    }
+}
