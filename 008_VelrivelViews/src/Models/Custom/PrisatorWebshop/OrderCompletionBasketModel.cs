@@ -18,6 +18,11 @@ namespace Velrivel.Views.Models.Custom.PrisatorWebshop
         public ResourceDictionary Resources { get; set; }
 
         public ObservableCollection<BasketItem> BasketItems { get; set; }
+
+        /// <summary>
+        /// The sum of the lines, each its quantity times the article's price
+        /// </summary>
+        public decimal BasketTotal => BasketItems?.Sum(x => x.Price) ?? 0;
         
         public Command ProceedCommand { get; set; }
 
@@ -53,6 +58,7 @@ namespace Velrivel.Views.Models.Custom.PrisatorWebshop
                 (x) => 
                 { 
                     x.Quantity += 1;
+                    OnPropertyChanged(nameof(BasketTotal));
                 }
             );
 
@@ -62,6 +68,7 @@ namespace Velrivel.Views.Models.Custom.PrisatorWebshop
                     if (x.Quantity > 1)
                     {
                         x.Quantity -= 1;
+                        OnPropertyChanged(nameof(BasketTotal));
                     }
                     else
                     {
@@ -142,6 +149,7 @@ namespace Velrivel.Views.Models.Custom.PrisatorWebshop
                             )
                     );
                     OnPropertyChanged(nameof(BasketItems));
+                    OnPropertyChanged(nameof(BasketTotal));
 
                     ProceedCommand.ChangeCanExecute();
 

@@ -1,0 +1,77 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Text.RegularExpressions;
+using MobileCMSServiceReference;
+using Velrivel.Screen;
+using Velrivel.Views.Pages.Custom.PrisatorWebshop;
+
+namespace VelrivelTests
+{
+    public class WebshopTests : IDisposable
+    {
+        const string Sections = "<AppSection><Id>webshop</Id><AppId>1001</AppId><Name>Webshop</Name><SectionType>PrisatorWebshopProductOverview</SectionType><Hidden>true</Hidden></AppSection>";
+        readonly string _apps = Path.Combine(Phone.CmsFolder, "apps", "1001.xml");
+        readonly string _stored;
+
+        static readonly TimeSpan Timeout = TimeSpan.FromSeconds(10);
+
+        public WebshopTests()
+        {
+            Phone.NewPastOnboarding();
+            // A new phone starts with an empty basket.
+            Velrivel.AppLogic.Base.App.Shop.PrisatorWebshopBasket = new Basket { Items = new BasketItem[0] };
+            // The CMS serves the same sections, so the online config does not take them away.
+            _stored = File.ReadAllText(_apps);
+            File.WriteAllText(_apps, _stored.Replace("</ChildSections>", Sections + "</ChildSections>"));
+            Phone.StartWithConfig(c => c.Replace("</ChildSections>", Sections + "</ChildSections>"));
+        }
+
+        public void Dispose() => File.WriteAllText(_apps, _stored);
+
+        static void AddToBasket(string product, int more = 0)
+        {
+            Phone.WaitToSee("tap: " + product);
+            Screen.Tap("tap: " + product);
+            Phone.WaitToSee("In winkelmand");
+            for (int i = 0; i < more; i++)
+                Screen.Tap("button \"+\"");
+            Screen.Tap("button \"In winkelmand\"");
+            Phone.WaitFor<ProductsPage>();
+        }
+
+        /// <summary>The number on the screen of the n-th (from 0) element so labelled, e.g. the plus of the second line.</summary>
+        static int Nth(string label, int n) =>
+            int.Parse(Regex.Matches(Screen.Render(), @"\[(\d+)\] " + Regex.Escape(label)).ElementAt(n).Groups[1].Value);
+
+        static void RemoveLine(int line)
+        {
+            Screen.Tap(Nth("button \"-\"", line));
+            Assert.True(Screen.WaitFor(() => Screen.Pending == "Producten verwijderen\nWilt u dit product verwijderen?", Timeout), Screen.Render());
+            Screen.Answer("Verwijderen");
+        }
+
+        [Fact]
+        public void TheBasketTakesProductsACountAndARemovalAndItsTotalFollows()
+        {
+            Phone.OpenFromMore("Webshop");
+            AddToBasket("Zwembril");
+            AddToBasket("Badmuts", more: 1);
+            Screen.Tap("toolbar \"Winkelmand\"");
+            Phone.WaitFor<OrderCompletionBasketPage>();
+            Phone.WaitToSee("Zwembril | - | 1 | + | € 12.50");
+            Phone.WaitToSee("Badmuts | - | 2 | + | € 9.90");
+            Phone.WaitToSee("Totaal: € 22.40");
+
+            Screen.Tap(Nth("button \"+\"", 0));
+            Phone.WaitToSee("Zwembril | - | 2 | + | € 25.00");
+            Phone.WaitToSee("Totaal: € 34.90");
+            Screen.Tap(Nth("button \"-\"", 1));
+            Phone.WaitToSee("Totaal: € 29.95");
+
+            RemoveLine(1);
+            Phone.WaitToSee("Totaal: € 25.00");
+            Assert.DoesNotContain("Badmuts", Screen.Render());
+        }
+    }
+}
