@@ -73,5 +73,23 @@ namespace VelrivelTests
             Phone.WaitToSee("Totaal: € 25.00");
             Assert.DoesNotContain("Badmuts", Screen.Render());
         }
+
+        [Fact]
+        public void AnEmptyBasketCannotBeCheckedOut()
+        {
+            Phone.OpenFromMore("Webshop");
+            Phone.WaitFor<ProductsPage>();
+            Screen.Tap("toolbar \"Winkelmand\"");
+            Phone.WaitToSee("button \"Afrekenen\" (disabled)");
+            Screen.Back();
+
+            AddToBasket("Zwemtas");
+            Screen.Tap("toolbar \"Winkelmand\"");
+            Phone.WaitToSee("Totaal: € 19.99");
+            Assert.DoesNotContain("(disabled)", Screen.Render());
+            RemoveLine(0);
+            Phone.WaitToSee("button \"Afrekenen\" (disabled)");
+            Assert.Throws<NotOnScreenException>(() => Screen.Tap("button \"Afrekenen\""));
+        }
     }
 }

@@ -38,8 +38,6 @@ namespace Velrivel.Views.Models.Custom.PrisatorWebshop
         {
             IsLoading = true;
             
-            var basket = AppLogic.Base.App.Shop.PrisatorWebshopBasket;
-            
             ProceedCommand = new Command(
                 (_) =>
                 {
@@ -51,7 +49,7 @@ namespace Velrivel.Views.Models.Custom.PrisatorWebshop
                         });
                     });
                 },
-                (_) => basket.Items.Any()
+                (_) => AppLogic.Base.App.Shop.PrisatorWebshopBasket.Items.Any()
             );
 
             IncreaseQuantityCommand = new Command<BasketItem>(
