@@ -3,7 +3,10 @@ using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
 using MobileCMSServiceReference;
+using Velrivel.AndroidStandIn;
 using Velrivel.Screen;
+using Velrivel.Views.Pages.Detail.Swim;
+using Velrivel.Views.Pages.Payment.IDeal;
 using Velrivel.Views.Pages.Custom.PrisatorWebshop;
 
 namespace VelrivelTests
@@ -23,11 +26,18 @@ namespace VelrivelTests
             Velrivel.AppLogic.Base.App.Shop.PrisatorWebshopBasket = new Basket { Items = new BasketItem[0] };
             // The CMS serves the same sections, so the online config does not take them away.
             _stored = File.ReadAllText(_apps);
+            Directory.CreateDirectory(Path.GetDirectoryName(_payments));
             File.WriteAllText(_apps, _stored.Replace("</ChildSections>", Sections + "</ChildSections>"));
             Phone.StartWithConfig(c => c.Replace("</ChildSections>", Sections + "</ChildSections>"));
         }
 
-        public void Dispose() => File.WriteAllText(_apps, _stored);
+        readonly string _payments = Path.Combine(Phone.CmsFolder, "payments", "1001.xml");
+
+        public void Dispose()
+        {
+            File.WriteAllText(_apps, _stored);
+            File.Delete(_payments);
+        }
 
         static void AddToBasket(string product, int more = 0)
         {
@@ -91,5 +101,56 @@ namespace VelrivelTests
             Phone.WaitToSee("button \"Afrekenen\" (disabled)");
             Assert.Throws<NotOnScreenException>(() => Screen.Tap("button \"Afrekenen\""));
         }
+
+        static Android.Content.Intent Link(string url) => new Android.Content.Intent(Android.Content.Intent.ActionView, Android.Net.Uri.Parse(url));
+
+        /// <summary>Chooses a bank for the order; the bank's payment page opens in the browser, whose address is returned.</summary>
+        static string PayAt(string bank)
+        {
+            int opened = ActivityHost.SystemIntents.Count;
+            Phone.WaitFor<IssuersPage>();
+            Phone.WaitToSee("tap: " + bank);
+            Screen.Tap("tap: " + bank);
+            Phone.WaitFor<PaymentPage>();
+            Assert.True(Screen.WaitFor(() => ActivityHost.SystemIntents.Skip(opened).Any(i => i.Intent.Action == Android.Content.Intent.ActionView), Timeout), Screen.Render());
+            return ActivityHost.SystemIntents.Skip(opened).Last(i => i.Intent.Action == Android.Content.Intent.ActionView).Intent.Data.ToString();
+        }
+
+        [Fact]
+        public void AGuestPaysTheBasketAtTheBankAndOnlyAPaidOrderGoesToTheOrderHistory()
+        {
+            var activity = Screen.Invoke(() => (Velrivel.App.Droid.MainActivity)ActivityHost.Current);
+            Phone.OpenFromMore("Webshop");
+            AddToBasket("Zwemtas");
+            Screen.Tap("toolbar \"Winkelmand\"");
+            Phone.WaitToSee("Totaal: € 19.99");
+            Screen.Tap("button \"Afrekenen\"");
+            Phone.WaitFor<OrderCompletionLoginPage>();
+            Screen.Tap("button \"Doorgaan als gast\"");
+            Screen.Type("entry \"Achternaam\"", "Visser");
+            Screen.Type("entry \"Voornaam\"", "Emma");
+            Screen.Type("entry \"E-mailadres\"", "emma@velrivel.example");
+            Screen.Tap("button \"Doorgaan als gast\"");
+            Phone.WaitFor<OrderCompletionPaymentPage>();
+            Phone.WaitToSee("Totaal: € 19.99");
+            Screen.Tap("button \"Betalen met iDEAL\"");
+
+            // The bank's stand-in answers unpaid.
+            string bank = PayAt("Velrivel Testbank");
+            Assert.Contains(Phone.Received("WebshopValidateBasket"), r => r.Contains("Zwemtas") && r.Contains("emma@velrivel.example"));
+            Screen.Invoke(() => ActivityHost.NewIntent(activity, Link("http://pay/payment?status=paid")));
+            Phone.WaitToSee("De betaling is niet voltooid.");
+
+            // Paid at the bank the second time.
+            Screen.Back();
+            bank = PayAt("Demobank Noord");
+            string order = Regex.Match(bank, @"/ideal/(\d+)").Groups[1].Value;
+            File.WriteAllText(_payments, "<ArrayOfPaymentRecord><PaymentRecord OrderId=\"" + order + "\" Paid=\"true\" /></ArrayOfPaymentRecord>");
+            Screen.Invoke(() => ActivityHost.NewIntent(activity, Link("http://pay/payment?status=paid")));
+            Phone.WaitFor<SwimPrisatorWebshopOrderHistoryPage>();
+            Phone.WaitToSee("Bestelling " + order);
+            Phone.WaitToSee("€ 19.99 - Betaald");
+        }
+
     }
 }

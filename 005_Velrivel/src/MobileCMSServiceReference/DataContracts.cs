@@ -1174,6 +1174,48 @@ namespace MobileCMSServiceReference {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ArticleSalesOrder", Namespace="http://schemas.datacontract.org/2004/07/MobileCMS_DTO.Objects")]
+    public class ArticleSalesOrder {
+        
+        private int InternalWebshopOrderIdField;
+        
+        private bool IsPaidField;
+        
+        private decimal PriceField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int InternalWebshopOrderId {
+            get {
+                return this.InternalWebshopOrderIdField;
+            }
+            set {
+                this.InternalWebshopOrderIdField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool IsPaid {
+            get {
+                return this.IsPaidField;
+            }
+            set {
+                this.IsPaidField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal Price {
+            get {
+                return this.PriceField;
+            }
+            set {
+                this.PriceField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="BaseData", Namespace="http://schemas.datacontract.org/2004/07/MobileCMS_DTO.Objects")]
     public class BaseData {
         

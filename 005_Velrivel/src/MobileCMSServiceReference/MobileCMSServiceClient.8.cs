@@ -132,6 +132,8 @@ namespace MobileCMSServiceReference {
         
         public event System.EventHandler<WebshopValidateBasketCompletedEventArgs> WebshopValidateBasketCompleted;
         
+        public event System.EventHandler<WebshopGetArticleSalesOrdersCompletedEventArgs> WebshopGetArticleSalesOrdersCompleted;
+        
         public event System.EventHandler<AddChatParticipantsCompletedEventArgs> AddChatParticipantsCompleted;
         
         public event System.EventHandler<AddProductsToBookingCompletedEventArgs> AddProductsToBookingCompleted;
@@ -3516,6 +3518,42 @@ namespace MobileCMSServiceReference {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         WebshopGetArticleSalesOrdersResult IMobileCMSService.EndWebshopGetArticleSalesOrders(System.IAsyncResult result) {
             return base.Channel.EndWebshopGetArticleSalesOrders(result);
+        }
+        
+        private System.IAsyncResult OnBeginWebshopGetArticleSalesOrders(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            WebshopGetArticleSalesOrdersRequest request = ((WebshopGetArticleSalesOrdersRequest)(inValues[0]));
+            return ((IMobileCMSService)(this)).BeginWebshopGetArticleSalesOrders(request, callback, asyncState);
+        }
+        
+        private object[] OnEndWebshopGetArticleSalesOrders(System.IAsyncResult result) {
+            WebshopGetArticleSalesOrdersResult retVal = ((IMobileCMSService)(this)).EndWebshopGetArticleSalesOrders(result);
+            return new object[] {
+                    retVal};
+        }
+        
+        private void OnWebshopGetArticleSalesOrdersCompleted(object state) {
+            if ((this.WebshopGetArticleSalesOrdersCompleted != null)) {
+                System.ServiceModel.ClientBase<IMobileCMSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IMobileCMSService>.InvokeAsyncCompletedEventArgs)(state));
+                this.WebshopGetArticleSalesOrdersCompleted(this, new WebshopGetArticleSalesOrdersCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void WebshopGetArticleSalesOrdersAsync(WebshopGetArticleSalesOrdersRequest request) {
+            this.WebshopGetArticleSalesOrdersAsync(request, null);
+        }
+        
+        public void WebshopGetArticleSalesOrdersAsync(WebshopGetArticleSalesOrdersRequest request, object userState) {
+            if ((this.onBeginWebshopGetArticleSalesOrdersDelegate == null)) {
+                this.onBeginWebshopGetArticleSalesOrdersDelegate = new System.ServiceModel.ClientBase<IMobileCMSService>.BeginOperationDelegate(this.OnBeginWebshopGetArticleSalesOrders);
+            }
+            if ((this.onEndWebshopGetArticleSalesOrdersDelegate == null)) {
+                this.onEndWebshopGetArticleSalesOrdersDelegate = new System.ServiceModel.ClientBase<IMobileCMSService>.EndOperationDelegate(this.OnEndWebshopGetArticleSalesOrders);
+            }
+            if ((this.onWebshopGetArticleSalesOrdersCompletedDelegate == null)) {
+                this.onWebshopGetArticleSalesOrdersCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnWebshopGetArticleSalesOrdersCompleted);
+            }
+            base.InvokeAsync(this.onBeginWebshopGetArticleSalesOrdersDelegate, new object[] {
+                        request}, this.onEndWebshopGetArticleSalesOrdersDelegate, this.onWebshopGetArticleSalesOrdersCompletedDelegate, userState);
         }
         
         public void GetLocalizationDataAsync(GetLocalizationDataRequest request, object userState) {

@@ -3088,12 +3088,72 @@ namespace MobileCMSServiceReference {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="WebshopGetArticleSalesOrdersRequest", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
     public class WebshopGetArticleSalesOrdersRequest : AppRequest {
+        
+        private string CustomerIdField;
+        
+        private System.Nullable<int> InternalWebshopOrderIdField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string CustomerId {
+            get {
+                return this.CustomerIdField;
+            }
+            set {
+                this.CustomerIdField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<int> InternalWebshopOrderId {
+            get {
+                return this.InternalWebshopOrderIdField;
+            }
+            set {
+                this.InternalWebshopOrderIdField = value;
+            }
+        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="WebshopPaymentChargeRequest", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
     public class WebshopPaymentChargeRequest : AppRequest {
+        
+        private int InternalWebshopOrderIdField;
+        
+        private string IssuerIdField;
+        
+        private string ReturnUrlField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int InternalWebshopOrderId {
+            get {
+                return this.InternalWebshopOrderIdField;
+            }
+            set {
+                this.InternalWebshopOrderIdField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string IssuerId {
+            get {
+                return this.IssuerIdField;
+            }
+            set {
+                this.IssuerIdField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string ReturnUrl {
+            get {
+                return this.ReturnUrlField;
+            }
+            set {
+                this.ReturnUrlField = value;
+            }
+        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]

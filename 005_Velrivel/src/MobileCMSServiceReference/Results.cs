@@ -2176,12 +2176,36 @@ namespace MobileCMSServiceReference {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="WebshopGetArticleSalesOrdersResult", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
     public class WebshopGetArticleSalesOrdersResult {
+        
+        private ArticleSalesOrder[] OrdersField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public ArticleSalesOrder[] Orders {
+            get {
+                return this.OrdersField;
+            }
+            set {
+                this.OrdersField = value;
+            }
+        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="WebshopPaymentChargeResult", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
     public class WebshopPaymentChargeResult {
+        
+        private string PaymentUrlField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string PaymentUrl {
+            get {
+                return this.PaymentUrlField;
+            }
+            set {
+                this.PaymentUrlField = value;
+            }
+        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]

@@ -64,5 +64,51 @@ namespace Velrivel.Views.Data.Loader
 
             webservice.WebshopRecalculateBasketAsync(request);
         }
+
+        public static void StartPayment(int webshopOrderId, string issuerId, string returnUrl, Action<string> action)
+        {
+            var webservice = WcfClient.Get();
+
+            webservice.WebshopPaymentChargeIdealCompleted += (sender, e) =>
+            {
+                if (WcfClient.HasError(e.Error) || WcfClient.HasNullResult(e.Result))
+                    action(null);
+                else
+                    action(e.Result.PaymentUrl);
+            };
+
+            var request = new WebshopPaymentChargeRequest { InternalWebshopOrderId = webshopOrderId, IssuerId = issuerId, ReturnUrl = returnUrl, AppId = App.I.Config.AppId };
+
+            request.Hash = DataHelper.PasswordHash(request.InternalWebshopOrderId.ToString() + request.AppId);
+
+            webservice.WebshopPaymentChargeIdealAsync(request);
+        }
+
+        /// <summary>
+        /// The orders of the logged in customer, and the order with the given id
+        /// </summary>
+        public static void LoadOrders(int? webshopOrderId, Action<ArticleSalesOrder[]> action)
+        {
+            var webservice = WcfClient.Get();
+
+            webservice.WebshopGetArticleSalesOrdersCompleted += (sender, e) =>
+            {
+                if (WcfClient.HasError(e.Error) || WcfClient.HasNullResult(e.Result))
+                    action(null);
+                else
+                    action(e.Result.Orders);
+            };
+
+            var request = new WebshopGetArticleSalesOrdersRequest
+            {
+                CustomerId = App.LocalData.GetString(LocalData.PRISATOR_PERSONID),
+                InternalWebshopOrderId = webshopOrderId,
+                AppId = App.I.Config.AppId
+            };
+
+            request.Hash = DataHelper.PasswordHash(request.CustomerId + request.AppId);
+
+            webservice.WebshopGetArticleSalesOrdersAsync(request);
+        }
     }
 }
