@@ -5,17 +5,21 @@ using System.Text.RegularExpressions;
 using MobileCMSServiceReference;
 using Velrivel.AndroidStandIn;
 using Velrivel.Screen;
+using Velrivel.Views.Pages.Custom.PrisatorWebshop;
 using Velrivel.Views.Pages.Detail.Swim;
 using Velrivel.Views.Pages.Payment.IDeal;
-using Velrivel.Views.Pages.Custom.PrisatorWebshop;
 
 namespace VelrivelTests
 {
     public class WebshopTests : IDisposable
     {
-        const string Sections = "<AppSection><Id>webshop</Id><AppId>1001</AppId><Name>Webshop</Name><SectionType>PrisatorWebshopProductOverview</SectionType><Hidden>true</Hidden></AppSection>";
+        const string Sections = "<AppSection><Id>webshop</Id><AppId>1001</AppId><Name>Webshop</Name><SectionType>PrisatorWebshopProductOverview</SectionType><Hidden>true</Hidden></AppSection>"
+            + "<AppSection><Id>zwemles</Id><AppId>1001</AppId><Name>Zwemles</Name><SectionType>LLVSStart</SectionType><Hidden>true</Hidden><LoginRequired>true</LoginRequired></AppSection>";
+        // A swim school's app has its lesson cards; its login is the swim school's.
+        const string LessonCards = "<AppSection><Id>zwemkaarten</Id><AppId>1001</AppId><Name>Zwemkaarten</Name><SectionType>SwimLessonCards</SectionType><Hidden>true</Hidden></AppSection>";
         readonly string _apps = Path.Combine(Phone.CmsFolder, "apps", "1001.xml");
         readonly string _stored;
+        readonly string _payments = Path.Combine(Phone.CmsFolder, "payments", "1001.xml");
 
         static readonly TimeSpan Timeout = TimeSpan.FromSeconds(10);
 
@@ -27,11 +31,12 @@ namespace VelrivelTests
             // The CMS serves the same sections, so the online config does not take them away.
             _stored = File.ReadAllText(_apps);
             Directory.CreateDirectory(Path.GetDirectoryName(_payments));
-            File.WriteAllText(_apps, _stored.Replace("</ChildSections>", Sections + "</ChildSections>"));
-            Phone.StartWithConfig(c => c.Replace("</ChildSections>", Sections + "</ChildSections>"));
+            File.WriteAllText(_apps, WithSections(_stored));
+            Phone.StartWithConfig(WithSections);
         }
 
-        readonly string _payments = Path.Combine(Phone.CmsFolder, "payments", "1001.xml");
+        static string WithSections(string config) =>
+            config.Replace("</ChildSections>", Sections + "</ChildSections>").Replace("</AppSections>", LessonCards + "</AppSections>");
 
         public void Dispose()
         {
@@ -150,6 +155,27 @@ namespace VelrivelTests
             Phone.WaitFor<SwimPrisatorWebshopOrderHistoryPage>();
             Phone.WaitToSee("Bestelling " + order);
             Phone.WaitToSee("€ 19.99 - Betaald");
+        }
+
+        [Fact]
+        public void TheSwimFamilyShowsItsPersonsTheirLessonsAndTheirDiplomaNorms()
+        {
+            Phone.OpenFromMore("Zwemles");
+            Phone.WaitFor<Velrivel.Views.Pages.Login.LoginPage>();
+            LoginTests.LogIn("zwemouder@velrivel.example", "baantjes2026");
+            Phone.WaitToSee("item: Noor Jansen");
+            Screen.Tap("item: Daan Jansen");
+            Phone.WaitFor<SwimLLVSPersonDetailPage>();
+            Phone.WaitToSee("item: Diploma A - dinsdag 16:00");
+            Screen.Tap("item: Diploma A");
+            Phone.WaitFor<SwimLLVSLessonDetailPage>();
+            Phone.WaitToSee("item: Watertrappen 15 seconden");
+            Assert.Matches(@"Borstcrawl 25 meter\s+\[\d+\] checkbox \[x\]", Screen.Render());
+            Assert.Matches(@"Watertrappen 15 seconden\s+\[\d+\] checkbox \[ \]", Screen.Render());
+
+            Screen.Tap("item: Watertrappen");
+            Assert.True(Screen.WaitFor(() => Screen.Pending == "Watertrappen 15 seconden\nEen kwart minuut op de plaats watertrappen.", Timeout), Screen.Render());
+            Screen.Answer("OK");
         }
 
     }

@@ -1,8 +1,11 @@
-// The webshop operations of the CMS replacement, standing in for the shop's back office and its
-// iDEAL payment provider: the articles of data/articles/<AppId>.xml, a basket priced from them, the
-// orders (each valid basket the app had validated, numbered in the order they came), the banks of
-// data/issuers/<AppId>.xml and a payment's page on this replacement. The provider pays nothing by
-// itself: an order is paid once data/payments/<AppId>.xml says so.
+// The swim school and webshop operations of the CMS replacement, standing in for the swim
+// school's pupil tracking (LLVS), its shop's back office and the shop's iDEAL payment provider: the
+// families of data/llvs/<AppId>.xml (an account, its persons, their lesson groups with the norms of
+// each group's diploma, and their diplomas) and the persons the app registers; the articles of
+// data/articles/<AppId>.xml, a basket priced from them, the orders (each valid basket the app had
+// validated, numbered in the order they came), the banks of data/issuers/<AppId>.xml and a
+// payment's page on this replacement. The provider pays nothing by itself: an order is paid once
+// data/payments/<AppId>.xml says so.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -13,6 +16,63 @@ namespace Velrivel.Cms
 {
     public partial class CmsService
     {
+        /// <summary>A family's account gives the person id of its first person.</summary>
+        public AuthenticateResult1 LLVSAuthenticate(AuthenticateRequest1 request)
+        {
+            var family = Families(request.AppId).FirstOrDefault(f => string.Equals(f.Username, request.UserName, StringComparison.OrdinalIgnoreCase) && f.Password == request.Password);
+            return new AuthenticateResult1 { PersonId = family?.Swimmers.FirstOrDefault()?.Person.Id };
+        }
+
+        public LLVSGetFamilyDataResult LLVSGetFamilyData(LLVSGetFamilyDataRequest request)
+        {
+            var family = Families(request.AppId).FirstOrDefault(f => f.Swimmers.Any(s => s.Person.Id == request.PersonId));
+            return new LLVSGetFamilyDataResult { Persons = family?.Swimmers.Select(s => s.Person).ToArray() ?? new Person[0] };
+        }
+
+        public LLVSGetPersonOverviewResult LLVSGetPersonOverview(LLVSGetPersonOverviewRequest request)
+        {
+            var swimmer = Swimmer(request.AppId, request.PersonId);
+            return new LLVSGetPersonOverviewResult
+            {
+                Lessongroups = swimmer?.Lessongroups.Select(g => new LessonGroup { Id = g.Id, Fullname = g.Fullname }).ToArray() ?? new LessonGroup[0],
+                Diplomas = swimmer?.Diplomas.ToArray() ?? new SwimmingDiploma[0]
+            };
+        }
+
+        public LLVSGetPersonLessengroupDetailResult LLVSGetPersonLessengroupDetail(LLVSGetPersonLessengroupDetailRequest request)
+        {
+            var group = Swimmer(request.AppId, request.PersonId)?.Lessongroups.FirstOrDefault(g => g.Id == request.LessongroupId);
+            return new LLVSGetPersonLessengroupDetailResult { Norms = group?.Norms.ToArray() ?? new SwimmingNorm[0] };
+        }
+
+        /// <summary>Registers a person with a user name not yet in use; the person's account is a family of one.</summary>
+        public WebshopSavePersonResult WebshopSavePerson(WebshopSavePersonRequest request)
+        {
+            if (string.IsNullOrEmpty(request.Person?.Username) || Families(request.AppId).Any(f => string.Equals(f.Username, request.Person.Username, StringComparison.OrdinalIgnoreCase)))
+                return new WebshopSavePersonResult { ErrorMessage = "Deze gebruikersnaam is al in gebruik." };
+            _data.Keep("WebshopSavePerson", request);
+            return new WebshopSavePersonResult { PersonId = Families(request.AppId).Last().Swimmers[0].Person.Id };
+        }
+
+        /// <summary>The stored families, then the persons registered through the app, numbered in the order they came.</summary>
+        List<SwimFamilyRecord> Families(int appId)
+        {
+            var families = _data.Load<SwimFamilyRecord>("llvs", appId);
+            int id = 0;
+            foreach (var request in _data.ReceivedOf<WebshopSavePersonRequest>())
+            {
+                id++;
+                if (request.AppId != appId)
+                    continue;
+                request.Person.Id = "registered-" + id;
+                families.Add(new SwimFamilyRecord { Username = request.Person.Username, Password = request.Person.Password, Swimmers = { new SwimmerRecord { Person = request.Person } } });
+            }
+            return families;
+        }
+
+        SwimmerRecord Swimmer(int appId, string personId) =>
+            Families(appId).SelectMany(f => f.Swimmers).FirstOrDefault(s => s.Person.Id == personId);
+
         public WebshopGetArticlesResult WebshopGetArticles(WebshopGetArticlesRequest request)
         {
             return new WebshopGetArticlesResult { Articles = _data.Load<Article>("articles", request.AppId).ToArray() };
@@ -91,5 +151,29 @@ namespace Velrivel.Cms
     {
         [XmlAttribute] public int OrderId { get; set; }
         [XmlAttribute] public bool Paid { get; set; }
+    }
+
+    /// <summary>A family of the swim school (data/llvs): its account and its persons.</summary>
+    public class SwimFamilyRecord
+    {
+        public string Username { get; set; }
+        public string Password { get; set; }
+        [XmlArrayItem("Swimmer")] public List<SwimmerRecord> Swimmers { get; set; } = new List<SwimmerRecord>();
+    }
+
+    /// <summary>A person of a family with the lesson groups the person follows and the diplomas reached.</summary>
+    public class SwimmerRecord
+    {
+        public Person Person { get; set; }
+        [XmlArrayItem("Lessongroup")] public List<LessongroupRecord> Lessongroups { get; set; } = new List<LessongroupRecord>();
+        [XmlArrayItem("Diploma")] public List<SwimmingDiploma> Diplomas { get; set; } = new List<SwimmingDiploma>();
+    }
+
+    /// <summary>A lesson group with the norms of its diploma, reached by the person or not.</summary>
+    public class LessongroupRecord
+    {
+        [XmlAttribute] public string Id { get; set; }
+        [XmlAttribute] public string Fullname { get; set; }
+        [XmlElement("Norm")] public List<SwimmingNorm> Norms { get; set; } = new List<SwimmingNorm>();
     }
 }

@@ -2986,6 +2986,30 @@ namespace MobileCMSServiceReference {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="LLVSGetPersonLessengroupDetailRequest", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
     public class LLVSGetPersonLessengroupDetailRequest : AppRequest {
+        
+        private string LessongroupIdField;
+        
+        private string PersonIdField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string LessongroupId {
+            get {
+                return this.LessongroupIdField;
+            }
+            set {
+                this.LessongroupIdField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string PersonId {
+            get {
+                return this.PersonIdField;
+            }
+            set {
+                this.PersonIdField = value;
+            }
+        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]

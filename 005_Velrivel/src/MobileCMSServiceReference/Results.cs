@@ -2092,6 +2092,18 @@ namespace MobileCMSServiceReference {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="LLVSGetPersonLessengroupDetailResult", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
     public class LLVSGetPersonLessengroupDetailResult {
+        
+        private SwimmingNorm[] NormsField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public SwimmingNorm[] Norms {
+            get {
+                return this.NormsField;
+            }
+            set {
+                this.NormsField = value;
+            }
+        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]

@@ -127,6 +127,35 @@ namespace Velrivel.Views.Data.Loader
 
                 return tcs.Task;
             }
+
+            public static Task<SwimmingNorm[]> LoadNormsTask(string personId, string lessongroupId)
+            {
+                var tcs = new TaskCompletionSource<SwimmingNorm[]>();
+                MobileCMSServiceClient client = WcfClient.Get();
+                client.LLVSGetPersonLessengroupDetailCompleted += (sender, e) =>
+                {
+                    if (WcfClient.HasError(e.Error)) {
+                        tcs.SetException(e.Error);
+                    }
+                    else {
+                        tcs.SetResult(e.Result?.Norms);
+                    }
+                };
+
+                LLVSGetPersonLessengroupDetailRequest request = new LLVSGetPersonLessengroupDetailRequest
+                {
+                    AppId = App.I.Config.AppId,
+                    BranchId = App.BranchData.GetSelectedBranchIdInt(),
+                    PersonId = personId,
+                    LessongroupId = lessongroupId
+                };
+
+                request.Hash = DataHelper.PasswordHash(request.PersonId + request.LessongroupId + request.AppId + request.BranchId);
+
+                client.LLVSGetPersonLessengroupDetailAsync(request);
+
+                return tcs.Task;
+            }
         #endregion
     }
 }

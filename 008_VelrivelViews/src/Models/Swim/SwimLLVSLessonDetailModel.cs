@@ -1,5 +1,8 @@
+using System;
 using System.Collections.Generic;
+using System.Linq;
 using Velrivel.Models;
+using Velrivel.Views.Data.Loader;
 using Velrivel.Views.Objects;
 using MobileCMS_DTO.Objects;
 using MobileCMSServiceReference;
@@ -21,6 +24,28 @@ namespace Velrivel.Views.Models.Swim
             LessonGroup = lessonGroup;
             NavTitle = lessonGroup?.Title;
             Norms = new List<NormItem>();
+
+            LoadNorms();
+        }
+
+        /// <summary>
+        /// The norms of the group's diploma, each reached by the swimmer or not
+        /// </summary>
+        private async void LoadNorms()
+        {
+            IsLoading = true;
+
+            try
+            {
+                var norms = await SwimLLVSLoader.LoadNormsTask(Person?.Id, LessonGroup?.Val1);
+                Norms = (norms ?? new SwimmingNorm[0]).Select(x => new NormItem { Title = x.Name, Description = x.Description, Reached = x.Reached }).ToList();
+            }
+            catch (Exception)
+            {
+                LoadingFailed = true;
+            }
+
+            IsLoading = false;
         }
 
         public ResourceDictionary Resources { get; set; }

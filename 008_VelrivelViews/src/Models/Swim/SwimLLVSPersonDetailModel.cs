@@ -25,6 +25,8 @@ namespace Velrivel.Views.Models.Swim
         {
             Person = person;
             NavTitle = FullName;
+
+            LoadContent();
         }
 
         public override async void LoadContent()
