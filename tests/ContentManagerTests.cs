@@ -58,10 +58,7 @@ namespace VelrivelTests
         public void AnEditorSendsAPushMessageThatTheCmsKeeps()
         {
             Phone.StartWithConfig(c => c);
-            Phone.OpenFromMore("Beheer");
-            Phone.WaitToSee("button \"Login\"");
-            Screen.Type(1, "redactie@velrivel.example");
-            Screen.Type(2, "beheer2026");
+            SignInAsEditor();
             Phone.WaitToSee("item: Push");
 
             Screen.Tap("item: Push");
@@ -92,12 +89,17 @@ namespace VelrivelTests
             }
         }
 
-        static void AddTwoPhotosRotateOneAndRemoveOne()
+        static void SignInAsEditor()
         {
             Phone.OpenFromMore("Beheer");
             Phone.WaitToSee("button \"Login\"");
             Screen.Type(1, "redactie@velrivel.example");
             Screen.Type(2, "beheer2026");
+        }
+
+        static void AddTwoPhotosRotateOneAndRemoveOne()
+        {
+            SignInAsEditor();
             Phone.WaitToSee("item: Fotoalbum");
             Screen.Tap("item: Fotoalbum");
             Phone.WaitToSee("button \"Toevoegen\"");
