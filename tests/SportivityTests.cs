@@ -1,16 +1,18 @@
 using System;
+using System.IO;
 using System.Linq;
 using Velrivel.Screen;
 using Velrivel.Views.Base;
 using Velrivel.Views.Models.Gym.Sportivity;
 using Velrivel.Views.Pages.Gym.Sportivity;
+using ZXing.Net.Mobile.Forms;
 
 namespace VelrivelTests
 {
     /// <summary>
-    /// Nothing in the app opens the Sportivity profile; it is opened on the section shown, as a page
-    /// opens its next page with its section. The member's gym account (customer 7100) is linked, as
-    /// the gym login leaves it.
+    /// Nothing in the app opens the Sportivity profile or the page before the QR scanner; they are
+    /// opened on the section shown, as a page opens its next page with its section. The member's gym
+    /// account (customer 7100) is linked, as the gym login leaves it.
     /// </summary>
     public class SportivityTests
     {
@@ -78,6 +80,40 @@ namespace VelrivelTests
             Screen.Tap("button \"Les reserveren\"");
             Answer("Bevestigen\nWilt u deze les reserveren?", "Ja");
             Answer("De les is vol. U staat op de wachtlijst.", "OK");
+        }
+
+        /// <summary>A camera frame: the QR code of text, or (text null) a photo without one.</summary>
+        static Stream Frame(string text)
+        {
+            var code = new ZXing.QrCode.QRCodeWriter().encode(text ?? "-", ZXing.BarcodeFormat.QR_CODE, 200, 200);
+            using (var image = new SkiaSharp.SKBitmap(code.Width, code.Height))
+            {
+                for (int x = 0; x < code.Width; x++)
+                    for (int y = 0; y < code.Height; y++)
+                        image.SetPixel(x, y, text != null && code[x, y] ? SkiaSharp.SKColors.Black : SkiaSharp.SKColors.White);
+                return image.Encode(SkiaSharp.SKEncodedImageFormat.Png, 100).AsStream();
+            }
+        }
+
+        [Fact]
+        public void AnUnreadableImageLeavesTheScannerAskingAndAnEntranceCodeLetsTheMemberIn()
+        {
+            Open(p => new GymPreQRScanPage(p.Section, new GymSportivityScanModel(p.Section)));
+            Phone.WaitFor<GymPreQRScanPage>();
+            Screen.Tap("button \"Scanner openen\"");
+            var page = Phone.WaitFor<GymQRScanPage>();
+            var camera = Screen.Invoke(() => page.GetVisualTreeDescendants().OfType<ZXingScannerView>().Single());
+
+            Assert.Null(Screen.Invoke(() => camera.Scan(Frame(null))));
+            Screen.WaitIdle(Timeout);
+            Assert.Same(page, Screen.Current);
+            Phone.WaitToSee("Scan de QR-code bij de ingang om binnen te komen.");
+            Assert.Empty(Phone.Received("GetSportivityAccessByQR"));
+
+            Screen.Invoke(() => camera.Scan(Frame("velrivel-sportcentrum-ingang")));
+            Answer("Toegang verleend", "OK");
+            Phone.WaitFor<GymPreQRScanPage>();
+            Assert.Contains("<QRCode>velrivel-sportcentrum-ingang</QRCode>", Assert.Single(Phone.Received("GetSportivityAccessByQR")));
         }
     }
 }

@@ -1,9 +1,10 @@
 // The Sportivity operations of the CMS replacement (the gym's lesson and entrance system behind the
-// CMS). The locations of an app are stored in data/sportivity/<AppId>.xml, each with its weekly
-// lessons (weekdays, times, places and the customers booked every week).
+// CMS). The locations of an app are stored in data/sportivity/<AppId>.xml, each with the QR code at
+// its entrance and its weekly lessons (weekdays, times, places and the customers booked every week).
 // A lesson on a date has the id <lesson Id> * 100000 + the days since 1 January 2000. The bookings
 // and cancellations the app sends are kept and replayed in the order they came: a booking takes a
-// free place, or a place on the waiting list of a full lesson when the app asks for one.
+// free place, or a place on the waiting list of a full lesson when the app asks for one. A scan of an
+// entrance code by a customer is kept as the customer's presence.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -13,10 +14,11 @@ using MobileCMSServiceReference;
 
 namespace Velrivel.Cms
 {
-    /// <summary>A location of the gym (data/sportivity) and its weekly lessons.</summary>
+    /// <summary>A location of the gym (data/sportivity): the QR code at its entrance and its weekly lessons.</summary>
     public class SportivityLocationRecord
     {
         [XmlAttribute] public string Name { get; set; }
+        [XmlAttribute] public string EntranceCode { get; set; }
         [XmlElement("Lesson")] public List<SportivityLessonRecord> Lessons { get; set; } = new List<SportivityLessonRecord>();
     }
 
@@ -124,6 +126,15 @@ namespace Velrivel.Cms
             if (answer.HttpStatusCode == 200 || answer.HttpStatusCode == 201)
                 _data.Keep("BookSportivityLessonAndPresence", request);
             return new BookSportivityLessonAndPresenceResult { Response = new SportivityResponse { Error = answer } };
+        }
+
+        /// <summary>Lets a customer in at the location whose entrance code was scanned, and keeps that presence.</summary>
+        public GetSportivityAccessByQRResult GetSportivityAccessByQR(GetSportivityAccessByQRRequest request)
+        {
+            bool access = request.CustomerId != 0 && _data.Load<SportivityLocationRecord>("sportivity", request.AppId).Any(l => l.EntranceCode == request.QRCode);
+            if (access)
+                _data.Keep("GetSportivityAccessByQR", request);
+            return new GetSportivityAccessByQRResult { Response = new GetSportivityAccessByQRResponse { Error = access ? SportivityAnswer(200, "Access granted") : SportivityAnswer(403, "No access") } };
         }
     }
 }
