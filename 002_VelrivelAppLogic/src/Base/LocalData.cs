@@ -14,6 +14,7 @@ namespace Velrivel.AppLogic.Base
 		public static string SINGLELOGIN_CLIENTID = "singlelogin_clientid";
 		public static string SINGLELOGIN_SESSIONKEY = "singlelogin_sessionkey";
 		public static string SINGLELOGIN_USERNAME = "singlelogin_username";
+		public static string SINGLELOGIN_ACCOUNTTYPE = "singlelogin_accounttype";
 
 		//show notification icon in header menu settings
 		public static string SHOW_NOTIFICATION_ICON = "show_notification_icon";

@@ -446,6 +446,22 @@ namespace Velrivel.AppLogic.Base
 		public static string OpenIDClientId => App.Logic.GetValue("OpenIDClientId");
 		public static string OpenIDClientSecret => App.Logic.GetValue("OpenIDClientSecret");
 
+		/// <summary>
+		/// Sign-in with the directory (Azure AD) only: no users with e-mail and password of the app
+		/// </summary>
+		public bool AzureADDisableManualUsers
+		{
+			get { return App.Logic.GetBoolValue("AzureADDisableManualUsers"); }
+		}
+
+		/// <summary>
+		/// Whether a user may ask for a login (and reset a password) on the sign-in page
+		/// </summary>
+		public bool SelfRegistrationAllowed
+		{
+			get { return App.Logic.GetBoolValue("SelfRegistrationAllowed"); }
+		}
+
 		public string HexConverter(string rectcolor)
 		{
 			//https://social.msdn.microsoft.com/Forums/de-DE/0be4663a-8e31-4856-8d57-e5431bfffb7a/argb-string-to-xamarin-forms-color?forum=xamarinforms

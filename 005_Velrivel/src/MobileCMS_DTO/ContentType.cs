@@ -541,5 +541,9 @@ namespace MobileCMS_DTO {
         WebView = 2000143,
 
         ContentForumOverview = 2000144,
+
+        Speakers = 2000145,
+
+        Stands = 2000146,
     }
 }

@@ -11,5 +11,10 @@ namespace Velrivel.Views.Interfaces
         /// <param name="url">The url which needs to be inserted into the browser.</param>
         Task<bool> OpenUrl(string url);
 		void Close();
+
+		/// <summary>
+		/// Removes the cookies of the app's web views, so a sign-in there starts anew.
+		/// </summary>
+		void ClearCookies();
     }
 }

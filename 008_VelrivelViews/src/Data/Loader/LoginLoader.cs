@@ -192,5 +192,12 @@ namespace Velrivel.Views.Data.Loader
 
 			client.ValidateSessionAsync(request);
 		}
+
+		public static System.Threading.Tasks.Task<bool> ValidateLoginAsync()
+		{
+			var tcs = new System.Threading.Tasks.TaskCompletionSource<bool>();
+			ValidateLogin(valid => tcs.TrySetResult(valid));
+			return tcs.Task;
+		}
 	}
 }

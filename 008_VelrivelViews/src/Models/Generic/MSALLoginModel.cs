@@ -391,7 +391,7 @@ public class MSALLoginModel : BaseModel
         var loader = new ConfigLoader();
         var app = App.I;
 
-        var config = await loader.LoadAppConfig();
+        var config = loader.LoadAppConfig();
         app.Config = config;
 
         var startLogic = new StartLogic();

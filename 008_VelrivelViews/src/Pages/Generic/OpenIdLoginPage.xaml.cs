@@ -95,7 +95,7 @@ namespace Velrivel.Views.Pages.Generic
                         
                     webView.Navigated += (s, e) =>
                     {
-                        LogHelper.LogEventToAppCenter("Login Webview Navigated", new Dictionary<string, string>()
+                        LogHelper.TrackEvent("Login Webview Navigated", new Dictionary<string, string>()
                         {
                             {"Url", e.Url?.Split('?', '#')[0]},
                             {"StartURL", options.StartUrl},
@@ -112,7 +112,7 @@ namespace Velrivel.Views.Pages.Generic
                 }
                 catch (Exception e)
                 {
-                    LogHelper.LogEventToAppCenter("Login error", new Dictionary<string, string>()
+                    LogHelper.TrackEvent("Login error", new Dictionary<string, string>()
                     {
                         {"Exception", e.ToString()},
                         {"StartURL", options.StartUrl},

@@ -984,6 +984,14 @@ namespace Velrivel.Models
             set { Set(ref _canOpenMenu, value); }
         }
 
+        /// <summary>
+        /// Indicates wether the left button of the top bar (back or menu) is shown
+        /// </summary>
+        public bool IsVisibleNavigationBarLeftButton
+        {
+            get { return CanGoBack || CanOpenMenu; }
+        }
+
         public Color PrimaryColor
         {
             get { return App.Settings.Color1; }

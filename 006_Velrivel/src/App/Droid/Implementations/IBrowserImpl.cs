@@ -26,5 +26,10 @@ namespace Velrivel.App.Droid.Implementations
 
 		// The browser is another app: the user closes it there.
 		public void Close() { }
+
+		public void ClearCookies()
+		{
+			Android.Webkit.CookieManager.Instance.RemoveAllCookies(null);
+		}
 	}
 }
