@@ -11,7 +11,7 @@ namespace Velrivel.Views.Models.Generic
 {
     public class BaseChatModel : BaseModel
     {
-        public class CMSChatAttachment
+        public class CMSChatAttachment : Attachment
         {
             public string FileName { get; set; }
             public string FilePath { get; set; }

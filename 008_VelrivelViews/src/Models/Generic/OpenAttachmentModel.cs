@@ -122,7 +122,7 @@ namespace Velrivel.Views.Models.Generic
 
             IsLoading = true;
 
-            foreach(var attachment in Message.Attachments)
+            foreach(var attachment in Message.Attachments.OfType<BaseChatModel.CMSChatAttachment>())
             {
                 Attachments.Add(attachment);
             }

@@ -944,6 +944,7 @@ namespace Velrivel.Models
         }
 
         private bool _hasEditButton = false;
+        private bool _hasDownloadButton = false;
         private bool _complete = false;
         private bool _addNew = false;
         private bool _canOpenMenu = true;
@@ -955,6 +956,15 @@ namespace Velrivel.Models
         {
             get { return _hasEditButton; }
             set { Set(ref _hasEditButton, value); }
+        }
+
+        /// <summary>
+        /// Indicates wether the download button is shown in the top bar
+        /// </summary>
+        public bool HasDownloadButton
+        {
+            get { return _hasDownloadButton; }
+            set { Set(ref _hasDownloadButton, value); }
         }
 
         /// <summary>
