@@ -130,6 +130,37 @@ namespace Velrivel.AppLogic.Base
 		public int StickyCollectionItemTemplate => App.Logic.GetIntValue("StickyCollectionItemTemplate", 1);
 
 		/// <summary>
+		/// Number of the timeline's cell templates (TimeLineItemCellTemplate1, 2 ...) and of its group
+		/// header template (GroupHeaderTemplate1, 2 ...), 1 when not set.
+		/// </summary>
+		public int TimeLineMenuTemplate => App.Logic.GetIntValue("TimeLineMenuTemplate", 1);
+		public int TimeLineHeaderTemplate => App.Logic.GetIntValue("TimeLineHeaderTemplate", 1);
+
+		/// <summary>
+		/// Key of the timeline's login header template, the background image address of the timeline
+		/// and the icon of its menu button, each empty when not set.
+		/// </summary>
+		public string TimeLineLoginHeaderTemplate => App.Logic.GetValue("TimeLineLoginHeaderTemplate");
+		public string TimeLineBackgroundImage => App.Logic.GetValue("TimeLineBackgroundImage");
+		public string FlyoutMenuIcon => App.Logic.GetValue("FlyoutMenuIcon");
+
+		/// <summary>
+		/// Whether the timeline leaves out the push messages
+		/// </summary>
+		public bool TimeLineHidePushMessages => App.Logic.GetBoolValue("TimeLineHidePushMessages");
+
+		/// <summary>
+		/// Alternating colours of the class board items in the timeline (empty: not alternating), each
+		/// with the addresses of its background images at the start and the end of an item.
+		/// </summary>
+		public string ClassBoardAlternateColor1 => App.Logic.GetValue("ClassBoardAlternateColor1");
+		public string ClassBoardAlternateColor2 => App.Logic.GetValue("ClassBoardAlternateColor2");
+		public string ClassBoardBackgroundImageStart1 => App.Logic.GetValue("ClassBoardBackgroundImageStart1");
+		public string ClassBoardBackgroundImageEnd1 => App.Logic.GetValue("ClassBoardBackgroundImageEnd1");
+		public string ClassBoardBackgroundImageStart2 => App.Logic.GetValue("ClassBoardBackgroundImageStart2");
+		public string ClassBoardBackgroundImageEnd2 => App.Logic.GetValue("ClassBoardBackgroundImageEnd2");
+
+		/// <summary>
 		/// Gets the color 1.
 		/// </summary>
 		/// <value>The color.</value>

@@ -220,6 +220,28 @@ namespace Velrivel.Views.Data.Loader
         }
 
         /// <summary>
+        /// One page of the timeline: the items of the app's sections published before startDate,
+        /// newest first
+        /// </summary>
+        public static void GetContentItemsTimeLine(Action<List<ContentItem>> result, DateTime startDate)
+        {
+            const int pageSize = 20;
+            var loads = App.I.Config.AppSections.Select(section => GetContentItemsAsync(null, section)).ToArray();
+
+            Task.WhenAll(loads).ContinueWith(t =>
+            {
+                var items = loads.Where(x => x.Result != null)
+                    .SelectMany(x => x.Result.Cast<ContentItem>())
+                    .Where(x => x.PublishDate < startDate)
+                    .OrderByDescending(x => x.PublishDate)
+                    .Take(pageSize)
+                    .ToList();
+
+                Device.BeginInvokeOnMainThread(() => result(items));
+            });
+        }
+
+        /// <summary>
         /// The quiz questions of a content item
         /// </summary>
         public static Task<Question[]> GetQuestions(int contentId)

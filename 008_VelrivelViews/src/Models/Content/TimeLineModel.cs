@@ -5,6 +5,8 @@ using System.Collections.Generic;
 using Velrivel.Models;
 using Velrivel.Views.Objects;
 using Velrivel.AppLogic.Base;
+using Loader = Velrivel.Views.Data.Loader;
+using ColorHelper = Velrivel.Core.PCL.ColorHelper;
 using Velrivel.Views.Data.Loader;
 using Velrivel.Views.Helper;
 using System.Collections.ObjectModel;
@@ -308,7 +310,7 @@ namespace Velrivel.Views.Models.Content
                     }
                     else
                     {
-                        detailPage = PageFactory.GetDetailPage(App.Logic.GetSection(contentItem.Object.SectionId), contentItem, null, null);
+                        detailPage = PageFactory.GetDetailPage(App.Logic.GetSection(contentItem.Object.SectionId), contentItem);
                         Navigation.PushAsync(detailPage, true);
                     }
                 }
@@ -322,6 +324,28 @@ namespace Velrivel.Views.Models.Content
 
         public void SortData()
         {
+        }
+
+        /// <summary>
+        /// Rebuilds the visible groups from the loaded items: the items of sections switched off in
+        /// the timeline filter are left out, the others are grouped per day, newest first.
+        /// </summary>
+        void FilterData()
+        {
+            if (_allItems == null)
+                return;
+
+            var disabledSectionIds = TimeLineFilterHelper.GetDisabledSectionsIds().ToList();
+
+            Items.Clear();
+
+            foreach (var day in _allItems.Where(x => !disabledSectionIds.Contains(x.SectionId)).GroupBy(x => x.PublishDate.Date).OrderByDescending(x => x.Key))
+            {
+                Items.Add(new GroupedItems(day) { GroupName = day.Key.ToString("dddd d MMMM") });
+            }
+
+            if (Items.Count == 0)
+                SetNoData();
         }
 
         string GetUserInfo(ContentItem item)

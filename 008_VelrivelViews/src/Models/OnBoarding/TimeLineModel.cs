@@ -49,7 +49,7 @@ namespace Velrivel.Views.Models.OnBoarding
             this.Template = (DataTemplate)_resources["OnBoardingTimelineSelectionTemplate1"];
             LoadData();
 
-            TimeLineOnboarding = ImageHelper.GetSVG("onboarding_timeline.svg", this.Color1);
+            TimeLineOnboarding = Data.Loader.ImageLoader.GetSvgImage("icons", "onboarding_timeline", this.Color1);
         }
 
         public void LoadData()
