@@ -134,6 +134,13 @@ namespace Velrivel.Views.Data.MarkupExtensions
     }
 
     /// <summary>
+    /// The same extension under its short name ({FontStyle ...}).
+    /// </summary>
+    public class FontStyleExtension : FontStyleMarkupExtension
+    {
+    }
+
+    /// <summary>
     /// Makes a command that opens the app section with the given id.
     /// </summary>
     [ContentProperty("SectionId")]

@@ -1,3 +1,4 @@
+using Velrivel.Views.Data.Loader;
 using Velrivel.Views.Helper.Interfaces;
 using Velrivel.Views.Interfaces.Xamarin;
 using Velrivel.Views.Pages.ValdeZo.BookingExpert;
