@@ -56,7 +56,7 @@ namespace Velrivel.Views.Models.Generic
             // when it is granted. Other platforms enable scanning at once.
             if (DeviceInfo.Platform == DevicePlatform.Android)
             {
-                DependencyService.Get<IRequestPermission>().Request(Android.Manifest.Permission.Camera, async res =>
+                DependencyService.Get<IRequestPermission>().Request("android.permission.CAMERA", async res =>
                 {
                     if (res)
                     {

@@ -489,6 +489,11 @@ namespace Velrivel.Models
         public virtual Command DownloadCommand { get; }
         public virtual Command ShowInformation { get; }
 
+        /// <summary>
+        /// Whether the page offers its information (ShowInformation)
+        /// </summary>
+        public bool HasInformation { get; set; }
+
         public virtual System.Threading.Tasks.Task<bool> RemitPictureResponse(byte[] photo, int galleryIndex = -2)
         {
             return System.Threading.Tasks.Task.FromResult(false);
