@@ -55,6 +55,13 @@ namespace Velrivel.Views.Data.MarkupExtensions
         }
     }
 
+    /// <summary>
+    /// The same extension under its short name ({AppColor ...}).
+    /// </summary>
+    public class AppColorExtension : AppColorMarkupExtension
+    {
+    }
+
     public class FontMarkupExtension : GenericAppSettingMarkupExtension<string>
     {
         protected override string GetProvideValue(string setting)

@@ -12,8 +12,6 @@ using MobileCMS_DTO.Objects;
 using SignaturePad.Forms;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Internals;
-using XFShapeView;
-using LocalStorage = Velrivel.Views.Logic.LocalData.LocalStorage;
 
 namespace Velrivel.Views.Models.Tour
 {

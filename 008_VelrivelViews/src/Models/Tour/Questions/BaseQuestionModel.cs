@@ -18,7 +18,7 @@ namespace Velrivel.Views.Models.Tour.Questions
         public string Description { get { return Step.Description; } }
         public string Location { get { return Step.QRCodeHintText; } }
         public ImageSource Image { get { return ImageSource.FromUri(new Uri($"{ContainerFileHelper.BlobBaseUrl}app_{App.I.Config.AppId}/Tour/{Step.Image}")); } }
-        public ImageSource ScanImage { get { return Velrivel.Views.Data.Loader.ImageLoader.GetSvgImage("tour_QRscan-circle", Color1); } }
+        public ImageSource ScanImage { get { return Velrivel.Views.Data.Loader.ImageLoader.GetSvgImage("tour", "QRscan-circle", Color1); } }
         public bool ShowAnswers { get { return !Step.HiddenByQR || TourDataLoader.LoadDiscoveredQuestions(TourId).Contains(Step.Identifier); } }
         public virtual string SaveButtonText { get { return Translation["generic_save"]; } }
 
