@@ -1,6 +1,7 @@
 namespace Velrivel.Views.Pages.ValdeZo.Store;
 
 using Velrivel.Views.Base;
+using Velrivel.Views.Models.ValdeZo.Store;
 using MobileCMS_DTO.Objects;
 
 public partial class BasketPage : BaseContentPage

@@ -1,4 +1,5 @@
 using Velrivel.Views.Base;
+using Velrivel.Views.Models.ValdeZo.Store;
 using MobileCMS_DTO.Objects;
 
 namespace Velrivel.Views.Pages.ValdeZo.Store

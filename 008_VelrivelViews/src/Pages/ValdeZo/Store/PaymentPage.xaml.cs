@@ -1,4 +1,5 @@
 using Velrivel.Views.Base;
+using Velrivel.Views.Models.ValdeZo.Store;
 using Velrivel.Views.Controls;
 using Velrivel.Views.Helper;
 using Microsoft.Maui.Controls;
@@ -104,7 +105,7 @@ public partial class PaymentPage : BaseContentPage
 			InformationBodyLabel.Text = _model.Translation["GSNoSameDayPickup"];
 			InformationFrame.IsVisible = true;
 			if (SameDayDelivery == true)
-				DatePicker.Date = DatePicker.Date.AddDays(1);
+				DatePicker.Date = DatePicker.Date.Value.AddDays(1);
             
             DatePicker.MinimumDate = DateTime.Now.AddDays(1);
         }
@@ -144,7 +145,7 @@ public partial class PaymentPage : BaseContentPage
 	{
         if (!_model.EnablePickupDaysLayout) { return; }
         if (PickupTimePicker.Items.Count > 0) { PickupTimePicker.Items.Clear(); }
-        var pickedDate = DatePicker.Date;
+        var pickedDate = DatePicker.Date.Value;
 
         TimeSpan now = DateTime.Now.TimeOfDay;
         TimeSpan updateTimeOfday = now.Add(new TimeSpan(0, PickupMargin, 0));
@@ -235,7 +236,7 @@ public partial class PaymentPage : BaseContentPage
 		if (DatePicker.Date > DateTime.Now.Date) return;
 		InformationBodyLabel.Text = _model.Translation["GSNoSameDayPickup"];
 		InformationFrame.IsVisible = true;
-		DatePicker.Date = DatePicker.Date.AddDays(1);
+		DatePicker.Date = DatePicker.Date.Value.AddDays(1);
 		DatePicker.MinimumDate = DateTime.Now.AddDays(1);
 	}
 

@@ -1,4 +1,5 @@
 using Velrivel.Views.Base;
+using Velrivel.Views.Models.ValdeZo.Store;
 using Velrivel.Views.Controls;
 using MobileCMS_DTO.Objects;
 using Newtonsoft.Json;
