@@ -70,6 +70,7 @@ namespace VelrivelTests
             Environment.SetEnvironmentVariable("VELRIVEL_MILATO_API_URL", url + "/milato/v1/");
             Environment.SetEnvironmentVariable("VELRIVEL_MILATO_TOKEN_URL", url + "/milato/oauth/token");
             Environment.SetEnvironmentVariable("VELRIVEL_DALTAVO_URL", url + "/daltavo");
+            Environment.SetEnvironmentVariable("VELRIVEL_SYDEDOR_URL", url + "/sydedor");
         }
 
         /// <summary>A loopback port that nothing listens on.</summary>

@@ -48,6 +48,7 @@ namespace Velrivel.Cms
                 return File.Exists(path) ? Results.File(path) : Results.NotFound();
             });
             PartnerApis.Map(app, dataDirectory);
+            SydeDorEsws.Map(app, dataDirectory);
             app.StartAsync().GetAwaiter().GetResult();
             return app;
         }

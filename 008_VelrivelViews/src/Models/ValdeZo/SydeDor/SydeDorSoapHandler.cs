@@ -23,7 +23,11 @@ namespace Velrivel.Views.Models.ValdeZo.SydeDor
     /// </summary>
     public class SydeDorSoapHandler
     {
-        const string _uri = "https://ws.i3.identysoft.com/webservicesEsws";
+        /// <summary>
+        /// The service's address, from the setting VELRIVEL_SYDEDOR_URL (an environment variable; the
+        /// start command and the tests point it at this machine), else the live one.
+        /// </summary>
+        static string _uri => Environment.GetEnvironmentVariable("VELRIVEL_SYDEDOR_URL") is { Length: > 0 } url ? url : "https://ws.i3.identysoft.com/webservicesEsws";
 
         public int getUserCount(string? userid = null, string? locationid = null, int? pagenumber = null)
         {
