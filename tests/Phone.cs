@@ -71,6 +71,7 @@ namespace VelrivelTests
             Environment.SetEnvironmentVariable("VELRIVEL_MILATO_TOKEN_URL", url + "/milato/oauth/token");
             Environment.SetEnvironmentVariable("VELRIVEL_DALTAVO_URL", url + "/daltavo");
             Environment.SetEnvironmentVariable("VELRIVEL_SYDEDOR_URL", url + "/sydedor");
+            Environment.SetEnvironmentVariable("VELRIVEL_CATLOCK_URL", url + "/catlock");
         }
 
         /// <summary>A loopback port that nothing listens on.</summary>

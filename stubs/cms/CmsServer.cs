@@ -49,6 +49,7 @@ namespace Velrivel.Cms
             });
             PartnerApis.Map(app, dataDirectory);
             SydeDorEsws.Map(app, dataDirectory);
+            CatLock.Map(app, dataDirectory);
             app.StartAsync().GetAwaiter().GetResult();
             return app;
         }

@@ -52,7 +52,11 @@ namespace Velrivel.Views.Models.ValdeZo.Lock
 
         private string _currentToken = "";
 
-        public string CATEndpoint = "https://cat-locks.example:35084";
+        /// <summary>
+        /// The lock system's address, from the setting VELRIVEL_CATLOCK_URL (an environment
+        /// variable; the start command and the tests point it at this machine), else the live one.
+        /// </summary>
+        public string CATEndpoint = Environment.GetEnvironmentVariable("VELRIVEL_CATLOCK_URL") is { Length: > 0 } url ? url : "https://cat-locks.example:35084";
 
         public CATLockModel()
         {
