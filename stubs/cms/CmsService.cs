@@ -41,6 +41,9 @@ namespace Velrivel.Cms
             string form = System.IO.Path.Combine(_data.Directory, "forms", request.AppId.ToString(), System.IO.Path.GetFileName(request.SectionId ?? "") + ".xml");
             if (System.IO.File.Exists(form))
                 return new GetContentItemsResult { ContentItems = new[] { new Content { Id = 1, AppId = request.AppId, SectionId = request.SectionId, ContentType = (int)MobileCMS_DTO.ContentType.Form, ContentObject = ObjectSerializer.Compress(System.IO.File.ReadAllText(form)) } } };
+            // A profile list section's items are its profiles (CmsValdeZo.cs).
+            if (ProfileContents(request) is Content[] profiles)
+                return new GetContentItemsResult { ContentItems = profiles };
             var filter = request.CategoryFilter;
             var login = (request as GetContentItemsRequestEx)?.LoginId;
             return new GetContentItemsResult { ContentItems = Contents(request.AppId, request.BranchId, request.SectionId, c =>
