@@ -4,7 +4,6 @@ using Microsoft.Maui.Controls.Xaml;
 
 namespace Velrivel.Forms
 {
-  [XamlFilePath("Views/VerenigingenDetailInfoPage.xaml")]
   public partial class VerenigingenDetailInfoPage : CContentPage
   {
     private VerenigingModel Model;
