@@ -13,7 +13,7 @@ namespace Velrivel.Views.Data.Convert.Rest
 
         public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
         {
-            if(value is ContainerApp containerApp && containerApp.Id.HasValue)
+            if(value is ParentCom.Rest.Client.ContainerApp containerApp && containerApp.Id.HasValue)
             {
                 return ImageSource.FromUri(new Uri(ContainerFileHelper.GetBlobUrl(containerApp.Id.Value, "app_icon@2x.png")));
             }

@@ -64,7 +64,7 @@ namespace Velrivel.Views.Models.Container.Style3
         private async void LoadData()
         {
             IsLoading = true;
-            var data = await DependencyService.Get<ParentComClient>().ContainerApps_GetContainerAppsAsync(null, DataHelper.GetAppConfigSetting("ContainerFilterOnSetting"));
+            var data = await DependencyService.Get<ParentCom.Rest.Client.ParentComClient>().ContainerApps_GetContainerAppsAsync(null, DataHelper.GetAppConfigSetting("ContainerFilterOnSetting"));
             this._allApps = data;
             IsLoading = false;
             Filter();
