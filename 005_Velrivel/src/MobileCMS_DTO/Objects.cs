@@ -93,6 +93,7 @@ namespace MobileCMS_DTO
         public bool PublishToSite { get; set; }
         public bool Highlighted { get; set; }
         public DateTime? StickyEndDate { get; set; }
+        public ContentSubscription Subscription { get; set; }
         public ContentItems.IContentObject ContentData { get; set; }
         [JsonIgnore()]
         public List<AssocObject> Assocs { get; set; }

@@ -41,7 +41,7 @@ namespace Velrivel.Views.Logic.Controls
 		protected override DataTemplate OnSelectTemplate(object item, BindableObject container)
 		{
 
-			var message = item as BaseChatModel.CMSChatMessage;
+			var message = item as ChatMessage;
 
 			// System messages win over the sender check.
 			if (message.IsSystemMessage)

@@ -1,4 +1,5 @@
 using Velrivel.Views.Helper;
+using ParentCom.Rest.Client;
 using System;
 using System.Globalization;
 using Microsoft.Maui.Controls;
