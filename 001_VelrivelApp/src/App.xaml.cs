@@ -37,7 +37,7 @@ using ConfigLoader = Velrivel.AppLogic.Base.ConfigLoader;
 
 namespace Velrivel.App
 {
-    public partial class App : Microsoft.Maui.Controls.Application
+    public partial class App : Microsoft.Maui.Controls.Application, IDeepLink
     {
         public App()
         {

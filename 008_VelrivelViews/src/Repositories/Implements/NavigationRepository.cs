@@ -1,3 +1,5 @@
+[assembly: Microsoft.Maui.Controls.Dependency(typeof(Velrivel.Views.Repositories.Implements.NavigationRepository))]
+
 namespace Velrivel.Views.Repositories.Implements {
     using System;
     using System.Collections.Generic;
@@ -7,9 +9,11 @@ namespace Velrivel.Views.Repositories.Implements {
     using System.Text.Json;
     using System.Threading.Tasks;
     using Velrivel.AppLogic.Base;
+    using Velrivel.Core.PCL;
     using Velrivel.Views.Data.Loader;
     using Velrivel.Views.Helper;
     using Velrivel.Views.Helper.Interfaces;
+    using Velrivel.Views.Interfaces;
     using Velrivel.Views.Logic;
     using Velrivel.Views.Pages.Base;
     using Velrivel.Views.Pages.Generic;
@@ -70,13 +74,7 @@ namespace Velrivel.Views.Repositories.Implements {
                     }
 
                     var checkPoll = new Task(
-                        async () => {
-                            var activePoll = await PollLoader.CheckForActivePoll();
-                            if (activePoll != null) {
-                                MainThread.BeginInvokeOnMainThread(
-                                    async void () => { await this.PushPageAsync(new PollPage(activePoll)); });
-                            }
-                        }, TaskCreationOptions.AttachedToParent);
+                        () => { PollLoader.CheckForActivePoll(this.CurrentPage.Navigation); }, TaskCreationOptions.AttachedToParent);
                     checkPoll.Start(TaskScheduler.Default);
 
                     var startupNotificationTask = new Task(
@@ -196,7 +194,7 @@ namespace Velrivel.Views.Repositories.Implements {
                 return;
             }
 
-            var startApp = Application.Current as AppStart;
+            var startApp = Application.Current as IDeepLink;
             var translation = TranslationDictionary.Translation;
 
             var section = App.Logic.GetSection(ContentType.ClaimForms);
@@ -210,11 +208,11 @@ namespace Velrivel.Views.Repositories.Implements {
                 return;
             }
 
-            await startApp.OpenDeepLink(sectionId, contentId);
+            startApp.OpenDeepLink(sectionId, contentId);
         }
 
         private bool CurrentPageIsChatPage() {
-            var startApp = Application.Current as AppStart;
+            var startApp = Application.Current;
 
             var navigation = startApp.MainPage.Navigation;
             if (navigation != null) {
