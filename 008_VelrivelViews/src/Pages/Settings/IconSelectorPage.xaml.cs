@@ -1,6 +1,6 @@
 using MobileCMS_DTO.Objects;
 
-namespace Velrivel.Views.Pages.Settings;
+namespace Velrivel.Views;
 
 public partial class IconSelectorPage : Views.Base.BaseContentPage
 {
