@@ -209,6 +209,21 @@ namespace Velrivel.Cms
 
         public GetAssurancePersonalInfoResult GetAssurancePersonalInfo(GetAssurancePersonalInfoRequest request) => Insured<GetAssurancePersonalInfoResult>(request.ClientId);
 
+        public GetAssuranceRelationsResult GetAssuranceRelations(GetAssuranceRelationsRequest request)
+        {
+            var result = Insured<GetAssuranceRelationsResult>(request.ClientId);
+            if (result.Relations != null)
+                return result;
+            // Without stored relations the insured client is his only relation.
+            var info = GetAssurancePersonalInfo(new GetAssurancePersonalInfoRequest { ClientId = request.ClientId });
+            var person = new AssurancePersonalInfo();
+            foreach (var property in typeof(AssurancePersonalInfo).GetProperties())
+                property.SetValue(person, property.GetValue(info));
+            person.Identifier = string.IsNullOrEmpty(info.Identifier) ? request.ClientId : info.Identifier;
+            result.Relations = new[] { person };
+            return result;
+        }
+
         public GetAssuranceContactInfoResult GetAssuranceContactInfo(GetAssuranceContactInfoRequest request) => Insured<GetAssuranceContactInfoResult>(request.ClientId);
 
         public GetAssuranceInvoicesResult GetAssuranceInvoices(GetAssuranceInvoicesRequest request) => Insured<GetAssuranceInvoicesResult>(request.ClientId);

@@ -490,6 +490,11 @@ namespace MobileCMSServiceReference {
         
         GetAssurancePersonalInfoResult EndGetAssurancePersonalInfo(System.IAsyncResult result);
         
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://cms.appsuite.example/services/IMobileCMSService/GetAssuranceRelations", ReplyAction="http://cms.appsuite.example/services/IMobileCMSService/GetAssuranceRelationsResponse")]
+        System.IAsyncResult BeginGetAssuranceRelations(GetAssuranceRelationsRequest request, System.AsyncCallback callback, object asyncState);
+        
+        GetAssuranceRelationsResult EndGetAssuranceRelations(System.IAsyncResult result);
+        
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://cms.appsuite.example/services/IMobileCMSService/GetAssuranceDocuments", ReplyAction="http://cms.appsuite.example/services/IMobileCMSService/GetAssuranceDocumentsResponse")]
         System.IAsyncResult BeginGetAssuranceDocuments(GetAssuranceDocumentsRequest request, System.AsyncCallback callback, object asyncState);
         

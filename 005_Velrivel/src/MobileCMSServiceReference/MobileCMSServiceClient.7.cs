@@ -108,6 +108,52 @@ namespace MobileCMSServiceReference {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult IMobileCMSService.BeginGetAssuranceRelations(GetAssuranceRelationsRequest request, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginGetAssuranceRelations(request, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        GetAssuranceRelationsResult IMobileCMSService.EndGetAssuranceRelations(System.IAsyncResult result) {
+            return base.Channel.EndGetAssuranceRelations(result);
+        }
+        
+        private System.IAsyncResult OnBeginGetAssuranceRelations(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            GetAssuranceRelationsRequest inValue0 = ((GetAssuranceRelationsRequest)(inValues[0]));
+            return ((IMobileCMSService)(this)).BeginGetAssuranceRelations(inValue0, callback, asyncState);
+        }
+        
+        private object[] OnEndGetAssuranceRelations(System.IAsyncResult result) {
+            GetAssuranceRelationsResult retVal = ((IMobileCMSService)(this)).EndGetAssuranceRelations(result);
+            return new object[] {
+                    retVal};
+        }
+        
+        private void OnGetAssuranceRelationsCompleted(object state) {
+            if ((this.GetAssuranceRelationsCompleted != null)) {
+                System.ServiceModel.ClientBase<IMobileCMSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IMobileCMSService>.InvokeAsyncCompletedEventArgs)(state));
+                this.GetAssuranceRelationsCompleted(this, new GetAssuranceRelationsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void GetAssuranceRelationsAsync(GetAssuranceRelationsRequest request) {
+            this.GetAssuranceRelationsAsync(request, null);
+        }
+        
+        public void GetAssuranceRelationsAsync(GetAssuranceRelationsRequest request, object userState) {
+            if ((this.onBeginGetAssuranceRelationsDelegate == null)) {
+                this.onBeginGetAssuranceRelationsDelegate = new System.ServiceModel.ClientBase<IMobileCMSService>.BeginOperationDelegate(this.OnBeginGetAssuranceRelations);
+            }
+            if ((this.onEndGetAssuranceRelationsDelegate == null)) {
+                this.onEndGetAssuranceRelationsDelegate = new System.ServiceModel.ClientBase<IMobileCMSService>.EndOperationDelegate(this.OnEndGetAssuranceRelations);
+            }
+            if ((this.onGetAssuranceRelationsCompletedDelegate == null)) {
+                this.onGetAssuranceRelationsCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetAssuranceRelationsCompleted);
+            }
+            base.InvokeAsync(this.onBeginGetAssuranceRelationsDelegate, new object[] {
+                        request}, this.onEndGetAssuranceRelationsDelegate, this.onGetAssuranceRelationsCompletedDelegate, userState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.IAsyncResult IMobileCMSService.BeginGetAssuranceDocuments(GetAssuranceDocumentsRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetAssuranceDocuments(request, callback, asyncState);
         }

@@ -110,6 +110,8 @@ namespace MobileCMSServiceReference {
         
         public event System.EventHandler<GetAssurancePersonalInfoCompletedEventArgs> GetAssurancePersonalInfoCompleted;
         
+        public event System.EventHandler<GetAssuranceRelationsCompletedEventArgs> GetAssuranceRelationsCompleted;
+        
         public event System.EventHandler<GetAssuranceDocumentsCompletedEventArgs> GetAssuranceDocumentsCompleted;
         
         public event System.EventHandler<GetInsuranceClaimsCompletedEventArgs> GetInsuranceClaimsCompleted;

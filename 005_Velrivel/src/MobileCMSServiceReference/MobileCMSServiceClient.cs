@@ -283,6 +283,9 @@ namespace MobileCMSServiceReference {
         private System.ServiceModel.ClientBase<IMobileCMSService>.BeginOperationDelegate onBeginGetAssurancePersonalInfoDelegate;
         private System.ServiceModel.ClientBase<IMobileCMSService>.EndOperationDelegate onEndGetAssurancePersonalInfoDelegate;
         private System.Threading.SendOrPostCallback onGetAssurancePersonalInfoCompletedDelegate;
+        private System.ServiceModel.ClientBase<IMobileCMSService>.BeginOperationDelegate onBeginGetAssuranceRelationsDelegate;
+        private System.ServiceModel.ClientBase<IMobileCMSService>.EndOperationDelegate onEndGetAssuranceRelationsDelegate;
+        private System.Threading.SendOrPostCallback onGetAssuranceRelationsCompletedDelegate;
         private System.ServiceModel.ClientBase<IMobileCMSService>.BeginOperationDelegate onBeginGetAssuranceDocumentsDelegate;
         private System.ServiceModel.ClientBase<IMobileCMSService>.EndOperationDelegate onEndGetAssuranceDocumentsDelegate;
         private System.Threading.SendOrPostCallback onGetAssuranceDocumentsCompletedDelegate;

@@ -1526,6 +1526,36 @@ namespace MobileCMSServiceReference {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetAssuranceRelationsRequest", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class GetAssuranceRelationsRequest : AppRequest {
+        
+        private string ClientIdField;
+        
+        private InterfaceType ThirdPartyTypeField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string ClientId {
+            get {
+                return this.ClientIdField;
+            }
+            set {
+                this.ClientIdField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public InterfaceType ThirdPartyType {
+            get {
+                return this.ThirdPartyTypeField;
+            }
+            set {
+                this.ThirdPartyTypeField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetAssuranceDocumentsRequest", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
     public class GetAssuranceDocumentsRequest : AppRequest {
         

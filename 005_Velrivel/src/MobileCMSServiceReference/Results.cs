@@ -944,6 +944,24 @@ namespace MobileCMSServiceReference {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GetAssuranceRelationsResult", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
+    public class GetAssuranceRelationsResult {
+        
+        private AssurancePersonalInfo[] RelationsField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public AssurancePersonalInfo[] Relations {
+            get {
+                return this.RelationsField;
+            }
+            set {
+                this.RelationsField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetAssurancePersonalInfoResult", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
     public class GetAssurancePersonalInfoResult : AssurancePersonalInfo {
         

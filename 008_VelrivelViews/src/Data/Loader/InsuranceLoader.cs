@@ -107,6 +107,39 @@ namespace Velrivel.Views.Data.Loader
             webservice.GetAssuranceDocumentsAsync(request);
         }
 
+        public static Task<GetAssuranceRelationsResult> GetAssuranceRelations()
+        {
+            var webservice = WcfClient.Get();
+            var completion = new TaskCompletionSource<GetAssuranceRelationsResult>();
+
+            webservice.GetAssuranceRelationsCompleted += (sender, e) =>
+            {
+                if (WcfClient.HasError(e.Error) || WcfClient.HasNullResult(e.Result))
+                {
+                    completion.SetResult(new GetAssuranceRelationsResult { Relations = new AssurancePersonalInfo[0] });
+                    return;
+                }
+
+                completion.SetResult(e.Result);
+            };
+
+            var request = new GetAssuranceRelationsRequest
+            {
+                AppId = App.I.Config.AppId,
+                BranchId = App.BranchData.GetSelectedBranchIdInt(),
+                ClientId = App.LocalData.GetString(LocalData.THIRDPARTY_CLIENTID),
+                ThirdPartyType = GetInterfaceType()
+            };
+
+            request.Hash = DataHelper.PasswordHash(request.ThirdPartyType.ToString()
+                                                   + request.ClientId
+                                                   + request.AppId
+                                                   + request.BranchId);
+
+            webservice.GetAssuranceRelationsAsync(request);
+            return completion.Task;
+        }
+
         public static void GetAssurancePersonalInfo(Action<GetAssurancePersonalInfoResult> action)
         {
             var webservice = WcfClient.Get();
