@@ -1,5 +1,4 @@
 using Velrivel.Views.Helper;
-using ParentCom.Rest.Client;
 using System;
 using System.Globalization;
 using Microsoft.Maui.Controls;
