@@ -1,5 +1,9 @@
 using System;
+using System.IO;
+using System.Linq;
+using Velrivel.AndroidStandIn;
 using Velrivel.Screen;
+using Velrivel.Views.Pages.Container;
 
 namespace VelrivelTests
 {
@@ -82,6 +86,41 @@ namespace VelrivelTests
             // Its icon (from the blob storage) is the shortcut's, which opens the app's link.
             var shortcuts = (Android.Content.PM.ShortcutManager)Android.App.Application.Context.GetSystemService(Android.Content.Context.ShortcutService);
             Assert.Contains(shortcuts.PinnedShortcuts, s => s.Intent.Data.ToString() == "http://velrivel/1002");
+        }
+
+        static void Open(Page page) => Screen.Invoke(() => Screen.Current.Navigation.PushAsync(page));
+
+        /// <summary>
+        /// Nothing in the app opens the app manager or the app switch page; they are opened on the
+        /// page shown, as a page opens its next page.
+        /// </summary>
+        [Fact]
+        public void TheManagedAppsSwitchAndARemovedOneIsUnregisteredFromPush()
+        {
+            // Two apps set up in the container, as adding them leaves them: stored and listed.
+            Directory.CreateDirectory(Path.Combine(AndroidHost.DataDirectory, "files"));
+            foreach (var app in new[] { (1003, "Velrivel Sport"), (1002, "Velrivel Verzekeringen") })
+            {
+                File.Copy(Path.Combine(Phone.StoredCmsFolder, "apps", app.Item1 + ".xml"), Path.Combine(AndroidHost.DataDirectory, "files", app.Item1 + "_appconfig.xml"));
+                Velrivel.AppLogic.Base.ConfigLoader.AddContainerApp(new MobileCMSServiceReference.ContainerApp { AppId = app.Item1, Name = app.Item2 });
+            }
+            StartAsContainer();
+            Phone.WaitToSee("button \"Ga verder\"");
+            Phone.LetTheStartSettle();
+
+            Open(new ContainerManageAppsPage());
+            Phone.WaitToSee("Velrivel Sport");
+            Screen.Tap("Velrivel Verzekeringen");
+            Phone.WaitToSee("item: Mijn polissen");
+            Open(new AppSwitchPage(1003));
+            Phone.WaitToSee("item: Sportnieuws");
+
+            Open(new ContainerManageAppsPage());
+            Phone.WaitToSee("Velrivel Verzekeringen");
+            // The app shown cannot be removed; the other one's button removes it.
+            Screen.Tap(int.Parse(System.Text.RegularExpressions.Regex.Match(Screen.Render(), @"\[(\d+)\] button ""X""\n").Groups[1].Value));
+            Assert.True(Screen.WaitFor(() => !Screen.Render().Contains("Velrivel Verzekeringen"), TimeSpan.FromSeconds(10)), Screen.Render());
+            Assert.True(Screen.WaitFor(() => Phone.Received("UnregisterPush").Any(r => r.Contains(">1002</AppId>")), TimeSpan.FromSeconds(10)));
         }
     }
 }
