@@ -110,5 +110,27 @@ namespace VelrivelTests
             Screen.Invoke(() => ((Velrivel.Models.BaseModel)page.BindingContext).GoHome.Execute(null));
             Assert.True(Screen.WaitFor(() => Screen.Current == menu, TimeSpan.FromSeconds(10)), Screen.Render());
         }
+
+        /// <summary>
+        /// Nothing in the app opens the notification centre; it is opened on the section shown, as
+        /// a page opens its next page with its section.
+        /// </summary>
+        [Fact]
+        public void TheNotificationCentreListsTheNotificationsAndOneOpensItsSection()
+        {
+            StartWithMenu(1);
+            Phone.WaitFor<BaseMenuPage>();
+            Screen.Tap("Nieuws");
+            var news = Phone.WaitFor<BaseContentPage>();
+            using (Phone.CmsServes("notifications"))
+            {
+                Screen.Invoke(() => news.Navigation.PushAsync(new Velrivel.Views.Pages.List.NotificationCenterPage(news.Section,
+                    new Velrivel.Views.Models.Content.NotificationCenterListItemsModel(news.Section))));
+                Phone.WaitToSee("Welkom in de Velrivel Demo app!");
+                Screen.Tap("Agenda: De activiteiten van het voorjaar");
+                Phone.WaitToSee("== < Agenda ==");
+                Phone.WaitToSee("Open dag");
+            }
+        }
     }
 }

@@ -58,6 +58,7 @@ namespace Velrivel.Views.Data.Loader
                         Text = message.Message,
                         DisplayCount = message.DisplayCount ?? 0,
                         Type = message.Type,
+                        SectionId = message.SectionId,
                         ListIndex = counter,
                         DateTime = message.Date == null ? DateTime.Now : message.Date.Value.ToLocalTime(),
                         Category = (message.InterestCategory != null && (category = intrestedCategoryList.FindAll(x=> x.ContribId == (double)message.InterestCategory).FirstOrDefault()) != null) ? category.Name : null

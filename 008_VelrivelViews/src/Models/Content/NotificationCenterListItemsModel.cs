@@ -5,6 +5,7 @@ using System.Linq;
 using Velrivel.AppLogic.Base;
 using Velrivel.Models;
 using Velrivel.Views.Data.Loader;
+using Velrivel.Views.Logic;
 using Velrivel.Views.Objects;
 using MobileCMS_DTO.Objects;
 using Microsoft.Maui.Controls;
@@ -12,7 +13,8 @@ using Microsoft.Maui.Controls;
 namespace Velrivel.Views.Models.Content
 {
     /// <summary>
-    /// The notifications and push messages of the app, newest first; unread ones are marked
+    /// The notifications and push messages of the app, newest first; unread ones are marked. A
+    /// tapped one opens the section it is about, else shows its message
     /// </summary>
     public class NotificationCenterListItemsModel : BaseModel
     {
@@ -57,7 +59,16 @@ namespace Velrivel.Views.Models.Content
 
             SelectedNotification = null;
             notification.MarkAsRead();
-            await Application.Current.MainPage.DisplayAlert(notification.Message.Title, notification.Message.Text, Translation["generic_ok"]);
+            var section = App.Logic.GetSection(notification.Message.SectionId);
+            if (section == null)
+            {
+                await Application.Current.MainPage.DisplayAlert(notification.Message.Title, notification.Message.Text, Translation["generic_ok"]);
+                return;
+            }
+
+            var page = await PageFactory.Get(section);
+            if (page != null)
+                await Navigation.PushAsync(page);
         });
 
         private void LoadNotifications()
