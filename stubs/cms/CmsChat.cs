@@ -149,9 +149,9 @@ namespace Velrivel.Cms
         public LoadChatMessageResult LoadChatMessage(LoadChatMessageRequest request) =>
             new LoadChatMessageResult { ChatMessage = ChatOf(request.AppId, request.ChatId)?.Messages.FirstOrDefault(m => m.Id == request.ChatMessageId).Message };
 
-        /// <summary>The app's unblocked users.</summary>
+        /// <summary>The app's unblocked users in chat: the teachers and the parents who name their child.</summary>
         public GetChatContactsResult GetChatContacts(GetChatContactsRequest request) =>
-            new GetChatContactsResult { Contacts = _data.Load<UserRecord>("users", request.AppId).Where(u => !u.Blocked).Select(u => Participant(request.AppId, u)).ToArray() };
+            new GetChatContactsResult { Contacts = _data.Load<UserRecord>("users", request.AppId).Where(u => !u.Blocked && (u.IsTeacher || u.Subtitle != null)).Select(u => Participant(request.AppId, u)).ToArray() };
 
         public GetChatInfoResult GetChatInfo(GetChatInfoRequest request)
         {

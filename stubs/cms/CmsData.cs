@@ -63,6 +63,11 @@ namespace Velrivel.Cms
             return File.Exists(file) ? new ObjectSerializer(typeof(List<T>)).DeserializeObjectNoDecompress<List<T>>(File.ReadAllText(file)) : new List<T>();
         }
 
+        public void Save<T>(string kind, int appId, List<T> items)
+        {
+            File.WriteAllText(Path.Combine(Directory, kind, appId + ".xml"), new ObjectSerializer(typeof(List<T>)).SerializeObjectNoCompress(items));
+        }
+
         /// <summary>What the app sent of one request type, oldest first.</summary>
         public List<T> ReceivedOf<T>()
         {

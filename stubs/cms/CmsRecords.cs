@@ -1,6 +1,7 @@
 // The stored data kinds of the CMS replacement that have no contract of their own; each is read
 // as a list (XmlSerializer) from data/<kind>/<AppId>.xml.
 using System;
+using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Serialization;
 using MobileCMS_DTO.GenericObjects;
@@ -62,5 +63,13 @@ namespace Velrivel.Cms
         /// <summary>In chat: a teacher (who logs in with that account type), or else a parent of the child Subtitle names.</summary>
         public bool IsTeacher { get; set; }
         public string Subtitle { get; set; }
+        /// <summary>Signs in with the directory (Azure AD), not with a password of the app.</summary>
+        public bool ActiveDirectory { get; set; }
+        /// <summary>A pupil: the last four digits of the BSN and the birth date.</summary>
+        public string BSN4 { get; set; }
+        public DateTime? Birthdate { get; set; }
+        /// <summary>The pupils whose parent this login is.</summary>
+        public List<int> Children { get; set; } = new List<int>();
+        public string ResetPasswordToken { get; set; }
     }
 }

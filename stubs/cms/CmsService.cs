@@ -173,7 +173,7 @@ namespace Velrivel.Cms
             string key = Guid.NewGuid().ToString("N");
             System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(SessionFile(key)));
             System.IO.File.WriteAllText(SessionFile(key), user.Username);
-            return new AuthenticateAppUserResult { Success = true, UserId = user.Id, SessionKey = key, AccountType = user.IsTeacher ? (int)AccountType.Teacher : null };
+            return new AuthenticateAppUserResult { Success = true, UserId = user.Id, SessionKey = key, AccountType = (int)(user.IsTeacher ? AccountType.Teacher : AccountType.Parent) };
         }
 
         /// <summary>A session is valid while its file is there and names this user, who is not blocked since.</summary>
@@ -288,7 +288,7 @@ namespace Velrivel.Cms
         public StudentAccountResult GetStudentAccountInfoEx(StudentAccountRequestEx request)
         {
             var user = _data.Load<UserRecord>("users", request.AppId).FirstOrDefault(u => u.Id == request.UserAccountId) ?? throw new ArgumentException("Unknown user " + request.UserAccountId);
-            return new StudentAccountResult { UserAccountId = user.Id, FirstName = user.FirstName, LastName = user.LastName, Email = user.Email, UserIds = new int[0], GroupIds = new int[0] };
+            return new StudentAccountResult { UserAccountId = user.Id, FirstName = user.FirstName, LastName = user.LastName, Email = user.Email, Birthdate = user.Birthdate, UserIds = user.Children.ToArray(), GroupIds = new int[0] };
         }
 
         public SubmitPollResult SubmitPoll(SubmitPollRequest request)

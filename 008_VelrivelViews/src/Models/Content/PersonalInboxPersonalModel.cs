@@ -40,7 +40,7 @@ namespace Velrivel.Views.Models.Content
             Section = section;
             TitleLabel = section.Name;
 
-            AddChildCommand = new Command(async () => await Navigation.PushAsync(new PersonalInboxNewChildPage(Section, new PersonalInboxNewChildModel(Section))));
+            AddChildCommand = new Command(async () => await Navigation.PushAsync(new PersonalInboxNewChildPage(Section, new PersonalInboxAddChildModel(Section))));
             PersonalInformationCommand = new Command(async () => await Navigation.PushAsync(new PersonalInboxPersonalInformation(Section)));
             LogoutCommand = new Command(async () => await LogoutAsync());
         }

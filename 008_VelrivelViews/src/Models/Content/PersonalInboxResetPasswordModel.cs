@@ -178,7 +178,8 @@ namespace Velrivel.Views.Models.Content
                     });
                 }
             });
-
+            OnPropertyChanged(nameof(RequestTokenButtonCommand));
+            OnPropertyChanged(nameof(RequestResetPasswordButtonCommand));
 
 
         }
