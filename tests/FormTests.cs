@@ -6,6 +6,8 @@ using Velrivel.Core.PCL.Serializer;
 using Velrivel.Screen;
 using Velrivel.Views;
 using Velrivel.Views.Base;
+using Velrivel.Views.Models.Generic;
+using Velrivel.Views.Pages.Generic;
 
 namespace VelrivelTests
 {
@@ -112,6 +114,28 @@ namespace VelrivelTests
 
             Sent();
             Assert.Equal("Fitness", Value(SentForms().Single(f => Value(f, "naam") == name), "activiteit"));
+        }
+
+        /// <summary>
+        /// Nothing opens the sign-up form of an item with a subscription (SubscriptionPage); it is opened
+        /// on the members' news for its meeting, as a page opens its next page with its section.
+        /// </summary>
+        [Fact]
+        public void ASignUpForAnItemIsSentWithTheNumberOfPersons()
+        {
+            Open("Ledennieuws");
+            LoginTests.LogIn("lid@velrivel.example", "welkom01");
+            Phone.WaitToSee("item: Ledenvergadering");
+            var news = (ContentItemsModel)Screen.Current.BindingContext;
+            Screen.Invoke(() => Screen.Current.Navigation.PushAsync(new SubscriptionPage(news.Section, new SubscriptionModel(news.Items[0], news.Section))));
+            Phone.WaitToSee("entry \"Aantal personen\"");
+            Screen.Type("entry \"Telefoonnummer\"", "0612345678");
+            Screen.Type("entry \"Aantal personen\"", "2");
+            Screen.Tap("button \"Inschrijven\"");
+
+            Assert.True(Screen.WaitFor(() => Screen.Pending == "Gelukt\nJe aanmelding is verzonden", Timeout), Screen.Render());
+            Screen.Answer("Ok");
+            Assert.Contains(Phone.Received("SubscribeForContent"), r => r.Contains(">2</Amount>") && r.Contains(">7001</ContentSubscriptionId>") && r.Contains(">0612345678</PhoneNumber>"));
         }
     }
 }

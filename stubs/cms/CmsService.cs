@@ -153,6 +153,15 @@ namespace Velrivel.Cms
             }
         }
 
+        /// <summary>Keeps a sign-up for a stored item's subscription (e.g. the number of persons coming).</summary>
+        public SubscribeForContentResult SubscribeForContent(SubscribeForContentRequest request)
+        {
+            if (!_data.Load<ContentObject>("content", request.AppId).Any(c => c.Subscription?.ContentSubscriptionId == request.ContentSubscriptionId))
+                throw new ArgumentException("Unknown subscription " + request.ContentSubscriptionId);
+            _data.Keep("SubscribeForContent", request);
+            return new SubscribeForContentResult();
+        }
+
         /// <summary>Keeps an uploaded file as data/blobs/<name>; its name is its address on the replacement.</summary>
         public UploadBlobResponse UploadBlob(UploadBlobRequest request)
         {
