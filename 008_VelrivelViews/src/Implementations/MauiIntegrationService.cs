@@ -2,6 +2,8 @@ using Velrivel.Views.Interfaces;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Media;
 
+[assembly: Microsoft.Maui.Controls.Dependency(typeof(Velrivel.Views.Implementations.MauiIntegrationService))]
+
 namespace Velrivel.Views.Implementations;
 
 public class MauiIntegrationService : IMauiIntegrationService {

@@ -1,6 +1,6 @@
 // Stand-in for the Forms Android platform layer's entry points: Forms.Init, ExportRenderer and
 // the colour conversion to Android colours. Init also gives the app Android's launcher: an
-// address is opened by a view intent to the app that takes it.
+// address is opened by a view intent to the app that takes it, and its media picker (MediaPicker.cs).
 using System;
 using System.Reflection;
 using Android.Content;
@@ -30,6 +30,7 @@ namespace Microsoft.Maui.Controls.Compatibility
             // The compatibility layouts (RelativeLayout...) are enabled, as the compatibility host does.
             typeof(Application).Assembly.GetType("Microsoft.Maui.Controls.Hosting.CompatibilityCheck").GetMethod("UseCompatibility", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
             typeof(Microsoft.Maui.ApplicationModel.Launcher).GetMethod("SetDefault", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { new AndroidLauncher() });
+            typeof(Microsoft.Maui.Media.MediaPicker).GetMethod("SetDefault", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { new AndroidMediaPicker() });
             DependencyService.Register<Internals.IFontNamedSizeService, AndroidFontNamedSizes>();
             // The implementations that the app's assemblies name (Android loads them all at its start).
             foreach (var name in activity.GetType().Assembly.GetReferencedAssemblies())

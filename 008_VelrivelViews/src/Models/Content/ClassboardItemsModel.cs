@@ -53,7 +53,7 @@ namespace Velrivel.Views.Models.Content
                     new MobileCMSServiceReference.GetContentItemsRequest.CategoryFilterData
                     {
                         Categories = new[] { Group.DataId.ToString() },
-                        ContentType = (int)MobileCMS_DTO.ContentType.ClassBoardCategory
+                        ContentType = (int)MobileCMS_DTO.ContentType.PrikbordCategory
                     }
                 };
             }
