@@ -48,6 +48,21 @@ namespace VelrivelTests
         }
 
         [Fact]
+        public void AResumeWithTheSameSectionsKeepsTheOpenedSubmenu()
+        {
+            var activity = Phone.Start(AndroidHost.DataDirectory);
+            Phone.WaitFor<BaseMenuPage>();
+            Phone.LetTheStartSettle();
+            Screen.Tap("Meer");
+            Phone.WaitToSee("Contact");
+
+            Phone.Resume(activity);
+
+            Assert.False(Screen.WaitFor(() => Screen.Current is ToastPopUpPage, TimeSpan.FromSeconds(5)), Screen.Render());
+            Assert.Contains("Contact", Screen.Render());
+        }
+
+        [Fact]
         public void TheStartupNotificationShowsOnceAtStart()
         {
             using (Phone.CmsServes("notifications"))

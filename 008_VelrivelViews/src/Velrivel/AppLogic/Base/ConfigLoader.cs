@@ -52,6 +52,10 @@ namespace Velrivel.AppLogic.Base
             if (newConfig == null || current == null)
                 return false;
 
+            // A Link section is marked IsSubmenu when its submenu opens: that is no change of the config.
+            foreach (AppSection section in newConfig.AppSections ?? new List<AppSection>())
+                section.IsSubmenu = current.AppSections?.Find(s => s.Id == section.Id)?.IsSubmenu ?? section.IsSubmenu;
+
             return Serialize(newConfig.AppSections ?? new List<AppSection>()) != Serialize(current.AppSections ?? new List<AppSection>());
         }
 
