@@ -55,6 +55,39 @@ namespace VelrivelTests
         }
 
         [Fact]
+        public void AnEditorRenamesANewsItemThatTheNewsListShowsUnderItsNewTitle()
+        {
+            // An item the CMS's editor added; nothing in the app opens its editor, so it is opened on the item list.
+            string title = "Clubavond " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            Phone.Cms.AddContentItem(new MobileCMSServiceReference.AddContentItemRequest { AppId = 1001, Item = new MobileCMSServiceReference.Content { SectionId = "news", PublishDate = DateTime.UtcNow.AddMinutes(-1),
+                ContentObject = new Velrivel.Core.PCL.Serializer.ObjectSerializer().SerializeObject(new MobileCMS_DTO.ContentObject(title, "", "Vrijdag om acht uur.") { ContentType = MobileCMS_DTO.ContentType.News }) } });
+            Phone.StartWithConfig(c => c);
+            SignInAsEditor();
+            Phone.WaitToSee("item: Push");
+            Screen.Tap("item: Nieuws");
+            Phone.WaitToSee("item: " + title);
+            var list = (Velrivel.Forms.ContentManagerItemListPage)Screen.Current;
+            var item = ((Velrivel.Forms.ContentManagerItemListModel)list.BindingContext).Items.Single(i => i.Title == title);
+            Screen.Invoke(() => list.Navigation.PushAsync(new Velrivel.Forms.ContentManagerDetailPage(list.Section, item.ContentObject)));
+            Phone.WaitToSee("button \"Opslaan\"");
+
+            Screen.Type("entry \"Title\"", title + " verplaatst");
+            Screen.Tap("button \"Opslaan\"");
+            Assert.True(Screen.WaitFor(() => Screen.Pending == "Bericht toegevoegd\nHet bericht is succesvol toegevoegd.", Timeout), Screen.Render());
+            Screen.Answer("Ok");
+            var saved = Phone.Cms.GetContentItems(new MobileCMSServiceReference.GetContentItemsRequest { AppId = 1001, SectionId = "news" }).ContentItems
+                .Select(c => new Velrivel.Core.PCL.Serializer.ObjectSerializer().DeserializeObject<MobileCMS_DTO.ContentObject>(c.ContentObject))
+                .Single(c => c.Title.StartsWith(title));
+            Assert.Equal(title + " verplaatst", saved.Title);
+
+            Phone.Start(AndroidHost.DataDirectory);
+            Phone.WaitFor<BaseMenuPage>();
+            Phone.WaitToSee("item: Nieuws");
+            Screen.Tap("item: Nieuws");
+            Phone.WaitToSee("item: " + title + " verplaatst");
+        }
+
+        [Fact]
         public void AnEditorSendsAPushMessageThatTheCmsKeeps()
         {
             Phone.StartWithConfig(c => c);

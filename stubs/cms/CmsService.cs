@@ -68,7 +68,7 @@ namespace Velrivel.Cms
         Content[] Contents(int appId, int? branchId, string sectionId, Func<ContentObject, bool> match)
         {
             DateTime now = DateTime.UtcNow;
-            return _data.Load<ContentObject>("content", appId).Concat(Added(appId))
+            return _data.Load<ContentObject>("content", appId).Concat(Added(appId)).GroupBy(c => c.ContentId).Select(g => g.Last())
                 .Where(c => string.IsNullOrEmpty(sectionId) || c.SectionId == sectionId)
                 .Where(c => c.PublishDate <= now && (c.WithdrawalDate == null || c.WithdrawalDate > now))
                 .Where(c => branchId == null || !c.ContribConnections.Any(x => x.ContentType == MobileCMS_DTO.ContentType.Branches) || c.ContribConnections.Any(x => x.ContentType == MobileCMS_DTO.ContentType.Branches && x.ContribId == branchId))
@@ -128,7 +128,7 @@ namespace Velrivel.Cms
             return true;
         }
 
-        /// <summary>The content objects added by the app, numbered after the stored ones in the order they came.</summary>
+        /// <summary>The content objects added by the app, numbered after the stored ones in the order they came; one sent with an id replaces the item of that id.</summary>
         IEnumerable<ContentObject> Added(int appId)
         {
             int id = 900000;
@@ -146,7 +146,7 @@ namespace Velrivel.Cms
                 {
                     continue;
                 }
-                added.ContentId = id;
+                added.ContentId = request.Item.Id != 0 ? request.Item.Id : id;
                 added.SectionId ??= request.Item.SectionId;
                 added.PublishDate = request.Item.PublishDate;
                 yield return added;

@@ -14,13 +14,18 @@ using DtoContentType = MobileCMS_DTO.ContentType;
 
 namespace Velrivel.Forms
 {
-	public class ContentManagerNewPageModel : MainDataModel, INotifyPropertyChanged
+	public class ContentManagerNewPageModel : ContentManagerBaseModel, INotifyPropertyChanged
 	{
 		Action _action;
 		string _title = string.Empty;
 		bool _loading;
 		bool _loading2;
 		bool _loading3;
+
+		/// <summary>
+		/// The item that is edited (ContentManagerDetailModel), saved under its id; null for a new item.
+		/// </summary>
+		protected ContentObject Edited;
 
 		public ContentManagerNewPageModel(AppSection section, Action action)
 		{
@@ -99,10 +104,13 @@ namespace Velrivel.Forms
 			Loading = true;
 			var contentType = Section.SectionType;
 
-			var contentObject = new ContentObject(Title ?? string.Empty, string.Empty, Body);
+			var contentObject = Edited ?? new ContentObject(Title ?? string.Empty, string.Empty, Body);
+			contentObject.Title = Title ?? string.Empty;
+			contentObject.Body = Body;
 			contentObject.ContentType = contentType;
 			contentObject.SectionId = Section.Id;
-			contentObject.PublishDate = DateTime.UtcNow;
+			if (Edited == null)
+				contentObject.PublishDate = DateTime.UtcNow;
 			contentObject.ContentStatus = MobileCMS_DTO.ContentStatus.Published;
 			contentObject.Bool1 = ClassBoardSwitch;
 			// Sections with categories (reached through the category list) file the item under the chosen category.
@@ -142,11 +150,12 @@ namespace Velrivel.Forms
 				AppId = UserData.GetInt("appid", 0),
 				Item = new Content
 				{
+					Id = contentObject.ContentId,
 					AppId = UserData.GetInt("appid", 0),
 					SectionId = Section.Id,
 					ContentStatus = (int)MobileCMS_DTO.ContentStatus.Published,
 					ContentType = (int)contentType,
-					PublishDate = DateTime.UtcNow,
+					PublishDate = contentObject.PublishDate,
 					AddDate = DateTime.UtcNow,
 					ContentObject = new ObjectSerializer().SerializeObject(contentObject)
 				}

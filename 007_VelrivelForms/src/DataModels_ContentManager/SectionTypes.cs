@@ -9,4 +9,15 @@ namespace Velrivel.Forms
 	{
 		public const ContentType CLASSBOARD = ContentType.ClassBoard;
 	}
+
+	/// <summary>
+	/// The same under the names of the item editor (ContentManagerDetailPage), which treats the class board as NewPage does.
+	/// </summary>
+	public static class Constants
+	{
+		public static class ContentManagerTypes
+		{
+			public const ContentType DISCOUNTS = SectionTypes.CLASSBOARD;
+		}
+	}
 }
