@@ -1,5 +1,5 @@
 /*
- * Builds the page's resources in code after the XAML is loaded. It replaces Resources with a
+ * Builds the page's resources in code (none of the parts has its XAML). It replaces Resources with a
  * ThemeClassic instance and adds a ListView style with 50-unit rows. It then generates Label
  * styles by combining one font, one size and one color setter in every possible way, each in a
  * plain and a bold form. Every style is stored under a string key so it can be looked up by name.
@@ -17,11 +17,9 @@ namespace Velrivel.Views
 
         public Page_()
         {
-            InitializeComponent();
-
             
             var resourceDictionary = new ResourceDictionary();
-            resourceDictionary.MergedWith = typeof(ThemeClassic);
+            resourceDictionary.MergedDictionaries.Add(new ThemeClassic());
 
             
             // Assigning a new dictionary replaces whatever Resources held before, so everything
@@ -42,15 +40,15 @@ namespace Velrivel.Views
             // "DefaultListViewStyle" explicitly.
             Resources["DefaultListViewStyle"] = listViewStyle;
 
-            Setter colorSetter1 = new Setter {Property = Label.TextColorProperty, Value = Color.Aquamarine};
+            Setter colorSetter1 = new Setter {Property = Label.TextColorProperty, Value = Colors.Aquamarine};
             Setter sizeSetter1 = new Setter {Property = Label.FontSizeProperty, Value = 12 };
             Setter fontSetter1 = new Setter {Property = Label.FontFamilyProperty, Value = labelFontName };
 
-            Setter colorSetter2 = new Setter {Property = Label.TextColorProperty, Value = Color.Aquamarine};
+            Setter colorSetter2 = new Setter {Property = Label.TextColorProperty, Value = Colors.Aquamarine};
             Setter sizeSetter2 = new Setter {Property = Label.FontSizeProperty, Value = 12 };
             Setter fontSetter2 = new Setter {Property = Label.FontFamilyProperty, Value = labelFontName };
 
-            Setter colorSetter3 = new Setter {Property = Label.TextColorProperty, Value = Color.Aquamarine};
+            Setter colorSetter3 = new Setter {Property = Label.TextColorProperty, Value = Colors.Aquamarine};
             Setter sizeSetter3 = new Setter {Property = Label.FontSizeProperty, Value = 12 };
             Setter fontSetter3 = new Setter {Property = Label.FontFamilyProperty, Value = labelFontName };
             // Added as a fourth setter to the bold variant of every combination, so one Setter
@@ -135,7 +133,7 @@ namespace Velrivel.Views
             {
                 Setters = 
                 {
-                    new Setter {Property = Label.TextColorProperty, Value = Color.Aquamarine},
+                    new Setter {Property = Label.TextColorProperty, Value = Colors.Aquamarine},
                     new Setter {Property = Label.FontSizeProperty, Value = 16 },
                     new Setter {Property = Label.FontFamilyProperty, Value = labelFontName }
                 }

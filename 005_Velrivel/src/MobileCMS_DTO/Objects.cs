@@ -10,6 +10,7 @@ namespace MobileCMS_DTO
 		public int ContribId { get; set; }
 		public ContentType ContentType { get; set; }
 		public string Description { get; set; }
+		public string OriginalName { get; set; }
 
 		public ContribConnection()
 		{

@@ -1,5 +1,6 @@
 // Stand-in for Android.Runtime: the unhandled-exception hook, the [GeneratedEnum] marker and
-// the resource id manager the Resource designers call.
+// the resource id manager the Resource designers call, and the base that the Android build gives a
+// library's Resource designer.
 using System;
 
 namespace Android.Runtime
@@ -38,5 +39,13 @@ namespace Android.Runtime
     {
         /// <summary>Library ids keep the values compiled into the designers here; nothing to update.</summary>
         public static void UpdateIdValues() { }
+    }
+}
+
+namespace _Microsoft.Android.Resource.Designer
+{
+    /// <summary>The library ids; the libraries here have no Android resources of their own.</summary>
+    public class Resource
+    {
     }
 }

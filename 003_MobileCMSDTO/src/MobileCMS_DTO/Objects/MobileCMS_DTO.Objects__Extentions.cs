@@ -1,5 +1,6 @@
 using System;
 using Velrivel.Core;
+using Velrivel.Views.Logic;
 
 
 using Android.Graphics;

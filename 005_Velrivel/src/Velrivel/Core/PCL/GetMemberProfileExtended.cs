@@ -16,4 +16,11 @@ namespace Velrivel.Core.PCL
 
 	}
 
+	/// <summary>
+	/// The data of getMemberProfileExtended; nothing reads its fields.
+	/// </summary>
+	public class MemberProfileExtended
+	{
+	}
+
 }
