@@ -2,7 +2,13 @@ using System;
 using System.IO;
 using System.Linq;
 using Velrivel.AndroidStandIn;
+using Velrivel.AppLogic.Base;
 using Velrivel.Screen;
+using Velrivel.Views.Base;
+using Velrivel.Views.Models.Content;
+using Velrivel.Views.Models.Fenrilia.Policies;
+using Velrivel.Views.Pages.Fenrilia.Policies;
+using Velrivel.Views.Pages.List;
 
 namespace VelrivelTests
 {
@@ -39,6 +45,10 @@ namespace VelrivelTests
             Assert.True(Screen.WaitFor(() => Screen.Pending == question, Timeout), Screen.Render());
             Screen.Answer("1");
         }
+
+        /// <summary>Nothing in the app opens these pages: they are opened on the page shown, with its section or another.</summary>
+        static void OpenOn(Func<BaseContentPage, Page> page) =>
+            Screen.Invoke(() => Screen.Current.Navigation.PushAsync(page((BaseContentPage)Screen.Current)));
 
         static bool Handed(string action, Func<Android.Content.Intent, bool> intent) =>
             Screen.WaitFor(() => ActivityHost.SystemIntents.Any(i => i.Intent.Action == action && intent(i.Intent)), Timeout);
@@ -118,6 +128,79 @@ namespace VelrivelTests
             Assert.True(Handed(Android.Content.Intent.ActionView, i => i.Type == "application/pdf" && i.Data.ToString().EndsWith("polisblad-auto.pdf")), Screen.Render());
             string saved = Directory.GetFiles(AndroidHost.DataDirectory, "polisblad-auto.pdf", SearchOption.AllDirectories).Single();
             Assert.Equal(File.ReadAllBytes(Path.Combine(Phone.StoredCmsFolder, "insurance", "5004", "files", "polisblad-auto.pdf")), File.ReadAllBytes(saved));
+        }
+
+        [Fact]
+        public void AnOfflinePolicyIsAddedChangedAndDeletedAndIsKeptOverARestart()
+        {
+            // The insured chose the insurer's bicycle office (a branch), whose products the policy wallet offers.
+            Phone.WaitFor<BaseMenuPage>();
+            App.LocalData.SetInt(LocalData.USER_SELECTED_BRANCH, 3101);
+            Phone.Start(AndroidHost.DataDirectory);
+            LogInTo("Mijn polissen");
+            Phone.WaitToSee("# Reispakket");
+            OpenOn(p => new OverviewPage(p.Section, new OverviewModel()));
+            Phone.WaitToSee("tap: Polis toevoegen");
+            Screen.Tap("tap: Polis toevoegen");
+            Phone.WaitFor<EditPolicyPage>();
+            Screen.Type("picker \"Product\"", "E-bike");
+            Screen.Type("entry \"Polisnummer\"", "FV-20417");
+            Screen.Type("picker \"Dekking\"", "Diefstal");
+            Screen.Type("entry \"Merk\"", "Gazelle");
+            Screen.Tap("button \"Opslaan\"");
+            Phone.WaitToSee("item: E-bike");
+            Screen.Tap("item: E-bike");
+            Phone.WaitToSee("FV-20417");
+            Screen.Tap("tap: Polis wijzigen");
+            Phone.WaitFor<EditPolicyPage>();
+            Screen.Type("picker \"Dekking\"", "Diefstal en schade");
+            Screen.Tap("button \"Opslaan\"");
+            Phone.WaitFor<PolicyDetailPage>();
+            Phone.WaitToSee("Diefstal en schade");
+            Screen.Tap("tap: Schade melden");
+            Phone.WaitFor<Velrivel.Views.FormPage>();
+            Phone.WaitToSee("entry \"Polisnummer\": FV-20417");
+
+            Phone.Start(AndroidHost.DataDirectory);
+            Open("Mijn polissen");
+            Phone.WaitToSee("# Reispakket");
+            OpenOn(p => new OverviewPage(p.Section, new OverviewModel()));
+            Phone.WaitToSee("item: E-bike");
+            Screen.Tap("item: E-bike");
+            Phone.WaitToSee("Diefstal en schade");
+            Phone.WaitToSee("Gazelle");
+            Screen.Tap("tap: Polis verwijderen");
+            Confirm("Polis verwijderen\nWeet u zeker dat u deze polis wilt verwijderen?");
+            Phone.WaitFor<OverviewPage>();
+            Assert.True(Screen.WaitFor(() => !Screen.Render().Contains("E-bike"), Timeout), Screen.Render());
+        }
+
+        [Fact]
+        public void ADocumentSignedAndApprovedReachesTheInsurerWithTheSignature()
+        {
+            LogInTo("Mijn polissen");
+            Phone.WaitToSee("# Reispakket");
+            // The documents to sign are the items of the insurer's hidden section of them.
+            OpenOn(p => new ApprovalListPage(App.Logic.GetSection("ondertekenen"), new ApprovalListItemsModel(App.Logic.GetSection("ondertekenen"))));
+            Phone.WaitToSee("tap: Nieuwe polisvoorwaarden autoverzekering");
+            Assert.Contains("Open\n", Screen.Render());
+            Screen.Tap("tap: Nieuwe polisvoorwaarden autoverzekering");
+            Phone.WaitToSee("web: file:///android_asset/pdfjs/web/viewer.html?file=https%3A%2F%2Fverzekeringen.velrivel.example%2Fpolisvoorwaarden-auto-2026.pdf");
+            Phone.WaitToSee("button \"Zet uw handtekening\"");
+            Screen.Tap("button \"Zet uw handtekening\"");
+            Phone.WaitFor<Velrivel.Views.Pages.Generic.AutographPage>();
+            Screen.Type("drawing", "10,10 100,60 200,20");
+            Screen.Tap("button \"Opslaan\"");
+            Phone.WaitFor<Velrivel.Views.Pages.Detail.ApprovalCarouselPages>();
+            Screen.Tap("button \"Akkoord\"");
+            Phone.WaitFor<ApprovalListPage>();
+
+            string approval = Assert.Single(Phone.Received("SaveContentApproval"));
+            Assert.Contains("<ContentId>701</ContentId>", approval);
+            Assert.Contains("<UserAccountId>5004</UserAccountId>", approval);
+            string signature = System.Text.RegularExpressions.Regex.Match(approval, "<SignaturePath>[^<]*/blobs/([^<]+)</SignaturePath>").Groups[1].Value;
+            byte[] png = File.ReadAllBytes(Path.Combine(Phone.CmsFolder, "blobs", signature));
+            Assert.Equal(new byte[] { 0x89, (byte)'P', (byte)'N', (byte)'G' }, png.Take(4));
         }
     }
 }

@@ -37,10 +37,12 @@ namespace Velrivel.Cms
 
         public GetContentItemsResult GetContentItems(GetContentItemsRequest request)
         {
-            // A form section's one item is its form, stored as the app writes it: data/forms/<AppId>/<SectionId>.xml.
-            string form = System.IO.Path.Combine(_data.Directory, "forms", request.AppId.ToString(), System.IO.Path.GetFileName(request.SectionId ?? "") + ".xml");
+            // A form section's one item is its form, stored as the app writes it: data/forms/<AppId>/<SectionId>.xml;
+            // a section's form asked by its id is <SectionId>-<Id>.xml.
+            int formId = request.ContentIds?.Length == 1 ? request.ContentIds[0] : 1;
+            string form = System.IO.Path.Combine(_data.Directory, "forms", request.AppId.ToString(), System.IO.Path.GetFileName(request.SectionId ?? "") + (formId != 1 ? "-" + formId : "") + ".xml");
             if (System.IO.File.Exists(form))
-                return new GetContentItemsResult { ContentItems = new[] { new Content { Id = 1, AppId = request.AppId, SectionId = request.SectionId, ContentType = (int)MobileCMS_DTO.ContentType.Form, ContentObject = ObjectSerializer.Compress(System.IO.File.ReadAllText(form)) } } };
+                return new GetContentItemsResult { ContentItems = new[] { new Content { Id = formId, AppId = request.AppId, SectionId = request.SectionId, ContentType = (int)MobileCMS_DTO.ContentType.Form, ContentObject = ObjectSerializer.Compress(System.IO.File.ReadAllText(form)) } } };
             // A profile list section's items are its profiles (CmsValdeZo.cs).
             if (ProfileContents(request) is Content[] profiles)
                 return new GetContentItemsResult { ContentItems = profiles };

@@ -1,6 +1,7 @@
 // Stand-in for the toolkit's drawing lines and DrawingView.GetImageStream: draws the lines (their
 // points in view units, colour and width) with SkiaSharp on the given background, into a PNG of
-// the given size (of the lines' extent when the size is empty).
+// the given size (of the lines' extent when the size is empty). A line drawn by touch is a
+// DrawingLine in the view's colour and width.
 using System.Collections.ObjectModel;
 using CommunityToolkit.Maui.Core;
 using SkiaSharp;
@@ -17,6 +18,13 @@ namespace CommunityToolkit.Maui.Core
 
 namespace CommunityToolkit.Maui.Views
 {
+    public class DrawingLine : IDrawingLine
+    {
+        public ObservableCollection<PointF> Points { get; set; } = new ObservableCollection<PointF>();
+        public Color LineColor { get; set; }
+        public float LineWidth { get; set; }
+    }
+
     public class DrawingView : View
     {
         public static readonly BindableProperty LinesProperty =

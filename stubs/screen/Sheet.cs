@@ -108,8 +108,19 @@ namespace Velrivel.Screen
                     return;
                 case SignaturePad.Forms.SignaturePadView pad:
                     // A stroke is typed as its points: "x,y x,y ...".
-                    Add(indent, $"signature pad: {pad.Strokes.Count} strokes", null, text => pad.Strokes.Add(text.Split(' ', StringSplitOptions.RemoveEmptyEntries)
-                        .Select(p => p.Split(',')).Select(p => new Point(double.Parse(p[0], System.Globalization.CultureInfo.InvariantCulture), double.Parse(p[1], System.Globalization.CultureInfo.InvariantCulture))).ToList()));
+                    Add(indent, $"signature pad: {pad.Strokes.Count} strokes", null, text => pad.Strokes.Add(Points(text).ToList()));
+                    return;
+                case CommunityToolkit.Maui.Views.DrawingView drawing:
+                    // So is a line drawn with a finger; it replaces the drawing unless the view takes several.
+                    Add(indent, $"drawing: {drawing.Lines?.Count ?? 0} lines", null, text =>
+                    {
+                        var line = new CommunityToolkit.Maui.Views.DrawingLine { LineColor = drawing.LineColor, LineWidth = drawing.LineWidth,
+                            Points = new(Points(text).Select(p => new PointF((float)p.X, (float)p.Y))) };
+                        if (!drawing.IsMultiLineModeEnabled)
+                            drawing.Lines?.Clear();
+                        drawing.Lines?.Add(line);
+                        drawing.DrawingLineCompletedCommand?.Execute(line);
+                    });
                     return;
                 case ListView list:
                     WalkList(list, list.ItemsSource, list.IsGroupingEnabled, list.ItemTemplate, indent,
@@ -192,6 +203,9 @@ namespace Velrivel.Screen
             view.Parent = list;
             return view;
         }
+
+        static IEnumerable<Point> Points(string text) => text.Split(' ', StringSplitOptions.RemoveEmptyEntries).Select(p => p.Split(','))
+            .Select(p => new Point(double.Parse(p[0], System.Globalization.CultureInfo.InvariantCulture), double.Parse(p[1], System.Globalization.CultureInfo.InvariantCulture)));
 
         static void Select(SelectableItemsView items, object item)
         {

@@ -57,6 +57,8 @@ namespace MobileCMS_DTO
 		public bool Bool1 { get; set; }
 		public bool Bool2 { get; set; }
 		public bool Bool3 { get; set; }
+		public bool Bool5 { get; set; }
+		public bool Bool6 { get; set; }
 		public string Title { get; set; }
 		public string SubTitle { get; set; }
 		public string Body { get; set; }

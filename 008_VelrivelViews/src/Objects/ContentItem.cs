@@ -43,6 +43,8 @@ namespace Velrivel.Views.Objects
             Bool1 = obj.Bool1;
             Bool2 = obj.Bool2;
             Bool3 = obj.Bool3;
+            Bool5 = obj.Bool5;
+            Bool6 = obj.Bool6;
             Val1 = obj.Val1;
             Val2 = obj.Val2;
             Val3 = obj.Val3;

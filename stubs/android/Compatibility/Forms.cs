@@ -27,6 +27,7 @@ namespace Microsoft.Maui.Controls.Compatibility
             // From here the app runs as on an Android phone (Device.RuntimePlatform is "Android").
             typeof(DeviceInfo).GetMethod("SetCurrent", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { new AndroidDeviceInfo() });
             typeof(Microsoft.Maui.Networking.Connectivity).GetMethod("SetCurrent", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { new AndroidConnectivity() });
+            typeof(DeviceDisplay).GetMethod("SetCurrent", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { new AndroidDeviceDisplay() });
             // The compatibility layouts (RelativeLayout...) are enabled, as the compatibility host does.
             typeof(Application).Assembly.GetType("Microsoft.Maui.Controls.Hosting.CompatibilityCheck").GetMethod("UseCompatibility", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
             typeof(Microsoft.Maui.ApplicationModel.Launcher).GetMethod("SetDefault", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { new AndroidLauncher() });
@@ -82,6 +83,21 @@ namespace Microsoft.Maui.Controls.Compatibility
             public DevicePlatform Platform => DevicePlatform.Android;
             public DeviceIdiom Idiom => DeviceIdiom.Phone;
             public DeviceType DeviceType => DeviceType.Physical;
+        }
+
+        /// <summary>The phone's screen: the display metrics of the app's resources, in portrait.</summary>
+        class AndroidDeviceDisplay : IDeviceDisplay
+        {
+            public bool KeepScreenOn { get; set; }
+            public DisplayInfo MainDisplayInfo
+            {
+                get
+                {
+                    var metrics = global::Android.App.Application.Context.Resources.DisplayMetrics;
+                    return new DisplayInfo(metrics.WidthPixels, metrics.HeightPixels, metrics.Density, DisplayOrientation.Portrait, DisplayRotation.Rotation0);
+                }
+            }
+            public event EventHandler<DisplayInfoChangedEventArgs> MainDisplayInfoChanged { add { } remove { } }
         }
 
         /// <summary>The phone's network: Velrivel.AndroidStandIn.AndroidHost.NetworkType, on the internet when there is one.</summary>
