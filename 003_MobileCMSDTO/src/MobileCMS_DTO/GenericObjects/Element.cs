@@ -1,12 +1,20 @@
 using System.Collections.Generic;
 
-namespace MobileCMS_DTO.GenericObjects
+namespace Velrivel.AppLogic.Objects
 {
     public class Element
     {
         public Element()
         {
             this.Items = new List<string>();
+        }
+
+        public Element(ElementType elementtype, string id, string placeholder)
+        {
+            this.Items = new List<string>();
+            this.ElementType = elementtype;
+            this.Id = id;
+            this.PlaceholderText = placeholder;
         }
 
         public Element(ElementType elementtype, string id, string placeholder, string inputval)
@@ -32,6 +40,7 @@ namespace MobileCMS_DTO.GenericObjects
         public string PlaceholderText { get; set; }
         public string InputValue { get; set; }
         public string Id { get; set; }
+        public bool Required { get; set; }
 
 
         public byte[] Data { get; set; }
