@@ -2,15 +2,20 @@ using System;
 using System.IO;
 using System.Linq;
 using Velrivel.Screen;
+using Velrivel.Views.Base;
 using Velrivel.Views.Models.FaceMap;
+using Velrivel.Views.Models.ValdeZo.SydeDor;
 using Velrivel.Views.Pages.FaceMap;
+using Velrivel.Views.Pages.ValdeZo.BookingExpert;
+using Velrivel.Views.Pages.ValdeZo.SydeDor;
 
 namespace VelrivelTests
 {
     /// <summary>
     /// Of the ValdeZo, face map, tour and QR scan screens only the face map has a place that opens it:
     /// a profile list section (PersonalInboxProfileList) shows the people, a person opens their profile.
-    /// The demo gets such a section, "Smoelenboek" under "Meer", behind the members' login.
+    /// The demo gets such a section, "Smoelenboek" under "Meer", behind the members' login. The booking
+    /// login and the SydeDor check-in are opened on the section shown, as a page opens its next page.
     /// </summary>
     public class ValdeZoTests
     {
@@ -36,6 +41,120 @@ namespace VelrivelTests
                 Phone.StartWithConfig(withFaceMap);
                 Phone.OpenFromMore("Smoelenboek");
                 LogInAndEditOwnProfile();
+            }
+            finally
+            {
+                File.WriteAllText(served, demo);
+            }
+        }
+
+        /// <summary>Starts on config and shows the news section, whose page the screens below are opened on.</summary>
+        static void StartOnNews(Func<string, string> config)
+        {
+            Phone.StartWithConfig(config);
+            Phone.WaitFor<BaseMenuPage>();
+            Phone.WaitToSee("item: Meer");
+            Screen.Tap("Nieuws");
+            Phone.WaitToSee("item: Welkom bij Velrivel");
+        }
+
+        /// <summary>Opens a page on the page shown, with its section, as a page opens its next page.</summary>
+        static void Open(Func<BaseContentPage, Page> page) =>
+            Screen.Invoke(() => Screen.Current.Navigation.PushAsync(page((BaseContentPage)Screen.Current)));
+
+        static void Answer(string pending)
+        {
+            Assert.True(Screen.WaitFor(() => Screen.Pending == pending, TimeSpan.FromSeconds(10)), Screen.Pending + "\n" + Screen.Render());
+            Screen.Answer("OK");
+        }
+
+        [Fact]
+        public void AGuestAddsProductsToHerBookingAndOrdersThemAndAnUnknownBookingIsNotFound()
+        {
+            StartOnNews(c => c);
+            Open(p => new LoginPage(p.Section, MobileCMS_DTO.ContentType.BookingProductsLogin));
+            Phone.WaitFor<LoginPage>();
+            Screen.Type(1, "gast@velrivel.example");
+            Screen.Type(2, "VZ-99999");
+            Screen.Tap("Login");
+            Answer("Er zijn geen resultaten gevonden.");
+
+            Screen.Type(2, "VZ-20417");
+            Screen.Tap("Login");
+            Phone.WaitFor<BookingProductsPage>();
+            Choose("Ontbijtservice", 2, "Toevoegen aan winkelmand");
+            Choose("Fietshuur", 1, "Toevoegen aan winkelmand");
+            Screen.Tap("tap: 3");
+            Phone.WaitFor<BookingOverviewPage>();
+            Choose("Ontbijtservice", 1, "Winkelmand bijwerken");
+            Phone.WaitToSee("item: Ontbijtservice | € 12,50 per persoon per dag | 3");
+            Screen.Tap("tap: Bestellen");
+            Answer("Gelukt\nUw bestelling is verstuurd.");
+            Phone.WaitFor<BookingProductsPage>();
+            Phone.WaitToSee("tap: 0");
+            string order = Assert.Single(Phone.Received("AddProductsToBooking"));
+            Assert.Contains("<d2p1:ProductIdentifier>ONTBIJT</d2p1:ProductIdentifier><d2p1:Quantity>3</d2p1:Quantity>", order);
+            Assert.Contains("<d2p1:ProductIdentifier>FIETS</d2p1:ProductIdentifier><d2p1:Quantity>1</d2p1:Quantity>", order);
+        }
+
+        /// <summary>Opens a product's sheet, taps + count times and confirms with the sheet's button.</summary>
+        static void Choose(string product, int count, string button)
+        {
+            Screen.Tap(product);
+            Phone.WaitToSee(button);
+            for (int i = 0; i < count; i++)
+                Screen.Tap("tap: +");
+            Screen.Tap(button);
+            Assert.True(Screen.WaitFor(() => !Screen.Render().Contains(button), TimeSpan.FromSeconds(10)), Screen.Render());
+        }
+
+        [Fact]
+        public void AGuestRegistersHerLicencePlateAndPinAndHerFaceIsTaken()
+        {
+            Func<string, string> withSydeDor = c => c.Replace("<Key>MenuType</Key><Value>1</Value>", "<Key>MenuType</Key><Value>1</Value></KeyValue><KeyValue><Key>SydeDorID</Key><Value>4405</Value>");
+            string served = Path.Combine(Phone.CmsFolder, "apps", "1001.xml"), demo = File.ReadAllText(served);
+            File.WriteAllText(served, withSydeDor(demo));
+            try
+            {
+                StartOnNews(withSydeDor);
+                Open(p => new SydeDorOverviewPage(p.Section, new SydeDorOverviewModel(p.Section)));
+                Phone.WaitFor<SydeDorOverviewPage>();
+                Open(p => new SydeDorLicensePage(p.Section, new SydeDorItemModel(p.Section)));
+                Phone.WaitFor<SydeDorLicensePage>();
+                Screen.Type("Voornaam", "Sanne");
+                Screen.Type("Achternaam", "de Wit");
+                Screen.Type("Vul uw reserveringsnummer in", "5170");
+                Screen.Type("Kenteken", "34-XYZ-5");
+                Screen.Tap("Versturen");
+                Answer("Uw gegevens zijn opgeslagen.");
+                Screen.Back();
+                Phone.WaitFor<SydeDorOverviewPage>();
+
+                Open(p => new SydeDorPINPage(p.Section, new SydeDorItemModel(p.Section)));
+                Phone.WaitFor<SydeDorPINPage>();
+                Screen.Type("Voornaam", "Daan");
+                Screen.Type("Achternaam", "de Wit");
+                Screen.Type("entry \"\"", "6093");
+                Screen.Tap("Versturen");
+                Answer("Uw gegevens zijn opgeslagen.");
+                Screen.Back();
+
+                Phone.WaitFor<SydeDorOverviewPage>();
+                Screen.Tap("Gezichtsherkenning");
+                Phone.WaitFor<SydeDorPicturePage>();
+                Screen.Type("Reserveringsnummer", "R-2026-0412");
+                Screen.Tap("Gasten ophalen");
+                Phone.WaitToSee("Femke Jansen\nNog geen foto");
+                Screen.Tap("button \"\"");
+                var picture = Phone.WaitFor<SydeDorTakePicturePage>();
+                var camera = Screen.Invoke(() => picture.GetVisualTreeDescendants().OfType<CommunityToolkit.Maui.Views.CameraView>().Single());
+                using (var bitmap = new SkiaSharp.SKBitmap(40, 30))
+                    camera.Frame = bitmap.Encode(SkiaSharp.SKEncodedImageFormat.Jpeg, 90).ToArray();
+                Screen.Tap(2); // the shutter
+                Answer("Uw gegevens zijn opgeslagen.");
+                Phone.WaitToSee("Femke Jansen\nFoto opgeslagen");
+                Assert.Contains(Phone.Received("sydedor"), r => r.Contains("<p_Voornaam>Sanne</p_Voornaam>") && r.Contains("<p_licensePlate>34-XYZ-5</p_licensePlate>"));
+                Assert.Contains(Phone.Received("sydedor"), r => r.Contains("<p_Voornaam>Daan</p_Voornaam>") && r.Contains("<p_PIN>6093</p_PIN>"));
             }
             finally
             {

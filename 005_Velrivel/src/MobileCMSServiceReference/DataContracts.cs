@@ -2701,9 +2701,23 @@ namespace MobileCMSServiceReference {
     [System.Runtime.Serialization.DataContractAttribute(Name="BookingProduct", Namespace="http://schemas.datacontract.org/2004/07/MobileCMS_DTO.Objects")]
     public class BookingProduct {
         
+        private string DisplayPriceField;
+        
         private string IdentifierField;
         
+        private string NameField;
+        
         private System.Nullable<bool> QuantityRequiredField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string DisplayPrice {
+            get {
+                return this.DisplayPriceField;
+            }
+            set {
+                this.DisplayPriceField = value;
+            }
+        }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string Identifier {
@@ -2712,6 +2726,16 @@ namespace MobileCMSServiceReference {
             }
             set {
                 this.IdentifierField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name {
+            get {
+                return this.NameField;
+            }
+            set {
+                this.NameField = value;
             }
         }
         

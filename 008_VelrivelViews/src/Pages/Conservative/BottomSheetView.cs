@@ -79,7 +79,7 @@ namespace Velrivel.Views.Pages.Conservative
             else if (IsVisible)
             {
                 await this.TranslateTo(0, SheetHeight, 250, Easing.CubicIn);
-                IsVisible = false;
+                IsVisible = IsOpen;
             }
         }
     }

@@ -235,7 +235,7 @@ public class SydeDorItemModel : BaseModel
                     // Without a picture stream the modal page stays open and nothing is sent.
                     if (sydeDorTakePicturePage.PictureStream != null)
                     {
-                        MainThread.BeginInvokeOnMainThread(async () =>
+                        Device.BeginInvokeOnMainThread(async () =>
                         {
                             await Navigation.PopModalAsync();
                         });
@@ -254,7 +254,7 @@ public class SydeDorItemModel : BaseModel
                         {
                             return sydeDorSoapHandler.postFaceTemplate( guest.UserId, base64);
                         });
-                        MainThread.BeginInvokeOnMainThread(async () =>
+                        Device.BeginInvokeOnMainThread(async () =>
                         {
                             // Success is any response containing "ok" in any case; any other text
                             // is shown to the user after the retry message.
