@@ -72,6 +72,7 @@ namespace VelrivelTests
             Environment.SetEnvironmentVariable("VELRIVEL_DALTAVO_URL", url + "/daltavo");
             Environment.SetEnvironmentVariable("VELRIVEL_SYDEDOR_URL", url + "/sydedor");
             Environment.SetEnvironmentVariable("VELRIVEL_CATLOCK_URL", url + "/catlock");
+            Environment.SetEnvironmentVariable("VELRIVEL_PARENTCOM_URL", url + "/parentcom");
         }
 
         /// <summary>A loopback port that nothing listens on.</summary>

@@ -241,6 +241,7 @@ namespace Velrivel.App
             
             ConfigLoader config = new ConfigLoader();
             config.SetNewAppConfig();
+            DependencyService.RegisterSingleton(ParentComRestClient.Create());
             
             Start();
 

@@ -6,6 +6,10 @@
 //   data/milato/milato.json whose password matches, and GET /milato/v1/{users/self, completedworkouts,
 //   feed, workouts/weekly} answer that user's stored JSON to a request whose Authorization header
 //   holds a token it was given; anything else is refused with 401;
+// - the ParentCom REST service on /parentcom: a device token (POST api/Token/GetDeviceToken, body
+//   {appId, appIdentifier, deviceId, appVersion}) is a new token of that app; GET api/Tours answers
+//   the tours of data/parentcom/tours/{appId}.json to a request whose Authorization header is
+//   "Bearer" and a token it gave, anything else gets 401;
 // - the DALTAVO gym API on /daltavo (DaltavoApi.cs).
 using System;
 using System.Collections.Concurrent;
@@ -20,6 +24,7 @@ namespace Velrivel.Cms
     public static class PartnerApis
     {
         static readonly ConcurrentDictionary<string, string> tokens = new ConcurrentDictionary<string, string>();
+        static readonly ConcurrentDictionary<string, int> deviceTokens = new ConcurrentDictionary<string, int>();
 
         public static void Map(WebApplication app, string dataDirectory)
         {
@@ -59,6 +64,22 @@ namespace Velrivel.Cms
                     _ => null
                 };
                 return answer == null ? Results.NotFound() : Results.Text(answer.ToString(), "application/json");
+            });
+
+            app.MapPost("/parentcom/api/Token/GetDeviceToken", async (HttpRequest request) =>
+            {
+                var device = JObject.Parse(await new StreamReader(request.Body).ReadToEndAsync());
+                string token = Guid.NewGuid().ToString("N");
+                deviceTokens["Bearer " + token] = (int)device["appId"];
+                return Results.Json(token);
+            });
+
+            app.MapGet("/parentcom/api/Tours", (HttpRequest request) =>
+            {
+                if (!deviceTokens.TryGetValue(request.Headers.Authorization.ToString(), out int appId))
+                    return Results.StatusCode(StatusCodes.Status401Unauthorized);
+                string file = Path.Combine(dataDirectory, "parentcom", "tours", appId + ".json");
+                return Results.Text(File.Exists(file) ? File.ReadAllText(file) : "[]", "application/json");
             });
 
             DaltavoApi.Map(app, dataDirectory);

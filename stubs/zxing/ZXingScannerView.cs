@@ -50,8 +50,7 @@ namespace ZXing.Net.Mobile.Forms
                 return null;
 
             OnScanResult?.Invoke(result);
-            if (ScanResultCommand?.CanExecute(result) == true)
-                ScanResultCommand.Execute(result);
+            ScanResultCommand?.Execute(result);
             return result;
         }
     }

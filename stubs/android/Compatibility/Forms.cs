@@ -1,6 +1,7 @@
 // Stand-in for the Forms Android platform layer's entry points: Forms.Init, ExportRenderer and
-// the colour conversion to Android colours. Init also gives the app Android's launcher: an
-// address is opened by a view intent to the app that takes it, and its media picker (MediaPicker.cs).
+// the colour conversion to Android colours. Init also gives the app Android's launcher (an
+// address is opened by a view intent to the app that takes it), its media picker (MediaPicker.cs),
+// its package and its secure storage.
 using System;
 using System.Reflection;
 using Android.Content;
@@ -32,6 +33,8 @@ namespace Microsoft.Maui.Controls.Compatibility
             typeof(Application).Assembly.GetType("Microsoft.Maui.Controls.Hosting.CompatibilityCheck").GetMethod("UseCompatibility", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
             typeof(Microsoft.Maui.ApplicationModel.Launcher).GetMethod("SetDefault", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { new AndroidLauncher() });
             typeof(Microsoft.Maui.Media.MediaPicker).GetMethod("SetDefault", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { new AndroidMediaPicker() });
+            typeof(Microsoft.Maui.ApplicationModel.AppInfo).GetMethod("SetCurrent", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { new AndroidAppInfo() });
+            typeof(Microsoft.Maui.Storage.SecureStorage).GetMethod("SetDefault", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { new AndroidSecureStorage() });
             DependencyService.Register<Internals.IFontNamedSizeService, AndroidFontNamedSizes>();
             // The implementations that the app's assemblies name (Android loads them all at its start).
             foreach (var name in activity.GetType().Assembly.GetReferencedAssemblies())
@@ -98,6 +101,30 @@ namespace Microsoft.Maui.Controls.Compatibility
                 }
             }
             public event EventHandler<DisplayInfoChangedEventArgs> MainDisplayInfoChanged { add { } remove { } }
+        }
+
+        /// <summary>The app's package (Velrivel.AndroidStandIn.AndroidHost.PackageName), version 1.0.</summary>
+        class AndroidAppInfo : Microsoft.Maui.ApplicationModel.IAppInfo
+        {
+            public string PackageName => Context.PackageName;
+            public string Name => Context.PackageName;
+            public string VersionString => "1.0";
+            public Version Version => new Version(1, 0);
+            public string BuildString => "1";
+            public void ShowSettingsUI() { }
+            public Microsoft.Maui.ApplicationModel.AppTheme RequestedTheme => Microsoft.Maui.ApplicationModel.AppTheme.Light;
+            public Microsoft.Maui.ApplicationModel.AppPackagingModel PackagingModel => Microsoft.Maui.ApplicationModel.AppPackagingModel.Packaged;
+            public Microsoft.Maui.ApplicationModel.LayoutDirection RequestedLayoutDirection => Microsoft.Maui.ApplicationModel.LayoutDirection.LeftToRight;
+        }
+
+        /// <summary>The app's secure storage: kept in its shared preferences (nothing is encrypted).</summary>
+        class AndroidSecureStorage : Microsoft.Maui.Storage.ISecureStorage
+        {
+            static ISharedPreferences Store => Context.GetSharedPreferences(Context.PackageName + ".securestorage", FileCreationMode.Private);
+            public System.Threading.Tasks.Task<string> GetAsync(string key) => System.Threading.Tasks.Task.FromResult(Store.GetString(key, null));
+            public System.Threading.Tasks.Task SetAsync(string key, string value) => System.Threading.Tasks.Task.FromResult(Store.Edit().PutString(key, value).Commit());
+            public bool Remove(string key) => Store.Edit().Remove(key).Commit();
+            public void RemoveAll() => Store.Edit().Clear().Commit();
         }
 
         /// <summary>The phone's network: Velrivel.AndroidStandIn.AndroidHost.NetworkType, on the internet when there is one.</summary>
