@@ -28,11 +28,8 @@ namespace VelrivelTests
 
         static void OpenSignIn()
         {
-            Phone.WaitFor<BaseMenuPage>();
-            Phone.WaitToSee("item: Meer");
-            Screen.Tap("Nieuws");
-            Phone.WaitToSee("item: Welkom bij Velrivel");
-            Screen.Invoke(() => Screen.Current.Navigation.PushAsync(new MSALLoginPage(((BaseContentPage)Screen.Current).Section, new MSALLoginModel())));
+            Phone.OpenNews();
+            Phone.OpenOnSection(p => new MSALLoginPage(p.Section, new MSALLoginModel()));
             Phone.WaitToSee("Vul uw e-mailadres in");
         }
 
@@ -128,7 +125,7 @@ namespace VelrivelTests
             Confirm("Inloggen mislukt\nInloggen is niet gelukt. Controleer uw gegevens en probeer het opnieuw.");
             Assert.IsType<MSALLoginPage>(Screen.Current);
 
-            Screen.Invoke(() => Screen.Current.Navigation.PushAsync(new OpenIdLoginPage(new OpenIDLoginModel(((BaseContentPage)Screen.Current).Section, null))));
+            Phone.OpenOnSection(p => new OpenIdLoginPage(new OpenIDLoginModel(p.Section, null)));
             Phone.WaitFor<OpenIdLoginPage>();
             Assert.Null(Screen.Pending);
             Assert.Equal(0, App.LocalData.GetInt(LocalData.SINGLELOGIN_CLIENTID));

@@ -28,7 +28,7 @@ namespace VelrivelTests
         static ChatListModel OpenChatList()
         {
             var model = Screen.Invoke(() => new ChatListModel());
-            Screen.Invoke(() => Screen.Current.Navigation.PushAsync(new ChatListPage(((Velrivel.Views.Base.BaseContentPage)Screen.Current).Section, model)));
+            Phone.OpenOnSection(p => new ChatListPage(p.Section, model));
             Phone.WaitFor<ChatListPage>();
             Phone.WaitToSee("item: Ledenavond");
             return model;

@@ -22,21 +22,15 @@ namespace VelrivelTests
         {
             Phone.NewPastOnboarding();
             Phone.StartWithConfig(c => c);
-            Phone.WaitFor<BaseMenuPage>();
-            Phone.WaitToSee("item: Meer");
-            Screen.Tap("Nieuws");
-            Phone.WaitToSee("item: Welkom bij Velrivel");
+            Phone.OpenNews();
         }
-
-        static void Open(Func<BaseContentPage, Page> page) =>
-            Screen.Invoke(() => Screen.Current.Navigation.PushAsync(page((BaseContentPage)Screen.Current)));
 
         static string StopwatchTime() => Regex.Match(Screen.Render(), @"\d\d:\d\d\.\d").Value;
 
         [Fact]
         public void TheBmiComesFromWeightAndHeightWithItsClassAndAnEmptyFieldIsRefused()
         {
-            Open(p => new BmiCalculatorPage(p.Section, new GymCalculateBmiModel(p.Resources)));
+            Phone.OpenOnSection(p => new BmiCalculatorPage(p.Section, new GymCalculateBmiModel(p.Resources)));
             Phone.WaitFor<BmiCalculatorPage>();
 
             Screen.Type("Gewicht", "72");
@@ -55,7 +49,7 @@ namespace VelrivelTests
         [Fact]
         public void TheStopwatchRunsStandsAndGoesBackToZero()
         {
-            Open(p => new StopwatchPage(p.Section, new GymStopwatchItemModel(p.Section)));
+            Phone.OpenOnSection(p => new StopwatchPage(p.Section, new GymStopwatchItemModel(p.Section)));
             Phone.WaitFor<StopwatchPage>();
             Assert.Equal("00:00.0", StopwatchTime());
 
@@ -74,7 +68,7 @@ namespace VelrivelTests
         [Fact]
         public void AWorkoutListsItsExercisesAndAnExerciseShowsItsDetail()
         {
-            Open(p => new ContentListPage(p.Section, new GymWorkoutsGroupModel(p.Section, p.Resources)));
+            Phone.OpenOnSection(p => new ContentListPage(p.Section, new GymWorkoutsGroupModel(p.Section, p.Resources)));
             Phone.WaitToSee("item: Buik en rug");
             Phone.WaitToSee("item: Kracht");
 

@@ -46,10 +46,6 @@ namespace VelrivelTests
             Screen.Answer("1");
         }
 
-        /// <summary>Nothing in the app opens these pages: they are opened on the page shown, with its section or another.</summary>
-        static void OpenOn(Func<BaseContentPage, Page> page) =>
-            Screen.Invoke(() => Screen.Current.Navigation.PushAsync(page((BaseContentPage)Screen.Current)));
-
         static bool Handed(string action, Func<Android.Content.Intent, bool> intent) =>
             Screen.WaitFor(() => ActivityHost.SystemIntents.Any(i => i.Intent.Action == action && intent(i.Intent)), Timeout);
 
@@ -139,7 +135,7 @@ namespace VelrivelTests
             Phone.Start(AndroidHost.DataDirectory);
             LogInTo("Mijn polissen");
             Phone.WaitToSee("# Reispakket");
-            OpenOn(p => new OverviewPage(p.Section, new OverviewModel()));
+            Phone.OpenOnSection(p => new OverviewPage(p.Section, new OverviewModel()));
             Phone.WaitToSee("tap: Polis toevoegen");
             Screen.Tap("tap: Polis toevoegen");
             Phone.WaitFor<EditPolicyPage>();
@@ -164,7 +160,7 @@ namespace VelrivelTests
             Phone.Start(AndroidHost.DataDirectory);
             Open("Mijn polissen");
             Phone.WaitToSee("# Reispakket");
-            OpenOn(p => new OverviewPage(p.Section, new OverviewModel()));
+            Phone.OpenOnSection(p => new OverviewPage(p.Section, new OverviewModel()));
             Phone.WaitToSee("item: E-bike");
             Screen.Tap("item: E-bike");
             Phone.WaitToSee("Diefstal en schade");
@@ -181,7 +177,7 @@ namespace VelrivelTests
             LogInTo("Mijn polissen");
             Phone.WaitToSee("# Reispakket");
             // The documents to sign are the items of the insurer's hidden section of them.
-            OpenOn(p => new ApprovalListPage(App.Logic.GetSection("ondertekenen"), new ApprovalListItemsModel(App.Logic.GetSection("ondertekenen"))));
+            Phone.OpenOnSection(p => new ApprovalListPage(App.Logic.GetSection("ondertekenen"), new ApprovalListItemsModel(App.Logic.GetSection("ondertekenen"))));
             Phone.WaitToSee("tap: Nieuwe polisvoorwaarden autoverzekering");
             Assert.Contains("Open\n", Screen.Render());
             Screen.Tap("tap: Nieuwe polisvoorwaarden autoverzekering");

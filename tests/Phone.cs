@@ -165,6 +165,19 @@ namespace VelrivelTests
             Screen.Tap(name);
         }
 
+        /// <summary>Shows the news section from the menu, the section page that pages nothing opens are opened on.</summary>
+        public static void OpenNews()
+        {
+            WaitFor<Velrivel.Views.Base.BaseMenuPage>();
+            WaitToSee("item: Meer");
+            Screen.Tap("Nieuws");
+            WaitToSee("item: Welkom bij Velrivel");
+        }
+
+        /// <summary>Opens a page on the section page shown, as a page opens its next page with its section.</summary>
+        public static void OpenOnSection(Func<Velrivel.Views.Base.BaseContentPage, Page> page) =>
+            Screen.Invoke(() => Screen.Current.Navigation.PushAsync(page((Velrivel.Views.Base.BaseContentPage)Screen.Current)));
+
         /// <summary>Answers the gallery that the app opened with a new picture.</summary>
         public static void PickPicture()
         {

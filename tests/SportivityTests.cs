@@ -23,14 +23,8 @@ namespace VelrivelTests
             Phone.NewPastOnboarding();
             Velrivel.AppLogic.Base.App.LocalData.SetInt(Velrivel.AppLogic.Base.LocalData.THIRDPARTY_CLIENTID, 7100);
             Phone.StartWithConfig(c => c);
-            Phone.WaitFor<BaseMenuPage>();
-            Phone.WaitToSee("item: Meer");
-            Screen.Tap("Nieuws");
-            Phone.WaitToSee("item: Welkom bij Velrivel");
+            Phone.OpenNews();
         }
-
-        static void Open(Func<BaseContentPage, Page> page) =>
-            Screen.Invoke(() => Screen.Current.Navigation.PushAsync(page((BaseContentPage)Screen.Current)));
 
         static void Answer(string pending, string answer)
         {
@@ -45,7 +39,7 @@ namespace VelrivelTests
         [Fact]
         public void TheScheduleListsTheLessonsOfADayAndALessonIsBookedCancelledOrFull()
         {
-            Open(p => new GymProfileDetailPage(p.Section, new GymPersonalInfoModel(p.Section)));
+            Phone.OpenOnSection(p => new GymProfileDetailPage(p.Section, new GymPersonalInfoModel(p.Section)));
             Phone.WaitFor<GymProfileDetailPage>();
             Screen.Tap("Rooster");
             Phone.WaitFor<GymLessonItemsPage>();
@@ -98,7 +92,7 @@ namespace VelrivelTests
         [Fact]
         public void AnUnreadableImageLeavesTheScannerAskingAndAnEntranceCodeLetsTheMemberIn()
         {
-            Open(p => new GymPreQRScanPage(p.Section, new GymSportivityScanModel(p.Section)));
+            Phone.OpenOnSection(p => new GymPreQRScanPage(p.Section, new GymSportivityScanModel(p.Section)));
             Phone.WaitFor<GymPreQRScanPage>();
             Screen.Tap("button \"Scanner openen\"");
             var page = Phone.WaitFor<GymQRScanPage>();

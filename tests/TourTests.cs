@@ -21,14 +21,8 @@ namespace VelrivelTests
         {
             Phone.NewPastOnboarding();
             Phone.StartWithConfig(c => c);
-            Phone.WaitFor<BaseMenuPage>();
-            Phone.WaitToSee("item: Meer");
-            Screen.Tap("Nieuws");
-            Phone.WaitToSee("item: Welkom bij Velrivel");
+            Phone.OpenNews();
         }
-
-        static void Open(Func<BaseContentPage, Page> page) =>
-            Screen.Invoke(() => Screen.Current.Navigation.PushAsync(page((BaseContentPage)Screen.Current)));
 
         /// <summary>A camera frame showing the QR code of text.</summary>
         static Stream Frame(string text)
@@ -46,7 +40,7 @@ namespace VelrivelTests
         [Fact]
         public void TheToursComeFromTheParentComServerAndAScannedCodeUnlocksItsQuestion()
         {
-            Open(p => new SelectPage(new SelectModel(p.Section)));
+            Phone.OpenOnSection(p => new SelectPage(new SelectModel(p.Section)));
             Phone.WaitToSee("item: Speurtocht door het park");
             Screen.Tap("Stadswandeling Velrivel");
             Phone.WaitFor<StartPage>();
@@ -62,7 +56,7 @@ namespace VelrivelTests
         [Fact]
         public void AScannedAddressIsShownAndOtherTextIsPassedOver()
         {
-            Open(p => new QRScanPage(p.Section, new QRScanModel(p.Section)));
+            Phone.OpenOnSection(p => new QRScanPage(p.Section, new QRScanModel(p.Section)));
             var page = Phone.WaitFor<QRScanPage>();
             var camera = Screen.Invoke(() => page.GetVisualTreeDescendants().OfType<ZXingScannerView>().Single());
 

@@ -52,15 +52,10 @@ namespace VelrivelTests
         static void StartOnNews(Func<string, string> config)
         {
             Phone.StartWithConfig(config);
-            Phone.WaitFor<BaseMenuPage>();
-            Phone.WaitToSee("item: Meer");
-            Screen.Tap("Nieuws");
-            Phone.WaitToSee("item: Welkom bij Velrivel");
+            Phone.OpenNews();
         }
 
         /// <summary>Opens a page on the page shown, with its section, as a page opens its next page.</summary>
-        static void Open(Func<BaseContentPage, Page> page) =>
-            Screen.Invoke(() => Screen.Current.Navigation.PushAsync(page((BaseContentPage)Screen.Current)));
 
         static void Answer(string pending)
         {
@@ -72,7 +67,7 @@ namespace VelrivelTests
         public void AGuestAddsProductsToHerBookingAndOrdersThemAndAnUnknownBookingIsNotFound()
         {
             StartOnNews(c => c);
-            Open(p => new LoginPage(p.Section, MobileCMS_DTO.ContentType.BookingProductsLogin));
+            Phone.OpenOnSection(p => new LoginPage(p.Section, MobileCMS_DTO.ContentType.BookingProductsLogin));
             Phone.WaitFor<LoginPage>();
             Screen.Type(1, "gast@velrivel.example");
             Screen.Type(2, "VZ-99999");
@@ -117,9 +112,9 @@ namespace VelrivelTests
             try
             {
                 StartOnNews(withSydeDor);
-                Open(p => new SydeDorOverviewPage(p.Section, new SydeDorOverviewModel(p.Section)));
+                Phone.OpenOnSection(p => new SydeDorOverviewPage(p.Section, new SydeDorOverviewModel(p.Section)));
                 Phone.WaitFor<SydeDorOverviewPage>();
-                Open(p => new SydeDorLicensePage(p.Section, new SydeDorItemModel(p.Section)));
+                Phone.OpenOnSection(p => new SydeDorLicensePage(p.Section, new SydeDorItemModel(p.Section)));
                 Phone.WaitFor<SydeDorLicensePage>();
                 Screen.Type("Voornaam", "Sanne");
                 Screen.Type("Achternaam", "de Wit");
@@ -130,7 +125,7 @@ namespace VelrivelTests
                 Screen.Back();
                 Phone.WaitFor<SydeDorOverviewPage>();
 
-                Open(p => new SydeDorPINPage(p.Section, new SydeDorItemModel(p.Section)));
+                Phone.OpenOnSection(p => new SydeDorPINPage(p.Section, new SydeDorItemModel(p.Section)));
                 Phone.WaitFor<SydeDorPINPage>();
                 Screen.Type("Voornaam", "Daan");
                 Screen.Type("Achternaam", "de Wit");
