@@ -25,9 +25,7 @@ namespace VelrivelTests
         public void APostWithAPictureFromTheGalleryIsSentAndShownOnTheGroupsBoard()
         {
             Func<string, string> withBoard = c => c.Replace(Meer, Prikbord + Meer);
-            string served = Path.Combine(Phone.CmsFolder, "apps", "1001.xml"), demo = File.ReadAllText(served);
-            File.WriteAllText(served, withBoard(demo));
-            try
+            using (Phone.CmsServesConfig(withBoard))
             {
                 Phone.NewPastOnboarding();
                 Phone.StartWithConfig(withBoard);
@@ -54,10 +52,6 @@ namespace VelrivelTests
                 Assert.True(Screen.WaitFor(() => Screen.Invoke(() => board.Items?.Any(i => i.Body == "Wie heeft deze sleutels verloren?") == true), Timeout), Screen.Render());
                 Assert.Contains(Phone.Received("AddContentItem"), r => r.Contains("ContentType>2000113<"));
                 Assert.True(File.Exists(Path.Combine(Phone.CmsFolder, "blobs", Screen.Invoke(() => post.Photos[0].FileName))));
-            }
-            finally
-            {
-                File.WriteAllText(served, demo);
             }
         }
     }

@@ -107,18 +107,11 @@ namespace VelrivelTests
         public void AnEditorAddsTwoPhotosToAnAlbumRotatesOneAndRemovesOne()
         {
             // The content manager edits the app as the CMS holds it: here with a photo album section.
-            string app = System.IO.Path.Combine(Phone.CmsFolder, "apps", "1001.xml");
-            string stored = System.IO.File.ReadAllText(app);
             Func<string, string> withAlbum = c => c.Replace("<AppSections>", "<AppSections><AppSection><Id>fotos</Id><AppId>1001</AppId><Name>Fotoalbum</Name><SectionType>Fotos</SectionType></AppSection>");
-            System.IO.File.WriteAllText(app, withAlbum(stored));
-            try
+            using (Phone.CmsServesConfig(withAlbum))
             {
                 Phone.StartWithConfig(withAlbum);
                 AddTwoPhotosRotateOneAndRemoveOne();
-            }
-            finally
-            {
-                System.IO.File.WriteAllText(app, stored);
             }
         }
 

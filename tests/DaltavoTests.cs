@@ -29,11 +29,7 @@ namespace VelrivelTests
         [Fact]
         public void AMemberSeesTheLessonsOfTheChosenDayAndRegistersForOneAndSignsOffAgain()
         {
-            // The CMS serves the same sections, so the config loaded online keeps the added one.
-            string apps = Path.Combine(Phone.CmsFolder, "apps", "1001.xml");
-            string stored = File.ReadAllText(apps);
-            File.WriteAllText(apps, WithLessons(stored));
-            try
+            using (Phone.CmsServesConfig(WithLessons))
             {
                 Phone.StartWithConfig(WithLessons);
                 Phone.OpenFromMore("Lessen");
@@ -75,10 +71,6 @@ namespace VelrivelTests
                 Answer("Afmelden\nU bent afgemeld voor deze les.", "OK");
                 Phone.WaitToSee("button \"Aanmelden\"");
                 Assert.DoesNotContain(schedule, File.ReadAllText(kept));
-            }
-            finally
-            {
-                File.WriteAllText(apps, stored);
             }
         }
     }

@@ -40,6 +40,22 @@ namespace VelrivelTests
             public void Dispose() => File.Delete(file);
         }
 
+        /// <summary>
+        /// Serves the app's config changed by change on the CMS replacement until disposed, so that the
+        /// config the app loads online keeps the change.
+        /// </summary>
+        public static IDisposable CmsServesConfig(Func<string, string> change)
+        {
+            string served = Path.Combine(CmsFolder, "apps", "1001.xml"), stored = File.ReadAllText(served);
+            File.WriteAllText(served, change(stored));
+            return new Restore(served, stored);
+        }
+
+        sealed class Restore(string file, string text) : IDisposable
+        {
+            public void Dispose() => File.WriteAllText(file, text);
+        }
+
         static Phone()
         {
             // The app's platform layer (DependencyService implementations) is loaded as on the phone.

@@ -33,18 +33,11 @@ namespace VelrivelTests
         {
             Func<string, string> withFaceMap = c => c.Replace(Berichten, Smoelenboek + Berichten)
                 .Replace("<Key>MenuType</Key><Value>1</Value>", "<Key>MenuType</Key><Value>1</Value></KeyValue><KeyValue><Key>ProfileListEditEnabled</Key><Value>1</Value>");
-            // The CMS has the section too, or the config the app loads online would take it away again.
-            string served = Path.Combine(Phone.CmsFolder, "apps", "1001.xml"), demo = File.ReadAllText(served);
-            File.WriteAllText(served, withFaceMap(demo));
-            try
+            using (Phone.CmsServesConfig(withFaceMap))
             {
                 Phone.StartWithConfig(withFaceMap);
                 Phone.OpenFromMore("Smoelenboek");
                 LogInAndEditOwnProfile();
-            }
-            finally
-            {
-                File.WriteAllText(served, demo);
             }
         }
 
@@ -107,9 +100,7 @@ namespace VelrivelTests
         public void AGuestRegistersHerLicencePlateAndPinAndHerFaceIsTaken()
         {
             Func<string, string> withSydeDor = c => c.Replace("<Key>MenuType</Key><Value>1</Value>", "<Key>MenuType</Key><Value>1</Value></KeyValue><KeyValue><Key>SydeDorID</Key><Value>4405</Value>");
-            string served = Path.Combine(Phone.CmsFolder, "apps", "1001.xml"), demo = File.ReadAllText(served);
-            File.WriteAllText(served, withSydeDor(demo));
-            try
+            using (Phone.CmsServesConfig(withSydeDor))
             {
                 StartOnNews(withSydeDor);
                 Phone.OpenOnSection(p => new SydeDorOverviewPage(p.Section, new SydeDorOverviewModel(p.Section)));
@@ -150,10 +141,6 @@ namespace VelrivelTests
                 Phone.WaitToSee("Femke Jansen\nFoto opgeslagen");
                 Assert.Contains(Phone.Received("sydedor"), r => r.Contains("<p_Voornaam>Sanne</p_Voornaam>") && r.Contains("<p_licensePlate>34-XYZ-5</p_licensePlate>"));
                 Assert.Contains(Phone.Received("sydedor"), r => r.Contains("<p_Voornaam>Daan</p_Voornaam>") && r.Contains("<p_PIN>6093</p_PIN>"));
-            }
-            finally
-            {
-                File.WriteAllText(served, demo);
             }
         }
 

@@ -17,8 +17,7 @@ namespace VelrivelTests
             + "<AppSection><Id>zwemles</Id><AppId>1001</AppId><Name>Zwemles</Name><SectionType>LLVSStart</SectionType><Hidden>true</Hidden><LoginRequired>true</LoginRequired></AppSection>";
         // A swim school's app has its lesson cards; its login is the swim school's.
         const string LessonCards = "<AppSection><Id>zwemkaarten</Id><AppId>1001</AppId><Name>Zwemkaarten</Name><SectionType>SwimLessonCards</SectionType><Hidden>true</Hidden></AppSection>";
-        readonly string _apps = Path.Combine(Phone.CmsFolder, "apps", "1001.xml");
-        readonly string _stored;
+        readonly IDisposable _config;
         readonly string _payments = Path.Combine(Phone.CmsFolder, "payments", "1001.xml");
 
         static readonly TimeSpan Timeout = TimeSpan.FromSeconds(10);
@@ -29,9 +28,8 @@ namespace VelrivelTests
             // A new phone starts with an empty basket.
             Velrivel.AppLogic.Base.App.Shop.PrisatorWebshopBasket = new Basket { Items = new BasketItem[0] };
             // The CMS serves the same sections, so the online config does not take them away.
-            _stored = File.ReadAllText(_apps);
+            _config = Phone.CmsServesConfig(WithSections);
             Directory.CreateDirectory(Path.GetDirectoryName(_payments));
-            File.WriteAllText(_apps, WithSections(_stored));
             Phone.StartWithConfig(WithSections);
         }
 
@@ -40,7 +38,7 @@ namespace VelrivelTests
 
         public void Dispose()
         {
-            File.WriteAllText(_apps, _stored);
+            _config.Dispose();
             File.Delete(_payments);
         }
 
