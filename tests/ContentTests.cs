@@ -42,6 +42,24 @@ namespace VelrivelTests
             Assert.True(Screen.WaitFor(() => Screen.Current == page, Timeout), Screen.Render());
         }
     
+        [Theory]
+        [InlineData("ContentDetailTemplate6")]
+        [InlineData("ContentDetailTemplate9")]
+        public void ADetailTemplateShowsTheTappedItem(string template)
+        {
+            Func<string, string> withTemplate = c => c.Replace("<SectionType>News</SectionType>", "<SectionType>News</SectionType><DesignDetailTemplate>" + template + "</DesignDetailTemplate>");
+            using (Phone.CmsServesConfig(withTemplate))
+            {
+                StartAtTheMenu(withTemplate);
+                Phone.LetTheStartSettle();
+                Phone.OpenNews();
+
+                Screen.Tap("Nieuwe openingstijden");
+
+                Assert.True(Screen.WaitFor(() => Screen.Current is Velrivel.Views.Detail.Base.WebViewDetailBasePage2 && Screen.Render().Contains("zaterdag open van 9:00"), Timeout), Screen.Render());
+            }
+        }
+
         [Fact]
         public void EventsAreGroupedPerMonthAndACategoryNarrowsThem()
         {

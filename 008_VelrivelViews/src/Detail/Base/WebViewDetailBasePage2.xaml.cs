@@ -70,6 +70,7 @@ namespace Velrivel.Views.Detail.Base
                         _contentItem = appLinks.First();
 
                     _model = new ContentDetailModel(_contentItem, section);
+                    Model = _model;
                     _model.Resources = this.Resources;
                     _model.Navigation = Navigation;
                     _model.NavbarInitMaxSize = false;
@@ -84,6 +85,7 @@ namespace Velrivel.Views.Detail.Base
             else
             {
                 _model = new ContentDetailModel(_contentItem, section);
+                Model = _model;
                 _model.Resources = this.Resources;
                 _model.Navigation = Navigation;
                 _model.NavbarInitMaxSize = false;
