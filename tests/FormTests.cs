@@ -82,18 +82,22 @@ namespace VelrivelTests
         }
 
         [Fact]
-        public void ASignatureIsSentAsAnImage()
+        public void ASignatureIsSentAsAnImageAndKeepsTheDate()
         {
             string name = OpenTheContactFormWithItsRequiredFields();
+            Screen.Type("date", "2027-02-15");
             Screen.Tap("button \"Handtekening\"");
             Phone.WaitToSee("signature pad");
             Screen.Type("signature pad", "10,10 100,60 200,20");
             Screen.Tap("button \"Opslaan\"");
             Phone.WaitFor<FormPage>();
+            Phone.WaitToSee("date 2027-02-15");
             Screen.Tap("button \"Versturen\"");
 
             Sent();
-            byte[] signature = SentForms().Single(f => Value(f, "naam") == name).Elements.Single(e => e.Id == "handtekening").Data;
+            var form = SentForms().Single(f => Value(f, "naam") == name);
+            Assert.Equal("15-02-2027", Value(form, "datum"));
+            byte[] signature = form.Elements.Single(e => e.Id == "handtekening").Data;
             Assert.Equal(new byte[] { 0x89, (byte)'P', (byte)'N', (byte)'G' }, signature.Take(4));
         }
 

@@ -99,7 +99,7 @@ namespace Velrivel.Views
 
                 case ElementType.DatePicker:
                     var datePicker = new DatePicker { Format = "dd-MM-yyyy" };
-                    if (DateTime.TryParse(element.InputValue, out var date))
+                    if (DateTime.TryParseExact(element.InputValue, "dd-MM-yyyy", null, 0, out var date))
                         datePicker.Date = date;
                     else
                         element.InputValue = datePicker.Date?.ToString("dd-MM-yyyy");
