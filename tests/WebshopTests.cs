@@ -14,7 +14,8 @@ namespace VelrivelTests
     public class WebshopTests : IDisposable
     {
         const string Sections = "<AppSection><Id>webshop</Id><AppId>1001</AppId><Name>Webshop</Name><SectionType>PrisatorWebshopProductOverview</SectionType><Hidden>true</Hidden></AppSection>"
-            + "<AppSection><Id>zwemles</Id><AppId>1001</AppId><Name>Zwemles</Name><SectionType>LLVSStart</SectionType><Hidden>true</Hidden><LoginRequired>true</LoginRequired></AppSection>";
+            + "<AppSection><Id>zwemles</Id><AppId>1001</AppId><Name>Zwemles</Name><SectionType>LLVSStart</SectionType><Hidden>true</Hidden><LoginRequired>true</LoginRequired></AppSection>"
+            + "<AppSection><Id>personen</Id><AppId>1001</AppId><Name>Personen</Name><SectionType>PrisatorSelectPersonPage</SectionType><Hidden>true</Hidden><LoginRequired>true</LoginRequired></AppSection>";
         // A swim school's app has its lesson cards; its login is the swim school's.
         const string LessonCards = "<AppSection><Id>zwemkaarten</Id><AppId>1001</AppId><Name>Zwemkaarten</Name><SectionType>SwimLessonCards</SectionType><Hidden>true</Hidden></AppSection>";
         readonly IDisposable _config;
@@ -176,5 +177,16 @@ namespace VelrivelTests
             Screen.Answer("OK");
         }
 
+        [Fact]
+        public void APersonOfTheSwimFamilyIsSelectedAndShown()
+        {
+            Phone.OpenFromMore("Personen");
+            Phone.WaitFor<Velrivel.Views.Pages.Login.LoginPage>();
+            LoginTests.LogIn("zwemouder@velrivel.example", "baantjes2026");
+            Phone.WaitToSee("item: Noor Jansen");
+            Screen.Tap("item: Daan Jansen");
+            Phone.WaitFor<SwimLLVSPersonDetailPage>();
+            Phone.WaitToSee("item: Diploma A - dinsdag 16:00");
+        }
     }
 }
