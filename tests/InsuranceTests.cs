@@ -49,27 +49,44 @@ namespace VelrivelTests
         static bool Handed(string action, Func<Android.Content.Intent, bool> intent) =>
             Screen.WaitFor(() => ActivityHost.SystemIntents.Any(i => i.Intent.Action == action && intent(i.Intent)), Timeout);
 
+        /// <summary>Opens an item of the list shown and sees its detail page show each of its lines once.</summary>
+        static void OpenShowingOnce(string item, params string[] lines)
+        {
+            Screen.Tap(item);
+            Phone.WaitFor<Velrivel.Views.WebViewDetailPage1_2>();
+            Phone.WaitToSee(lines[0]);
+            string detail = Screen.Render();
+            Assert.All(lines, line => Assert.Single(System.Text.RegularExpressions.Regex.Matches(detail, System.Text.RegularExpressions.Regex.Escape(line))));
+            Screen.Back();
+        }
+
         [Fact]
-        public void TheInsuredSeesTheirPoliciesAPolicysDetailsPersonalInfoInvoicesAndGroupedClaims()
+        public void TheInsuredSeesTheirPoliciesAPolicysDetailsAndPdfPersonalInfoInvoicesAndGroupedClaims()
         {
             LogInTo("Mijn polissen");
             Phone.WaitToSee("# Reispakket");
             Screen.Tap("Autoverzekering");
             Phone.WaitToSee("Eigen risico");
+            Assert.True(Screen.Render().Contains("Volledig casco\n€ 28,10 per maand\nStallingsadres\nDorpsstraat 12\n1234 AB\nVelrivel\nBestuurders\nJeroen Bakker\nRijbewijs sinds\n2003"), Screen.Render());
+            Screen.Tap("button \"Polis downloaden\"");
+            Assert.True(Handed(Android.Content.Intent.ActionView, i => i.Type == "application/pdf" && i.Data.ToString().EndsWith("polisblad-auto.pdf")), Screen.Render());
             Screen.Back();
             Screen.Back();
 
             Open("Mijn gegevens");
             Phone.WaitToSee("Jeroen Bakker");
+            Assert.Contains("Dorpsstraat 12\n1234 AB\nVelrivel\n", Screen.Render());
             Screen.Back();
             Open("Facturen");
             Phone.WaitToSee("Premie februari");
+            OpenShowingOnce("Premie februari", "Premie februari | 01-02-2026", "Open | € 78,65");
             Screen.Back();
             Open("Schades");
             Phone.WaitToSee("# In behandeling");
             string claims = Screen.Render();
             Assert.True(claims.IndexOf("# Afgehandeld") < claims.IndexOf("Waterschade keuken") && claims.IndexOf("Waterschade keuken") < claims.IndexOf("# In behandeling")
                 && claims.IndexOf("# In behandeling") < claims.IndexOf("Verloren koffer"), claims);
+            OpenShowingOnce("Verloren koffer", "Verloren koffer");
         }
 
         [Fact]
@@ -88,10 +105,11 @@ namespace VelrivelTests
         }
 
         [Fact]
-        public void TwoPagesScannedOneRemovedAreUploadedAsAOnePagePdfForTheAskedPart()
+        public void APartShowsItsLinesOnceAndTwoPagesScannedOneRemovedAreUploadedAsAOnePagePdfForIt()
         {
             LogInTo("Onderdelen");
             Phone.WaitToSee("Kopie rijbewijs");
+            OpenShowingOnce("Kopie rijbewijs", "Kopie rijbewijs", "Voor de ruitschade van 12 maart");
             Screen.Tap("button \"Uploaden\"");
             Assert.True(Screen.WaitFor(() => Screen.Pending?.StartsWith("Informatie") == true, Timeout), Screen.Render());
             Screen.Answer("OK");

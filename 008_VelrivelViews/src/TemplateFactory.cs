@@ -1,7 +1,7 @@
 /*
  * Picks the DataTemplates of lists, detail views and menus from the resource dictionary: the
  * template named by the section's design template (or the menu type), or a plain template of
- * title and text when the dictionary does not hold it.
+ * title and text when the dictionary does not hold it (a detail view then has none).
  */
 using MobileCMS_DTO.Objects;
 using Velrivel.Views.Logic;
@@ -44,28 +44,8 @@ namespace Velrivel.Views
         /// </summary>
         public static DataTemplate GetDetailTemplate(AppSection section, ResourceDictionary resources)
         {
-            var template = Find(resources, section?.DesignDetailTemplate);
-            if (template != null)
-                return template;
-
-            return new DataTemplate(() =>
-            {
-                var title = new Label { FontAttributes = FontAttributes.Bold };
-                title.SetBinding(Label.TextProperty, "Title");
-
-                var subTitle = new Label();
-                subTitle.SetBinding(Label.TextProperty, "SubTitle");
-                subTitle.SetBinding(VisualElement.IsVisibleProperty, "SubTitleVisible");
-
-                var body = new Label { TextType = TextType.Html };
-                body.SetBinding(Label.TextProperty, "ContentItem.Body");
-
-                return new StackLayout
-                {
-                    Padding = new Thickness(10),
-                    Children = { title, subTitle, body }
-                };
-            });
+            // Without one, the detail pages show the item's title, text and body themselves.
+            return Find(resources, section?.DesignDetailTemplate);
         }
 
         /// <summary>
