@@ -120,7 +120,7 @@ namespace VelrivelTests
         }
 
         [Fact]
-        public void AGuestPaysTheBasketAtTheBankAndOnlyAPaidOrderGoesToTheOrderHistory()
+        public void AGuestIsAskedForAnEmailAddressPaysTheBasketAtTheBankAndOnlyAPaidOrderGoesToTheOrderHistory()
         {
             var activity = Screen.Invoke(() => (Velrivel.App.Droid.MainActivity)ActivityHost.Current);
             Phone.OpenFromMore("Webshop");
@@ -132,6 +132,10 @@ namespace VelrivelTests
             Screen.Tap("button \"Doorgaan als gast\"");
             Screen.Type("entry \"Achternaam\"", "Visser");
             Screen.Type("entry \"Voornaam\"", "Emma");
+            Screen.Tap("button \"Doorgaan als gast\"");
+            Phone.WaitToSee("Vul een geldig e-mailadres in.");
+            Assert.Matches(@"entry ""E-mailadres""[^\n]*\n(\[\d+\] )?Vul een geldig e-mailadres in\.", Screen.Render());
+            Assert.DoesNotContain("Dit veld is verplicht.", Screen.Render());
             Screen.Type("entry \"E-mailadres\"", "emma@velrivel.example");
             Screen.Tap("button \"Doorgaan als gast\"");
             Phone.WaitFor<OrderCompletionPaymentPage>();
