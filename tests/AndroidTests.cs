@@ -79,6 +79,41 @@ namespace VelrivelTests
         }
     
         [Fact]
+        public void WithoutAFingerprintTheScreenLockOpensASignedInSectionAndACancelledOneLeavesTheMenuAnswering()
+        {
+            static string WithBiometrics(string config) =>
+                config.Replace("<KeyValue><Key>MenuType</Key>", "<KeyValue><Key>AppUseBiometrics</Key><Value>1</Value></KeyValue><KeyValue><Key>MenuType</Key>");
+            // No fingerprint is enrolled; the phone has a screen lock.
+            AndroidHost.Fingerprint = null;
+            AndroidHost.KeyguardSecure = true;
+            try
+            {
+                using (Phone.CmsServesConfig(WithBiometrics))
+                {
+                    Phone.StartWithConfig(WithBiometrics);
+                    Phone.OpenFromMore("Ledennieuws");
+                    LoginTests.LogIn("lid@velrivel.example", "welkom01");
+                    Phone.WaitToSee("item: Ledenvergadering");
+                    Screen.Back();
+                    Phone.WaitToSee("Ledennieuws");
+
+                    static int ScreenLocks() => ActivityHost.SystemIntents.Count(i => i.Intent.Action == "android.app.action.CONFIRM_DEVICE_CREDENTIAL");
+                    Screen.Tap("Ledennieuws");
+                    Assert.True(Screen.WaitFor(() => ScreenLocks() == 1, Timeout), Screen.Render());
+                    ActivityHost.AnswerSystemIntent(Android.App.Result.Canceled);
+                    // A tap while the menu still opens the last one is passed over: the user taps again.
+                    Assert.True(Screen.WaitFor(() => { Screen.Tap("Ledennieuws"); return ScreenLocks() == 2; }, Timeout), Screen.Render());
+                    ActivityHost.AnswerSystemIntent(Android.App.Result.Ok);
+                    Phone.WaitToSee("item: Ledenvergadering");
+                }
+            }
+            finally
+            {
+                AndroidHost.KeyguardSecure = false;
+            }
+        }
+
+        [Fact]
         public void SharingAFileFromItsPageHandsItsLinkToTheSystemChooser()
         {
             Phone.Start(AndroidHost.DataDirectory);

@@ -242,6 +242,10 @@ namespace Velrivel.App.Droid
                     PickImageTaskCompletionSource.SetResult(null);
                 }
             }
+            else if (requestCode == 167)
+            {
+                Implementations.IDeviceImpl.KeyguardUnlockTask.SetResult(resultCode == Result.Ok);
+            }
         }
     }
 }
