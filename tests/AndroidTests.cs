@@ -55,7 +55,7 @@ namespace VelrivelTests
         }
     
         [Fact]
-        public void TheFifthStartAsksForARatingAndACrashCarriesTheDeviceInfo()
+        public void TheFifthStartAsksForARatingThatIsNotAskedAgainOnceRatedAndACrashCarriesTheDeviceInfo()
         {
             for (int start = 1; start <= 4; start++)
             {
@@ -66,10 +66,20 @@ namespace VelrivelTests
             }
 
             string ask = Velrivel.Views.Helper.TranslationDictionary.Translation["ask_app_rating"];
-            Phone.Start(AndroidHost.DataDirectory);
+            var activity = Phone.Start(AndroidHost.DataDirectory);
             Assert.True(Screen.WaitFor(() => Screen.Pending?.Contains(ask) == true, Timeout), Screen.Render());
             Screen.Answer(Velrivel.Views.Helper.TranslationDictionary.Translation["generic_ok"]);
             Assert.True(Screen.WaitFor(() => ActivityHost.SystemIntents.Any(i => i.Intent.Data?.ToString() == "market://details?id=" + AndroidHost.PackageName), Timeout));
+
+            // Rated: neither coming back from the store nor a later start asks again.
+            Assert.Equal(-1, Velrivel.AppLogic.Base.App.LocalData.GetIntWithoutPrefix("num_ratings", 0));
+            Phone.Resume(activity);
+            Phone.LetTheStartSettle();
+            Assert.Null(Screen.Pending);
+            Phone.Start(AndroidHost.DataDirectory);
+            Phone.WaitFor<BaseMenuPage>();
+            Phone.LetTheStartSettle();
+            Assert.Null(Screen.Pending);
 
             var attachment = Microsoft.AppCenter.Crashes.Crashes.GetErrorAttachments(new Microsoft.AppCenter.Crashes.ErrorReport()).Single();
             string text = System.Text.Encoding.UTF8.GetString(attachment.Data);

@@ -494,8 +494,8 @@ namespace Velrivel.App
 				if (numRating == -1) return; //Already rated
 
 				// Each start or resume adds one to the counter until it reaches 4. From 0, runs
-				// one to four store 1 to 4 and return, and the fifth run prompts. This method does
-				// not change the counter again after that, so every later run prompts too.
+				// one to four store 1 to 4 and return, and the fifth run prompts. Every later run
+				// prompts too, until the user agrees to rate, which stores -1.
 				if (numRating < 4)
 				{
 					numRating++;
@@ -513,7 +513,11 @@ namespace Velrivel.App
 					{
 						bool res = await Application.Current.MainPage.DisplayAlert(translation["ask_app_rating_title"], translation["ask_app_rating"], translation["generic_ok"], translation["generic_cancel"]);
 
-						if (res) Interface.Device.AskForRating();
+						if (res)
+						{
+							Velrivel.AppLogic.Base.App.LocalData.SetIntWithoutPrefix("num_ratings", -1);
+							Interface.Device.AskForRating();
+						}
 					}
 
 					if (Device.RuntimePlatform == Device.iOS)
