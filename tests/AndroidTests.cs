@@ -55,7 +55,7 @@ namespace VelrivelTests
         }
     
         [Fact]
-        public void TheFifthStartAsksForARatingAndACrashCarriesTheDeviceInfo()
+        public void TheFifthStartAsksForARatingThatIsNotAskedAgainOnceRatedAndACrashCarriesTheDeviceInfo()
         {
             for (int start = 1; start <= 4; start++)
             {
@@ -66,10 +66,20 @@ namespace VelrivelTests
             }
 
             string ask = Velrivel.Views.Helper.TranslationDictionary.Translation["ask_app_rating"];
-            Phone.Start(AndroidHost.DataDirectory);
+            var activity = Phone.Start(AndroidHost.DataDirectory);
             Assert.True(Screen.WaitFor(() => Screen.Pending?.Contains(ask) == true, Timeout), Screen.Render());
             Screen.Answer(Velrivel.Views.Helper.TranslationDictionary.Translation["generic_ok"]);
             Assert.True(Screen.WaitFor(() => ActivityHost.SystemIntents.Any(i => i.Intent.Data?.ToString() == "market://details?id=" + AndroidHost.PackageName), Timeout));
+
+            // Rated: neither coming back from the store nor a later start asks again.
+            Assert.Equal(-1, Velrivel.AppLogic.Base.App.LocalData.GetIntWithoutPrefix("num_ratings", 0));
+            Phone.Resume(activity);
+            Phone.LetTheStartSettle();
+            Assert.Null(Screen.Pending);
+            Phone.Start(AndroidHost.DataDirectory);
+            Phone.WaitFor<BaseMenuPage>();
+            Phone.LetTheStartSettle();
+            Assert.Null(Screen.Pending);
 
             var attachment = Microsoft.AppCenter.Crashes.Crashes.GetErrorAttachments(new Microsoft.AppCenter.Crashes.ErrorReport()).Single();
             string text = System.Text.Encoding.UTF8.GetString(attachment.Data);
@@ -78,6 +88,41 @@ namespace VelrivelTests
             Assert.Contains("Android Build: " + AndroidHost.PackageName, text);
         }
     
+        [Fact]
+        public void WithoutAFingerprintTheScreenLockOpensASignedInSectionAndACancelledOneLeavesTheMenuAnswering()
+        {
+            static string WithBiometrics(string config) =>
+                config.Replace("<KeyValue><Key>MenuType</Key>", "<KeyValue><Key>AppUseBiometrics</Key><Value>1</Value></KeyValue><KeyValue><Key>MenuType</Key>");
+            // No fingerprint is enrolled; the phone has a screen lock.
+            AndroidHost.Fingerprint = null;
+            AndroidHost.KeyguardSecure = true;
+            try
+            {
+                using (Phone.CmsServesConfig(WithBiometrics))
+                {
+                    Phone.StartWithConfig(WithBiometrics);
+                    Phone.OpenFromMore("Ledennieuws");
+                    LoginTests.LogIn("lid@velrivel.example", "welkom01");
+                    Phone.WaitToSee("item: Ledenvergadering");
+                    Screen.Back();
+                    Phone.WaitToSee("Ledennieuws");
+
+                    static int ScreenLocks() => ActivityHost.SystemIntents.Count(i => i.Intent.Action == "android.app.action.CONFIRM_DEVICE_CREDENTIAL");
+                    Screen.Tap("Ledennieuws");
+                    Assert.True(Screen.WaitFor(() => ScreenLocks() == 1, Timeout), Screen.Render());
+                    ActivityHost.AnswerSystemIntent(Android.App.Result.Canceled);
+                    // A tap while the menu still opens the last one is passed over: the user taps again.
+                    Assert.True(Screen.WaitFor(() => { Screen.Tap("Ledennieuws"); return ScreenLocks() == 2; }, Timeout), Screen.Render());
+                    ActivityHost.AnswerSystemIntent(Android.App.Result.Ok);
+                    Phone.WaitToSee("item: Ledenvergadering");
+                }
+            }
+            finally
+            {
+                AndroidHost.KeyguardSecure = false;
+            }
+        }
+
         [Fact]
         public void SharingAFileFromItsPageHandsItsLinkToTheSystemChooser()
         {
