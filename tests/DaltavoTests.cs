@@ -6,7 +6,7 @@ using Velrivel.Screen;
 namespace VelrivelTests
 {
     /// <summary>
-    /// The demo has no DALTAVO lessons section; the test adds one under "Meer".
+    /// The demo has no DALTAVO lessons or FitCoins section; the tests add them under "Meer".
     /// </summary>
     public class DaltavoTests
     {
@@ -24,7 +24,28 @@ namespace VelrivelTests
         }
 
         static string WithLessons(string config) => config.Replace("</ChildSections>",
-            "<AppSection><Id>lessen</Id><AppId>1001</AppId><Name>Lessen</Name><SectionType>FitForFunPage1</SectionType><Hidden>true</Hidden></AppSection></ChildSections>");
+            "<AppSection><Id>lessen</Id><AppId>1001</AppId><Name>Lessen</Name><SectionType>FitForFunPage1</SectionType><Hidden>true</Hidden></AppSection>"
+            + "<AppSection><Id>fitcoins</Id><AppId>1001</AppId><Name>FitCoins</Name><SectionType>FitForFunPage3</SectionType><Hidden>true</Hidden></AppSection></ChildSections>");
+
+        /// <summary>Opens the lessons of a day at the chosen club, logging the demo member in as the lessons ask.</summary>
+        static void OpenLessonsLoggedIn(DateTime day)
+        {
+            Phone.OpenFromMore("Lessen");
+            Phone.WaitFor<DALTAVOFilterPage>();
+            Screen.Tap("button \"Kies een club\"");
+            Phone.WaitToSee("item: Vestiging Centrum");
+            Screen.Tap("item: Vestiging Centrum");
+            Phone.WaitToSee("button \"Vestiging Centrum\"");
+            Screen.Type("date", day.ToString("yyyy-MM-dd"));
+            Screen.Tap("button \"Verder\"");
+
+            Phone.WaitFor<DALTAVOLoginPage>();
+            Screen.Type("entry \"Pasnummer\"", "200417");
+            Screen.Type("entry \"Postcode\"", "1234 ab");
+            Screen.Tap("button \"Inloggen\"");
+            Answer("U bent ingelogd.", "Ok");
+            Phone.WaitFor<DALTAVOLessonsPage>();
+        }
 
         [Fact]
         public void AMemberSeesTheLessonsOfTheChosenDayAndRegistersForOneAndSignsOffAgain()
@@ -32,22 +53,8 @@ namespace VelrivelTests
             using (Phone.CmsServesConfig(WithLessons))
             {
                 Phone.StartWithConfig(WithLessons);
-                Phone.OpenFromMore("Lessen");
-                Phone.WaitFor<DALTAVOFilterPage>();
-                Screen.Tap("button \"Kies een club\"");
-                Phone.WaitToSee("item: Vestiging Centrum");
-                Screen.Tap("item: Vestiging Centrum");
-                Phone.WaitToSee("button \"Vestiging Centrum\"");
                 var day = DateTime.Today.AddDays(2);
-                Screen.Type("date", day.ToString("yyyy-MM-dd"));
-                Screen.Tap("button \"Verder\"");
-
-                Phone.WaitFor<DALTAVOLoginPage>();
-                Screen.Type("entry \"Pasnummer\"", "200417");
-                Screen.Type("entry \"Postcode\"", "1234 ab");
-                Screen.Tap("button \"Inloggen\"");
-                Answer("U bent ingelogd.", "Ok");
-                Phone.WaitFor<DALTAVOLessonsPage>();
+                OpenLessonsLoggedIn(day);
                 Phone.WaitToSee("item: Spinning 19:00 - 19:45");
                 Assert.Contains(Screen.Invoke(() => day.ToString("dddd d MMMM")), Screen.Render());
 
@@ -71,6 +78,22 @@ namespace VelrivelTests
                 Answer("Afmelden\nU bent afgemeld voor deze les.", "OK");
                 Phone.WaitToSee("button \"Aanmelden\"");
                 Assert.DoesNotContain(schedule, File.ReadAllText(kept));
+            }
+        }
+
+        [Fact]
+        public void ALoggedInMemberSeesTheirFitCoins()
+        {
+            using (Phone.CmsServesConfig(WithLessons))
+            {
+                Phone.StartWithConfig(WithLessons);
+                OpenLessonsLoggedIn(DateTime.Today);
+                Screen.Back();
+                Screen.Back();
+                Phone.WaitToSee("item: FitCoins");
+                Screen.Tap("item: FitCoins");
+                Phone.WaitFor<DALTAVOFitCoinsPage>();
+                Phone.WaitToSee("\n135\nFitCoins");
             }
         }
     }

@@ -1,7 +1,7 @@
 // Replacement of the DALTAVO gym API (the app's VELRIVEL_DALTAVO_URL) on /daltavo beside the CMS
 // service: each POST is one method call {"method": ..., "params": {...}}, answered in the shapes of
 // the app's DTOs (Velrivel.Core.PCL) or as {"error": ...}, from data/daltavo/daltavo.json: the
-// members (member id and postcode), the venues per country, the objects (rooms) per venue and each
+// members (member id, postcode and FitCoins points), the venues per country, the objects (rooms) per venue and each
 // venue's weekly timetable, from which the schedule of the month ahead is made (a lesson's schedule
 // id is <lesson id>-<yyyyMMdd>). registerMember gives a member a token and registerSession a session
 // for it (data/daltavo/tokens/ and sessions/, files holding the member id); the member's venue and
@@ -98,6 +98,9 @@ namespace Velrivel.Cms
                     return new GetMonthScheduleByVenue { ScheduleData = new ScheduleData { Schedules = days.Select(day => new Schedule { Date = day.ToString("yyyy-MM-dd"), Blocks = Blocks(day).ToList() }).ToList() } };
                 case "getScheduleById":
                     return new GetScheduleById { BlockData = ScheduleById(param("scheduleid")) ?? throw new DaltavoError("Schedule not found") };
+                case "getmemberpoints":
+                    var holder = stored["members"].FirstOrDefault(m => (string)m["memberid"] == param("memberid")) ?? throw new DaltavoError("Member not found");
+                    return new GetMemberPoints { Data = new MemberPoints { Points = (int?)holder["points"] ?? 0 } };
                 case "getMemberSubscriptions":
                     return new GetMemberSubscriptions { Data = KeptOf((string)Member()["memberid"]).Subscriptions.OrderBy(s => long.Parse(s.Date)).ToList() };
                 case "subscribeSchedule":
