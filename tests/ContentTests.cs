@@ -176,6 +176,34 @@ namespace VelrivelTests
             Assert.True(Screen.WaitFor(() => Screen.Render().Contains(nodata) && !Screen.Render().Contains("Nieuwe openingstijden"), Timeout), Screen.Render());
         }
     
+        static string WithVideos(string config) => config.Replace("</ChildSections>",
+            "<AppSection><Id>videos</Id><AppId>1001</AppId><Name>Video's</Name><SectionType>VideoListPage</SectionType><Hidden>true</Hidden>"
+            + "<Data1>https://video.velrivel.example/playlist/in-beeld</Data1></AppSection>"
+            + "<AppSection><Id>oudevideos</Id><AppId>1001</AppId><Name>Oude video's</Name><SectionType>VideoListPage</SectionType><Hidden>true</Hidden>"
+            + "<Data1>https://video.velrivel.example/playlist/verwijderd</Data1></AppSection></ChildSections>");
+
+        [Fact]
+        public void AVideoListShowsTheVideosOfItsPlaylistAndOneOpensItsAddressOrSaysItHasNone()
+        {
+            using (Phone.CmsServesConfig(WithVideos))
+            {
+                Phone.StartWithConfig(WithVideos);
+                Phone.OpenFromMore("Video's");
+                Phone.WaitFor<Velrivel.Views.VideoPage>();
+                Phone.WaitToSee("Terugblik op de open dag");
+                Screen.Tap("Rondleiding door de club");
+                Phone.WaitFor<Velrivel.Views.WebViewPage>();
+                Phone.WaitToSee("https://video.velrivel.example/watch/rondleiding");
+
+                Screen.Back();
+                Screen.Back();
+                Phone.WaitToSee("item: Oude video's");
+                Screen.Tap("item: Oude video's");
+                Phone.WaitFor<Velrivel.Views.VideoPage>();
+                Phone.WaitToSee(Velrivel.Views.Helper.TranslationDictionary.Translation["generic_nodata"]);
+            }
+        }
+
         [Fact]
         public void TheLocationsShowOnTheMap()
         {

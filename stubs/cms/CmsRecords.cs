@@ -50,6 +50,13 @@ namespace Velrivel.Cms
         public Category Group { get; set; }
     }
 
+    /// <summary>A video playlist (data/playlists) by its address: its videos, each with its own address in Link1.</summary>
+    public class PlaylistRecord
+    {
+        [XmlAttribute] public string Url { get; set; }
+        [XmlElement("Video")] public List<MobileCMS_DTO.ContentObject> Videos { get; set; } = new List<MobileCMS_DTO.ContentObject>();
+    }
+
     /// <summary>An app user (data/users) who signs in with a user name and password.</summary>
     public class UserRecord
     {

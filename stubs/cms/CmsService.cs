@@ -80,6 +80,17 @@ namespace Velrivel.Cms
                 .ToArray();
         }
 
+        /// <summary>The videos of the playlist at the request's address, stored in data/playlists/ by the apps whose sections show it; none for an unknown playlist.</summary>
+        public GetPlaylistVideosResult GetPlaylistVideos(GetPlaylistVideosRequest request)
+        {
+            var playlist = System.IO.Directory.GetFiles(System.IO.Path.Combine(_data.Directory, "playlists"), "*.xml")
+                .SelectMany(f => _data.Load<PlaylistRecord>("playlists", int.Parse(System.IO.Path.GetFileNameWithoutExtension(f))))
+                .FirstOrDefault(p => p.Url == request.PlaylistUrl);
+            return new GetPlaylistVideosResult { ContentItems = (playlist?.Videos ?? new List<ContentObject>())
+                .Select(c => new Content { Id = c.ContentId, AppId = request.AppId, ContentType = (int)c.ContentType, PublishDate = c.PublishDate, ContentObject = new ObjectSerializer().SerializeObject(c) })
+                .ToArray() };
+        }
+
         public GetContribContentItemsResult GetContribContentItems(GetContribContentItemsRequest request)
         {
             return new GetContribContentItemsResult { Content = _data.Load<ContribItem>("contrib", request.AppId)
