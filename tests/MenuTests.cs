@@ -92,6 +92,23 @@ namespace VelrivelTests
             Assert.True(Screen.WaitFor(() => Screen.Current != menu && Screen.Render().Contains("Hoe werkt de app?"), TimeSpan.FromSeconds(10)), Screen.Render());
         }
 
+        static string WithSynergy(string config) => config.Replace("</ChildSections>",
+            "<AppSection><Id>synergy</Id><AppId>1001</AppId><Name>Synergy</Name><SectionType>SynergyPlaylistHelper</SectionType><Hidden>true</Hidden></AppSection></ChildSections>");
+
+        [Fact]
+        public void TheSynergyPlaylistOpensTheSectionsOfItsAppAsASubmenu()
+        {
+            using (Phone.CmsServesConfig(WithSynergy))
+            {
+                Phone.StartWithConfig(WithSynergy);
+                Phone.OpenFromMore("Synergy");
+                Phone.WaitToSee("item: Kracht en conditie");
+                Screen.Tap("item: Yoga thuis");
+                Phone.WaitFor<Velrivel.Views.VideoPage>();
+                Phone.WaitToSee("Ontspannen na het werk");
+            }
+        }
+
         [Fact]
         public void ALinkSectionOpensItsSubmenuWithoutHiddenSectionsAndHomeReturnsToTheMenu()
         {
