@@ -83,9 +83,9 @@ namespace VelrivelTests
             var added = new Velrivel.Core.PCL.Serializer.ObjectSerializer(typeof(System.Collections.Generic.List<MobileCMSServiceReference.ContainerApp>))
                 .DeserializeObject<System.Collections.Generic.List<MobileCMSServiceReference.ContainerApp>>(Velrivel.AppLogic.Base.App.LocalData.GetStringWithoutPrefix("selected_container_apps", ""));
             Assert.Equal(1002, Assert.Single(added).AppId);
-            // Its icon (from the blob storage) is the shortcut's, which opens the app's link.
+            // Its icon (from the blob storage) is the shortcut's, which is named after the app and opens the app's link.
             var shortcuts = (Android.Content.PM.ShortcutManager)Android.App.Application.Context.GetSystemService(Android.Content.Context.ShortcutService);
-            Assert.Contains(shortcuts.PinnedShortcuts, s => s.Intent.Data.ToString() == "http://velrivel/1002");
+            Assert.Contains(shortcuts.PinnedShortcuts, s => s.Intent.Data.ToString() == "http://velrivel/1002" && s.ShortLabel == "Velrivel Verzekeringen");
         }
 
         static void Open(Page page) => Screen.Invoke(() => Screen.Current.Navigation.PushAsync(page));
