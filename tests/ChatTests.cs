@@ -66,7 +66,7 @@ namespace VelrivelTests
         public void ANewChatNeedsAContactAndForAGroupASubject()
         {
             OpenChatList();
-            Screen.Tap("button \"Nieuw gesprek\"");
+            Screen.Tap("(btnAddNew)");
             var create = Phone.WaitFor<CreateChatPage>();
             Phone.WaitToSee("Jeroen Bakker");
             Assert.False(Screen.Invoke(() => ((CreateChatModel)create.BindingContext).Next));
@@ -75,12 +75,11 @@ namespace VelrivelTests
             Screen.Tap("button \"Volgende\"");
             Phone.WaitFor<ChatSettingsPage>();
 
-            Screen.Tap("button \"Opslaan\"");
+            Screen.Tap("(btnComplete)");
             Assert.True(Screen.WaitFor(() => Screen.Pending == "Groepsnaam ontbreekt\nVul een naam in voor de groep.", TimeSpan.FromSeconds(10)), Screen.Render());
             Screen.Answer("OK");
             Screen.Type("entry \"Naam van de groep\"", "Ledenavond maart");
-            // The last one saves the new chat; the one under the name would rename a chat that exists.
-            Screen.Tap(int.Parse(System.Text.RegularExpressions.Regex.Matches(Screen.Render(), @"\[(\d+)\] button ""Opslaan""").Last().Groups[1].Value));
+            Screen.Tap("(btnComplete)");
             Phone.WaitFor<ChatPage>();
             Assert.Contains(Phone.Received("CreateChat"), r => r.Contains("Ledenavond maart") && r.Contains("5004") && r.Contains("5003"));
         }

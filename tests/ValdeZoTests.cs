@@ -28,17 +28,87 @@ namespace VelrivelTests
             Phone.NewPastOnboarding();
         }
 
+        static readonly Func<string, string> WithFaceMap = c => c.Replace(Berichten, Smoelenboek + Berichten)
+            .Replace("<Key>MenuType</Key><Value>1</Value>", "<Key>MenuType</Key><Value>1</Value></KeyValue><KeyValue><Key>ProfileListEditEnabled</Key><Value>1</Value>");
+
         [Fact]
         public void TheFaceMapListsThePeopleAndOnesOwnProfileIsEditedAndSaved()
         {
-            Func<string, string> withFaceMap = c => c.Replace(Berichten, Smoelenboek + Berichten)
-                .Replace("<Key>MenuType</Key><Value>1</Value>", "<Key>MenuType</Key><Value>1</Value></KeyValue><KeyValue><Key>ProfileListEditEnabled</Key><Value>1</Value>");
-            using (Phone.CmsServesConfig(withFaceMap))
+            using (Phone.CmsServesConfig(WithFaceMap))
             {
-                Phone.StartWithConfig(withFaceMap);
+                Phone.StartWithConfig(WithFaceMap);
                 Phone.OpenFromMore("Smoelenboek");
-                LogInAndEditOwnProfile();
+                LoginTests.LogIn("lid@velrivel.example", "welkom01");
+                Phone.WaitToSee("Mirjam Smit");
+                Phone.WaitToSee("Jeroen Bakker");
+                var list = (Velrivel.Views.Models.Content.ProfileListModel)Screen.Current.BindingContext;
+                Screen.Invoke(() => list.SortSelection("bakker"));
+                Assert.True(Screen.WaitFor(() => !Screen.Render().Contains("Mirjam Smit"), TimeSpan.FromSeconds(10)), Screen.Render());
+                Screen.Invoke(() => list.SortSelection(""));
+
+                OpenOwnCard();
+                Screen.Tap("(btnEdit)");
+                Screen.Type("editor", "Ik geef les aan groep 6.");
+                Screen.Tap("(btnComplete)");
+                Answer("Opgeslagen\nUw wijzigingen zijn opgeslagen.");
+                Phone.WaitToSee("Ik geef les aan groep 6.");
+                Assert.Contains(Phone.Received("SaveProfile"), r => r.Contains("Ik geef les aan groep 6.") && r.Contains("5001"));
+
+                // The list opened again loads the profiles from the CMS.
+                Screen.Tap("(btnBack)");
+                Phone.WaitFor<Velrivel.Views.BaseListPage>();
+                Screen.Tap("(btnBack)");
+                Phone.WaitToSee("item: Smoelenboek");
+                Screen.Tap("item: Smoelenboek");
+                OpenOwnCard();
+                Phone.WaitToSee("Ik geef les aan groep 6.");
+
+                Screen.Tap("(btnEdit)");
+                Screen.Type("entry \"\": 0612345678", "");
+                Screen.Tap("(btnComplete)");
+                Answer("Opslaan mislukt\nHet telefoonnummer is niet geldig.");
             }
+        }
+
+        [Fact]
+        public void OnesOwnPictureIsPickedPreviewedAndSentAndShownOnTheCard()
+        {
+            using (Phone.CmsServesConfig(WithFaceMap))
+            {
+                Phone.StartWithConfig(WithFaceMap);
+                Phone.OpenFromMore("Smoelenboek");
+                LoginTests.LogIn("lid@velrivel.example", "welkom01");
+                OpenOwnCard();
+                Screen.Tap("(btnEdit)");
+                Screen.Tap("button \"Foto kiezen\"");
+                Phone.PickPicture();
+                Phone.WaitFor<Velrivel.Views.Pages.Generic.PicturePreviewPage>();
+                // The send button is the last plain "tap:" of the preview, after its rotate button.
+                Screen.Tap(int.Parse(System.Text.RegularExpressions.Regex.Matches(Screen.Render(), @"\[(\d+)\] tap:\s*$", System.Text.RegularExpressions.RegexOptions.Multiline).Last().Groups[1].Value));
+                Phone.WaitFor<FaceMapDetailPage>();
+                Screen.Tap("(btnComplete)");
+                Answer("Opgeslagen\nUw wijzigingen zijn opgeslagen.");
+                Assert.True(File.Exists(Path.Combine(Phone.CmsFolder, "blobs", "image_de Vries-L_5001")));
+
+                Screen.Tap("(btnBack)");
+                Phone.WaitFor<Velrivel.Views.BaseListPage>();
+                Screen.Tap("(btnBack)");
+                Phone.WaitToSee("item: Smoelenboek");
+                Screen.Tap("item: Smoelenboek");
+                OpenOwnCard();
+                var card = (FaceMapModel)Screen.Current.BindingContext;
+                Assert.EndsWith("/blobs/image_de Vries-L_5001", Screen.Invoke(() => ((UriImageSource)card.ProfileImage).Uri.ToString()));
+            }
+        }
+
+        /// <summary>Opens the signed-in member's own card on the face map, whose top bar offers its edit button.</summary>
+        static void OpenOwnCard()
+        {
+            Phone.WaitToSee("Lotte de Vries");
+            Screen.Tap("Lotte de Vries");
+            Phone.WaitFor<FaceMapDetailPage>();
+            Phone.WaitToSee("Docent groep 5");
+            Phone.WaitToSee("(btnEdit)");
         }
 
         /// <summary>Starts on config and shows the news section, whose page the screens below are opened on.</summary>
@@ -142,32 +212,6 @@ namespace VelrivelTests
                 Assert.Contains(Phone.Received("sydedor"), r => r.Contains("<p_Voornaam>Sanne</p_Voornaam>") && r.Contains("<p_licensePlate>34-XYZ-5</p_licensePlate>"));
                 Assert.Contains(Phone.Received("sydedor"), r => r.Contains("<p_Voornaam>Daan</p_Voornaam>") && r.Contains("<p_PIN>6093</p_PIN>"));
             }
-        }
-
-        static void LogInAndEditOwnProfile()
-        {
-            LoginTests.LogIn("lid@velrivel.example", "welkom01");
-            Phone.WaitToSee("Mirjam Smit");
-            Phone.WaitToSee("Jeroen Bakker");
-
-            var list = (Velrivel.Views.Models.Content.ProfileListModel)Screen.Current.BindingContext;
-            Screen.Invoke(() => list.SortSelection("bakker"));
-            Assert.True(Screen.WaitFor(() => !Screen.Render().Contains("Mirjam Smit"), TimeSpan.FromSeconds(10)), Screen.Render());
-            Screen.Invoke(() => list.SortSelection(""));
-
-            Screen.Tap("Lotte de Vries");
-            var profile = (FaceMapModel)Phone.WaitFor<FaceMapDetailPage>().BindingContext;
-            Phone.WaitToSee("Docent groep 5");
-            Assert.True(Screen.WaitFor(() => Screen.Invoke(() => profile.HasEditButton), TimeSpan.FromSeconds(10)));
-
-            Screen.Invoke(() => profile.EditProfile.Execute(null));
-            Screen.Invoke(() => profile.Biography = "Ik geef les aan groep 6.");
-            Screen.Invoke(() => profile.SaveProfileCommand.Execute(null));
-            Assert.True(Screen.WaitFor(() => Screen.Pending == "Opgeslagen\nUw wijzigingen zijn opgeslagen.", TimeSpan.FromSeconds(10)), Screen.Render());
-            Screen.Answer("OK");
-            Phone.WaitToSee("Ik geef les aan groep 6.");
-            Screen.WaitIdle(TimeSpan.FromSeconds(3));
-            Assert.Contains(Phone.Received("SaveProfile"), r => r.Contains("Ik geef les aan groep 6.") && r.Contains("5001"));
         }
     }
 }

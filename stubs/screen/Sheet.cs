@@ -235,6 +235,7 @@ namespace Velrivel.Screen
                     Image { Source: FileImageSource file } => $"({file.File})",
                     Image { Source: UriImageSource uri } => $"({uri.Uri})",
                     ImageButton { Source: FileImageSource file } => $"({file.File})",
+                    ImageButton { AutomationId: { Length: > 0 } id } => $"({id})",
                     _ => null
                 };
                 if (!string.IsNullOrWhiteSpace(text))

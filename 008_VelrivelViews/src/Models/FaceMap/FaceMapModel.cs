@@ -855,13 +855,13 @@ namespace Velrivel.Views.Models.FaceMap
                 if (page != null && page is FlyoutPage fp)
                 {
                     // The list model is taken from the flyout detail first, or otherwise from a
-                    // FaceMapOverview page in the stack.
-                    var profileListModel = (fp.Detail.BindingContext as ProfileListModel) ?? (Navigation.NavigationStack.FirstOrDefault(p => p is FaceMapOverview).BindingContext as ProfileListModel);
+                    // list page in the stack.
+                    var profileListModel = (fp.Detail.BindingContext as ProfileListModel) ?? (Navigation.NavigationStack.FirstOrDefault(p => p.BindingContext is ProfileListModel).BindingContext as ProfileListModel);
                     profileListModel.Reinstate(SavedAccount);
                 }
                 else
                 {
-                    (Navigation.NavigationStack.FirstOrDefault(p => p is FaceMapOverview).BindingContext as ProfileListModel).Reinstate(SavedAccount);
+                    (Navigation.NavigationStack.FirstOrDefault(p => p.BindingContext is ProfileListModel).BindingContext as ProfileListModel).Reinstate(SavedAccount);
 
                 }
             }

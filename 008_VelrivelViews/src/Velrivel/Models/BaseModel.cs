@@ -89,6 +89,9 @@ namespace Velrivel.Models
             BackButtonImage = LocalImage.GetSvgIcon(backLogo, iconColor, true);
             FilterImage = LocalImage.GetSvgIcon("filter001", iconColor, true);
             HelpImage = ImageLoader.GetSvgImage("argon", "Info-2", iconColor);
+            EditImage = ImageLoader.GetSvgImage("argon", "Edit-1", iconColor);
+            CompleteImage = ImageLoader.GetSvgImage("argon", "Save", iconColor);
+            DownloadImage = ImageLoader.GetSvgImage("argon", "Arrow-Down-1", iconColor);
 
             Device.BeginInvokeOnMainThread(() =>
             {
@@ -657,6 +660,13 @@ namespace Velrivel.Models
         /// Application help image
         /// </summary>
         public ImageSource HelpImage { get; set; }
+
+        /// <summary>
+        /// Top bar images of the edit, complete and download buttons
+        /// </summary>
+        public ImageSource EditImage { get; set; }
+        public ImageSource CompleteImage { get; set; }
+        public ImageSource DownloadImage { get; set; }
 
         /// <summary>
         /// Application loginscreen background. Found inside settings
