@@ -103,11 +103,12 @@ namespace VelrivelTests
                 Screen.Answer("Foto kiezen");
                 Phone.PickPicture();
             }
-            Assert.True(Screen.WaitFor(() => Screen.Render().Split("tap:").Length == 4, Timeout), Screen.Render());
+            // Each page's "tap:", and the top bar's logo.
+            Assert.True(Screen.WaitFor(() => Screen.Render().Split("tap:").Length == 5, Timeout), Screen.Render());
             Screen.Tap("tap:");
             Assert.True(Screen.WaitFor(() => Screen.Pending != null, Timeout), Screen.Render());
             Screen.Answer("Pagina verwijderen");
-            Assert.True(Screen.WaitFor(() => Screen.Render().Split("tap:").Length == 3, Timeout), Screen.Render());
+            Assert.True(Screen.WaitFor(() => Screen.Render().Split("tap:").Length == 4, Timeout), Screen.Render());
 
             Screen.Tap("button \"Versturen\"");
             Confirm("Het document is verstuurd.");
