@@ -35,6 +35,10 @@ namespace VelrivelTests
             Velrivel.AppLogic.Base.App.LocalData.SetIntWithoutPrefix("AppUpgrade", 1002);
             StartAsContainer();
             Phone.WaitToSee("item: Mijn polissen");
+            // Its graphics from the app builder are saved for its splash and navigation bar.
+            foreach (string file in new[] { "app_icon.png", "logo.png", "navbar_bg.png", "navbar_logo.png", "notification_icon.png" })
+                Assert.Equal(File.ReadAllBytes(Path.Combine(Phone.StoredCmsFolder, "appbuilder", "1002", "drawable-xhdpi", file)),
+                    File.ReadAllBytes(Path.Combine(AndroidHost.DataDirectory, "files", "1002_" + file)));
         }
 
         [Fact]

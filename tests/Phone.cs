@@ -89,6 +89,7 @@ namespace VelrivelTests
             Environment.SetEnvironmentVariable("VELRIVEL_SYDEDOR_URL", url + "/sydedor");
             Environment.SetEnvironmentVariable("VELRIVEL_CATLOCK_URL", url + "/catlock");
             Environment.SetEnvironmentVariable("VELRIVEL_PARENTCOM_URL", url + "/parentcom");
+            Environment.SetEnvironmentVariable("VELRIVEL_APPBUILDER_URL", url + "/appbuilder");
         }
 
         /// <summary>A loopback port that nothing listens on.</summary>

@@ -41,6 +41,12 @@ namespace Velrivel.Cms
                 string path = System.IO.Path.GetFullPath(System.IO.Path.Combine(dataDirectory, "storage", file));
                 return File.Exists(path) ? Results.File(path) : Results.NotFound();
             });
+            // The app builder's graphics of an app (the app's VELRIVEL_APPBUILDER_URL): the files of data/appbuilder/<AppId>/.
+            app.MapGet("/appbuilder/{**file}", (string file) =>
+            {
+                string path = System.IO.Path.GetFullPath(System.IO.Path.Combine(dataDirectory, "appbuilder", file));
+                return File.Exists(path) ? Results.File(path) : Results.NotFound();
+            });
             // The uploaded files (UploadBlob's addresses); a thumbnail (small/) is the file itself.
             app.MapGet("/blobs/{**file}", (string file) =>
             {

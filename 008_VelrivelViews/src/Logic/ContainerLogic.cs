@@ -15,6 +15,12 @@ namespace Velrivel.Views.Logic
     {
         private ContainerItem _app;
 
+        /// <summary>
+        /// The app builder's address of the apps' graphics, from the setting VELRIVEL_APPBUILDER_URL (an
+        /// environment variable; the start command and the tests point it at this machine), else the live one.
+        /// </summary>
+        static string _graphicsUri => Environment.GetEnvironmentVariable("VELRIVEL_APPBUILDER_URL") is { Length: > 0 } url ? url : "https://www.appbuilder.example/app";
+
         
        
         public ContainerLogic(ContainerItem app)
@@ -62,7 +68,7 @@ namespace Velrivel.Views.Logic
                     try
                     {
                         wc.Timeout = TimeSpan.FromSeconds(30);
-                        var stream = await wc.GetStreamAsync(new Uri("https://www.appbuilder.example/app/" + _app.AppId + "/" + fileName));
+                        var stream = await wc.GetStreamAsync(new Uri(_graphicsUri + "/" + _app.AppId + "/" + fileName));
 
                         Interface.File.SaveFile(_app.AppId + "_" + saveFileName, stream);
                     }
