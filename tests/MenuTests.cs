@@ -96,7 +96,7 @@ namespace VelrivelTests
         public void ALinkSectionOpensItsSubmenuWithoutHiddenSectionsAndHomeReturnsToTheMenu()
         {
             StartWithMenu(1);
-            var menu = Phone.WaitFor<BaseMenuPage>();
+            var menu = Phone.WaitForTheSettledMenu();
             Assert.DoesNotContain("Contact", Screen.Render());
 
             Screen.Tap("Meer");

@@ -170,12 +170,23 @@ namespace VelrivelTests
             lastStart = DateTime.UtcNow;
         }
 
+        /// <summary>
+        /// The menu once the start has settled: the app has stored the config it loaded online at the start
+        /// (then it compares it with the one shown, and a changed one rebuilds the menu) and its delayed work is done.
+        /// </summary>
+        public static Velrivel.Views.Base.BaseMenuPage WaitForTheSettledMenu()
+        {
+            WaitFor<Velrivel.Views.Base.BaseMenuPage>();
+            string stored = Path.Combine(AndroidHost.DataDirectory, "files", Velrivel.AppLogic.Base.App.I.Config.AppId + "_appconfig.xml");
+            Assert.True(Screen.WaitFor(() => File.Exists(stored) && File.GetLastWriteTimeUtc(stored) > lastStart, Timeout), "the online config is not stored");
+            LetTheStartSettle();
+            return WaitFor<Velrivel.Views.Base.BaseMenuPage>();
+        }
+
         /// <summary>Opens a section of the demo's "Meer" submenu from the menu, once the start has settled.</summary>
         public static void OpenFromMore(string name)
         {
-            WaitFor<Velrivel.Views.Base.BaseMenuPage>();
-            LetTheStartSettle();
-            WaitFor<Velrivel.Views.Base.BaseMenuPage>();
+            WaitForTheSettledMenu();
             WaitToSee("item: Meer");
             Screen.Tap("Meer");
             WaitToSee(name);

@@ -19,10 +19,7 @@ namespace VelrivelTests
         public void SocialMediaTogglesBetweenFacebookAndTwitter()
         {
             Phone.StartWithConfig(c => c);
-            Phone.WaitFor<BaseMenuPage>();
-            Screen.Tap("Meer");
-            Phone.WaitToSee("Social media");
-            Screen.Tap("Social media");
+            Phone.OpenFromMore("Social media");
             var page = Phone.WaitFor<SocialMediaWebviewPage>();
             var model = (SocialMediaModel)page.BindingContext;
             // With both accounts set, the code ends on Facebook.
