@@ -20,15 +20,14 @@ namespace VelrivelTests
         {
             Phone.StartWithConfig(c => c);
             Phone.OpenFromMore("Social media");
-            var page = Phone.WaitFor<SocialMediaWebviewPage>();
-            var model = (SocialMediaModel)page.BindingContext;
-            // With both accounts set, the code ends on Facebook.
-            Assert.Equal("http://m.facebook.com/velrivel", model.ActiveSocialUrl.Url);
+            Phone.WaitFor<SocialMediaWebviewPage>();
+            // With both accounts set, the code ends on Facebook; the web view follows each switch.
+            Phone.WaitToSee("web: http://m.facebook.com/velrivel");
 
             Screen.Tap("Twitter");
-            Assert.Equal("http://mobile.twitter.com/velrivel", model.ActiveSocialUrl.Url);
+            Phone.WaitToSee("web: http://mobile.twitter.com/velrivel");
             Screen.Tap("Facebook");
-            Assert.Equal("http://m.facebook.com/velrivel", model.ActiveSocialUrl.Url);
+            Phone.WaitToSee("web: http://m.facebook.com/velrivel");
         }
     
         [Fact]

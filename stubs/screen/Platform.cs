@@ -72,23 +72,26 @@ namespace Velrivel.Screen
     }
 
     // The pages a web view has shown: its source, then each link the user followed ("type N url"),
-    // and where back and forward have brought it. A new source starts over.
+    // and where back and forward have brought it. A new source, or a changed address of it, starts over.
     internal sealed class WebHistory
     {
         static readonly System.Runtime.CompilerServices.ConditionalWeakTable<WebView, WebHistory> All = new();
         readonly List<string> _pages = new List<string>();
         WebViewSource _source;
+        string _loaded;
         int _at;
 
         public static WebHistory Of(WebView web)
         {
             var history = All.GetValue(web, _ => new WebHistory());
-            if (history._pages.Count == 0 || history._source != web.Source)
+            var html = (web.Source as HtmlWebViewSource)?.Html ?? "";
+            var loads = (web.Source as UrlWebViewSource)?.Url ?? (html.Length > 200 ? html.Substring(0, 200) + "..." : html);
+            if (history._pages.Count == 0 || history._source != web.Source || history._loaded != loads)
             {
                 history._source = web.Source;
+                history._loaded = loads;
                 history._pages.Clear();
-                var html = (web.Source as HtmlWebViewSource)?.Html ?? "";
-                history._pages.Add((web.Source as UrlWebViewSource)?.Url ?? (html.Length > 200 ? html.Substring(0, 200) + "..." : html));
+                history._pages.Add(loads);
                 history._at = 0;
                 history.Go(web, 0, WebNavigationEvent.NewPage);
             }
