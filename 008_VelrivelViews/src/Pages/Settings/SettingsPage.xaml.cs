@@ -1,7 +1,6 @@
 /*
  * The app's settings: push messages on or off and per interest category, the selected branch (when
- * the app has branches), the language (when the app has more), the onboarding once more, and the
- * app's name and version.
+ * the app has branches), the language (when the app has more), and the app's name and version.
  */
 using System.Collections.Generic;
 using System.Linq;
@@ -109,20 +108,6 @@ namespace Velrivel.Views
                 {
                     var page = new OnBoardingBasePage(OnBoardingType.Language, null, 1, 1);
                     await Navigation.PushAsync(page);
-                });
-            }
-        }
-
-        public Command RestartOnboardingCommand
-        {
-            get
-            {
-                return new Command(() =>
-                {
-                    UserData.PutInt("onboarding_done", 0);
-
-                    var startLogic = new StartLogic();
-                    Application.Current.MainPage = startLogic.GetFirstPage(false);
                 });
             }
         }
