@@ -19,19 +19,15 @@ namespace VelrivelTests
         public void SocialMediaTogglesBetweenFacebookAndTwitter()
         {
             Phone.StartWithConfig(c => c);
-            Phone.WaitFor<BaseMenuPage>();
-            Screen.Tap("Meer");
-            Phone.WaitToSee("Social media");
-            Screen.Tap("Social media");
-            var page = Phone.WaitFor<SocialMediaWebviewPage>();
-            var model = (SocialMediaModel)page.BindingContext;
-            // With both accounts set, the code ends on Facebook.
-            Assert.Equal("http://m.facebook.com/velrivel", model.ActiveSocialUrl.Url);
+            Phone.OpenFromMore("Social media");
+            Phone.WaitFor<SocialMediaWebviewPage>();
+            // With both accounts set, the code ends on Facebook; the web view follows each switch.
+            Phone.WaitToSee("web: http://m.facebook.com/velrivel");
 
             Screen.Tap("Twitter");
-            Assert.Equal("http://mobile.twitter.com/velrivel", model.ActiveSocialUrl.Url);
+            Phone.WaitToSee("web: http://mobile.twitter.com/velrivel");
             Screen.Tap("Facebook");
-            Assert.Equal("http://m.facebook.com/velrivel", model.ActiveSocialUrl.Url);
+            Phone.WaitToSee("web: http://m.facebook.com/velrivel");
         }
     
         [Fact]
