@@ -151,8 +151,9 @@ namespace VelrivelTests
             LetThePhoneBeforeSettle();
             lastStart = DateTime.UtcNow;
             AndroidHost.DataDirectory = dataDirectory ?? NewFolder();
-            // A start is a new process: a config that an earlier start loaded online is gone with it.
+            // A start is a new process: a config that an earlier start loaded online, and its container mark, are gone with it.
             typeof(Velrivel.AppLogic.Base.ConfigLoader).GetField("_newConfig", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, null);
+            Velrivel.AppLogic.Base.App.Logic.IsContainer = false;
             return Screen.Invoke(() => ActivityHost.Launch<MainActivity>());
         }
 
