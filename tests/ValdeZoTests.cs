@@ -36,9 +36,7 @@ namespace VelrivelTests
         {
             using (Phone.CmsServesConfig(WithFaceMap))
             {
-                Phone.StartWithConfig(WithFaceMap);
-                Phone.OpenFromMore("Smoelenboek");
-                LoginTests.LogIn("lid@velrivel.example", "welkom01");
+                OpenTheFaceMapSignedIn();
                 Phone.WaitToSee("Mirjam Smit");
                 Phone.WaitToSee("Jeroen Bakker");
                 var list = (Velrivel.Views.Models.Content.ProfileListModel)Screen.Current.BindingContext;
@@ -75,9 +73,7 @@ namespace VelrivelTests
         {
             using (Phone.CmsServesConfig(WithFaceMap))
             {
-                Phone.StartWithConfig(WithFaceMap);
-                Phone.OpenFromMore("Smoelenboek");
-                LoginTests.LogIn("lid@velrivel.example", "welkom01");
+                OpenTheFaceMapSignedIn();
                 OpenOwnCard();
                 Screen.Tap("(btnEdit)");
                 Screen.Tap("button \"Foto kiezen\"");
@@ -99,6 +95,14 @@ namespace VelrivelTests
                 var card = (FaceMapModel)Screen.Current.BindingContext;
                 Assert.EndsWith("/blobs/image_de Vries-L_5001", Screen.Invoke(() => ((UriImageSource)card.ProfileImage).Uri.ToString()));
             }
+        }
+
+        /// <summary>Starts on the demo with the face map and opens it, signed in as the demo member.</summary>
+        static void OpenTheFaceMapSignedIn()
+        {
+            Phone.StartWithConfig(WithFaceMap);
+            Phone.OpenFromMore("Smoelenboek");
+            LoginTests.LogIn("lid@velrivel.example", "welkom01");
         }
 
         /// <summary>Opens the signed-in member's own card on the face map, whose top bar offers its edit button.</summary>

@@ -163,13 +163,7 @@ namespace VelrivelTests
         [Fact]
         public void TheSwimFamilyShowsItsPersonsTheirLessonsAndTheirDiplomaNorms()
         {
-            Phone.OpenFromMore("Zwemles");
-            Phone.WaitFor<Velrivel.Views.Pages.Login.LoginPage>();
-            LoginTests.LogIn("zwemouder@velrivel.example", "baantjes2026");
-            Phone.WaitToSee("item: Noor Jansen");
-            Screen.Tap("item: Daan Jansen");
-            Phone.WaitFor<SwimLLVSPersonDetailPage>();
-            Phone.WaitToSee("item: Diploma A - dinsdag 16:00");
+            ShowsAPersonOfTheSwimFamily("Zwemles");
             Screen.Tap("item: Diploma A");
             Phone.WaitFor<SwimLLVSLessonDetailPage>();
             Phone.WaitToSee("item: Watertrappen 15 seconden");
@@ -182,9 +176,12 @@ namespace VelrivelTests
         }
 
         [Fact]
-        public void APersonOfTheSwimFamilyIsSelectedAndShown()
+        public void APersonOfTheSwimFamilyIsSelectedAndShown() => ShowsAPersonOfTheSwimFamily("Personen");
+
+        /// <summary>Signs in to a swim section as the stored family, which lists its persons, and shows one of them.</summary>
+        static void ShowsAPersonOfTheSwimFamily(string section)
         {
-            Phone.OpenFromMore("Personen");
+            Phone.OpenFromMore(section);
             Phone.WaitFor<Velrivel.Views.Pages.Login.LoginPage>();
             LoginTests.LogIn("zwemouder@velrivel.example", "baantjes2026");
             Phone.WaitToSee("item: Noor Jansen");
