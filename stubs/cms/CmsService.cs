@@ -248,6 +248,21 @@ namespace Velrivel.Cms
 
         public GetAssuranceContactInfoResult GetAssuranceContactInfo(GetAssuranceContactInfoRequest request) => Insured<GetAssuranceContactInfoResult>(request.ClientId);
 
+        /// <summary>
+        /// A plain stand-in of the map renderer: a picture of the size asked, with the marker at its place
+        /// from the centre (a degree is taken as a fixed number of pixels for the zoom); no map is drawn.
+        /// </summary>
+        public GetStaticMapResult GetStaticMap(GetStaticMapRequest request)
+        {
+            using var bitmap = new SkiaSharp.SKBitmap(request.Width, request.Height);
+            using var canvas = new SkiaSharp.SKCanvas(bitmap);
+            canvas.Clear(new SkiaSharp.SKColor(0xEE, 0xEA, 0xE0));
+            double scale = 256 * Math.Pow(2, request.Zoom) / 360;
+            canvas.DrawCircle((float)(request.Width / 2 + (request.MarkerY - request.CentreY) * scale), (float)(request.Height / 2 - (request.MarkerX - request.CentreX) * scale), 12, new SkiaSharp.SKPaint { Color = SkiaSharp.SKColors.Red, IsAntialias = true });
+            using var png = bitmap.Encode(SkiaSharp.SKEncodedImageFormat.Png, 100);
+            return new GetStaticMapResult { Data = png.ToArray() };
+        }
+
         public GetAssuranceInvoicesResult GetAssuranceInvoices(GetAssuranceInvoicesRequest request) => Insured<GetAssuranceInvoicesResult>(request.ClientId);
 
         public GetInsuranceClaimsResult GetInsuranceClaims(GetInsuranceClaimsRequest request) => Insured<GetInsuranceClaimsResult>(request.ClientId);
