@@ -52,13 +52,7 @@ namespace VelrivelTests
                 Phone.WaitToSee("Ik geef les aan groep 6.");
                 Assert.Contains(Phone.Received("SaveProfile"), r => r.Contains("Ik geef les aan groep 6.") && r.Contains("5001"));
 
-                // The list opened again loads the profiles from the CMS.
-                Screen.Tap("(btnBack)");
-                Phone.WaitFor<Velrivel.Views.BaseListPage>();
-                Screen.Tap("(btnBack)");
-                Phone.WaitToSee("item: Smoelenboek");
-                Screen.Tap("item: Smoelenboek");
-                OpenOwnCard();
+                OpenOwnCardAgain();
                 Phone.WaitToSee("Ik geef les aan groep 6.");
 
                 Screen.Tap("(btnEdit)");
@@ -86,15 +80,21 @@ namespace VelrivelTests
                 Answer("Opgeslagen\nUw wijzigingen zijn opgeslagen.");
                 Assert.True(File.Exists(Path.Combine(Phone.CmsFolder, "blobs", "image_de Vries-L_5001")));
 
-                Screen.Tap("(btnBack)");
-                Phone.WaitFor<Velrivel.Views.BaseListPage>();
-                Screen.Tap("(btnBack)");
-                Phone.WaitToSee("item: Smoelenboek");
-                Screen.Tap("item: Smoelenboek");
-                OpenOwnCard();
+                OpenOwnCardAgain();
                 var card = (FaceMapModel)Screen.Current.BindingContext;
                 Assert.EndsWith("/blobs/image_de Vries-L_5001", Screen.Invoke(() => ((UriImageSource)card.ProfileImage).Uri.ToString()));
             }
+        }
+
+        /// <summary>Goes back from the card to the menu and opens it again: the list opened again loads the profiles from the CMS.</summary>
+        static void OpenOwnCardAgain()
+        {
+            Screen.Tap("(btnBack)");
+            Phone.WaitFor<Velrivel.Views.BaseListPage>();
+            Screen.Tap("(btnBack)");
+            Phone.WaitToSee("item: Smoelenboek");
+            Screen.Tap("item: Smoelenboek");
+            OpenOwnCard();
         }
 
         /// <summary>Starts on the demo with the face map and opens it, signed in as the demo member.</summary>
