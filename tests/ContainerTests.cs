@@ -1,6 +1,9 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Http;
+using System.Threading.Tasks;
 using Velrivel.AndroidStandIn;
 using Velrivel.Screen;
 using Velrivel.Views.Pages.Container;
@@ -32,13 +35,77 @@ namespace VelrivelTests
         [Fact]
         public void AnAppToUpgradeMovesIntoTheContainerAtTheStart()
         {
-            Velrivel.AppLogic.Base.App.LocalData.SetIntWithoutPrefix("AppUpgrade", 1002);
-            StartAsContainer();
-            Phone.WaitToSee("item: Mijn polissen");
+            // The start's online load of the container's own config (1001) asks before the move to 1002 and is answered after it.
+            var asked = new TaskCompletionSource();
+            var moved = new TaskCompletionSource();
+            using (CmsHolding(async (operation, body) =>
+            {
+                if (operation.EndsWith("/GetAppConfig\"") && body.Contains(">1001</AppId>"))
+                {
+                    asked.TrySetResult();
+                    await moved.Task;
+                }
+                else if (operation.EndsWith("/GetAppConfig\""))
+                    await asked.Task; // the loads of the moved app's config
+            }))
+            {
+                Velrivel.AppLogic.Base.App.LocalData.SetIntWithoutPrefix("AppUpgrade", 1002);
+                StartAsContainer();
+                Phone.WaitToSee("item: Mijn polissen");
+                moved.SetResult();
+                // That load has ended when it has stored the config it loaded.
+                string own = Path.Combine(AndroidHost.DataDirectory, "files", "1001_appconfig.xml");
+                Assert.True(Screen.WaitFor(() => !File.ReadAllText(own).Contains("IsContainer"), TimeSpan.FromSeconds(30)));
+                Phone.LetTheStartSettle();
+                Phone.WaitToSee("item: Mijn polissen");
+            }
             // Its graphics from the app builder are saved for its splash and navigation bar.
             foreach (string file in new[] { "app_icon.png", "logo.png", "navbar_bg.png", "navbar_logo.png", "notification_icon.png" })
                 Assert.Equal(File.ReadAllBytes(Path.Combine(Phone.StoredCmsFolder, "appbuilder", "1002", "drawable-xhdpi", file)),
                     File.ReadAllBytes(Path.Combine(AndroidHost.DataDirectory, "files", "1002_" + file)));
+        }
+
+        /// <summary>
+        /// Puts a go-between before the CMS replacement until disposed: each call of the app is passed on once
+        /// hold, given its SOAP operation and body, has ended.
+        /// </summary>
+        static IDisposable CmsHolding(Func<string, string, Task> hold)
+        {
+            string cms = Environment.GetEnvironmentVariable("VELRIVEL_CMS_URL");
+            var between = new HttpListener();
+            between.Prefixes.Add("http://127.0.0.1:" + Phone.FreePort() + "/");
+            between.Start();
+            Environment.SetEnvironmentVariable("VELRIVEL_CMS_URL", between.Prefixes.Single());
+            Task.Run(async () =>
+            {
+                using var client = new HttpClient();
+                while (between.IsListening)
+                {
+                    HttpListenerContext call = await between.GetContextAsync();
+                    _ = Task.Run(async () =>
+                    {
+                        byte[] body = new byte[call.Request.ContentLength64];
+                        await call.Request.InputStream.ReadExactlyAsync(body);
+                        string operation = call.Request.Headers["SOAPAction"] ?? "";
+                        await hold(operation, System.Text.Encoding.UTF8.GetString(body));
+                        var request = new HttpRequestMessage(new HttpMethod(call.Request.HttpMethod), cms + call.Request.RawUrl);
+                        if (body.Length > 0)
+                            request.Content = new ByteArrayContent(body) { Headers = { { "Content-Type", call.Request.ContentType } } };
+                        request.Headers.TryAddWithoutValidation("SOAPAction", operation);
+                        using HttpResponseMessage answer = await client.SendAsync(request);
+                        call.Response.StatusCode = (int)answer.StatusCode;
+                        call.Response.ContentType = answer.Content.Headers.ContentType?.ToString();
+                        await answer.Content.CopyToAsync(call.Response.OutputStream);
+                        call.Response.Close();
+                    });
+                }
+            });
+            return new Restore(() => { Environment.SetEnvironmentVariable("VELRIVEL_CMS_URL", cms); between.Close(); });
+        }
+
+        sealed class Restore(Action restore) : IDisposable
+        {
+            public void Dispose() => restore();
         }
 
         [Fact]

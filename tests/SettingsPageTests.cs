@@ -71,6 +71,16 @@ namespace VelrivelTests
             OpenSettings();
             Phone.WaitToSee("== < Einstellungen ==");
             Assert.Equal("de", UserData.GetStringWithoutPrefix("language_code", null).ToLower());
+
+            // On a run that starts in the stored language, another one reaches the pages at once as well.
+            Phone.Start(AndroidHost.DataDirectory);
+            OpenSettings();
+            Screen.Tap("Sprache");
+            Phone.WaitFor<OnBoardingBasePage>();
+            Screen.Tap("Nederlands");
+            Screen.Tap("Weiter");
+            OpenSettings();
+            Phone.WaitToSee("== < Instellingen ==");
         }
     }
 }

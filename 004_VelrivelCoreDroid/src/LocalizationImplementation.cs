@@ -48,7 +48,8 @@ namespace Velrivel.Core.Droid
 
         public static void SetCulture(string languageCode)
         {
-            CultureInfo.CurrentCulture = CultureInfo.CurrentUICulture = CultureInfo.DefaultThreadCurrentCulture = CultureInfo.DefaultThreadCurrentUICulture = new CultureInfo(languageCode);
+            // The defaults alone: a thread's own culture, set in an async handler, is undone when the handler returns.
+            CultureInfo.DefaultThreadCurrentCulture = CultureInfo.DefaultThreadCurrentUICulture = new CultureInfo(languageCode);
         }
     }
 }

@@ -122,7 +122,8 @@ namespace Velrivel.AppLogic.Base
         /// <summary>
         /// Loads the current app's config from the CMS. It becomes the new config (see
         /// SetNewAppConfig), is stored for the app id when saveConfig is set, and then completed
-        /// runs. On an error completed does not run.
+        /// runs. On an error, or when another app has become the current one meanwhile, it is not
+        /// the new config and completed does not run.
         /// </summary>
         public void LoadAppConfigOnline(Action completed, bool saveConfig)
         {
@@ -133,11 +134,14 @@ namespace Velrivel.AppLogic.Base
                 if (config == null)
                     return;
 
-                _newConfig = config;
-
                 if (saveConfig)
                     SaveAppConfig(appId, config);
 
+                // Another app that has become the current one while this loaded keeps its config.
+                if (appId != App.I.Config.AppId)
+                    return;
+
+                _newConfig = config;
                 completed?.Invoke();
             });
         }
