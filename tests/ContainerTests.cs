@@ -40,12 +40,14 @@ namespace VelrivelTests
             var moved = new TaskCompletionSource();
             using (CmsHolding(async (operation, body) =>
             {
-                if (operation.EndsWith("/GetAppConfig\"") && body.Contains(">1001</AppId>"))
+                if (!operation.EndsWith("/GetAppConfig\""))
+                    return;
+                if (body.Contains(">1001</AppId>"))
                 {
                     asked.TrySetResult();
                     await moved.Task;
                 }
-                else if (operation.EndsWith("/GetAppConfig\""))
+                else
                     await asked.Task; // the loads of the moved app's config
             }))
             {
@@ -100,12 +102,7 @@ namespace VelrivelTests
                     });
                 }
             });
-            return new Restore(() => { Environment.SetEnvironmentVariable("VELRIVEL_CMS_URL", cms); between.Close(); });
-        }
-
-        sealed class Restore(Action restore) : IDisposable
-        {
-            public void Dispose() => restore();
+            return new Phone.Undo(() => { Environment.SetEnvironmentVariable("VELRIVEL_CMS_URL", cms); between.Close(); });
         }
 
         [Fact]

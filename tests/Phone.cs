@@ -32,12 +32,13 @@ namespace VelrivelTests
             string target = Path.Combine(CmsFolder, kind, "1001.xml");
             Directory.CreateDirectory(Path.GetDirectoryName(target));
             File.Copy(Path.Combine(StoredCmsFolder, kind, "1001.xml"), target, true);
-            return new Removal(target);
+            return new Undo(() => File.Delete(target));
         }
 
-        sealed class Removal(string file) : IDisposable
+        /// <summary>Undoes a change to the phone's surroundings when disposed.</summary>
+        public sealed class Undo(Action undo) : IDisposable
         {
-            public void Dispose() => File.Delete(file);
+            public void Dispose() => undo();
         }
 
         /// <summary>
@@ -48,12 +49,7 @@ namespace VelrivelTests
         {
             string served = Path.Combine(CmsFolder, "apps", "1001.xml"), stored = File.ReadAllText(served);
             File.WriteAllText(served, change(stored));
-            return new Restore(served, stored);
-        }
-
-        sealed class Restore(string file, string text) : IDisposable
-        {
-            public void Dispose() => File.WriteAllText(file, text);
+            return new Undo(() => File.WriteAllText(served, stored));
         }
 
         static Phone()
