@@ -86,6 +86,10 @@ namespace Velrivel.App
 			}
 
 			request.Headers.AcceptLanguage.Add(new StringWithQualityHeaderValue(CultureInfo.CurrentUICulture.TwoLetterISOLanguageName));
+			if(!string.IsNullOrWhiteSpace(_accessToken))
+			{
+				request.Headers.Authorization = new AuthenticationHeaderValue("Bearer", _accessToken);
+			}
 
 			return await base.SendAsync(request, cancellationToken);
 		}
