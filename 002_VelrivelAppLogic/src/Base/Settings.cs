@@ -497,6 +497,7 @@ namespace Velrivel.AppLogic.Base
 		{
 			//https://social.msdn.microsoft.com/Forums/de-DE/0be4663a-8e31-4856-8d57-e5431bfffb7a/argb-string-to-xamarin-forms-color?forum=xamarinforms
 			string Colorcode = rectcolor;
+			if (Colorcode == null) return null;
 			string[] Splits = Colorcode.Split(',');
 			if (Splits.Length < 4) return null;
 			byte R = Convert.ToByte(Splits[0].Trim());
