@@ -22,6 +22,9 @@ namespace MobileCMS_DTO
             this.Title = title;
             this.SubTitle = subtitle;
             this.Body = body;
+
+            this.PublishDate = DateTime.UtcNow;
+            this.ContentStatus = MobileCMS_DTO.ContentStatus.None;
         }
 
         public int ContentId { get; set; }
