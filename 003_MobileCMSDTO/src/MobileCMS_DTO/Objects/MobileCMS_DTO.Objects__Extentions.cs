@@ -16,7 +16,7 @@ namespace MobileCMS_DTO.Objects
       try
       {
         int x = 1;
-        int.TryParse(s, out x);
+        if (!int.TryParse(s, out x)) x = 1;
         return (MenuType)x;
       }
       catch
