@@ -83,7 +83,10 @@ namespace Velrivel.Core.Droid
 			internal void OnAppStoreDataCompleted(object sender, GetAppStoreDataCompletedEventArgs e)
 			{
 				if (e.Error != null)
+				{
+					Activity.RunOnUiThread(StartShare);
 					return;
+				}
 
 				string url = "";
 
