@@ -15,6 +15,9 @@ namespace Velrivel.Core.Droid
         {
             base.OnElementChanged(e);
 
+            if (e.NewElement == null)
+                return;
+
             if (!(e.NewElement as Velrivel.Forms.CEditor).UseContentManagerDesign)
                 Control.Background.SetColorFilter(Color.Gray, PorterDuff.Mode.SrcIn);
             else
