@@ -11,6 +11,7 @@ namespace Velrivel.Core.Droid
             
             if(Control != null)
             {
+                Control.LayoutChange -= Control_LayoutChange;
                 Control.LayoutChange += Control_LayoutChange;
             }
         }
