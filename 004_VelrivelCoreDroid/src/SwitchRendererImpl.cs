@@ -14,6 +14,8 @@ namespace Velrivel.Core.Droid
 {
     public class SwitchRendererImpl : SwitchRenderer
     {
+        private System.EventHandler<CompoundButton.CheckedChangeEventArgs> _checkedChangeHandler;
+
         protected override void OnElementChanged(ElementChangedEventArgs<FSwitch> e)
         {
             base.OnElementChanged(e);
@@ -33,22 +35,25 @@ namespace Velrivel.Core.Droid
 
             var s = e.NewElement as Velrivel.Forms.CSwitch;
 
-            Control.CheckedChange += (o, ev) =>
+            if (_checkedChangeHandler != null)
+                Control.CheckedChange -= _checkedChangeHandler;
+            _checkedChangeHandler = (o, ev) =>
             {
                 s.IsToggled = Control.Checked;
                 if (Control.Checked)
-                {
-                    Control.TrackDrawable.SetColorFilter(Velrivel.CMSApi.Helper.GetColorForString(Velrivel.CMSApi.Configuration.I.GetValue("CCheckbox_color")), Android.Graphics.PorterDuff.Mode.Multiply);
-                    if (Build.VERSION.SdkInt < BuildVersionCodes.Lollipop)
-                        Control.ThumbDrawable.SetColorFilter(Velrivel.CMSApi.Helper.GetColorForString(Velrivel.CMSApi.Configuration.I.GetValue("CCheckbox_color")), Android.Graphics.PorterDuff.Mode.Multiply);
-                }
-                else
                 {
                     Control.TrackDrawable.SetColorFilter(Velrivel.CMSApi.Helper.GetColorForString(Velrivel.CMSApi.Configuration.I.GetValue("CCheckbox_action_color")), Android.Graphics.PorterDuff.Mode.Multiply);
                     if (Build.VERSION.SdkInt < BuildVersionCodes.Lollipop)
                         Control.ThumbDrawable.SetColorFilter(Velrivel.CMSApi.Helper.GetColorForString(Velrivel.CMSApi.Configuration.I.GetValue("CCheckbox_action_color")), Android.Graphics.PorterDuff.Mode.Multiply);
                 }
+                else
+                {
+                    Control.TrackDrawable.SetColorFilter(Velrivel.CMSApi.Helper.GetColorForString(Velrivel.CMSApi.Configuration.I.GetValue("CCheckbox_color")), Android.Graphics.PorterDuff.Mode.Multiply);
+                    if (Build.VERSION.SdkInt < BuildVersionCodes.Lollipop)
+                        Control.ThumbDrawable.SetColorFilter(Velrivel.CMSApi.Helper.GetColorForString(Velrivel.CMSApi.Configuration.I.GetValue("CCheckbox_color")), Android.Graphics.PorterDuff.Mode.Multiply);
+                }
             };
+            Control.CheckedChange += _checkedChangeHandler;
         }
     }
 }
