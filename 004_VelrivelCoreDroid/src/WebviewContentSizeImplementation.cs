@@ -70,7 +70,7 @@ namespace Velrivel.Core.Droid
 					if (PixelHight == 0)
 						return;
 
-					float DPHeight = PixelHight / ScreeDensity - 2.0f;
+					float DPHeight = PixelHight - 2.0f;
 
 					if (DPHeight > MinimumHeight)
 					{
