@@ -105,7 +105,7 @@ namespace MobileCMSServiceReference
             int total = Children.Sum(x => x.Parents.Count());
             int selected = Children.Sum(x => x.Parents.OfType<CheckedParticipant>().Count(y => y.IsChecked));
 
-            if (selected == total)
+            if (selected == total && total > 0)
                 ParentSelectionState = SelectionState.Full;
             else if (selected > 0)
                 ParentSelectionState = SelectionState.Partial;
@@ -126,7 +126,7 @@ namespace MobileCMSServiceReference
             int total = Teachers.Count();
             int selected = Teachers.OfType<CheckedParticipant>().Count(x => x.IsChecked);
 
-            if (selected == total)
+            if (selected == total && total > 0)
                 TeacherSelectionState = SelectionState.Full;
             else if (selected > 0)
                 TeacherSelectionState = SelectionState.Partial;
