@@ -16,7 +16,7 @@ namespace MobileCMS_DTO.GenericObjects
         }
         public bool Equals(Category other)
         {
-            return this.Name.Equals(other.Name);
+            return string.Equals(this.Name, other.Name);
         }
         public override int GetHashCode()
         {
