@@ -57,7 +57,7 @@ namespace Velrivel.App.Droid.Implementations
 			{
 				Application.Context.StartActivity(new Intent(
 					Intent.ActionView, Android.Net.Uri.Parse("http://play.google.com/store/apps/details?id="
-					+ Application.Context.PackageName)));
+					+ Application.Context.PackageName)).SetFlags(ActivityFlags.NewTask));
 			}
 		}
 
@@ -151,7 +151,7 @@ namespace Velrivel.App.Droid.Implementations
 
             public override void OnAuthenticationFailed()
             {
-                onFail();
+                base.OnAuthenticationFailed();
             }
         }
 
