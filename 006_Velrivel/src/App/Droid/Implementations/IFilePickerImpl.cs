@@ -98,6 +98,8 @@ namespace Velrivel.App.Droid.Implementations
                     Stream sFile =  ContentResolver.OpenInputStream(data.Data);
                     var ms = new MemoryStream();
                     sFile.CopyTo(ms);
+                    sFile.Dispose();
+                    ms.Position = 0;
 
 
                     var cursor = ContentResolver.Query(data.Data, null, null, null, null);
@@ -107,6 +109,7 @@ namespace Velrivel.App.Droid.Implementations
                     {
                         fileName = cursor.GetString(nameIndex);
                     }
+                    cursor.Close();
 
 
 
@@ -115,6 +118,7 @@ namespace Velrivel.App.Droid.Implementations
                 else
                 {
                     base.OnActivityResult(requestCode, resultCode, data);
+                    OnResult((false, null, null));
                 }
 
                 this.Finish();
