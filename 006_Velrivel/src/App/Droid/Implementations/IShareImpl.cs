@@ -58,7 +58,9 @@ namespace Velrivel.App.Droid.Implementations
 
 			if (!string.IsNullOrEmpty(link))
 			{
-				shareIntent.SetData(Android.Net.Uri.Parse(link));
+				if (shareIntent.Type == null)
+					shareIntent.SetType("text/plain");
+				shareIntent.PutExtra(Intent.ExtraText, string.IsNullOrEmpty(text) ? link : text + " " + link);
 			}
 
 			context.StartActivity(Intent.CreateChooser(shareIntent, "Select App"));
