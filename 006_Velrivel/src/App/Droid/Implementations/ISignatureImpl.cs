@@ -59,7 +59,6 @@ namespace Velrivel.App.Droid.Implementations
                         img.Compress(Android.Graphics.Bitmap.CompressFormat.Png, 0, stream);
 
                         bitmapData = stream.ToArray();
-                        bitmapData = null;
 
                         Element data = new AppLogic.Objects.Element(ElementType.Media, "form_signature", "form_signature", string.Empty);
                         data.Data = bitmapData;
