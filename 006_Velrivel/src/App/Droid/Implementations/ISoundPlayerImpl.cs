@@ -1,4 +1,5 @@
 using System.IO;
+using System.Threading.Tasks;
 using Android.Media;
 using Velrivel.Views.Interfaces;
 using Java.Net;
@@ -19,6 +20,7 @@ namespace Velrivel.App.Droid.Implementations
         {
             var toneGenerator = new ToneGenerator(Android.Media.Stream.Music, 100); // Last param represents a percentage
             toneGenerator.StartTone(Tone.CdmaPip, 1000);  // There are different types of tones available
+            Task.Delay(1000).ContinueWith(_ => toneGenerator.Release());
         }
     }
 
