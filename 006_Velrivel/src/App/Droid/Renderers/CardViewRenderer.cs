@@ -48,8 +48,8 @@ namespace Velrivel.App.Droid.Renderers
                 AndroidX.Core.View.ViewCompat.SetElevation(this, 10);
                 AndroidX.Core.View.ViewCompat.SetElevation(Control, 10);
 
-                AndroidX.Core.View.ViewCompat.SetScaleX(this.Control, 10);
-                AndroidX.Core.View.ViewCompat.SetScaleY(this.Control, 10);
+                AndroidX.Core.View.ViewCompat.SetScaleX(this.Control, 1);
+                AndroidX.Core.View.ViewCompat.SetScaleY(this.Control, 1);
                 AndroidX.Core.View.ViewCompat.SetTranslationZ(this, 10);
                 AndroidX.Core.View.ViewCompat.SetTranslationX(this, 10);
                 AndroidX.Core.View.ViewCompat.SetTranslationY(this, 10);
