@@ -158,13 +158,25 @@ namespace Velrivel.App.Droid
                 else if (url.StartsWith("tel:"))
                 {
                     Intent intent = new Intent(Intent.ActionDial, Android.Net.Uri.Parse(url));
-                    sContext.StartActivity(intent);
+                    try
+                    {
+                        sContext.StartActivity(intent);
+                    }
+                    catch (ActivityNotFoundException)
+                    {
+                    }
                     return true;
                 }
                 else if (url.StartsWith("mailto:"))
                 {
                     Intent intent = new Intent(Intent.ActionSendto, Android.Net.Uri.Parse(url));
-                    sContext.StartActivity(intent);
+                    try
+                    {
+                        sContext.StartActivity(intent);
+                    }
+                    catch (ActivityNotFoundException)
+                    {
+                    }
                     return true;
                 }
                 else if (url.StartsWith("whatsapp:"))
@@ -213,6 +225,7 @@ namespace Velrivel.App.Droid
             {
                 ContainerActivity.Instance.WindowManager.RemoveView(customView);
                 ContainerActivity.Instance.RequestedOrientation = Android.Content.PM.ScreenOrientation.Portrait;
+                ContainerActivity.Instance.Window.ClearFlags(WindowManagerFlags.Fullscreen | WindowManagerFlags.LayoutInScreen | WindowManagerFlags.LayoutInsetDecor);
                 customView = null;
             }
         }

@@ -286,6 +286,7 @@ namespace Velrivel.App.Droid.Renderers
             {
                 ContainerActivity.Instance.WindowManager.RemoveView(customView);
                 ContainerActivity.Instance.RequestedOrientation = Android.Content.PM.ScreenOrientation.Portrait;
+                ContainerActivity.Instance.Window.ClearFlags(WindowManagerFlags.Fullscreen | WindowManagerFlags.LayoutInScreen | WindowManagerFlags.LayoutInsetDecor);
                 customView = null;
             }
         }
