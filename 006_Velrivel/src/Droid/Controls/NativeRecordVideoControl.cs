@@ -225,6 +225,7 @@ namespace Velrivel.Droid.Controls
                         {
                             var captureRequestBuilder = _camera.CreateCaptureRequest(CameraTemplate.Record);
                             captureRequestBuilder.AddTarget(_surfaceView.Holder.Surface);
+                            captureRequestBuilder.AddTarget(recorderSurface);
 
                             ccs.SetRepeatingRequest(captureRequestBuilder.Build(), new CameraCaptureCallbackListener(), null);
 
@@ -234,14 +235,19 @@ namespace Velrivel.Droid.Controls
                             }
                             catch (System.Exception)
                             {
+                                AbortRecord(recorder);
                             }
 
                         }
-                        catch { }
+                        catch { AbortRecord(recorder); }
                     });
                 }, (x) => { }), null);
 
-            _ = Task.Delay(maxDuration).ContinueWith(x => StopRecord());
+            _ = Task.Delay(maxDuration).ContinueWith(x => Microsoft.Maui.Controls.Device.BeginInvokeOnMainThread(() =>
+            {
+                if (_recorder == recorder)
+                    StopRecord();
+            }));
         }
 
         public void StopRecord()
@@ -251,13 +257,31 @@ namespace Velrivel.Droid.Controls
                 if (_recorder != null)
                 {
                     _isRecording = false;
-                    _recorder.Stop();
+                    try
+                    {
+                        _recorder.Stop();
+                    }
+                    catch (System.Exception)
+                    {
+                        AbortRecord(_recorder);
+                        return;
+                    }
                     _recorder.Release();
                     _recorder = null;
 
                     VideoRecorded?.Invoke(this, new RecordVideoControl.VideoRecordedEventArgs(_recordingFile.AbsolutePath));
                 }
             });
+        }
+
+        private void AbortRecord(MediaRecorder recorder)
+        {
+            recorder.Release();
+            if (_recorder == recorder)
+            {
+                _recorder = null;
+                _isRecording = false;
+            }
         }
 
         public void SwitchView()
