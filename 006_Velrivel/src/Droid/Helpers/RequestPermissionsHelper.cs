@@ -40,7 +40,7 @@ namespace Velrivel.Droid.Helpers
         }
         public static void RequestPermissions(string[] permissions, Action<bool> callback)
         {
-            var requestCode = _requests.Keys.Count;
+            var requestCode = Enumerable.Range(0, _requests.Count + 1).First(k => !_requests.ContainsKey(k));
             _requests.Add(requestCode, callback);
             Activity.RequestPermissions(permissions, requestCode);
         }
