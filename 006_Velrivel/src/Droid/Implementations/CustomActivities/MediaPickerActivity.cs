@@ -106,6 +106,7 @@ namespace Velrivel.Droid.Implementations.CustomActivities
             {
                 inputStream.CopyTo(imageStream);
             }
+            imageStream.Position = 0;
 
             return imageStream;
         }
