@@ -59,12 +59,13 @@ namespace Velrivel.Droid.Implementations.CustomActivities
         {
             base.OnRequestPermissionsResult(requestCode, permissions, grantResults);
 
-            if (grantResults[0] == Android.Content.PM.Permission.Granted)
+            if (grantResults.Length > 0 && grantResults[0] == Android.Content.PM.Permission.Granted)
             {
                 StartActivityTakePicture();
             }
             else
             {
+                IMediaPickerImpl.MediaData.I.TakePictureAction.Invoke(null);
                 Finish();
             }
         }
@@ -89,6 +90,7 @@ namespace Velrivel.Droid.Implementations.CustomActivities
 
                 global::Java.IO.File tempFile = global::Java.IO.File.CreateTempFile("img", ".jpg");
 
+                using (input)
                 using (var fs = new FileStream(tempFile.AbsolutePath, System.IO.FileMode.Create))
                 {
                     input.CopyTo(fs);
