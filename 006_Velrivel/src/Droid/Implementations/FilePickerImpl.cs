@@ -20,7 +20,7 @@ namespace Velrivel.Droid.Implementations
             var tcs = new TaskCompletionSource<(bool, Stream, String)>();
             ActivityResultHelper.ActivityDataResult[232] = (result) =>
             {
-                String filename = result.Item2;
+                String filename = result.Item2?.ToLowerInvariant();
 
                 if (filename != null && (filename.EndsWith(".pdf") ||
                     filename.EndsWith(".doc") || filename.EndsWith(".docx") ||
@@ -31,6 +31,7 @@ namespace Velrivel.Droid.Implementations
                 }
                 else
                 {
+                    result.Item1?.Dispose();
                     tcs.SetResult((false, null, null));
                 }
             };
