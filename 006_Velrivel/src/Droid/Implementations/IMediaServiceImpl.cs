@@ -36,6 +36,8 @@ namespace Velrivel.Droid.Implementations
         public byte[] GetThumbnail(string video, TimeSpan time)
         {
             var mediaMetadataRetriever = new Android.Media.MediaMetadataRetriever();
+            try
+            {
             mediaMetadataRetriever.SetDataSource(Android.App.Application.Context, Android.Net.Uri.Parse(video));
 
             var bitmap = mediaMetadataRetriever.GetFrameAtTime((long)time.TotalMilliseconds * 1000);
@@ -46,13 +48,15 @@ namespace Velrivel.Droid.Implementations
                 bitmap.Compress(Android.Graphics.Bitmap.CompressFormat.Jpeg, 100, ms);
                 var data = ms.ToArray();
 
-                //Save it!
-                Android.Provider.MediaStore.Images.Media.InsertImage(Android.App.Application.Context.ContentResolver, bitmap, "test.jpg", "Description");
-
                 return data;
             }
 
             return null;
+            }
+            finally
+            {
+                mediaMetadataRetriever.Release();
+            }
         }
 
         public byte[] RotateImage(byte[] image, int angle = 90, bool rotationNeeded = false)
