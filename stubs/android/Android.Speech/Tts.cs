@@ -15,6 +15,7 @@ namespace Android.Speech.Tts
         public abstract void OnStart(string utteranceId);
         public abstract void OnDone(string utteranceId);
         public abstract void OnError(string utteranceId);
+        public virtual void OnStop(string utteranceId, bool interrupted) { }
     }
 
     public class TextToSpeech : Java.Lang.Object

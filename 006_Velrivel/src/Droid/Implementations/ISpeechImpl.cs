@@ -21,12 +21,14 @@ namespace Velrivel.Droid.Implementations
         }
 
         bool InitDone;
+        bool InitFailed;
         public void OnInit([GeneratedEnum] OperationResult status)
         {
 
 
             if (status == OperationResult.Error)
             {
+                InitFailed = true;
                 return;
             }
             tts.SetOnUtteranceProgressListener(this);
@@ -36,9 +38,13 @@ namespace Velrivel.Droid.Implementations
 
         public async Task ReadOut(string text)
         {
-            while (!InitDone)
+            while (!InitDone && !InitFailed)
             {
                 await Task.Delay(250);
+            }
+            if (InitFailed)
+            {
+                return;
             }
 
             var id = Guid.NewGuid().ToString();
@@ -92,6 +98,7 @@ namespace Velrivel.Droid.Implementations
         public override void OnDone(string utteranceId) => OnUtteranceCompleted(utteranceId);
         public override void OnError(string utteranceId) => OnUtteranceCompleted(utteranceId);
         public override void OnStart(string utteranceId) { }
+        public override void OnStop(string utteranceId, bool interrupted) => OnUtteranceCompleted(utteranceId);
         Dictionary<string, TaskCompletionSource<bool>> utterances;
     }
 }
