@@ -7,7 +7,13 @@ namespace Velrivel.Droid.Renderers
 {
     public class ExButtonRenderer : ButtonRenderer
     {
-        public static Android.Content.Context CurrentContext { get; set; }
+        private static System.WeakReference<Android.Content.Context> currentContext;
+
+        public static Android.Content.Context CurrentContext
+        {
+            get => currentContext != null && currentContext.TryGetTarget(out var context) ? context : null;
+            set => currentContext = value == null ? null : new System.WeakReference<Android.Content.Context>(value);
+        }
 
         public ExButtonRenderer(Android.Content.Context context) : base(context)
         {
