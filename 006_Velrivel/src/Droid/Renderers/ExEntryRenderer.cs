@@ -48,6 +48,7 @@ namespace Velrivel.Droid.Renderers
 
             if (Element is ExEntry && (Element as ExEntry).OverrideKeyboardBehaviour)
             {
+                Control.FocusChange -= Control_FocusChange;
                 Control.FocusChange += Control_FocusChange;
                 RequestPermissionsHelper.Activity.Window.SetSoftInputMode(SoftInput.AdjustPan);
             }
