@@ -48,7 +48,7 @@ namespace Velrivel.Droid.Renderers
             }
         }
 
-        void DoLogin(GetThirdPartyOAuthDataResult data)
+        async void DoLogin(GetThirdPartyOAuthDataResult data)
         {
             CustomOAuth2Authenticator customOAuth2Authenticator = data.AccessTokenUrl != null ? new CustomOAuth2Authenticator(data.ClientId, data.ClientSecret, data.Scope, data.AuthorizeUrl, data.RedirectUrl, data.AccessTokenUrl, data.QueryParameters, null, false) : new CustomOAuth2Authenticator(data.ClientId, data.Scope, data.AuthorizeUrl, data.RedirectUrl, data.QueryParameters, null, false);
             customOAuth2Authenticator.ShowErrors = false;
@@ -89,7 +89,7 @@ namespace Velrivel.Droid.Renderers
             {
                 try
                 {
-                    int result = customOAuth2Authenticator.RequestRefreshTokenAsync(data.RefreshToken).Result;
+                    int result = await customOAuth2Authenticator.RequestRefreshTokenAsync(data.RefreshToken);
                     if (result > 0)
                     {
                         return;
