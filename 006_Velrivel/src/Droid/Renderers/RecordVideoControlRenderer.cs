@@ -19,6 +19,7 @@ namespace Velrivel.Droid.Renderers
 
         protected override void OnElementChanged(ElementChangedEventArgs<RecordVideoControl> e)
         {
+            base.OnElementChanged(e);
             if (e.NewElement != null && Control == null)
             {
                 RequestPermissionsHelper.RequestPermissions(
