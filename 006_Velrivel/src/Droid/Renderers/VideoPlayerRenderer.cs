@@ -52,9 +52,11 @@ namespace Velrivel.Droid.Renderers
 
         protected override void Dispose(bool disposing)
         {
-            this.mediaController.Stop();
-            this.videoView.Dispose();
-            this.mediaController.Dispose();
+            this.mediaController?.Stop();
+            this.videoView?.Dispose();
+            this.videoView = null;
+            this.mediaController?.Dispose();
+            this.mediaController = null;
             base.Dispose(disposing);
         }
 
