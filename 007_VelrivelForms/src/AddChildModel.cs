@@ -3,8 +3,8 @@
  * raises PropertyChanged when either is replaced. UploadChild sends the whole list to the web
  * service in one request, signed with a hash over login id, app id and branch id. When the reply
  * arrives, status 40 shows a failure message, status 10 refreshes the account info, shows a
- * success message and closes the page, and any other status or an error ends the call with no
- * further action.
+ * success message and closes the page, an error shows the failure message, and any other status
+ * ends the call with no further action.
  */
 using System;
 using System.Collections.Generic;
@@ -85,6 +85,11 @@ namespace Velrivel.Forms
             {
                 if (e.Error != null)
                 {
+                    Device.BeginInvokeOnMainThread(async() =>
+                    {
+                        try { await Microsoft.Maui.Controls.Application.Current.MainPage.DisplayAlert(Translation["pi_tryagain"], Translation["pi_child_added_fail"], Translation["pi_ok"]); }
+                        catch (Exception) { if (DeviceInfo.Platform == DevicePlatform.Android) { DataHelper.ShowAndroidToast(Translation["pi_child_added_fail"]); } }
+                    });
                 }
                 else
                 {
