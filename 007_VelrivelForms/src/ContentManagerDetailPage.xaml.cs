@@ -199,6 +199,11 @@ namespace Velrivel.Forms
 		{
 			// When exiting or no image found. return
 			if (stream == null) return;
+			if (stream.Length == 0)
+			{
+				stream.Dispose();
+				return;
+			}
 		
 			// Upload
 			var photo = new ContentManagerBaseModel.PhotoModel();
@@ -218,6 +223,7 @@ namespace Velrivel.Forms
 						_lastFullMessageTime = DateTime.Now;
 					}
 
+					stream.Dispose();
 					return;
 				}
 
@@ -235,6 +241,7 @@ namespace Velrivel.Forms
 				stream.Seek(0, SeekOrigin.Begin);
 				var bytes = new byte[stream.Length];
 				stream.Read(bytes, 0, (int)bytes.Length);
+				stream.Dispose();
 
 				photo.ImageBytes = BlobUploadHelper.ResizeJpeg(bytes);
 				await Model.UploadImageAsync(photo);

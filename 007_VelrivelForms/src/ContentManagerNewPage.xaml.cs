@@ -207,6 +207,7 @@ namespace Velrivel.Forms
 
 			var ms = new byte[stream.Length];
 			stream.Read(ms, 0, ms.Length);
+			stream.Dispose();
             Model.ImageBytes = BlobUploadHelper.ResizeJpeg(ms);
 
 			ImageField1.Source = ImageSource.FromStream (() => new MemoryStream (Model.ImageBytes));
@@ -302,6 +303,7 @@ namespace Velrivel.Forms
 
 			var ms = new byte[stream.Length];
 			stream.Read(ms, 0, ms.Length);
+			stream.Dispose();
 			Model.ImageBytes = BlobUploadHelper.ResizeJpeg(ms);
 
 			ImageField2.Source = ImageSource.FromStream (() => new MemoryStream (Model.ImageBytes));
@@ -389,6 +391,7 @@ namespace Velrivel.Forms
 
 			var ms = new byte[stream.Length];
 			stream.Read(ms, 0, ms.Length);
+			stream.Dispose();
 			Model.ImageBytes = BlobUploadHelper.ResizeJpeg(ms);
 
 			ImageField3.Source = ImageSource.FromStream (() => new MemoryStream (Model.ImageBytes));
