@@ -170,7 +170,7 @@ namespace Velrivel.Forms
 
 			Stream stream = new MemoryStream (Model.ImageBytes1);
 
-			ImageField1.Source = ImageSource.FromStream (()=>stream);
+			ImageField1.Source = ImageSource.FromStream (() => new MemoryStream (Model.ImageBytes1));
 			Model.Loading = false;
 			ImageField1.IsVisible = true;
 		}
@@ -267,7 +267,7 @@ namespace Velrivel.Forms
 
 			Stream stream = new MemoryStream (Model.ImageBytes2);
 
-			ImageField2.Source = ImageSource.FromStream (()=>stream);
+			ImageField2.Source = ImageSource.FromStream (() => new MemoryStream (Model.ImageBytes2));
 			Model.Loading2 = false;
 			ImageField2.IsVisible = true;
 		}
@@ -355,7 +355,7 @@ namespace Velrivel.Forms
 
 			Stream stream = new MemoryStream (Model.ImageBytes3);
 
-			ImageField3.Source = ImageSource.FromStream (()=>stream);
+			ImageField3.Source = ImageSource.FromStream (() => new MemoryStream (Model.ImageBytes3));
 			Model.Loading3 = false;
 			ImageField3.IsVisible = true;
 		}
