@@ -105,7 +105,7 @@ namespace Velrivel.Forms
 		                    int index = model.categoryItems.FindIndex(x => x.ContribId == contentObj.ContribConnection2);
 		                    CategoryPicker.SelectedIndex = index + 1;
 
-                            model.CategoryLabel = "Je bewerkt een album in de groep: "+ model.categoryItems[index].Name;
+                            model.CategoryLabel = "Je bewerkt een album in de groep: "+ (index != -1 ? model.categoryItems[index].Name : "Geen categorie");
                             CategoryLabel.IsVisible = true;
                         }
 		                else
@@ -126,7 +126,7 @@ namespace Velrivel.Forms
 		                    int index = model.categoryItems.FindIndex(x => x.ContribId == groupInt);
 
 		                    model.CategoryLabel = "Je maakt een album aan in de groep: " +
-		                                          model.categoryItems[index].Name;
+		                                          (index != -1 ? model.categoryItems[index].Name : "Geen categorie");
 		                    CategoryLabel.IsVisible = true;
 		                }
 
@@ -622,19 +622,30 @@ namespace Velrivel.Forms
                 if (image.Description.ToLower().StartsWith("http"))
                     url = image.Description;
 
-                HttpClient client = new HttpClient();
-                var request = client.GetByteArrayAsync(new Uri(url));
+                byte[] imageData;
+                try
+                {
+                    using (HttpClient client = new HttpClient())
+                    {
+                        imageData = await client.GetByteArrayAsync(new Uri(url));
+                    }
+                }
+                catch (Exception ex)
+                {
+                    Debug.WriteLine(ex);
+                    continue;
+                }
 
                 if (ContentObject != null)
                 {
                     var imageIndex = ContentObject.ContribConnections.FindIndex(x => x.Description == image.Description);
-                    var rotatedImage = InterfaceHelper.MediaPicker.RotateImage(request.Result);
+                    var rotatedImage = InterfaceHelper.MediaPicker.RotateImage(imageData);
                     model.ReuploadImage(rotatedImage, imageIndex);
                 }
                 else
                 {
                     var imageIndex = DisplayPicturesList.FindIndex(x => x.Description == image.Description);
-                    var rotatedImage = InterfaceHelper.MediaPicker.RotateImage(request.Result);
+                    var rotatedImage = InterfaceHelper.MediaPicker.RotateImage(imageData);
                     model.ReuploadImage(rotatedImage, imageIndex);
                 }
             }
@@ -682,10 +693,21 @@ namespace Velrivel.Forms
 
         void TaskCompleted(Stream stream)
         {
-            stream.Seek(0, SeekOrigin.Begin);
+            byte[] bytes;
+            using (stream)
+            {
+                stream.Seek(0, SeekOrigin.Begin);
 
-            var bytes = new byte[stream.Length];
-            stream.Read(bytes, 0, bytes.Length);
+                bytes = new byte[stream.Length];
+                int read = 0;
+                while (read < bytes.Length)
+                {
+                    int n = stream.Read(bytes, read, bytes.Length - read);
+                    if (n == 0)
+                        break;
+                    read += n;
+                }
+            }
 
             model.ImageBytes = BlobUploadHelper.ResizeJpeg(bytes);
 

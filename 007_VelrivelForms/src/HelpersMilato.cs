@@ -125,7 +125,7 @@ namespace Velrivel.Forms
 
             if (AccesToken != "")
             {
-                HttpClient client = new HttpClient();
+                using HttpClient client = new HttpClient();
 
                 string baseUrl = ApiUrl;
                 string totalUrl = baseUrl + addedUrl;
@@ -169,7 +169,7 @@ namespace Velrivel.Forms
 
             if (AccesToken != "")
             {
-                HttpClient client = new HttpClient();
+                using HttpClient client = new HttpClient();
 
                 string baseUrl = ApiUrl;
                 string totalUrl = baseUrl + addedUrl;
