@@ -23,8 +23,11 @@ namespace Velrivel.Forms.Controls {
 				grid.Children.Clear();
 				// An observable list gets a handler that reruns LoadItems on every change, so adds
 				// and removes in the list update the grid.
+				if (o is INotifyCollectionChanged && grid != null) {
+					((INotifyCollectionChanged)o).CollectionChanged -= grid.OnItemsCollectionChanged;
+				}
 				if (n is INotifyCollectionChanged && grid != null) {
-					((INotifyCollectionChanged)n).CollectionChanged += (object coll, NotifyCollectionChangedEventArgs arg) => grid.LoadItems();
+					((INotifyCollectionChanged)n).CollectionChanged += grid.OnItemsCollectionChanged;
 				}
 				grid.LoadItems();
 			});
@@ -97,7 +100,7 @@ namespace Velrivel.Forms.Controls {
 		public System.Collections.IEnumerable ItemsSource {
 			get { return (System.Collections.IEnumerable)GetValue(ItemsSourceProperty); }
 			set {
-				if (Children == value)
+				if (ItemsSource == value)
 					return;
 				Children.Clear();
 				SetValue(ItemsSourceProperty, value);
@@ -113,6 +116,10 @@ namespace Velrivel.Forms.Controls {
 				h = (double)ItemHeight;
 			var r = (int)Math.Ceiling(Children.Count / (double)Columns) * h;
 			return new SizeRequest(new Size(widthConstraint, r));
+		}
+
+		private void OnItemsCollectionChanged(object coll, NotifyCollectionChangedEventArgs arg) {
+			LoadItems();
 		}
 
 		private void LoadItems() {
@@ -131,7 +138,7 @@ namespace Velrivel.Forms.Controls {
 				// New views go after the views that already exist, so a view's slot follows the
 				// order in which it was added, not the item's position in the list.
 				foreach (var item in ItemsSource) {
-					if (children.Any(x => x.context == item)) { continue; }
+					if (children.Any(x => Equals(x.context, item))) { continue; }
 
 					DataTemplate template = dataTemplate;
 
