@@ -96,29 +96,30 @@ namespace Velrivel.Forms.Controls {
 
 			double totalValue = Max - Min;
 			// Degrees per unit. Example: Min 0 and Max 100 give 3.6, so Value 25 sweeps 90
-			// degrees. The sweep multiplies Value itself rather than Value minus Min.
+			// degrees. The sweep multiplies Value minus Min.
 			double angleOn1 = 360 / totalValue;
 
-			double angle = angleOn1 * Value;
+			double angle = angleOn1 * (Value - Min);
 
 			// In Skia's y-down system angles grow clockwise, and 270 degrees is the top of the
 			// circle.
 			int printCircleStartFrom = 270;
 
 			var center = new SkiaSharp.SKPoint(info.Width / 2, info.Height / 2);
-			// The radius comes from the view's Width, while the center comes from the surface's
-			// pixel size.
-			float radius = (float)this.Width / 2;
+			// The radius and the center both come from the surface's pixel size.
+			float radius = info.Width / 2f;
 			var rect = new SkiaSharp.SKRect(center.X - radius, center.Y - radius, center.X + radius, center.Y + radius);
 
 			// Clearing first keeps an earlier, larger wedge from showing through.
 			canvas.Clear();
 			using (var path = new SkiaSharp.SKPath()) {
 				path.AddCircle(center.X, center.Y, radius);
-				canvas.DrawPath(path, new SkiaSharp.SKPaint {
+				using (var paint = new SkiaSharp.SKPaint {
 					Style = SkiaSharp.SKPaintStyle.Fill,
 					Color = FillColor.ToSKColor()
-				});
+				}) {
+					canvas.DrawPath(path, paint);
+				}
 			}
 			using (var path = new SkiaSharp.SKPath()) {
 				// Starting at the center and closing the path turns the arc into a filled wedge
@@ -127,10 +128,12 @@ namespace Velrivel.Forms.Controls {
 				path.ArcTo(rect, printCircleStartFrom, (float)angle, false);
 				path.Close();
 
-				canvas.DrawPath(path, new SkiaSharp.SKPaint {
+				using (var paint = new SkiaSharp.SKPaint {
 					Style = SkiaSharp.SKPaintStyle.Fill,
 					Color = Color.ToSKColor()
-				});
+				}) {
+					canvas.DrawPath(path, paint);
+				}
 			}
 		}
 	}
