@@ -130,6 +130,8 @@ namespace Velrivel.Forms
 									data.BlockData.Date = data.BlockData.TimeStamp;
 									data.BlockData.Label = data.BlockData.Name;
 								}
+								if (data == null)
+									return;
 
 								Device.BeginInvokeOnMainThread(() =>
 									{
@@ -274,7 +276,8 @@ namespace Velrivel.Forms
 										}
 										else
 										{
-											
+											btnSubscribe.IsEnabled = true;
+											btnSubscribe.Style = (Style)Application.Current.Resources ["ButtonStyle2"];
 										}
 									});
 							}
@@ -309,7 +312,7 @@ namespace Velrivel.Forms
 				lastError = lastError.ToLower();
 				if (lastError.Contains("blocked card"))
 					message += DataModel.Translation ["daltavo_errorblockedcard" + suffix];
-				else if (lastError.Contains("sannot subscribe to schedule in the past"))
+				else if (lastError.Contains("cannot subscribe to schedule in the past"))
 					message += DataModel.Translation ["daltavo_errorpast" + suffix];
 				else if (lastError.Contains("cannot subscribe with this product"))
 					message += DataModel.Translation ["daltavo_errorcannotsubcribe" + suffix];
