@@ -17,7 +17,7 @@ namespace Velrivel.Forms
 	public partial class DALTAVOMyEnviromentPage : CContentPage
 	{
         DALTAVOMyEnviromentModel Model;
-        public DALTAVOMyEnviromentPage (AppSection section):base(new AppSection())
+        public DALTAVOMyEnviromentPage (AppSection section):base(section)
 		{
 			InitializeComponent ();
             Model = new DALTAVOMyEnviromentModel();
