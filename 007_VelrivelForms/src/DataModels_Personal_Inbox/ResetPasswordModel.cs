@@ -81,6 +81,8 @@ namespace Velrivel.Forms.DataModels_Personal_Inbox
 		// ---------------------------------------------------------------
 		public void RequestToken(string email)
 		{
+			NotifyPropertyChanged("UserInterfaceEnabled");
+			NotifyPropertyChanged("TokenButton");
 			var client = DataHelper.GetWcfService ();
 			SendResetPasswordTokenRequest request = new SendResetPasswordTokenRequest ();
 			request.AppId = DataHelper.GetAppConfig().AppId;
@@ -96,6 +98,10 @@ namespace Velrivel.Forms.DataModels_Personal_Inbox
 			{
 				UserInterfaceEnabled = true;
 				TokenButton = "Vraag reset code aan";
+				Device.BeginInvokeOnMainThread(() => {
+					NotifyPropertyChanged("UserInterfaceEnabled");
+					NotifyPropertyChanged("TokenButton");
+				});
 				// A transport or service error shows no message; only the re-enabled interface
 				// signals that the call ended.
 				if ( e.Error != null)
@@ -159,10 +165,14 @@ namespace Velrivel.Forms.DataModels_Personal_Inbox
 
 			client.ResetPasswordCompleted += (sender, e) => 
 			{
-				// On a service error the handler returns without any message and without invoking
+				// On a service error the handler shows a failure alert and returns without invoking
 				// the screen callback.
 				if ( e.Error != null)
 				{
+					string resetFailed = "Wachtwoord resetten mislukt, probeer het opnieuw.";
+					Device.BeginInvokeOnMainThread(() => {
+						Application.Current.MainPage.DisplayAlert ("Resetten mislukt", resetFailed, Translation["pi_ok"]);
+					});
 					return;
 				}
 
