@@ -6,7 +6,7 @@ namespace Velrivel.Forms
   {
     public string Title { get; set; }
 
-    public List<FormElement> Elements { get; set; }
+    public List<FormElement> Elements { get; set; } = new List<FormElement>();
 
     public void Add(string title, string style = "")
     {
