@@ -57,6 +57,7 @@ namespace Velrivel.Forms
             {
                 if (ImageUrls != null)
                 {
+                    this.Children.Clear();
                     foreach (var url in ImageUrls)
                     {
                         // Each URL gets its own page, so the number of carousel pages equals the
