@@ -103,6 +103,20 @@ namespace Velrivel.Forms
             {
                 if (e.Error != null)
                 {
+                    Device.BeginInvokeOnMainThread(() =>
+                    {
+                        try
+                        {
+                            Application.Current.MainPage.DisplayAlert(Translation["pi_tryagain"], Translation["pi_login_failed"], Translation["pi_ok"]);
+                        }
+                        catch (Exception ex)
+                        {
+                            if (DeviceInfo.Platform == DevicePlatform.Android)
+                                DataHelper.ShowAndroidToast(Translation["pi_login_failed"]);
+                        }
+                        UserInterfaceEnabled = true;
+                        SuccesfullRequest = false;
+                    });
                     return;
                 }
                 if (e.Result.StatusCode == 50)
@@ -243,7 +257,7 @@ namespace Velrivel.Forms
         private bool CheckEmail()
         {
             var email_address = this.EmailText ?? string.Empty;
-            if (Regex.Match(email_address, @"^([\w\.\-]+)@([\w\-]+)((\.(\w){2,3})+)$").Success)
+            if (Regex.Match(email_address, @"^([\w\.\-]+)@([\w\-]+)((\.(\w){2,})+)$").Success)
             {
                 return true;
             }
