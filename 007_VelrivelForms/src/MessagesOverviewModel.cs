@@ -195,6 +195,10 @@ namespace Velrivel.Forms
             {
                 if (e.Error != null)
                 {
+                    ShowReceivingText = true;
+                    LoadingText = Translation["alert_dataerror"];
+                    NotifyPropertyChanged("ShowReceivingText");
+                    NotifyPropertyChanged("LoadingText");
                 }
                 else
                 {
