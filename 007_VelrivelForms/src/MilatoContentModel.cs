@@ -197,6 +197,8 @@ namespace Velrivel.Forms
                             workout.TimeSinceWorkout = string.Format("{0} dagen geleden", TimePassed.Days);
                     }
                 }
+                WorkoutsTotal = totalWorkouts.ToString();
+                ChallengesTotal = totalChallenges.ToString();
                 if (!GetDataFailed)
                 {
                     //FLIP THE LIST
