@@ -75,7 +75,7 @@ namespace Velrivel.Forms
                             NoWorkoutStack.IsVisible = true;
                         }
 
-                        if (model.CompletedWorkoutsList.Count > 1)
+                        if (model.CompletedWorkoutsList.Count > 0)
                         {
                             CompletedWorkoutsListView.ItemsSource = model.CompletedWorkoutsList;
 
