@@ -81,12 +81,13 @@ namespace Velrivel.Forms
                     responseStream.Write(bodyBytes, 0, bodyBytes.Length);
                 }
 
-                var responser = await requestObjGet.GetResponseAsync();
-
-                Stream dataStreamResponse = responser.GetResponseStream();
-
-                StreamReader readerResponse = new StreamReader(dataStreamResponse);
-                string contentResponse = readerResponse.ReadToEnd();
+                string contentResponse;
+                using (var responser = await requestObjGet.GetResponseAsync())
+                using (Stream dataStreamResponse = responser.GetResponseStream())
+                using (StreamReader readerResponse = new StreamReader(dataStreamResponse))
+                {
+                    contentResponse = readerResponse.ReadToEnd();
+                }
                 JObject json = JObject.Parse(contentResponse);
 
                 LogInModel model = json.ToObject<LogInModel>();
