@@ -119,6 +119,7 @@ namespace VelrivelTests
             Screen.Tap("Workout van de week");
             Phone.WaitToSee("item: 20x Squats");
             Assert.Contains("WINTER WARM-UP", Screen.Render());
+            Assert.Contains("15:00", Screen.Render());
         }
     }
 }

@@ -104,6 +104,7 @@ namespace Velrivel.Forms
                         target_reps_women = HelpersMilato.ParseToInt(Result, "target_reps_women"),
                         difficulty_category = HelpersMilato.ParseToInt(Result, "difficulty_category"),
                         description = HelpersMilato.ParseToString(Result, "description"),
+                        duration = HelpersMilato.ParseToInt(Result, "duration"),
                     };
 
 					dynamic workoutsResult = Result["workout_exercises"];
