@@ -110,7 +110,7 @@ namespace Velrivel.Forms
 							DisplayAlert (model.Translation ["pi_attention"], model.Translation ["pi_warning_bsn"], model.Translation ["pi_ok"]);
 						}
 					} else {
-						if (UserData.GetString ("addchild", "false") == "true") {
+						if (model2 != null) {
 							model2.Student.BSN4 = bsnEntry.Text;
 							model2.Student.Birthdate = studentBirth.Date.Value;
 							model2.Student.Relation = relationarray [studentRelation.SelectedIndex];
