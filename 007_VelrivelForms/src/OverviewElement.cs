@@ -21,6 +21,7 @@ namespace Velrivel.Forms
 
     public StackLayout GetContentView()
     {
+      mainLayout = new StackLayout();
       mainLayout.HorizontalOptions = LayoutOptions.FillAndExpand;
       mainLayout.Padding = new Thickness(5, 0, 5, ElementSpace);
       return mainLayout;
