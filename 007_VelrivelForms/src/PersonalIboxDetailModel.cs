@@ -58,12 +58,11 @@ namespace Velrivel.Forms
 				if (!string.IsNullOrEmpty (MessageBody)) {
 					String cssurl = "https://cms.contentsite.example/getcss.aspx?appid=" + DataHelper.GetAppConfig().AppId;
 					html = ResourceLoader.GetEmbeddedResourceString (typeof(PersonalIboxDetailModel).GetTypeInfo ().Assembly, "Resources.templates.onlycontent.html");
+					// Running before string.Format with doubled braces lets the template write literal
+					// braces as square brackets without breaking Format; the body is left as it is.
+					html = html.Replace ("[", "{{").Replace ("]", "}}"); // because of conflict with codeview/xamarin formats
 					// replace app colors and top image
 					html = string.Format (html, cssurl, Helper.GetHexStringForColor (AppColor1), Helper.GetHexStringForColor (AppColor5), "", "", "", MessageBody, "");
-					// Running after string.Format lets the template write literal braces as square
-					// brackets without breaking Format; any square bracket in the body is turned
-					// into a brace too.
-					html = html.Replace ("[", "{").Replace ("]", "}"); // because of conflict with codeview/xamarin formats
 				}
 				return html;
 			}
