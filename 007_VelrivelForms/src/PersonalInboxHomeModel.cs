@@ -142,13 +142,9 @@ namespace Velrivel.Forms
             ReloadMessagesCommand.ChangeCanExecute();
 
             
-            // LoadMessages returns as soon as the request is sent, so IsBusy is true only while
-            // the request is being sent, not while waiting for the reply.
+            // LoadMessages returns as soon as the request is sent; IsBusy is cleared by the
+            // completion handler when the reply arrives.
             LoadMessages();
-
-            IsBusy = false;
-
-            ReloadMessagesCommand.ChangeCanExecute();
         }
 
 
@@ -297,6 +293,9 @@ namespace Velrivel.Forms
             // be missed.
             wcfService.GetContentItemsExCompleted += (s, ev) =>
             {
+                IsBusy = false;
+                ReloadMessagesCommand.ChangeCanExecute();
+
                 if (ev.Error != null)
                 {
                     Debug.WriteLine(ev.Error);
@@ -383,6 +382,7 @@ namespace Velrivel.Forms
                   
                     string _typeOfMessage = "";
                     string _imageTypeString = "";
+                    FillImage = null;
 
 
                     // Every connection is checked against all three types in turn, so when a
@@ -613,7 +613,7 @@ namespace Velrivel.Forms
                         {
                             MessageText = _bodytemp,
                             MessageDate = message.PublishDate.ToString("dd-MM-yyyy") + " - " + _typeOfMessage,
-                            MessageTitle = message.Title,
+                            MessageTitle = _titletemp,
                             BackgroundColor = color,
                             AdressedNameText = message.Val7,
                             TypeImageSource = ImageSource.FromStream(() => Helper.GetColoredImageColor6Light(_imageTypeString)),
