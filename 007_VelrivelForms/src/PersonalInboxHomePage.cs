@@ -149,6 +149,7 @@ namespace Velrivel.Forms
 						{
 							MessageListView.ItemsSource = model.MessageObjectList;
 							model.FilterText = model.Translation["pi_all_messages"];
+							UserData.PutInt("FilterIsActive", 0);
 
 						}
 
@@ -190,6 +191,7 @@ namespace Velrivel.Forms
 			else
 			{
                 MessageListView.ItemsSource = model.MessageObjectList;
+				UserData.PutInt("FilterIsActive", 0);
 			}
 		}
 
