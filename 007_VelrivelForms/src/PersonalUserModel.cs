@@ -1,6 +1,7 @@
 using MobileCMS_DTO;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using MobileCMSServiceReference;
 using Microsoft.Maui.Controls;
 using Velrivel.Core.PCL;
@@ -140,8 +141,8 @@ namespace Velrivel.Forms
                     StudentsData.Add(new StudentObject
                     {
                         Name = e.Result.FirstName + " " + e.Result.LastName,
-                        BirthDate = e.Result.Birthdate.Value.ToString("d"),
-                        GroupName = e.Result.GroupIds[0].ToString()
+                        BirthDate = e.Result.Birthdate.HasValue ? e.Result.Birthdate.Value.ToString("d") : string.Empty,
+                        GroupName = e.Result.GroupIds != null && e.Result.GroupIds.Any() ? e.Result.GroupIds[0].ToString() : string.Empty
                     });
                     UserData.PutString("DataActionPersonalPage", "true");
                         _action();
