@@ -91,10 +91,15 @@ namespace Velrivel.Forms
 							if (Anwser == model.Translation["pi_logout"])
 							{
 								UserData.PutInt("singlelogin_clientid", 0);
-								UsersGroupsModel.I.AccountInfo.PersonEmail = "";
-								UsersGroupsModel.I.AccountInfo.PersonName = "";
-								UsersGroupsModel.I.GroupsList.Clear();
-								UsersGroupsModel.I.StudentsDataList.Clear();
+								if (UsersGroupsModel.I.AccountInfo != null)
+								{
+									UsersGroupsModel.I.AccountInfo.PersonEmail = "";
+									UsersGroupsModel.I.AccountInfo.PersonName = "";
+								}
+								if (UsersGroupsModel.I.GroupsList != null)
+									UsersGroupsModel.I.GroupsList.Clear();
+								if (UsersGroupsModel.I.StudentsDataList != null)
+									UsersGroupsModel.I.StudentsDataList.Clear();
 								if (this.Action != null) { this.Action(); }
 							}
 							if (Anwser == model.Translation["pi_add_child"])

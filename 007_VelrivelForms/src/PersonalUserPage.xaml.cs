@@ -137,10 +137,15 @@ namespace Velrivel.Forms
             UserData.PutInt("singlelogin_clientid", 0);
             UserData.PutString("singlelogin_sessionkey", "");
             UserData.PutString("singlelogin_username", "");
-            UsersGroupsModel.I.AccountInfo.PersonEmail = "";
-            UsersGroupsModel.I.AccountInfo.PersonName = "";
-            UsersGroupsModel.I.GroupsList.Clear();
-            UsersGroupsModel.I.StudentsDataList.Clear();
+            if (UsersGroupsModel.I.AccountInfo != null)
+            {
+                UsersGroupsModel.I.AccountInfo.PersonEmail = "";
+                UsersGroupsModel.I.AccountInfo.PersonName = "";
+            }
+            if (UsersGroupsModel.I.GroupsList != null)
+                UsersGroupsModel.I.GroupsList.Clear();
+            if (UsersGroupsModel.I.StudentsDataList != null)
+                UsersGroupsModel.I.StudentsDataList.Clear();
             Helper.GoBackToMainMenu();
         }
 
@@ -168,7 +173,7 @@ namespace Velrivel.Forms
                     }
                     else
                     {
-                        var uri = new Uri("https://storage.example/appfiles/app_1501/File/user_icon.pnghttp://www.thechefpost.com/uploads/profilepic/default.png");
+                        var uri = new Uri("https://storage.example/appfiles/app_1501/File/user_icon.png");
                         this.profilePictureImage.Source = ImageSource.FromUri(uri);
                     }
                 }
