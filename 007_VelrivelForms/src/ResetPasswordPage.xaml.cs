@@ -60,7 +60,7 @@ namespace Velrivel.Forms
         void OnRequestChangePassClicked(object sender, EventArgs e)
         {
             if (!String.IsNullOrEmpty(this.newPassEntry.Text) && !string.IsNullOrEmpty(this.newPassRepeatEntry.Text) &&
-                !String.IsNullOrEmpty(tokenEntry.Text))
+                !String.IsNullOrEmpty(tokenEntry.Text) && this.newPassEntry.Text == this.newPassRepeatEntry.Text)
             {
                 model.DoResetPassword(newPassEntry.Text, tokenEntry.Text);
             }
