@@ -61,6 +61,11 @@ namespace Velrivel.Forms
             {
                 if (e.Error != null)
                 {
+                    System.Diagnostics.Debug.WriteLine(e.Error.Message);
+                    Device.BeginInvokeOnMainThread(async () =>
+                    {
+                        await Application.Current.MainPage.DisplayAlert("Fout", "Het uploaden van de foto is mislukt. Probeer het opnieuw.", "OK");
+                    });
                     return;
                 }
 
