@@ -84,7 +84,7 @@ namespace Velrivel.Views
                 testStartlogic.InitConfig();
                 var appname = App.I.Config.AppName.ToLower().Replace(" ", "-");
 
-                var action = "http://" + appname + "/";
+                var action = uri.Scheme.ToLowerInvariant() + "://" + appname + "/";
 
                 // is a kind of Deeplink 
 
@@ -141,7 +141,7 @@ namespace Velrivel.Views
                 testStartlogic.InitConfig();
                 var appname = App.I.Config.AppName.ToLower().Replace(" ", "-");
 
-                var action = "http://" + appname + "/";
+                var action = uri.Scheme.ToLowerInvariant() + "://" + appname + "/";
 
                 // is a kind of Deeplink 
 
@@ -581,7 +581,7 @@ namespace Velrivel.Views
                         }
                         else
                         {
-                            App.LocalData.SetIntWithoutPrefix("num_ration", 0);
+                            App.LocalData.SetIntWithoutPrefix("num_ratings", 0);
                         }
                     },
                     () =>
