@@ -189,7 +189,7 @@ namespace Velrivel.Views
 
                     string[] parts = value.Split(',');
 
-                    offset = new Point(Convert.ToDouble(parts[0]), Convert.ToDouble(parts[1]));
+                    offset = new Point(Convert.ToDouble(parts[0], CultureInfo.InvariantCulture), Convert.ToDouble(parts[1], CultureInfo.InvariantCulture));
 
                 }
 
@@ -319,7 +319,7 @@ namespace Velrivel.Views
 
                     string[] parts = value.Split(',');
 
-                    padding = new Thickness(Convert.ToDouble(parts[0]), Convert.ToDouble(parts[1]), Convert.ToDouble(parts[2]), Convert.ToDouble(parts[3]));
+                    padding = new Thickness(Convert.ToDouble(parts[0], CultureInfo.InvariantCulture), Convert.ToDouble(parts[1], CultureInfo.InvariantCulture), Convert.ToDouble(parts[2], CultureInfo.InvariantCulture), Convert.ToDouble(parts[3], CultureInfo.InvariantCulture));
 
                 }
 
@@ -353,7 +353,7 @@ namespace Velrivel.Views
 
                     string[] parts = value.Split(',');
 
-                    margin = new Thickness(Convert.ToDouble(parts[0]), Convert.ToDouble(parts[1]), Convert.ToDouble(parts[2]), Convert.ToDouble(parts[3]));
+                    margin = new Thickness(Convert.ToDouble(parts[0], CultureInfo.InvariantCulture), Convert.ToDouble(parts[1], CultureInfo.InvariantCulture), Convert.ToDouble(parts[2], CultureInfo.InvariantCulture), Convert.ToDouble(parts[3], CultureInfo.InvariantCulture));
 
                 }
 

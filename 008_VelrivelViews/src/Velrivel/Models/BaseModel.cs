@@ -735,7 +735,7 @@ namespace Velrivel.Models
                 if(!string.IsNullOrEmpty(setting))
                 {
                     var elements = setting.Split(',');
-                    result = new Point(Convert.ToDouble(elements[0]), Convert.ToDouble(elements[1]));
+                    result = new Point(Convert.ToDouble(elements[0], CultureInfo.InvariantCulture), Convert.ToDouble(elements[1], CultureInfo.InvariantCulture));
                 }
                 return result;
             }
@@ -804,7 +804,7 @@ namespace Velrivel.Models
                 if (!string.IsNullOrEmpty(settingPadding))
                 {
                     var array = settingPadding.Split(',');
-                    result = new Thickness(Convert.ToDouble(array[0]), Convert.ToDouble(array[1]), Convert.ToDouble(array[2]), Convert.ToDouble(array[3]));
+                    result = new Thickness(Convert.ToDouble(array[0], CultureInfo.InvariantCulture), Convert.ToDouble(array[1], CultureInfo.InvariantCulture), Convert.ToDouble(array[2], CultureInfo.InvariantCulture), Convert.ToDouble(array[3], CultureInfo.InvariantCulture));
                 }
                 return result;
             }
@@ -822,7 +822,7 @@ namespace Velrivel.Models
                 if (!string.IsNullOrEmpty(setting))
                 {
                     var array = setting.Split(',');
-                    result = new Thickness(0, Convert.ToDouble(array[1]), 0, 0);
+                    result = new Thickness(0, Convert.ToDouble(array[1], CultureInfo.InvariantCulture), 0, 0);
                 }
                 return result;
             }
@@ -840,7 +840,7 @@ namespace Velrivel.Models
                 if (!string.IsNullOrEmpty(setting))
                 {
                     var array = setting.Split(',');
-                    result = new Thickness( Convert.ToDouble(array[0]), Convert.ToDouble(array[1]), Convert.ToDouble(array[2]), Convert.ToDouble(array[3]));
+                    result = new Thickness( Convert.ToDouble(array[0], CultureInfo.InvariantCulture), Convert.ToDouble(array[1], CultureInfo.InvariantCulture), Convert.ToDouble(array[2], CultureInfo.InvariantCulture), Convert.ToDouble(array[3], CultureInfo.InvariantCulture));
                 }
                 return result;
             }
