@@ -12,6 +12,8 @@ namespace Velrivel.Views.Controls
 {
     public class BindableStackLayout : StackLayout
     {
+        private System.Collections.Specialized.NotifyCollectionChangedEventHandler _itemsChangedHandler;
+
         public static readonly BindableProperty ItemsSourceProperty =
             BindableProperty.Create(
                 "ItemsSource",
@@ -23,12 +25,16 @@ namespace Velrivel.Views.Controls
                 (b, o, n) =>
                 {
                     (b as BindableStackLayout).Children.Clear();
+                    if (o != null)
+                        ((ObservableCollection<View>)o).CollectionChanged -= (b as BindableStackLayout)._itemsChangedHandler;
+                    if (n == null)
+                        return;
 
                     foreach (View element in (ObservableCollection<View>)n)
                     {
                         (b as BindableStackLayout).Children.Add(element);
                     }
-                    (n as ObservableCollection<View>).CollectionChanged += (coll, arg) =>
+                    (b as BindableStackLayout)._itemsChangedHandler = (coll, arg) =>
                     {
                         // Added views are appended at the end, whatever their index in the
                         // collection, and removed views are taken out by reference. Replace, Move
@@ -56,6 +62,7 @@ namespace Velrivel.Views.Controls
                                 break;
                         }
                     };
+                    (n as ObservableCollection<View>).CollectionChanged += (b as BindableStackLayout)._itemsChangedHandler;
                 });
 
         public ObservableCollection<View> ItemsSource
