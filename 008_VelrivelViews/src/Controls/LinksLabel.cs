@@ -61,12 +61,12 @@ namespace Velrivel.Views.Controls
 						markNextSpan = false;
 					}
 
-					if (IsUrl(item))
+					if (IsUrl(item.TrimStart('\n')))
 					{
 						markNextSpan = true;
 						span.TextColor = Colors.Blue;
 						span.TextDecorations = TextDecorations.Underline;
-						span.Text = span.Text.Trim();
+						span.Text = span.Text.Trim(' ');
 					}
 
 					formattedString.Spans.Add(span);
