@@ -65,8 +65,11 @@ namespace Velrivel.Views.Controls
 
                     _activeTab = value;
 
-                    _activeTab.Selected = true;
-                    SlideTo(_activeTab);
+                    if (_activeTab != null)
+                    {
+                        _activeTab.Selected = true;
+                        SlideTo(_activeTab);
+                    }
 
                     OnPropertyChanged(nameof(ActiveTab));
                 }
