@@ -78,7 +78,15 @@ namespace Velrivel.Views.Data.Loader
 
             @event.AddEventHandler(client, eventHandler);
 
-            method(request, token);
+            try
+            {
+                method(request, token);
+            }
+            catch
+            {
+                @event.RemoveEventHandler(client, eventHandler);
+                throw;
+            }
             return await tcs.Task;
         }
 
@@ -217,6 +225,10 @@ namespace Velrivel.Views.Data.Loader
                     try
                     {
                         var result = JsonConvert.DeserializeObject<CachedResult<TResult>>(File.ReadAllText(file.FullName));
+                        if (result == null || result.Hash != file.Name)
+                        {
+                            continue;
+                        }
 
                         if (!string.IsNullOrEmpty(sectionId) && result.SectionId == sectionId)
                         {
@@ -293,7 +305,10 @@ namespace Velrivel.Views.Data.Loader
                 try
                 {
                     var result = JsonConvert.DeserializeObject<CachedResult<object>>(File.ReadAllText(file.FullName));
-                    File.Delete(file.FullName);
+                    if (result != null && result.Hash == file.Name)
+                    {
+                        File.Delete(file.FullName);
+                    }
                 }
                 catch (Exception)
                 {
