@@ -76,9 +76,15 @@ namespace Velrivel.Views.Data.Loader
 			client.AddStudentsToLoginExCompleted += (sender, e) =>
 			{
 				if (AppLogic.WcfClient.HasError(e.Error))
+				{
+					action(false);
 					return;
+				}
 				if (AppLogic.WcfClient.HasNullResult(e.Result))
+				{
+					action(false);
 					return;
+				}
 
 				if (e.Result.StatusCode == 10)
 					action(true);
@@ -121,6 +127,10 @@ namespace Velrivel.Views.Data.Loader
 					if (e.Result.Filename != null)
 					{
 						action(true, string.Empty);
+					}
+					else
+					{
+						action(false, string.Empty);
 					}
 				}
 				if (!e.Result.IsSaved)
