@@ -74,6 +74,13 @@ namespace VelrivelTests
                 Assert.True(Screen.WaitFor(() => Screen.Current is BaseMenuPage, Timeout));
                 Phone.Start(AndroidHost.DataDirectory);
                 Assert.False(Screen.WaitFor(() => Screen.Current is ToastPopUpPage, TimeSpan.FromSeconds(5)));
+
+                // A newer one shows as well.
+                string served = Path.Combine(Phone.CmsFolder, "notifications", "1001.xml");
+                File.WriteAllText(served, File.ReadAllText(served).Replace("<Id>1</Id>", "<Id>3</Id>").Replace("Welkom in", "Nieuw in"));
+                Phone.Start(AndroidHost.DataDirectory);
+                Assert.True(Screen.WaitFor(() => Screen.Current is ToastPopUpPage, Timeout), Screen.Render());
+                Assert.Contains("Nieuw in de Velrivel Demo app!", Screen.Render());
             }
         }
 

@@ -106,6 +106,7 @@ namespace Velrivel.Views.Data.Loader
                                     {
                                         messageItem.Category = groupItem.Name;
                                         messages.Add(messageItem);
+                                        break;
                                     }
                                 }
 
@@ -184,9 +185,9 @@ namespace Velrivel.Views.Data.Loader
                         foreach (var not in e.Result.Notifications)
                         {
                             if (not.SectionId == section?.Id
-                                && not.Date.Value < DateTime.Now)
+                                && (not.Date == null || not.Date.Value < DateTime.Now))
                             {
-                                if (shownNotification > 0 && not.DisplayCount > 0) // no not show more than once
+                                if (not.Id <= shownNotification && not.DisplayCount > 0) // no not show more than once
                                     continue;
 
                                 switch (not.DisplayType)
