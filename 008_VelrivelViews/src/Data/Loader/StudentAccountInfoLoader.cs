@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
+using System.Threading;
 using Velrivel.AppLogic;
 using Velrivel.AppLogic.Base;
 using Velrivel.Core.PCL;
@@ -56,6 +57,7 @@ namespace Velrivel.Views.Data.Loader
             if (data.UserIds.Count() < 1)
                 resultStudents.Invoke(StudentsDataList);
 
+            var pendingReplies = data.UserIds.Length;
             foreach (int student in data.UserIds)
             {
                 var wcfStudentAccountInfo = WcfClient.Get();
@@ -67,8 +69,12 @@ namespace Velrivel.Views.Data.Loader
                 req.Hash = DataHelper.PasswordHash(req.UserAccountId.ToString() + req.AppId + App.BranchData.GetSelectedBranchIdStr());
                 wcfStudentAccountInfo.GetStudentAccountInfoExCompleted += delegate (object sender, GetStudentAccountInfoExCompletedEventArgs e)
                 {
-                    if (e.Error != null) return;
-                    if (e.Result == null) return;
+                    var isLast = Interlocked.Decrement(ref pendingReplies) == 0;
+                    if (e.Error != null || e.Result == null)
+                    {
+                        if (isLast) resultStudents.Invoke(StudentsDataList);
+                        return;
+                    }
                     if (e.Result?.Birthdate != null && StudentsDataList != null)
                         if (StudentsDataList.FindAll(x => x != null && x.ID.Equals(e.Result.UserAccountId)).Count < 1)
                         {
@@ -91,11 +97,11 @@ namespace Velrivel.Views.Data.Loader
                                     ID = e.Result.UserAccountId
                                 });
                             }
-                            if (data.UserIds.ToList().IndexOf(student) >= (data.UserIds.Length - 1))
-                            {
-                                resultStudents.Invoke(StudentsDataList);
-                            }
                         }
+                    if (isLast)
+                    {
+                        resultStudents.Invoke(StudentsDataList);
+                    }
                 };
                 wcfStudentAccountInfo.GetStudentAccountInfoExAsync(req);
             }
@@ -122,7 +128,15 @@ namespace Velrivel.Views.Data.Loader
             wcf.LoginApplicationCompleted += (sender, e) =>
             {
                 if (e.Error != null)
+                {
+                    Device.BeginInvokeOnMainThread(() =>
+                    {
+                        ShowDialogHelper.ShowDialog(model, model.Translation["pi_tryagain"], model.Translation["pi_login_data_failed"], model.Translation["pi_ok"]);
+                        model.UserInterfaceEnabled = true;
+                        model.SuccesfullRequest = false;
+                    });
                     return;
+                }
 
                 if (e.Result.StatusCode == 50)
                 {
@@ -223,7 +237,13 @@ namespace Velrivel.Views.Data.Loader
             wcf.AddStudentsToLoginCompleted += (sender, e) =>
             {
                 if (e.Error != null)
+                {
+                    Device.BeginInvokeOnMainThread(() =>
+                    {
+                        ShowDialogHelper.ShowDialog(model, model.Translation["pi_tryagain"], model.Translation["pi_child_added_fail"], model.Translation["pi_ok"]);
+                    });
                     return;
+                }
 
                 // Result when something went wrong and student could not be added.
                 if (e.Result.StatusCode == 40)
