@@ -80,10 +80,9 @@ namespace Velrivel.Views.Data.Loader
                         if (WcfClient.HasNullResult(e.Result))
                             return;
 
-                        if (e.Result.Lessongroups.Length == 0)
-                            return;
+                        if (e.Result.Lessongroups.Length != 0)
+                            lessongroups(e.Result.Lessongroups);//send data to view
 
-                        lessongroups(e.Result.Lessongroups);//send data to view
                         diplomas(e.Result.Diplomas);
                     }
                 };
