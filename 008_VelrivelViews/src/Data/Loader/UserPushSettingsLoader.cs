@@ -55,7 +55,7 @@ namespace Velrivel.Views.Data.Loader
 					Debug.WriteLine("Sending test push failed, with error: " + e.Error.Message);
 					return;
 				}
-				if(e.Result.Success){
+				if(e.Result != null && e.Result.Success){
 					Debug.WriteLine("Sending test push was succesfull");
 				}
 				else
