@@ -13,6 +13,7 @@ namespace Velrivel.Views.Data.WebRequest
         private readonly System.Uri url;
         private readonly IDictionary<string, string> parameters;
         protected Dictionary<string, string> Headers = new Dictionary<string, string>();
+        private static readonly HttpClient sharedClient = new HttpClient();
 
         public OAuth2WebRequest(HttpMethod method, System.Uri url, IDictionary<string, string> parameters, string accessToken)
         {
@@ -35,7 +36,7 @@ namespace Velrivel.Views.Data.WebRequest
 
         public virtual async Task<HttpResponseMessage> GetResponseAsync()
         {
-            var client = new HttpClient();
+            var client = sharedClient;
             var msg = new HttpRequestMessage(method, url);
 
             // Turns off the "Expect: 100-continue" handshake, so the body goes out with the
@@ -54,8 +55,15 @@ namespace Velrivel.Views.Data.WebRequest
                 msg.Content = new FormUrlEncodedContent(parameters);
             }
 
-            var resp = await client.SendAsync(msg).ConfigureAwait(false);
-            return resp;
+            try
+            {
+                var resp = await client.SendAsync(msg).ConfigureAwait(false);
+                return resp;
+            }
+            finally
+            {
+                msg.Dispose();
+            }
         }
     }
 }
