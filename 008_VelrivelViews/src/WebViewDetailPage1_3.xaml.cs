@@ -26,6 +26,7 @@ namespace Velrivel.Views
 
         private void BorderLogic()
         {
+            double baseScrollHeight = -1;
             skiaCanvas.PaintSurface += (sender, e) => {
 
                 float height = ContentImageOverlay.DrawOverlay(e.Surface, e.Info, Section);
@@ -33,7 +34,9 @@ namespace Velrivel.Views
                 if (height == 0)
                     skiaCanvas.IsVisible = false;
 
-                scrollView.HeightRequest = scrollView.Height + height;
+                if (baseScrollHeight < 0)
+                    baseScrollHeight = scrollView.Height;
+                scrollView.HeightRequest = baseScrollHeight + height;
             };
 
 

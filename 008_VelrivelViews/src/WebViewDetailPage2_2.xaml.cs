@@ -29,13 +29,16 @@ namespace Velrivel.Views
             int originalImageHeight = 0;
             int originalImageWidth = 0;
 
+            double baseScrollHeight = -1;
             skiaCanvas.PaintSurface += (sender, e) => {
                 float height = ContentImageOverlay.DrawOverlay(e.Surface, e.Info, Section);
 
                 if (height == 0)
                     skiaCanvas.IsVisible = false;
 
-                scrollView.HeightRequest = scrollView.Height + height;
+                if (baseScrollHeight < 0)
+                    baseScrollHeight = scrollView.Height;
+                scrollView.HeightRequest = baseScrollHeight + height;
 
 
             };

@@ -34,6 +34,7 @@ namespace Velrivel.Views
             var originalImageHeight = 0;
             var originalImageWidth = 0;
 
+            double baseScrollHeight = -1;
             skiaCanvas.PaintSurface += (sender, e) => {
                 var heightOverlay = 0f;
                 heightOverlay = Graphics.ContentImageOverlay.DrawOverlay(e.Surface, e.Info, Section);
@@ -41,7 +42,9 @@ namespace Velrivel.Views
                 if (heightOverlay == 0)
                     skiaCanvas.IsVisible = false;
 
-                scrollView.HeightRequest = scrollView.Height + heightOverlay;
+                if (baseScrollHeight < 0)
+                    baseScrollHeight = scrollView.Height;
+                scrollView.HeightRequest = baseScrollHeight + heightOverlay;
             };
 
             // This default is used when the page was pushed from another page or when the menu has

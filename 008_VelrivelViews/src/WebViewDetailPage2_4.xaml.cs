@@ -45,6 +45,7 @@ namespace Velrivel.Views
             var originalImageHeight = 0;
             var originalImageWidth = 0;
 
+            double baseScrollHeight = -1;
             skiaCanvas.PaintSurface += (sender, e) => {
                 var heightOverlay = 0f;
                 heightOverlay = Graphics.ContentImageOverlay.DrawOverlay(e.Surface, e.Info, Section);
@@ -54,7 +55,9 @@ namespace Velrivel.Views
                 // Negative top padding lifts the content by the overlay height into the overlay's
                 // area, while the scroll view gains that same height.
                 stackContent.Padding = new Thickness(0, -heightOverlay, 0, 0);
-                scrollView.HeightRequest = scrollView.Height + heightOverlay;
+                if (baseScrollHeight < 0)
+                    baseScrollHeight = scrollView.Height;
+                scrollView.HeightRequest = baseScrollHeight + heightOverlay;
             };
 
             var topBarSettings = Logic.ControlTemplateFactory.Get(true, false);

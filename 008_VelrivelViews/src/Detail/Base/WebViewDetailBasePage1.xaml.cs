@@ -106,6 +106,7 @@ namespace Velrivel.Views.Detail.Base
         /// </summary>
         private void BorderLogic()
         {
+            double baseScrollHeight = -1;
             skiaCanvas.PaintSurface += (sender, e) =>
             {
                 var img = ContentImageOverlay.DrawOverlay(e.Surface, e.Info, Section);
@@ -114,7 +115,9 @@ namespace Velrivel.Views.Detail.Base
 
                 stackContent.Margin = new Thickness(0, -img, 0, 0);
 
-                scrollView.HeightRequest = scrollView.Height + img;
+                if (baseScrollHeight < 0)
+                    baseScrollHeight = scrollView.Height;
+                scrollView.HeightRequest = baseScrollHeight + img;
             };
 
             var originalImageHeight = 0;
