@@ -165,6 +165,14 @@ namespace Velrivel.Views
 
                     Debug.WriteLine(e.Error.ToString());
 
+                    Microsoft.Maui.Controls.Device.BeginInvokeOnMainThread(() => {
+
+                        InfoText = e.Error.Message;
+
+                        OnPropertyChanged("InfoText");
+
+                    });
+
 
 
                 }
@@ -185,7 +193,7 @@ namespace Velrivel.Views
 
 
 
-                        if (callback != null)
+                        if (callback != null && e.Result.Success == true)
 
                             callback();
 
