@@ -131,7 +131,7 @@ namespace Velrivel.Views
                 case "AmaticSC-Bold": return "AmaticSC-Bold.ttf#Amatic SC Bold";
                 case "Andika": return "Andika-R.ttf#Andika";
                 case "AmaticSC-Regular": return "AmaticSC-Regular.ttf#Amatic SC Regular";
-                case "Lobster-Regular": return "Lobster-Regular.tff#Lobster";
+                case "Lobster-Regular": return "Lobster-Regular.ttf#Lobster";
                 case "Cabin-Medium": return "Cabin-Medium.ttf#Cabin Medium";
                 case "Cabin-Regular": return "Cabin-Regular.ttf#Cabin Regular";
                 case "Arimo": return "Arimo-Regular.ttf#Arimo";
@@ -157,7 +157,7 @@ namespace Velrivel.Views
                 case "Lora-Regular": return "Lora-Regular.ttf#Lora";
                 case "Oswald-Regular": return "Oswald-Regular.ttf#Oswald Regular";
                 case "Quicksand-Regular": return "Quicksand-Regular.ttf#Quicksand Regular";
-                case "EBGaramond": return "EBGaramond-Regular.tff#EB Garamond";
+                case "EBGaramond": return "EBGaramond-Regular.ttf#EB Garamond";
                 case "Bitter-Regular": return "Bitter-Regular.ttf#Bitter-Regular";
                 case "Raleway-Light": return "Raleway-Light.ttf#Raleway";
                 case "BreeSerif-Regular": return "BreeSerif-Regular.ttf#Bree Serif";
