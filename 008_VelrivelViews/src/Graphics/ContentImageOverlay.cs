@@ -68,6 +68,7 @@ namespace Velrivel.Views.Graphics
             SKPaint paint = new SKPaint();
             canvas.Clear(SKColors.Transparent);
             canvas.DrawPicture(svg.Picture, paint);
+            paint.Dispose();
 
             return svg.CanvasSize.Height;
         }
@@ -100,7 +101,7 @@ namespace Velrivel.Views.Graphics
 
                 if (isNav && !String.IsNullOrWhiteSpace(Velrivel.AppLogic.Base.App.Logic.GetValue("NavigationBarColor")))
                     innerContent = innerContent.Replace("#appcolor1", ColorHelper.HexConverter(Velrivel.AppLogic.Base.App.Logic.GetValue("NavigationBarColor")));
-                else
+                else if (!isNav)
                     innerContent = innerContent.Replace("#appcolor1", Velrivel.AppLogic.Base.App.Settings.ColorHex1);
 
                 innerContent = innerContent.Replace("#appcolor1", ColorHelper.HexConverter(actualColor));
