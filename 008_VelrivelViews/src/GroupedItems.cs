@@ -56,6 +56,7 @@ namespace Velrivel.Views
         {
             // Does nothing when no handler is attached to this event.
             PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
+            base.OnPropertyChanged(new PropertyChangedEventArgs(propertyName));
         }
     }
 }
