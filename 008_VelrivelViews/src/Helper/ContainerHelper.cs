@@ -41,6 +41,7 @@ namespace Velrivel.Views.Helper
                     Directory.CreateDirectory(folder);
                 }
 
+                var allSaved = true;
                 foreach (var image in list)
                 {
                     try
@@ -56,10 +57,11 @@ namespace Velrivel.Views.Helper
                     catch (Exception ex)
                     {
                         Console.WriteLine(ex.ToString());
+                        allSaved = false;
                     }
                 }
 
-                return true;
+                return allSaved;
             }
             finally
             {
