@@ -29,7 +29,7 @@ namespace Velrivel.Views.Helper
 
             if (appId.HasValue)
             {
-                return _baseAppImagePath + appId.GetValueOrDefault() + "/" + contenttype.ToString();
+                return baseAppImagePath + appId.GetValueOrDefault() + "/" + contenttype.ToString() + "/";
             }
             else return baseAppImagePath + App.I.Config.AppId + "/" + contenttype.ToString() + "/";
         }
