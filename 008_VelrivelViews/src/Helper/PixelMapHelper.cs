@@ -58,6 +58,7 @@ namespace Velrivel.Views.Helper
                 {
                     break;
                 }
+                quadrilateralPoints = null;
             }
 
             EdgePoints result = new EdgePoints();
