@@ -46,6 +46,7 @@ namespace Velrivel.Views.Helper
                 mcsClient.RegisterPushAsync(rpr);
             }
             catch (Exception ex) {
+                System.Diagnostics.Debug.WriteLine("Push registration failed: " + ex);
             };
         }
     }
