@@ -31,8 +31,8 @@ public class MauiIntegrationService : IMauiIntegrationService {
     /// check for both.
     /// </summary>
     public async Task<IEnumerable<Stream?>> PickMultiplePhotosAsync(Microsoft.Maui.Storage.PickOptions? options = null) {
+        List<Stream?> Album = new();
         try {
-            List<Stream?> Album = new();
             var results = await Microsoft.Maui.Storage.FilePicker.PickMultipleAsync(options);
             foreach (var result in results) {
                 // Files whose stream cannot be opened are skipped, so the album may hold fewer
@@ -45,6 +45,8 @@ public class MauiIntegrationService : IMauiIntegrationService {
             return Album;
         }
         catch {
+            foreach (var stream in Album)
+                stream?.Dispose();
             return default;
         }
     }
