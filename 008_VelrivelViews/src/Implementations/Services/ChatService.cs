@@ -135,6 +135,8 @@ namespace Velrivel.Views.Implementations.Services
             var tcs = new TaskCompletionSource<ServiceRequestResult<string>>();
             Task.Run(() =>
             {
+              try
+              {
                 var serviceClient = WcfClient.Get();
                 var request = new GetSignalRPathRequest()
                 {
@@ -166,6 +168,11 @@ namespace Velrivel.Views.Implementations.Services
                     }
                 };
                 serviceClient.GetSignalRPathAsync(request);
+              }
+              catch (Exception ex)
+              {
+                tcs.TrySetResult(ServiceRequestResult<string>.Failed("Error", ex.ToString()));
+              }
             });
             return tcs.Task;
         }
