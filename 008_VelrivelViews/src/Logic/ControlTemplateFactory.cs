@@ -141,7 +141,7 @@ namespace Velrivel.Views.Logic
                     
                     if (initMinimized)
                     {
-                        controlTemplateSettings.MaxHeight = 70;
+                        controlTemplateSettings.MaxHeight = (70 + addMargin);
                         controlTemplateSettings.BarMargin =  new Thickness(0);
                     }
                     else
