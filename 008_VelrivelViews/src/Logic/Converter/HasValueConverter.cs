@@ -8,7 +8,7 @@ namespace Velrivel.Views.Logic.Converter
     {
         public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
         {
-            return value != null || (value as string != null && !string.IsNullOrEmpty(value as string));
+            return value != null && (!(value is string) || !string.IsNullOrEmpty(value as string));
         }
 
         public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
