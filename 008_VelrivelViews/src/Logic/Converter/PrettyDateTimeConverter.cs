@@ -26,8 +26,8 @@ namespace Velrivel.Views.Logic.Converter
                 else if (value is DateTime)
                 {
                     var dtToConvert = (DateTime)value;
-                    // A DateTime converts to DateTimeOffset using its own kind, so local and UTC
-                    // values can land on different days.
+                    // A DateTime converts to DateTimeOffset using its own kind; below, local and UTC
+                    // values are both brought to local time before the day is compared.
                     time = dtToConvert;
                 }
                 else
@@ -35,6 +35,7 @@ namespace Velrivel.Views.Logic.Converter
                     return "";
                 }
 
+                time = time.ToLocalTime();
                 var elapsedTime = DateTime.Now - time;
                 // More than 365 whole days ago shows only the date.
                 if (elapsedTime.Days > 365)
