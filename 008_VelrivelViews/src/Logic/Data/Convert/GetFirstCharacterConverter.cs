@@ -16,10 +16,10 @@ namespace Velrivel.Views.Logic.Data.Convert
 		public object Convert(
 			object value, Type targetType, object parameter, CultureInfo culture)
 		{
-			 string currentString = value as string;
+			 string currentString = value as string ?? "";
 			 string newString = "";
 			 // Removing hyphens joins hyphenated parts into one word, so "Anne-Marie Smit" gives
-			 // "AS". A non-string or null value throws here.
+			 // "AS". A non-string or null value gives an empty string.
 			 if (currentString.Contains("-"))
 			 {
 				 currentString = currentString.Replace("-", "");
