@@ -377,7 +377,7 @@ namespace Velrivel.Views.Logic.Login
                 return false;
             }
 
-            return false;
+            return true;
         }
 
         public bool NeedsLogin(AppSection section, bool isFirstPage)
