@@ -47,6 +47,10 @@ namespace Velrivel.Views.Logic
                 if (success)
                 {
                     DoSectionInit(section);
+                    if (dataLogic != null && dataLogic.NeedsData(section))
+                    {
+                        return await dataLogic.LoadData(GetPage(section));
+                    }
                     return GetPage(section);
                 }
 
