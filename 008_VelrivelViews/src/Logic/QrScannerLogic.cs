@@ -39,8 +39,14 @@ namespace Velrivel.Views.Logic
                             if (qrcode.Contains("_"))
                             {
                                 string testAppKey = qrcode.Substring(qrcode.IndexOf("_")+1);
+                                int testAppId;
+                                if (!int.TryParse(testAppKey, out testAppId))
+                                {
+                                    action(null);
+                                    return;
+                                }
                                 //laad test app
-                                configLoader.LoadTestApp(Convert.ToInt32(testAppKey), (config) =>
+                                configLoader.LoadTestApp(testAppId, (config) =>
                                 {
                                     if (config == null)
                                     {
