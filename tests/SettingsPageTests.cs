@@ -45,7 +45,7 @@ namespace VelrivelTests
 
             Screen.Tap(LineOf("Activiteiten"));
 
-            Assert.True(Screen.WaitFor(() => Phone.Received("SetUserSettings").Any(r => Settings(r).InterestCategories.Contains("2002;")), Timeout));
+            Assert.True(Screen.WaitFor(() => Phone.Received("SetUserSettings").Any(r => Settings(r).InterestCategories == "2001;2002;"), Timeout));
             Screen.Back();
             OpenSettings();
             Phone.WaitToSee("Activiteiten\n[3] switch on");

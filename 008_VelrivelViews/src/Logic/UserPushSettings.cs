@@ -33,7 +33,7 @@ namespace Velrivel.Views.Logic
             }
 
             if (!allIndexes.Contains<string>(category) & AddItem) {
-                List<String> halfIndex = allIndexes.ToList<string>();
+                List<String> halfIndex = allIndexes.Where(s => s.Length > 0).ToList<string>();
                 halfIndex.Add(category);
                 var endIndex = "";
                 foreach (var item in halfIndex)
@@ -53,7 +53,7 @@ namespace Velrivel.Views.Logic
                 }
             }
             else if (allIndexes.Contains<string>(category) && !AddItem) {
-                List<String> halfIndex = allIndexes.ToList<string>();
+                List<String> halfIndex = allIndexes.Where(s => s.Length > 0).ToList<string>();
                 halfIndex.Remove(category);
                 var endIndex = "";
                 foreach (var item in halfIndex)
@@ -117,7 +117,7 @@ namespace Velrivel.Views.Logic
 
             if (allIndexes.Contains<string>(category))
             {
-                List<String> halfIndex = allIndexes.ToList<string>();
+                List<String> halfIndex = allIndexes.Where(s => s.Length > 0).ToList<string>();
                 halfIndex.Remove(category);
                 var endIndex = "";
                 foreach (var item in halfIndex)
