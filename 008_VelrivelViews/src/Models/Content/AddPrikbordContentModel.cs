@@ -544,7 +544,7 @@ namespace Velrivel.Views.Models.Content
 
         private async Task GiveStreamToMethodAsync(Stream photo)
         {
-            AddImageCollection(photo); // this contains strings but underwater,
+            Device.BeginInvokeOnMainThread(() => AddImageCollection(photo)); // this contains strings but underwater,
                                         // so all GUI content should be called with MainThread.BeginInvokeOnMainThread()
         }
 
@@ -634,7 +634,14 @@ namespace Velrivel.Views.Models.Content
             byte[] bytes;
             photo.Seek(0, SeekOrigin.Begin);
             bytes = new byte[photo.Length];
-            await photo.ReadAsync(bytes, 0, bytes.Length);
+            int totalRead = 0;
+            while (totalRead < bytes.Length)
+            {
+                int read = await photo.ReadAsync(bytes, totalRead, bytes.Length - totalRead);
+                if (read == 0)
+                    break;
+                totalRead += read;
+            }
             // Traced cases: a new photo on Android is rotated 90 degrees and then resized; a new
             // photo on another platform is only resized; the rotate command rotates 90 degrees on
             // every platform and never resizes.
@@ -826,7 +833,7 @@ namespace Velrivel.Views.Models.Content
             // CheckGoBackAsync checks CanLeavePage first.
             CanGoBack = true;
             CanLeavePage = true;
-            FeedbackSendText = FeedbackPostNoAccess;
+            FeedbackSendText = feedback;
         }
 
         public async Task CheckGoBackAsync()
