@@ -118,8 +118,8 @@ public class ApprovalListItemsModel : ContentItemsModel, IPageParameter
                 return;
             }
 
-            // This cast throws if the loader returns another list type; the catch below only logs
-            // it and the list stays as it was.
+            // This cast throws if the loader returns another list type; the catch below logs it
+            // and ends loading, and the list stays as it was.
             AllItems = (List<ContentItem>)contentList;
 
             ConstructCollection();
@@ -127,6 +127,7 @@ public class ApprovalListItemsModel : ContentItemsModel, IPageParameter
         catch (Exception ex)
         {
             Console.WriteLine(ex.Message);
+            IsLoading = false;
         }
     }
 
