@@ -112,7 +112,7 @@ public class AutographModel : BaseModel
 
         // Renders at full device display size on a white background, so an empty area stays white
         // instead of transparent.
-        Stream savedFile = await DrawingView.GetImageStream(AllLines, new Size(DeviceDisplay.Current.MainDisplayInfo.Width, DeviceDisplay.Current.MainDisplayInfo.Height), Colors.White);
+        using Stream savedFile = await DrawingView.GetImageStream(AllLines, new Size(DeviceDisplay.Current.MainDisplayInfo.Width, DeviceDisplay.Current.MainDisplayInfo.Height), Colors.White);
         savedFile.Seek(0, SeekOrigin.Begin);
 
         // The single Read assumes the whole stream is returned at once and that its length fits in
@@ -165,6 +165,7 @@ public class AutographModel : BaseModel
         // A new collection is assigned instead of clearing the old one, so the binding picks up
         // the change through the property notification.
         AllLines = new System.Collections.ObjectModel.ObservableCollection<IDrawingLine>();
+        await DrawLineCompletedAsync();
     }
 
     async Task CancelAsync()
