@@ -56,9 +56,9 @@ public class FilterBeforeEventsModel : ContentItemsModel
             return;
         }
 
-        // The sticky/end-date sort runs after the "all" entry is added, so that entry is not
-        // forced to the top.
-        Items = new[] { new ContentItem { Title = Translation["products_typeall"], DataId = -1 } }.Concat(Items).SortByStickyEndDate().ToList();
+        // The sticky/end-date sort runs before the "all" entry is added, so that entry stays
+        // at the top.
+        Items = new[] { new ContentItem { Title = Translation["products_typeall"], DataId = -1 } }.Concat(Items.SortByStickyEndDate()).ToList();
         OnPropertyChanged(nameof(Items));
     }
 
