@@ -155,7 +155,7 @@ namespace Velrivel.Views.Models.Content
         private bool CheckEmail()
         {
             //pattern 
-            var pattern = @"^([\w\.\-]+)@([\w\-]+)((\.(\w){2,3})+)$";
+            var pattern = @"^([\w\.\-]+)@([\w\-]+)((\.(\w){2,})+)$";
 
             //if email matches pattern then go on
             if (Regex.Match(EmailText ?? string.Empty, pattern).Success)
