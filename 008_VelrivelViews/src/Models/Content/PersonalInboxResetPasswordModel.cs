@@ -100,7 +100,7 @@ namespace Velrivel.Views.Models.Content
 
                 //Sends http request and gets result
                 EnableButtons = false;
-                if (!(string.IsNullOrEmpty(NewPassEntry) && string.IsNullOrEmpty(NewPassRepeatEntry)) || !string.IsNullOrEmpty(TokenEntry))
+                if (!string.IsNullOrEmpty(NewPassEntry) && !string.IsNullOrEmpty(NewPassRepeatEntry) && !string.IsNullOrEmpty(TokenEntry))
                 {
                     if (NewPassEntry == NewPassRepeatEntry)
                     {
