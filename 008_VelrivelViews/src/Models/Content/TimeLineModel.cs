@@ -174,8 +174,8 @@ namespace Velrivel.Views.Models.Content
             if (_allItems != null && _allItems.Any() && increment)
             {
                 // Restyled push notices carry SectionName "Pushbericht" and are skipped as the
-                // paging anchor. If every loaded item is a push notice, First() throws.
-                startDate = _allItems.OrderBy(x => x.PublishDate).Where(x => x.SectionName != "Pushbericht").First().PublishDate;
+                // paging anchor. If every loaded item is a push notice, the oldest item is used.
+                startDate = (_allItems.OrderBy(x => x.PublishDate).Where(x => x.SectionName != "Pushbericht").FirstOrDefault() ?? _allItems.OrderBy(x => x.PublishDate).First()).PublishDate;
             }
             else
             {
@@ -191,7 +191,8 @@ namespace Velrivel.Views.Models.Content
                 // LoadData call would return early for good.
                 if (list == null || list.Count() == 0)
                 {
-                    SetNoData();
+                    if (!_allItems.Any())
+                        SetNoData();
                     IsLoading = _isLoadingData = false;
                     return;
                 }
