@@ -65,7 +65,7 @@ namespace Velrivel.Views.Models.ContentManager
             else
             {
                 MoreInfo= MoreInfo = Translation["contentmanager_two_moreinfo"];
-                Description = Translation["contentmanager_two_description"];
+                Description = Translation["contentmanager_two_description"].Split(new string[] { @"<ul>", @"</ul>" }, StringSplitOptions.RemoveEmptyEntries)[0];
             }
             ShowMoreInfo = !ShowMoreInfo;
 
