@@ -15,6 +15,7 @@ namespace Velrivel.Views.Models.Custom.PrisatorWebshop
         public CartModel(AppSection section, ResourceDictionary resources)
         {
             _section = section;
+            Resources = resources;
         }
     }
 }
