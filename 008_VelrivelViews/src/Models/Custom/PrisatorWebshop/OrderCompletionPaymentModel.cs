@@ -126,10 +126,11 @@ namespace Velrivel.Views.Models.Custom.PrisatorWebshop
 
         private async void WcfClient_WebshopValidateBasketCompleted(object sender, WebshopValidateBasketCompletedEventArgs e)
         {
-            // Errors are rethrown out of this async void handler.
+            // Errors clear the loading state and end this async void handler.
             if (WcfClient.HasError(e.Error, false))
             {
-                throw e.Error;
+                IsLoading = false;
+                return;
             }
 
             if (!WcfClient.HasNullResult(e))
