@@ -135,9 +135,9 @@ namespace Velrivel.Views.Models.Detail.Insurance
 
             public AssurancePersonalInfo PersonalInfo { get; }
 
-            public ImageSource Image => ImageSource.FromStream(() =>
+            public ImageSource Image => PersonalInfo.ProfilePicture?.Blob == null ? null : ImageSource.FromStream(() =>
             {
-                return new System.IO.MemoryStream(PersonalInfo.ProfilePicture?.Blob);
+                return new System.IO.MemoryStream(PersonalInfo.ProfilePicture.Blob);
             });
         }
     }
