@@ -774,12 +774,14 @@ namespace Velrivel.Views.Models.FaceMap
                         return;
                     if (action == dontsave)
                     {
-                        // Discarding resets the image, bio and website. Subtitle, phone and
-                        // birthday keep their edited values in the model until the page is popped.
+                        // Discarding resets the image, bio, website, subtitle, phone and birthday.
                         MediaStream = Stream.Null;
                         Biography = UserAccount.BiographyField;
                         ProfileImage = UserAccount.ProfileImageField;
                         Website = UserAccount.WebsiteField;
+                        Subtitle = UserAccount.SubtitleField;
+                        PhoneNumber = UserAccount.PhoneField;
+                        Birthday = UserAccount.BirthdayField;
                     }
                     if (action == save)
                     {
@@ -897,10 +899,12 @@ namespace Velrivel.Views.Models.FaceMap
                 hasNewBirthday = true;
             if ((Website != UserAccount.WebsiteField && ValidWebsite) || (UserAccount.WebsiteField != Website && String.IsNullOrEmpty(Website)))
                 hasNewWebsite = true;
-            // An invalid non-empty website stops the save. In that case IsLoading is not cleared
-            // here and the edit button stays hidden.
+            // An invalid non-empty website stops the save and clears IsLoading.
             if (hasNewWebsite && !await CheckWebsiteAsync() && !String.IsNullOrEmpty(Website))
+            {
+                IsLoading = false;
                 return;
+            }
 
             // With nothing changed, the page simply leaves edit mode and makes no backend call.
             if (!hasNewBio && !hasNewImage && !hasNewSubtitle && !hasNewPhonenumber && !hasNewWebsite && !hasNewBirthday)
@@ -911,12 +915,14 @@ namespace Velrivel.Views.Models.FaceMap
                 return;
             }
 
-            // SavedAccount is set before validation. A later validation failure leaves it set, and
-            // PopOrReturn will then hand it to the list.
-            SavedAccount = MakeUserAccount();
+            // SavedAccount is set only after validation passes, so PopOrReturn hands the list only
+            // an account that was sent.
+            var account = MakeUserAccount();
 
-            if (!await CheckProfileAsync(SavedAccount, hasNewBio, hasNewImage, hasNewSubtitle, hasNewPhonenumber, hasNewWebsite, hasNewBirthday))
+            if (!await CheckProfileAsync(account, hasNewBio, hasNewImage, hasNewSubtitle, hasNewPhonenumber, hasNewWebsite, hasNewBirthday))
                 return;
+
+            SavedAccount = account;
 
             // Reached only when the request was sent. The page is left or edit mode is closed
             // without waiting for the backend's reply.
@@ -1025,7 +1031,8 @@ namespace Velrivel.Views.Models.FaceMap
             if (EditMode && _oldStateShowMail != UserAccount.ShowMailAddress)
             {
                 _oldStateShowMail = UserAccount.ShowMailAddress;
-                SavedAccount = MakeUserAccount();
+                EmailIsVisible = ConfigShowMail && UserAccount.ShowMailAddress;
+                SavedAccount = UserAccount;
                 await SaveProfileAsync(SavedAccount, false, "", true);
             }
         }
@@ -1036,7 +1043,7 @@ namespace Velrivel.Views.Models.FaceMap
             if (EditMode && _oldStateShowPhone != UserAccount.ShowPhone)
             {
                 //check if phone is valid or else a setting to true cannot be made
-                if (!Regex.Match(PhoneNumber ?? "", @"(\D*\d){9,}").Success)
+                if (UserAccount.ShowPhone && !Regex.Match(PhoneNumber ?? "", @"(\D*\d){9,}").Success)
                 {
                     await Application.Current.MainPage.DisplayAlert(Translation["generic_edit_failed_title"], Translation["generic_edit_failed_phone"], Translation["generic_ok"]);
                     UserAccount.ShowPhone = _oldStateShowPhone;
@@ -1044,7 +1051,8 @@ namespace Velrivel.Views.Models.FaceMap
                 }
 
                 _oldStateShowPhone = UserAccount.ShowPhone;
-                SavedAccount = MakeUserAccount();
+                PhoneIsVisible = ConfigShowPhone && UserAccount.ShowPhone && !String.IsNullOrEmpty(UserAccount.PhoneField);
+                SavedAccount = UserAccount;
                 await SaveProfileAsync(SavedAccount, false, "", true);
             }
         }
@@ -1065,15 +1073,16 @@ namespace Velrivel.Views.Models.FaceMap
                 }
 
                 _oldStateShowBirthday = UserAccount.ShowBirthday;
-                SavedAccount = MakeUserAccount();
+                BirthdayIsVisible = ConfigShowBirthday && UserAccount.ShowBirthday && !String.IsNullOrEmpty(UserAccount.BirthdayField);
+                SavedAccount = UserAccount;
                 await SaveProfileAsync(SavedAccount, false, "", true);
             }
         }
         #endregion
 
         /// <summary>
-        /// The account is sent with the model's current Biography, Subtitle and Website rather than
-        /// the copies in user. UserAccount is replaced before the reply arrives, so later change
+        /// The account is sent with the values in user. UserAccount is replaced before the reply
+        /// arrives, so later change
         /// checks compare against the values just sent.
         /// </summary>
         private async Task SaveProfileAsync(UserAccount user, bool newImage = false, string imageUrl = "", bool isSettingChange = false)
@@ -1085,8 +1094,8 @@ namespace Velrivel.Views.Models.FaceMap
                 BranchId = App.BranchData.GetSelectedBranchIdInt(),
                 Profile = new MobileCMSServiceReference.Profile
                 {
-                    Biography = Biography ?? string.Empty,
-                    Subtitle = Subtitle ?? string.Empty,
+                    Biography = user.BiographyField ?? string.Empty,
+                    Subtitle = user.SubtitleField ?? string.Empty,
                     FirstName = user.FirstNameField,
                     LastName = user.LastNameField,
                     LoginId = user.LoginIdField,
@@ -1096,15 +1105,14 @@ namespace Velrivel.Views.Models.FaceMap
                     MailAddress = user.EmailField,
                     ShowMailAddress = user.ShowMailAddress,
                     ShowPhone = user.ShowPhone,
-                    Website = Website,
+                    Website = user.WebsiteField,
                     Birthday = user.BirthdayField,
                     ShowBirthday = user.ShowBirthday
                 }
             };
             request.AppId = Section.AppId;
 
-            // With newImage set and a failed upload, imageUrl can be null, and the account then
-            // loses its image URL.
+            // With newImage set, the account takes the uploaded image URL.
             if (newImage)
                 user.ProfileImageField = imageUrl;
 
@@ -1151,7 +1159,10 @@ namespace Velrivel.Views.Models.FaceMap
             string imageUrl = "";
 
             if (!CheckConnectivity())
+            {
+                IsLoading = false;
                 return false;
+            }
 
             if (!newBio && !newImage && !newSubtitle && !hasNewPhonenumber && !hasNewWebsite && !hasNewBirthday)
                 return false;
@@ -1188,7 +1199,7 @@ namespace Velrivel.Views.Models.FaceMap
                     // The blob name is built from last name, the first letter of the first name
                     // and the login id. An empty first name throws here.
                     var result = await BlobUploadHelper.UploadBlobAsync(ContentType.File_Application_Profiles_Image, rotateImage, $"image_{user.LastNameField}-{user.FirstNameField[0]}_{user.LoginIdField}", "image/jpeg");
-                    imageUrl = result.Result.FileName;
+                    imageUrl = result?.Result?.FileName;
 
                     if (imageUrl != null)
                     {
@@ -1200,7 +1211,7 @@ namespace Velrivel.Views.Models.FaceMap
                 }
             }
 
-            await SaveProfileAsync(user, newImage, imageUrl);
+            await SaveProfileAsync(user, newImage && imageUrl != null, imageUrl ?? "");
 
             return true;
         }
