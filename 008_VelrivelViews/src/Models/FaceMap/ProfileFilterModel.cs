@@ -47,6 +47,7 @@ public class ProfileFilterModel : ItemsModel
         }
         catch (Exception ex)
         {
+            IsLoading = false;
             await Application.Current.MainPage.DisplayAlert(Translation["generic_error"], Translation["pi_error_data"],
                 Translation["generic_ok"]);
         }
