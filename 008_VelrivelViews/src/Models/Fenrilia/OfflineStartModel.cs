@@ -100,6 +100,7 @@ public class OfflineStartModel : BaseModel
 
         var checkOnlineStatusTimer = new System.Timers.Timer { Interval = TimeSpan.FromSeconds(10).TotalMilliseconds };
         checkOnlineStatusTimer.Elapsed += CheckOnlineStatus_Elapsed;
+        checkOnlineStatusTimer.Start();
 
 
         // Polls every 2.5 seconds until internet access is seen. The handler then stops this timer
