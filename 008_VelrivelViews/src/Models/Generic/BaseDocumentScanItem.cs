@@ -60,6 +60,12 @@ namespace Velrivel.Views.Models.Generic
             catch (Exception)
             {
                 Debugger.Break();
+                throw;
+            }
+            finally
+            {
+                gfx.Dispose();
+                image.Dispose();
             }
 
             return page;
