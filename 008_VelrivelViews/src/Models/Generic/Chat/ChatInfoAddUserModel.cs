@@ -108,7 +108,7 @@ namespace Velrivel.Views.Models.Generic.Chat
 			{
 				if (group.TeacherSelectionState == SelectionState.None || group.TeacherSelectionState == SelectionState.Partial)
 				{
-					foreach (var teacher in group.Teachers)
+					foreach (var teacher in group.Teachers.OfType<CheckedParticipant>().Where(x => !x.IsChecked))
 					{
 						SelectUser(teacher);
 					}
@@ -133,7 +133,7 @@ namespace Velrivel.Views.Models.Generic.Chat
 			{
 				if (group.ParentSelectionState == SelectionState.None || group.ParentSelectionState == SelectionState.Partial)
 				{
-					foreach (var child in group.Children.SelectMany(x => x.Parents))
+					foreach (var child in group.Children.SelectMany(x => x.Parents).OfType<CheckedParticipant>().Where(x => !x.IsChecked))
 					{
 						SelectUser(child);
 					}
