@@ -96,7 +96,7 @@ namespace Velrivel.Views.Models.Generic.Chat
             {
                 if (x.TeacherSelectionState == SelectionState.None || x.TeacherSelectionState == SelectionState.Partial)
                 {
-                    foreach (var participant in x.Teachers)
+                    foreach (var participant in x.Teachers.OfType<CheckedParticipant>().Where(p => !p.IsChecked))
                     {
                         SelectUser(participant);
                     }
@@ -120,7 +120,7 @@ namespace Velrivel.Views.Models.Generic.Chat
             {
                 if (x.ParentSelectionState == SelectionState.None || x.ParentSelectionState == SelectionState.Partial)
                 {
-                    foreach (var participant in x.Children.SelectMany(y => y.Parents))
+                    foreach (var participant in x.Children.SelectMany(y => y.Parents).OfType<CheckedParticipant>().Where(p => !p.IsChecked))
                     {
                         SelectUser(participant);
                     }
