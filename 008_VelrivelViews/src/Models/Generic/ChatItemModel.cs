@@ -167,7 +167,7 @@ public class ChatItemModel : BaseModel
 
     public ImageSource GetAttachmentImage()
     {
-        string fileType = LastMessage.Attachments.FirstOrDefault()?.File;
+        string fileType = LastMessage?.Attachments.FirstOrDefault()?.File;
 
         // The icon key is the text after the last dot of the first attachment's file name, so
         // "report.pdf" gives "pdf". Names of three characters or fewer give an empty key. When
