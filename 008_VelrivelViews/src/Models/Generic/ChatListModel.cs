@@ -266,7 +266,7 @@ public class ChatListModel : BaseModel
 
         // Checked on the list actually shown, so a search that matches nothing sets the no-results
         // text.
-        if (Chats.Count() == 0)
+        if (Chats.Count() == 0 && !string.IsNullOrEmpty(SearchCriteria))
         {
             NoContacts = NoSearchContacts;
         }
@@ -286,7 +286,7 @@ public class ChatListModel : BaseModel
 
         ChatList.AddRange(ToAdd);
 
-        List<ChatItemModel> SubjectToAdd = AllChats.Where(x => x.Subject.ToLower().Contains(searchCriteria)).ToList();
+        List<ChatItemModel> SubjectToAdd = AllChats.Where(x => x.Subject != null && x.Subject.ToLower().Contains(searchCriteria)).ToList();
 
         ChatList.AddRange(SubjectToAdd);
         return ChatList.Distinct();
