@@ -62,14 +62,14 @@ public abstract class ChatMessage : INotifyPropertyChanged
     /// <summary>
     /// Stores the value and raises PropertyChanged for the calling member, which CallerMemberName
     /// fills in, then for each extra name passed. It returns early only when both values are
-    /// IComparable and the two IComparable references compare equal.
+    /// IComparable and the two values are equal.
     /// </summary>
     protected void Set<T>(ref T field, T value,
         [CallerMemberName]string property = null, params string[] aditionalPropertyChanges)
     {
         if (field is IComparable
             && value is IComparable
-            && (field as IComparable) == (value as IComparable))
+            && Equals(field, value))
             return;
         field = value;
         OnPropertyChanged(property);
