@@ -181,7 +181,7 @@ namespace Velrivel.Views.Models.Generic
         /// <summary>
         /// Used only while creating a chat. AppearingAsync sets Complete from ChatInMaking.
         /// </summary>
-        public override Command CompleteCommand => new Command(obj => OpenNewChat());
+        public override Command CompleteCommand => new Command(async obj => await OpenNewChat());
 
         public Command AppearCommand => new Command(async obj => await AppearingAsync());
 
@@ -509,9 +509,18 @@ namespace Velrivel.Views.Models.Generic
             }
             IsLoading = true;
 
-            await CreateNewChat();
-
-            IsLoading = false;
+            try
+            {
+                await CreateNewChat();
+            }
+            catch (Exception)
+            {
+                await Microsoft.Maui.Controls.Application.Current.MainPage.DisplayAlert(string.Empty, Translation["generic_wrong_try_again"], GenericOk);
+            }
+            finally
+            {
+                IsLoading = false;
+            }
         }
 
         /// <summary>
