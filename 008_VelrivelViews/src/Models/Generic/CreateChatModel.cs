@@ -63,7 +63,18 @@ namespace Velrivel.Views.Models.Generic
         public Command AppearCommand => new Command(async obj => await AppearingAsync());
         public Command SelectCommand => new Command(obj => SelectParticipant());
         public Command SearchCommand => new Command(obj => _ = ApplySearch(obj));
-        public override Command NextCommand => new Command(obj => _ = NextProcessAsyc());
+        public override Command NextCommand => new Command(async obj =>
+        {
+            try
+            {
+                await NextProcessAsyc();
+            }
+            catch
+            {
+                IsLoading = false;
+                ShowDialogHelper.ShowDialog(this, string.Empty, Translation["generic_wrong_try_again"], Translation["generic_ok"]);
+            }
+        });
 
         public LocalChatParticipant SelectedItem { get => _selectedItem; set { _selectedItem = value; OnPropertyChanged(nameof(SelectedItem)); } }
         private bool _next;
@@ -263,6 +274,12 @@ namespace Velrivel.Views.Models.Generic
             // response arrives and reads e.Result directly.
             wcfClient.GetChatContactsCompleted += (s, e) =>
             {
+                if (e.Error != null || e.Cancelled)
+                {
+                    OnlyOnce = false;
+                    IsLoading = false;
+                    return;
+                }
                 // The signed-in user is never offered as a contact.
                 var filteredItems = e.Result.Contacts.Where(x => x.LoginId != chatOwner);
                 foreach (ChatParticipant item in filteredItems)
