@@ -67,7 +67,8 @@ namespace Velrivel.Views.Models.Generic
         {
             IsLoading = true;
             IImageScan imageScan = DependencyService.Get<IImageScan>();
-            _pixelMap = imageScan.GetPixelMap(_stream());
+            using (Stream source = _stream())
+                _pixelMap = imageScan.GetPixelMap(source);
             _edges    = _pixelMap.GetEdgePoints();
             double topRight = CalcScannedSurface();
             int    topLeft  = Width * Height;
