@@ -166,6 +166,8 @@ namespace Velrivel.Views.Models.Generic
             // Loading is shown and back navigation is blocked for the whole build and callback.
             // ConfigureAwait(true) resumes on the captured context, so both are reset there.
             CanGoBack = false;
+            try
+            {
             await Task.Run(async () =>
             {
                 var document = new PdfDocument();
@@ -179,8 +181,16 @@ namespace Velrivel.Views.Models.Generic
                 }
                 if (pdfCreatedCallback != null) await pdfCreatedCallback.Invoke(document);
             }).ConfigureAwait(true);
-            IsLoading = false;
-            CanGoBack = true;
+            }
+            catch (Exception ex)
+            {
+                Crashes.TrackError(ex);
+            }
+            finally
+            {
+                IsLoading = false;
+                CanGoBack = true;
+            }
         }
 
         public async void ScanDocument()
@@ -220,7 +230,13 @@ namespace Velrivel.Views.Models.Generic
         {
             photo.Seek(0, SeekOrigin.Begin);
             var ms = new byte[photo.Length];
-            await photo.ReadAsync(ms, 0, (int)photo.Length);
+            int read = 0;
+            while (read < ms.Length)
+            {
+                int n = await photo.ReadAsync(ms, read, ms.Length - read);
+                if (n == 0) break;
+                read += n;
+            }
             return new Func<Stream>(() => new MemoryStream(ms));
         }
 
