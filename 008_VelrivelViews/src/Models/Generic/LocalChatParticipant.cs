@@ -98,7 +98,7 @@ namespace Velrivel.Views.Models.Generic
         /// </summary>
         private string GetInitials()
         {
-            string[] parts = DisplayName.Split(' ');
+            string[] parts = DisplayName.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
             string i = string.Empty;
             foreach (string part in parts)
             {
