@@ -443,7 +443,7 @@ public class MSALLoginModel : BaseModel
         }
 
         string email = EntryEmailValue;
-        Regex regex = new Regex(@"^([\w-\.]+)@((\[[0-9]{1,3}\.[0-9]{1,3}\.[0-9]{1,3}\.)|(([\w-]+\.)+))([a-zA-Z]{2,4}|[0-9]{1,3})(\]?)$");
+        Regex regex = new Regex(@"^([\w-\.]+)@((\[[0-9]{1,3}\.[0-9]{1,3}\.[0-9]{1,3}\.)|(([\w-]+\.)+))([a-zA-Z]{2,}|[0-9]{1,3})(\]?)$");
         if (!regex.Match(email).Success)
         {
             IsSigningInByHand = false;
@@ -475,9 +475,6 @@ public class MSALLoginModel : BaseModel
     private async void Wcf_IsActiveDirectoryUserCompleted(object sender, IsActiveDirectoryUserCompletedEventArgs e)
     {
         IsSigningInByHand = false;
-        // Read before the error check; Result may be null or throw when Error is set, which the
-        // null-conditional only partly covers.
-        var result = e.Result?.IsActiveDirectoryUser ?? false;
 
         if (e.Error != null)
         {
@@ -489,6 +486,9 @@ public class MSALLoginModel : BaseModel
                 
             return;
         }
+
+        // Read only after the error check, since Result throws when Error is set.
+        var result = e.Result?.IsActiveDirectoryUser ?? false;
 
         if (!result)
         {
@@ -543,7 +543,7 @@ public class MSALLoginModel : BaseModel
 
         client.AuthenticateAppUserCompleted += async (object s, AuthenticateAppUserCompletedEventArgs e) =>
         {
-            if (e.Result == null)
+            if (e.Error != null || e.Result == null)
             {
                 await Device.InvokeOnMainThreadAsync(() =>
                 {
