@@ -185,10 +185,13 @@ namespace Velrivel.Views.Models.Generic
                 PreviewMode = !PreviewMode;
                 IsSending = !PreviewMode;
                 CanGoBack = false;
-                // A false result shows an error and keeps the page open, but CanGoBack stays false
-                // on that path.
+                // A false result shows an error, keeps the page open and restores preview mode and
+                // back navigation.
                 if (!await BaseModel.RemitPictureResponse(ImageBytes, GalleryIndex))
                 {
+                    PreviewMode = true;
+                    IsSending = !PreviewMode;
+                    CanGoBack = true;
                     await App.Current.MainPage.DisplayAlert("", Translation["action_save_wrong_generic"] + "\n" +
                         Translation["action_photo_remit_error"], Translation["generic_ok"]);
                     return;
@@ -197,8 +200,12 @@ namespace Velrivel.Views.Models.Generic
             }
             catch (Exception)
             {
-                // Only an exception restores back navigation.
+                // An exception also restores preview mode and back navigation and shows an error.
+                PreviewMode = true;
+                IsSending = !PreviewMode;
                 CanGoBack = true;
+                await App.Current.MainPage.DisplayAlert("", Translation["action_save_wrong_generic"] + "\n" +
+                    Translation["action_photo_remit_error"], Translation["generic_ok"]);
                 return;
             }
         }
