@@ -1,6 +1,7 @@
 using Velrivel.AppLogic.Base;
 using MobileCMSServiceReference;
 using System;
+using System.Globalization;
 using System.Reflection.Emit;
 using Velrivel;
 using System.Threading.Tasks;
@@ -17,7 +18,7 @@ namespace Velrivel.Views.Models.Gym.Sportivity
         private static string FormatDate(DateTime date)
         {
             // Day first with slashes, for example 5 March 2024 becomes "05/03/2024".
-            return date.ToString("dd/MM/yyyy");
+            return date.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
         }
 
         public static Task<GetSportivityParticipantsResult> GetParticipants(long lessonDefinition)
