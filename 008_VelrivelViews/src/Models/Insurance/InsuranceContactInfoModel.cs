@@ -172,7 +172,7 @@ namespace Velrivel.Views.Models.Insurance
                 {
                     // Open maps
                     string request = String.Empty;
-                    string fullAddress = WebUtility.UrlEncode(AddressBody.Replace(" ", "+"));
+                    string fullAddress = WebUtility.UrlEncode(AddressBody);
 
                     switch (Device.RuntimePlatform)
                     {
