@@ -39,7 +39,7 @@ namespace Velrivel.Views.Models.Insurance
         public bool HasProductParts => Product?.ProductParts != null && Product.ProductParts.Any();
         public IList<InsuranceProductPartModel> ProductParts => Product?.ProductParts?.Select(part => new InsuranceProductPartModel(part)).ToList();
 
-        public IDictionary<string, List<InsurancePersonModel>> People => Product?.PersonCollections?.ToDictionary(x => x.PersonsTitle, y => y.Persons.Select(u => new InsurancePersonModel(u)).ToList());
+        public IDictionary<string, List<InsurancePersonModel>> People => Product?.PersonCollections?.GroupBy(x => x.PersonsTitle ?? string.Empty).ToDictionary(g => g.Key, g => g.Where(y => y.Persons != null).SelectMany(y => y.Persons).Select(u => new InsurancePersonModel(u)).ToList());
         public bool HasPeople => Product?.PersonCollections?.Any(x => x.Persons?.Any() == true) == true;
 
         public bool HasAddress => Product?.Address != null;
@@ -85,6 +85,9 @@ namespace Velrivel.Views.Models.Insurance
             OnPropertyChanged(nameof(Details));
             OnPropertyChanged(nameof(HasDetails));
             OnPropertyChanged(nameof(ProductParts));
+            OnPropertyChanged(nameof(HasProductParts));
+            OnPropertyChanged(nameof(Documents));
+            OnPropertyChanged(nameof(HasDocuments));
             OnPropertyChanged(nameof(People));
             OnPropertyChanged(nameof(HasPeople));
             IsLoading = false;
