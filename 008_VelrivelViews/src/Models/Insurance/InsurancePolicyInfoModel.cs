@@ -31,7 +31,7 @@ namespace Velrivel.Views.Models.Insurance
 			{
 				PolicyData = list;
 
-				if (PolicyData == null || PolicyData.InsurancePolicies == null || PolicyData.InsurancePolicies.Count() == 0)
+				if (PolicyData == null || ((PolicyData.InsurancePolicies == null || PolicyData.InsurancePolicies.Count() == 0) && (PolicyData.InsurancePackages == null || !PolicyData.InsurancePackages.Any(p => p.InsurancePolicies != null && p.InsurancePolicies.Any()))))
 				{
 					SetNoData();
 				}
@@ -102,7 +102,7 @@ namespace Velrivel.Views.Models.Insurance
 		{
 			var result = new List<ContentItem>();
 
-			if (PolicyData != null && PolicyData.InsurancePolicies != null && PolicyData.InsurancePolicies.Any()) {
+			if (PolicyData != null) {
 
 				if (PolicyData.InsurancePolicies != null)
 				{
