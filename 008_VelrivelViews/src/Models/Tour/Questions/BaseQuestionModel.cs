@@ -48,7 +48,7 @@ namespace Velrivel.Views.Models.Tour.Questions
                     var overview = Navigation.NavigationStack.FirstOrDefault(x => x is OverviewPage) as OverviewPage;
                     if(overview != null)
                     {
-                        while(Navigation.NavigationStack.Last() == overview)
+                        while(Navigation.NavigationStack.Last() != overview)
                             await Navigation.PopAsync(false);
 
                         if (overview.overviewModel != null)
