@@ -19,6 +19,8 @@ namespace Velrivel.Views.Models.Tour.Questions
 
         public Checkbox(AppSection section, MobileCMSServiceReference.TourStep step, string tourId) : base(section, step, tourId)
         {
+            if (Choices == null)
+                LoadChoices();
         }
 
         public override DataTemplate GetQuestionTemplate()
@@ -37,7 +39,7 @@ namespace Velrivel.Views.Models.Tour.Questions
         }
 
         /// <summary>
-        /// Choices is only set here, so InputValue depends on this having run first.
+        /// Rebuilds Choices and checks the stored names.
         /// </summary>
         protected override void LoadInputValue(string inputValue)
         {
