@@ -197,7 +197,7 @@ public class BookingOverviewModel : BaseBookingExpertModel, IPageParameter, IHas
         var previousPage = (Navigation.NavigationStack.FirstOrDefault(p => p is BookingProductsPage)?.BindingContext as BookingProductsModel);
         // Reloads the products page lower in the stack so it reflects the order just sent.
         if(previousPage is not null) await previousPage.Reinstate(null);
-        IsLoading = true;
+        IsLoading = false;
 
         await Application.Current.MainPage.DisplayAlert(Translation["pi_succes"], Translation["valdezo_order_complete_send"], Translation["generic_ok"]);
         await Navigation.PopAsync();
