@@ -94,7 +94,7 @@ namespace Velrivel.Views.Models.ValdeZo.Lock
 
         public async Task<string> CATGetToken(string mobileCode)
         {
-            HttpClient client = new HttpClient();
+            using HttpClient client = new HttpClient();
             // The one-time code goes in the Authorization header and the XML body carries only the
             // command. Later requests use the "MobileToken" scheme instead.
             client.DefaultRequestHeaders.Add("Authorization", "MobileCode " + mobileCode);
@@ -134,7 +134,7 @@ namespace Velrivel.Views.Models.ValdeZo.Lock
 
         public async Task CATGetDoors(string token)
         {
-            HttpClient client = new HttpClient();
+            using HttpClient client = new HttpClient();
             // Saving the token here before the request means that whatever token the doors were
             // loaded with is also the one each door's open command uses.
             _currentToken = token;
@@ -216,7 +216,7 @@ namespace Velrivel.Views.Models.ValdeZo.Lock
 
         public async Task<string> CATOpenDoor(string token, string doorId)
         {
-            HttpClient client = new HttpClient();
+            using HttpClient client = new HttpClient();
             client.DefaultRequestHeaders.Add("Authorization", "MobileToken " + token);
 
             // Escaping the door id keeps characters such as < or & from breaking the request XML.
