@@ -10,6 +10,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using System.Timers;
 using static System.Net.Mime.MediaTypeNames;
@@ -256,9 +257,9 @@ public class SydeDorItemModel : BaseModel
                         });
                         Device.BeginInvokeOnMainThread(async () =>
                         {
-                            // Success is any response containing "ok" in any case; any other text
+                            // Success is any response containing the word "ok" in any case; any other text
                             // is shown to the user after the retry message.
-                            if (response.ToLower().Contains("ok"))
+                            if (Regex.IsMatch(response, @"\bok\b", RegexOptions.IgnoreCase))
                             {
                                 ShowDialogHelper.ShowDialog(this, string.Empty, ESSuccesForm, Translation["generic_ok"]);
                             }
