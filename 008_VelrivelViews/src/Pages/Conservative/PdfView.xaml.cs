@@ -19,6 +19,8 @@ public partial class PdfView : ContentView
 #if ANDROID
         WebViewHandler.Mapper.AppendToMapping("pdfViewer", (handler, View) =>
         {
+            if (!ReferenceEquals(View, pdfViewer))
+                return;
             handler.PlatformView.Settings.AllowFileAccess = true;
             handler.PlatformView.Settings.AllowFileAccessFromFileURLs = true;
             handler.PlatformView.Settings.AllowUniversalAccessFromFileURLs = true;
