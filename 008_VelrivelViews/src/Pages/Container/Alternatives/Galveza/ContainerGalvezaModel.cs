@@ -276,8 +276,11 @@ namespace Velrivel.Views.Pages.Container.Alternatives.Galveza
             
             Interface.ContainerLogic.SetContainerIcon(AppItem.AppId, AppItem.Name, () =>
             {
-                var result2 = new ContentViewItem { ViewableContentItem = new SetupAppView() };
-                ContentViews.Add(result2);
+                if (!ContentViews.Any(x => x.ViewableContentItem is SetupAppView))
+                {
+                    var result2 = new ContentViewItem { ViewableContentItem = new SetupAppView() };
+                    ContentViews.Add(result2);
+                }
             });
          
             return true;
@@ -317,7 +320,14 @@ namespace Velrivel.Views.Pages.Container.Alternatives.Galveza
                 {
                     if (await Application.Current.MainPage.DisplayAlert(string.Empty, Translation["container_already_setup"], Translation["generic_yes"], Translation["generic_no"]))
                     {
-                        ContinueLoadingConfig();
+                        try
+                        {
+                            await ContinueLoadingConfig();
+                        }
+                        catch (Exception)
+                        {
+                            StartApp(false);
+                        }
                     }
                     else
                     {
