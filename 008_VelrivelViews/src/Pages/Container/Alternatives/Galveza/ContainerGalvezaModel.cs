@@ -353,8 +353,7 @@ namespace Velrivel.Views.Pages.Container.Alternatives.Galveza
                  StartApp();
                 return;
             }  
-            await new ConfigLoader().LoadContainerConfig(ContainerApp);
-            StartApp();
+            StartApp(await new ConfigLoader().LoadContainerConfig(ContainerApp));
         }
 
         /// <summary>

@@ -88,12 +88,8 @@ public partial class ContainerGalvezaSetupAppPage : ContentPage
             {
                 bool configLoaded = await loader.LoadContainerConfig(containerApp);
 
-                // On a failed load the page stays as it is, with the indicator running;
-                // StartApp(false) is never reached from here.
-                if (!configLoaded)
-                    return;
-
-                StartApp(true);
+                // On a failed load StartApp(false) pops the page and shows the failure alert.
+                StartApp(configLoaded);
             });
         }
     }
