@@ -105,10 +105,13 @@ public partial class ContainerPrinefenSetupAppPage : ContentPage
             Device.BeginInvokeOnMainThread(async () =>
             {
 
-                // A failed config load leaves the user on this loading page; StartApp is not
-                // called.
+                // A failed config load goes to StartApp(false), which closes this loading page
+                // and shows an alert.
                 if (!await loader.LoadContainerConfig(containerApp))
+                {
+                    StartApp(false);
                     return;
+                }
 
                 StartApp();
             });
