@@ -101,10 +101,13 @@ public partial class ContainerAltSetupAppPage : ContentPage
         else
             Device.BeginInvokeOnMainThread(async () =>
             {
-                // When loading fails the method just returns, so the page stays on the busy
-                // indicator; StartApp is never called with false here.
+                // When loading fails StartApp is called with false, which leaves the page and
+                // shows an alert.
                 if (!await configLoader.LoadContainerConfig(containerApp))
+                {
+                    StartApp(false);
                     return;
+                }
 
                 StartApp();
             });
