@@ -77,10 +77,12 @@ public partial class ContainerTorterelSetupAppPage : ContentPage
 		{
 			Device.BeginInvokeOnMainThread(async () =>
 			{
-				// When the config load returns false the page stays on the spinner;
-				// StartApp(false), which pops back with an error, is not reached here.
+				// When the config load returns false, StartApp(false) pops back with an error.
 				if (!await loader.LoadContainerConfig(containerApp))
+				{
+					StartApp(false);
 					return;
+				}
 				StartApp();
 			});
 		}
