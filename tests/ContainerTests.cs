@@ -122,6 +122,17 @@ namespace VelrivelTests
         public void TheQrCodeOfAnAppAddsIt()
         {
             StartAtTheSearch();
+            ScanTheCodeOf1002();
+            // Back from the app's page leads to the search, not to the scanner that has scanned.
+            Screen.Back();
+            Phone.WaitFor<ContainerSearchStartPage>();
+            ScanTheCodeOf1002();
+            Screen.Tap("button \"Ga verder\"");
+            Phone.WaitToSee("item: Mijn polissen");
+        }
+
+        static void ScanTheCodeOf1002()
+        {
             Screen.Tap("button \"QR-code scannen\"");
             var scanner = Phone.WaitFor<ZXing.Net.Mobile.Forms.ZXingScannerPage>();
             var code = new ZXing.QrCode.QRCodeWriter().encode("velrivel://verzekeringen-1002", ZXing.BarcodeFormat.QR_CODE, 200, 200);
@@ -134,8 +145,6 @@ namespace VelrivelTests
                     Screen.Invoke(() => scanner.Scan(frame));
             }
             Phone.WaitToSee("button \"Ga verder\"");
-            Screen.Tap("button \"Ga verder\"");
-            Phone.WaitToSee("item: Mijn polissen");
         }
 
         [Fact]

@@ -73,6 +73,7 @@ namespace Velrivel.Views.Pages.Container
         async void Scan_Clicked(object sender, EventArgs e)
         {
             scanPage = new ZXingScannerPage();
+            var page = scanPage;
             var qrscanner = new QRScannerLogic();
             // Each scan starts with a new logic object whose Scanned flag is cleared.
             qrscanner.Scanned = false;
@@ -86,7 +87,13 @@ namespace Velrivel.Views.Pages.Container
                 {
                     if (obj != null)
                     {
-                        Device.BeginInvokeOnMainThread(async () => await Navigation.PushAsync(new ContainerIconSelectPage(obj)));
+                        Device.BeginInvokeOnMainThread(async () =>
+                        {
+                            if (!page.IsScanning) return;
+                            page.IsScanning = false;
+                            await Navigation.PopAsync();
+                            await Navigation.PushAsync(new ContainerIconSelectPage(obj));
+                        });
                     }
                     else
                     {

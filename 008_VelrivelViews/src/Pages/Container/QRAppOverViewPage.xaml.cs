@@ -55,6 +55,7 @@ namespace Velrivel.Views.Pages.Container
             // permission callback arrives on.
             Device.BeginInvokeOnMainThread(async () => {
                 scanPage = new ZXingScannerPage();
+                var page = scanPage;
                 var qrscanner = new QRScannerLogic();
                 // Each scan gets a fresh QRScannerLogic with its Scanned flag cleared.
                 qrscanner.Scanned = false;
@@ -63,6 +64,9 @@ namespace Velrivel.Views.Pages.Container
                         if (obj != null) {
                             #region success
                             Device.BeginInvokeOnMainThread(async () => {
+                                if (!page.IsScanning) return;
+                                page.IsScanning = false;
+                                await Navigation.PopAsync();
                                 // If an icon already exists for the app, the user picks one.
                                 // Otherwise the default icon is set, and the setup page opens only
                                 // once SetContainerIcon calls back.
