@@ -194,7 +194,7 @@ public partial class FaceMapDetailPage : BaseContentPage
 		// Phone
 		var phoneEntry = CreateSettingEntry("PhoneNumber", BindingMode.TwoWay);
 		phoneEntry.HorizontalOptions = LayoutOptions.FillAndExpand;
-		phoneEntry.Keyboard = Keyboard.Numeric;
+		phoneEntry.Keyboard = Keyboard.Telephone;
 		phoneEntry.VerticalOptions = LayoutOptions.Center;
 		settingsLayout.Children.Add(CreateSettingSection(CreateHeaderLabel("PhoneSettingsHeader"), phoneEntry));
 
@@ -360,10 +360,9 @@ public partial class FaceMapDetailPage : BaseContentPage
 
 		var changeBehavior = new EventToCommandBehavior();
 		changeBehavior.SetBinding(EventToCommandBehavior.CommandProperty, new Binding(commandPath));
-		// PropertyChanged is raised for any bindable property change on the switch, not only
-		// IsToggled. The command can therefore run for changes such as OnColor, and for the first
-		// binding of IsToggled.
-		changeBehavior.SetValue(EventToCommandBehavior.EventNameProperty, "PropertyChanged");
+		// Toggled is raised only when IsToggled changes, so other property changes such as
+		// OnColor do not run the command.
+		changeBehavior.SetValue(EventToCommandBehavior.EventNameProperty, "Toggled");
 		settingSwitch.Behaviors.Add(changeBehavior);
 
 		return settingSwitch;
