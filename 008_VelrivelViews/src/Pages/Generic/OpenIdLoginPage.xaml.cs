@@ -48,6 +48,10 @@ namespace Velrivel.Views.Pages.Generic
                 {
                     model.LoginCompleted(loginResult.User.Claims.FirstOrDefault(x => x.Type == "email")?.Value, loginResult.AccessToken);
                 }
+                else
+                {
+                    firstLoad = true;
+                }
             }
         }
 
@@ -93,7 +97,7 @@ namespace Velrivel.Views.Pages.Generic
                         webView.Source = options.StartUrl;
                     }
                         
-                    webView.Navigated += (s, e) =>
+                    EventHandler<WebNavigatedEventArgs> handler = (s, e) =>
                     {
                         LogHelper.TrackEvent("Login Webview Navigated", new Dictionary<string, string>()
                         {
@@ -106,9 +110,24 @@ namespace Velrivel.Views.Pages.Generic
                         {
                             tcs.TrySetResult(new BrowserResult { Response = e.Url });
                         }
+                        else if (e.Result == WebNavigationResult.Failure)
+                        {
+                            tcs.TrySetResult(new BrowserResult { ResultType = BrowserResultType.HttpError, Error = e.Result.ToString() });
+                        }
                     };
+                    webView.Navigated += handler;
 
-                    return await tcs.Task;
+                    using (cancellationToken.Register(() => tcs.TrySetResult(new BrowserResult { ResultType = BrowserResultType.UserCancel })))
+                    {
+                        try
+                        {
+                            return await tcs.Task;
+                        }
+                        finally
+                        {
+                            webView.Navigated -= handler;
+                        }
+                    }
                 }
                 catch (Exception e)
                 {
