@@ -11,6 +11,7 @@ public partial class QRScanDetailPage : BaseContentPage
 {
     public AppSection section { get; }
     public QRScanModel QRScanModel { get; }
+    private bool scanPageRemoved;
 
     public QRScanDetailPage(AppSection section, QRScanModel model) : base(section, model)
     {
@@ -23,9 +24,12 @@ public partial class QRScanDetailPage : BaseContentPage
     protected override void OnAppearing()
     {
         base.OnAppearing();
-        // Needs at least two pages on the stack; Count - 2 is the page just below this one. This
-        // runs on every appearance, so each return here removes whichever page is then below it.
-        Navigation.RemovePage(Navigation.NavigationStack[Navigation.NavigationStack.Count - 2]); //remove ScanPage
+        // Count - 2 is the page just below this one. It is removed only on the first appearance.
+        if (!scanPageRemoved && Navigation.NavigationStack.Count > 1)
+        {
+            scanPageRemoved = true;
+            Navigation.RemovePage(Navigation.NavigationStack[Navigation.NavigationStack.Count - 2]); //remove ScanPage
+        }
         // The source is set after the removal, each time the page appears.
         view.Source = (WebViewSource)QRScanModel.Result;
     }
