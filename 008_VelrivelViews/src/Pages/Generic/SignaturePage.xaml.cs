@@ -36,12 +36,19 @@ namespace Velrivel.Views.Pages.Generic
 		    Device.BeginInvokeOnMainThread(async () =>
             {
                 var bitmap = await signatureView.GetImageStreamAsync(SignaturePad.Forms.SignatureImageFormat.Png);
+                if (bitmap == null)
+                    return;
+
+                byte[] bytes;
+                using (bitmap)
+                {
                 // Rewinds the stream so the copy into the Length-sized array starts at the first
                 // byte.
                 bitmap.Seek(0, SeekOrigin.Begin);
 
-                byte[] bytes = new byte[bitmap.Length];
+                bytes = new byte[bitmap.Length];
                 bitmap.Read(bytes, 0, (int)bitmap.Length);
+                }
 
                 var el = new Velrivel.AppLogic.Objects.Element(ElementType.ImageView, "form_signature", "form_signature") { Data = bytes };
                 _page.ShowSignature(el);
