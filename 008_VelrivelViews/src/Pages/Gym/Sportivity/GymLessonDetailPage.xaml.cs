@@ -55,9 +55,9 @@ public partial class GymLessonDetailPage : BaseContentPage
 
 		ParticipantsCall = new MobileCMSServiceReference.GetSportivityParticipantsResult();
         var id = Model.Lesson.LessonId;
-		// The participant call is waited on synchronously, inside an async void method.
-		ParticipantsCall = GymSportivityMasterClass.GetParticipants(id).Result;
-        AllParticipants = ParticipantsCall.Response.LessonObjects.FirstOrDefault()?.Participants;
+		// The participant call is awaited, inside an async void method.
+		ParticipantsCall = await GymSportivityMasterClass.GetParticipants(id);
+        AllParticipants = ParticipantsCall?.Response?.LessonObjects?.FirstOrDefault()?.Participants;
 
         if (AllParticipants != null && AllParticipants.Length > 0)
 		{
@@ -166,7 +166,10 @@ public partial class GymLessonDetailPage : BaseContentPage
                         }
                     }
                     else
-                        ReturnOK("gym_cancel_reservation", "gym_reservation_succes", "", "gym_reservation_succes", "generic_ok", "");
+                    {
+                        ReturnOK("gym_cancel_reservation", "gym_reservation_succes", "", "sportivity_cancel_success", "generic_ok", "");
+                        await Navigation.PopAsync();
+                    }
                 }
             });
         }
