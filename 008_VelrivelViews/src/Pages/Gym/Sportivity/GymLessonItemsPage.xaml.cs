@@ -71,14 +71,14 @@ public partial class GymLessonItemsPage : BaseContentPage
 
         // A tapped date filters the existing items without reloading; the fade out and back in
         // marks the change even when the list stays the same.
-        groupedListGrid.SetItemTapped((DateItem obj) =>
+        groupedListGrid.SetItemTapped(async (DateItem obj) =>
         {
             if (_model != null)
             {
                 ((IFilterable)_model).FilterByDate(obj);
             }
-            groupedListGrid.ListViewItems.FadeTo(0, 100);
-            groupedListGrid.ListViewItems.FadeTo(1, 250);
+            await groupedListGrid.ListViewItems.FadeTo(0, 100);
+            await groupedListGrid.ListViewItems.FadeTo(1, 250);
         });
 
         groupedListGrid.SetListItemTapped(_model.ItemSelected);
