@@ -30,6 +30,8 @@ namespace Velrivel.Views.Pages.List
             }
             catch (Exception ex)
             {
+                System.Diagnostics.Debug.WriteLine(ex);
+                listView.SelectedItem = null;
             }
         }
 
