@@ -126,7 +126,7 @@ namespace Velrivel.Views.Pages.Menu
                 double currentPosition = position;
 
                 int currentPositionInt = (int)Math.Floor(currentPosition);
-                SectionItem menuItem = _model.Items[currentPositionInt];
+                SectionItem menuItem = currentPositionInt < _model.Items.Count ? _model.Items[currentPositionInt] : null;
 
                 View menuView = _menuViews[currentPositionInt];
 
