@@ -40,7 +40,12 @@ namespace Velrivel.Views.Pages.Menu
 		{
 			base.OnAppearing();
 
-			scrollView.Scrolled += (sender, e) => {
+			scrollView.Scrolled -= OnScrollViewScrolled;
+			scrollView.Scrolled += OnScrollViewScrolled;
+		}
+
+		void OnScrollViewScrolled(object sender, ScrolledEventArgs e)
+		{
                 var headerBackgroundColor = _model.HeaderBackgroundColor;
                 if (scrollView.ScrollY < 0)
                 {
@@ -57,7 +62,6 @@ namespace Velrivel.Views.Pages.Menu
 
                     headerBox.BackgroundColor = Color.FromRgba(headerBackgroundColor.Red, headerBackgroundColor.Green, headerBackgroundColor.Blue, alpha);
                 }
-			};
 		}
 
 		void GenerateGrid()

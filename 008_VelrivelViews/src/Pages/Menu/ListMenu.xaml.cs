@@ -42,7 +42,12 @@ namespace Velrivel.Views.Pages.Menu
 		protected override void OnAppearing()
 		{
 			base.OnAppearing();
-			listView.OnScrolled += (sender, e) => {
+			listView.OnScrolled -= OnListViewScrolled;
+			listView.OnScrolled += OnListViewScrolled;
+		}
+
+		void OnListViewScrolled(object sender, EventArgs e)
+		{
                 var headerBackgroundColor = _model.HeaderBackgroundColor;
                 if (listView.ScrollY < 0)
                 {
@@ -60,7 +65,6 @@ namespace Velrivel.Views.Pages.Menu
 
                     headerBox.BackgroundColor = Color.FromRgba(headerBackgroundColor.Red, headerBackgroundColor.Green, headerBackgroundColor.Blue, alpha);
                 }
-			};
 		}
 
 		void SetMenuOptions()
