@@ -78,7 +78,7 @@ namespace Velrivel.Views.Pages.Menu
 			relativeLayout.Children.Add(
 				scrollView,
 				Constraint.Constant(xAdd),
-				Constraint.RelativeToParent((parent) => parent.Height / factor),
+				Constraint.RelativeToParent((parent) => factor == 0 ? 0 : parent.Height / factor),
 				Constraint.RelativeToParent((parent) => parent.Width + addWidth),
 				Constraint.RelativeToParent((parent) => parent.Height / 2)
 			);
