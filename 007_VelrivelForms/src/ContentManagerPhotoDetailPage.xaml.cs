@@ -699,14 +699,7 @@ namespace Velrivel.Forms
                 stream.Seek(0, SeekOrigin.Begin);
 
                 bytes = new byte[stream.Length];
-                int read = 0;
-                while (read < bytes.Length)
-                {
-                    int n = stream.Read(bytes, read, bytes.Length - read);
-                    if (n == 0)
-                        break;
-                    read += n;
-                }
+                stream.ReadAtLeast(bytes, bytes.Length, throwOnEndOfStream: false);
             }
 
             model.ImageBytes = BlobUploadHelper.ResizeJpeg(bytes);

@@ -634,14 +634,7 @@ namespace Velrivel.Views.Models.Content
             byte[] bytes;
             photo.Seek(0, SeekOrigin.Begin);
             bytes = new byte[photo.Length];
-            int totalRead = 0;
-            while (totalRead < bytes.Length)
-            {
-                int read = await photo.ReadAsync(bytes, totalRead, bytes.Length - totalRead);
-                if (read == 0)
-                    break;
-                totalRead += read;
-            }
+            await photo.ReadAtLeastAsync(bytes, bytes.Length, throwOnEndOfStream: false);
             // Traced cases: a new photo on Android is rotated 90 degrees and then resized; a new
             // photo on another platform is only resized; the rotate command rotates 90 degrees on
             // every platform and never resizes.

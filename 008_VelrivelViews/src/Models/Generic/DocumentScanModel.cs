@@ -230,13 +230,7 @@ namespace Velrivel.Views.Models.Generic
         {
             photo.Seek(0, SeekOrigin.Begin);
             var ms = new byte[photo.Length];
-            int read = 0;
-            while (read < ms.Length)
-            {
-                int n = await photo.ReadAsync(ms, read, ms.Length - read);
-                if (n == 0) break;
-                read += n;
-            }
+            await photo.ReadAtLeastAsync(ms, ms.Length, throwOnEndOfStream: false);
             return new Func<Stream>(() => new MemoryStream(ms));
         }
 
