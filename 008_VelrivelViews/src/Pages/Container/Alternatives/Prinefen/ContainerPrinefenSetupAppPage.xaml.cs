@@ -107,13 +107,7 @@ public partial class ContainerPrinefenSetupAppPage : ContentPage
 
                 // A failed config load goes to StartApp(false), which closes this loading page
                 // and shows an alert.
-                if (!await loader.LoadContainerConfig(containerApp))
-                {
-                    StartApp(false);
-                    return;
-                }
-
-                StartApp();
+                StartApp(await loader.LoadContainerConfig(containerApp));
             });
         }
     }

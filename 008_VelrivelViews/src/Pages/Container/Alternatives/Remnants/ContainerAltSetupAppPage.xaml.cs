@@ -103,13 +103,7 @@ public partial class ContainerAltSetupAppPage : ContentPage
             {
                 // When loading fails StartApp is called with false, which leaves the page and
                 // shows an alert.
-                if (!await configLoader.LoadContainerConfig(containerApp))
-                {
-                    StartApp(false);
-                    return;
-                }
-
-                StartApp();
+                StartApp(await configLoader.LoadContainerConfig(containerApp));
             });
     }
 

@@ -78,12 +78,7 @@ public partial class ContainerTorterelSetupAppPage : ContentPage
 			Device.BeginInvokeOnMainThread(async () =>
 			{
 				// When the config load returns false, StartApp(false) pops back with an error.
-				if (!await loader.LoadContainerConfig(containerApp))
-				{
-					StartApp(false);
-					return;
-				}
-				StartApp();
+				StartApp(await loader.LoadContainerConfig(containerApp));
 			});
 		}
 	}
