@@ -168,8 +168,6 @@ namespace Velrivel.Forms
 
 			Model.ImageBytes1 = InterfaceHelper.MediaPicker.RotateImage (Model.ImageBytes1);
 
-			Stream stream = new MemoryStream (Model.ImageBytes1);
-
 			ImageField1.Source = ImageSource.FromStream (() => new MemoryStream (Model.ImageBytes1));
 			Model.Loading = false;
 			ImageField1.IsVisible = true;
@@ -265,8 +263,6 @@ namespace Velrivel.Forms
 
 			Model.ImageBytes2 = InterfaceHelper.MediaPicker.RotateImage (Model.ImageBytes2);
 
-			Stream stream = new MemoryStream (Model.ImageBytes2);
-
 			ImageField2.Source = ImageSource.FromStream (() => new MemoryStream (Model.ImageBytes2));
 			Model.Loading2 = false;
 			ImageField2.IsVisible = true;
@@ -352,8 +348,6 @@ namespace Velrivel.Forms
 			Model.Loading3 = true;
 
 			Model.ImageBytes3 = InterfaceHelper.MediaPicker.RotateImage (Model.ImageBytes3);
-
-			Stream stream = new MemoryStream (Model.ImageBytes3);
 
 			ImageField3.Source = ImageSource.FromStream (() => new MemoryStream (Model.ImageBytes3));
 			Model.Loading3 = false;

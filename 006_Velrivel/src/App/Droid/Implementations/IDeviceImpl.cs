@@ -148,11 +148,6 @@ namespace Velrivel.App.Droid.Implementations
 				}
 				fallback();
 			}
-
-            public override void OnAuthenticationFailed()
-            {
-                base.OnAuthenticationFailed();
-            }
         }
 
         public void Log(string message)
