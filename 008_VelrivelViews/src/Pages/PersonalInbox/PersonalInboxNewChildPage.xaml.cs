@@ -31,6 +31,7 @@ namespace Velrivel.Views.Pages.PersonalInbox
             base.OnAppearing();
 
             // Load the relations
+            studentRelation.Items.Clear();
             studentRelation.Items.Add(_model.Translation["pi_father_mother"]);
             studentRelation.Items.Add(_model.Translation["pi_non_biological"]);
             studentRelation.Items.Add(_model.Translation["pi_caregiver"]);
