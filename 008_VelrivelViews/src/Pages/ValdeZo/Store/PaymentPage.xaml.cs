@@ -163,7 +163,7 @@ public partial class PaymentPage : BaseContentPage
             fallbackTimeOfday = pickupStart; 
         }
 
-        if (fallbackTimeOfday <= frameStart && fallbackTimeOfday >= frameEnd)
+        if (fallbackTimeOfday < frameStart || fallbackTimeOfday > frameEnd)
         {
             SetNextDay();
         }
