@@ -30,10 +30,17 @@ public partial class SydeDorTakePicturePage : ContentPage
 
     async Task Init() 
     {
-        var cameras = await cameraView.GetAvailableCameras(CancellationToken.None);
+        try
+        {
+            var cameras = await cameraView.GetAvailableCameras(CancellationToken.None);
 
-        //Open Back Camera
-        cameraView.SelectedCamera = cameras.FirstOrDefault(c => c.Position == CommunityToolkit.Maui.Core.Primitives.CameraPosition.Rear);
+            //Open Back Camera
+            cameraView.SelectedCamera = cameras.FirstOrDefault(c => c.Position == CommunityToolkit.Maui.Core.Primitives.CameraPosition.Rear);
+        }
+        catch (Exception)
+        {
+            await DisplayAlert(string.Empty, Helper.TranslationDictionary.Translation["generic_wrong_try_again"], Helper.TranslationDictionary.Translation["generic_ok"]);
+        }
     }
 
     async void OnMediaCaptured(object? sender, CommunityToolkit.Maui.Views.MediaCapturedEventArgs e)
