@@ -1,6 +1,6 @@
 /*
  * Login page with no content; on the back button it pops itself off the navigation stack and
- * returns false, which leaves default back handling enabled.
+ * returns true, which suppresses default back handling.
  */
 using Velrivel.AppLogic.Base;
 using Velrivel.Views.Helper;
@@ -18,7 +18,7 @@ namespace Velrivel.Views
         protected override bool OnBackButtonPressed()
         {
             Navigation.PopAsync();
-            return false;
+            return true;
         }
     }
 }
