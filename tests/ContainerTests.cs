@@ -67,6 +67,24 @@ namespace VelrivelTests
                     File.ReadAllBytes(Path.Combine(AndroidHost.DataDirectory, "files", "1002_" + file)));
         }
 
+        [Fact]
+        public void WithTheCmsStoppedAnAppToUpgradeStartsTheContainerAndIsMovedAtTheNextStart()
+        {
+            string running = Environment.GetEnvironmentVariable("VELRIVEL_CMS_URL");
+            Environment.SetEnvironmentVariable("VELRIVEL_CMS_URL", "http://127.0.0.1:" + Phone.FreePort());
+            try
+            {
+                Velrivel.AppLogic.Base.App.LocalData.SetIntWithoutPrefix("AppUpgrade", 1002);
+                StartAsContainer();
+                Phone.WaitToSee("button \"Ga verder\"");
+                Assert.Equal(1002, Velrivel.AppLogic.Base.App.LocalData.GetIntWithoutPrefix("AppUpgrade", 0));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("VELRIVEL_CMS_URL", running);
+            }
+        }
+
         /// <summary>
         /// Puts a go-between before the CMS replacement until disposed: each call of the app is passed on once
         /// hold, given its SOAP operation and body, has ended.

@@ -130,6 +130,16 @@ namespace Velrivel.AppLogic.Base
 
                 EventHandler<GetAppConfigCompletedEventArgs> completed = (object other, GetAppConfigCompletedEventArgs result) =>
                 {
+                    if (result.Error != null || result.Cancelled)
+                    {
+                        Device.BeginInvokeOnMainThread(() =>
+                        {
+                            Microsoft.Maui.Controls.Application.Current.MainPage = new StartLogic().GetFirstPage(false);
+                            App.LocalData.SetIntWithoutPrefix("AppUpgrade", appUpgrade);
+                        });
+                        return;
+                    }
+
                     AppConfig config = result.Result.Config;
 
                     Device.BeginInvokeOnMainThread(() => {
