@@ -115,12 +115,22 @@ namespace VelrivelTests
             StartWithMenu(1);
             var menu = Phone.WaitForTheSettledMenu();
             Assert.DoesNotContain("Contact", Screen.Render());
+            // A push message for a section of the submenu arrives.
+            Velrivel.AppLogic.Base.App.LocalData.SetStringWithoutPrefix("notification_icon_sectionid", "gesprek");
 
             Screen.Tap("Meer");
             Assert.True(Screen.WaitFor(() => Screen.Current is BaseMenuPage && Screen.Current != menu, TimeSpan.FromSeconds(10)), Screen.Render());
             Screen.WaitIdle(TimeSpan.FromSeconds(2));
             Assert.Contains("Contact", Screen.Render());
             Assert.DoesNotContain("Intern", Screen.Render());
+
+            // Opening the notified section clears its badge, and the submenu keeps its own sections.
+            Screen.Tap("Oudergesprek");
+            Phone.WaitFor<Velrivel.Views.WebViewPage>();
+            Screen.Back();
+            Assert.True(Screen.WaitFor(() => Screen.Current is BaseMenuPage && Screen.Current != menu, TimeSpan.FromSeconds(10)), Screen.Render());
+            Assert.Contains("Contact", Screen.Render());
+            Assert.DoesNotContain("Nieuws", Screen.Render());
 
             Screen.Tap("Oudergesprek");
             var page = Phone.WaitFor<Velrivel.Views.WebViewPage>();

@@ -293,9 +293,8 @@ namespace Velrivel.Models
 
                 if (branchSlidersUrl != null && !string.IsNullOrWhiteSpace(branchSlidersUrl))
                 {
-                    var hc = new System.Net.Http.HttpClient();
-                    var slidersReq = await hc.GetAsync(branchSlidersUrl);
-
+                    using (var hc = new System.Net.Http.HttpClient())
+                    using (var slidersReq = await hc.GetAsync(branchSlidersUrl))
                     if (slidersReq.IsSuccessStatusCode)
                     {
                         var serializer =
@@ -408,7 +407,10 @@ namespace Velrivel.Models
                                 if (!string.IsNullOrWhiteSpace(_menuItem.Object.Image))
                                     _menuItem.Image = LocalImage.GetMenuIcon(_menuItem.Object.Image, false);
                                 _menuItem.Title = _menuItem.Title?.Replace("*", "");
-                                LoadSections();
+                                if (IsSubMenu)
+                                    LoadSubSections();
+                                else
+                                    LoadSections();
                                 OnPropertyChanged(nameof(Items));
                             });
                         }
