@@ -189,7 +189,7 @@ namespace Velrivel.App.Droid
                 }
                 catch (Exception ex)
                 {
-                    Android.Widget.Toast.MakeText(this, "An error occurred when registering for push. Error message '" + ex.Message + "'", Android.Widget.ToastLength.Short);
+                    Android.Widget.Toast.MakeText(this, "An error occurred when registering for push. Error message '" + ex.Message + "'", Android.Widget.ToastLength.Short).Show();
                 }
             }
         }
