@@ -122,7 +122,7 @@ namespace Velrivel.PushService
 					// Built like the registration request, with the same hash field order.
 					var request = new RegisterPushRequest();
 					request.AppId = AppLogic.Base.App.I.Config.AppId;
-					request.PushToken = registrationId;
+					request.PushToken = unregisterPushToken;
 					request.Device = id;
 					request.BranchId = AppLogic.Base.App.BranchData.GetSelectedBranchIdInt();
 					request.App = "android";
