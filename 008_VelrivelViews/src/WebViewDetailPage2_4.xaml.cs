@@ -26,11 +26,6 @@ namespace Velrivel.Views
 
             BorderLogic();
 
-            // This sets the top bar to its unscrolled state before any scroll happens. It always
-            // uses the default settings, even when BorderLogic picked the menu's.
-            var topBarSettings = Logic.ControlTemplateFactory.Get(true, false);
-            Logic.NavScrollLogic.SetScrollLogic(0, Model, topBarSettings);
-
             Init();
         }
 
@@ -80,6 +75,9 @@ namespace Velrivel.Views
                 Model.BarMargin = topBarSettings.BarMargin;
             }
 
+            // This sets the top bar to its unscrolled state before any scroll happens.
+            Logic.NavScrollLogic.SetScrollLogic(0, Model, topBarSettings);
+
             scrollView.Scrolled += (sender, e) => {
                 // Size is read on the first scroll, after layout, so zooming grows from the
                 // laid-out size and the captured values never change afterwards.
@@ -98,6 +96,11 @@ namespace Velrivel.Views
                 else
                 {
                     Image.Aspect = Aspect.AspectFill;
+                    if (Image.HeightRequest > originalImageHeight)
+                    {
+                        Image.HeightRequest = originalImageHeight;
+                        Image.WidthRequest = originalImageWidth;
+                    }
                 }
                  
                  Logic.NavScrollLogic.SetScrollLogic((float)e.ScrollY, Model, topBarSettings);
