@@ -60,6 +60,11 @@ namespace Velrivel.Views
                 {
 
                     Image.Aspect = Aspect.AspectFit;
+                    if (Image.HeightRequest > originalImageHeight)
+                    {
+                        Image.HeightRequest = originalImageHeight;
+                        Image.WidthRequest = originalImageWidth;
+                    }
                 }
                 NavScrollLogic.SetScrollLogic((float)e.ScrollY, Model, controlTemplateSettings);
             };

@@ -62,6 +62,8 @@ namespace Velrivel.Views
                 {
 
                     Image.Aspect = Aspect.AspectFit;
+                    if (Image.HeightRequest > originalImageHeight)
+                        Image.HeightRequest = originalImageHeight;
                 }
                 NavScrollLogic.SetScrollLogic((float)e.ScrollY, Model, controlTemplateSettings);
             };

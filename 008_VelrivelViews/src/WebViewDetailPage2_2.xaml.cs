@@ -79,6 +79,11 @@ namespace Velrivel.Views
                 else
                 {
                     Image.Aspect = Aspect.AspectFit;
+                    if (Image.HeightRequest > originalImageHeight)
+                    {
+                        Image.HeightRequest = originalImageHeight;
+                        Image.WidthRequest = originalImageWidth;
+                    }
                 }
 
                 NavScrollLogic.SetScrollLogic((float)e.ScrollY, Model, controlTemplateSettings);

@@ -83,6 +83,11 @@ namespace Velrivel.Views
                 else
                 {
                     Image.Aspect = Aspect.AspectFit;
+                    if (Image.HeightRequest > originalImageHeight)
+                    {
+                        Image.HeightRequest = originalImageHeight;
+                        Image.WidthRequest = originalImageWidth;
+                    }
                 }
 
                 // Every scroll event, including pull-downs, passes its offset and the chosen

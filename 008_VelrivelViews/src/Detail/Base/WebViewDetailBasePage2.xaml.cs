@@ -128,6 +128,8 @@ namespace Velrivel.Views.Detail.Base
                 else
                 {
                     Image.Aspect = Microsoft.Maui.Aspect.AspectFit;
+                    if (Image.HeightRequest > originalImageHeight)
+                        Image.HeightRequest = originalImageHeight;
                 }
 
                 // sets header position and size
