@@ -130,8 +130,8 @@ namespace Velrivel.App.Droid
                     try
                     {
                         int height = 0;
-                        var heighttest2 = await _xwebView.EvaluateJavaScriptAsync("document.body.clientHeight");
-                        if (int.TryParse(heighttest2, out height))
+                        var clientHeightText = await _xwebView.EvaluateJavaScriptAsync("document.body.clientHeight");
+                        if (int.TryParse(clientHeightText, out height))
                         {
                             if (_xwebView.Height != height)
                             {

@@ -494,8 +494,8 @@ namespace Velrivel.Views
             var fontSize2 = (double)18;
             var fontSize3 = (double)16;
             var fs1 = new Setter { Property = Entry.FontSizeProperty, Value = fontSize1 };
-            var head = new Setter { Property = Entry.FontFamilyProperty, Value = bodyFont };
-            var bd = new Setter { Property = Entry.FontFamilyProperty, Value = headFont };
+            var bodyFontSetter = new Setter { Property = Entry.FontFamilyProperty, Value = bodyFont };
+            var headFontSetter = new Setter { Property = Entry.FontFamilyProperty, Value = headFont };
             var fs2 = new Setter { Property = Entry.FontSizeProperty, Value = fontSize2 };
             var fs3 = new Setter { Property = Entry.FontSizeProperty, Value = fontSize3 };
             var bld = new Setter { Property = Entry.FontAttributesProperty, Value = FontAttributes.Bold };
@@ -527,8 +527,8 @@ namespace Velrivel.Views
 
             var fonts = new Dictionary<string, object>
             {
-                { fnt, head },
-                { fntBig, bd }
+                { fnt, bodyFontSetter },
+                { fntBig, headFontSetter }
             };
 
             // Generation of Styles
@@ -582,8 +582,8 @@ namespace Velrivel.Views
             var fontSize2 = (double)18;
             var fontSize3 = (double)16;
             var fs1 = new Setter { Property = Picker.FontSizeProperty, Value = fontSize1 };
-            var head = new Setter { Property = Picker.FontFamilyProperty, Value = bodyFont };
-            var bd = new Setter { Property = Picker.FontFamilyProperty, Value = headFont };
+            var bodyFontSetter = new Setter { Property = Picker.FontFamilyProperty, Value = bodyFont };
+            var headFontSetter = new Setter { Property = Picker.FontFamilyProperty, Value = headFont };
             var fs2 = new Setter { Property = Picker.FontSizeProperty, Value = fontSize2 };
             var fs3 = new Setter { Property = Picker.FontSizeProperty, Value = fontSize3 };
             var bld = new Setter { Property = Picker.FontAttributesProperty, Value = FontAttributes.Bold };
@@ -615,8 +615,8 @@ namespace Velrivel.Views
 
             var fonts = new Dictionary<string, object>
             {
-                { fnt, head },
-                { fntBig, bd }
+                { fnt, bodyFontSetter },
+                { fntBig, headFontSetter }
             };
 
             // Generation of Styles
@@ -670,8 +670,8 @@ namespace Velrivel.Views
             var fontSize2 = (double)18;
             var fontSize3 = (double)16;
             var fs1 = new Setter { Property = Button.FontSizeProperty, Value = fontSize1 };
-            var head = new Setter { Property = Button.FontFamilyProperty, Value = bodyFont };
-            var bd = new Setter { Property = Button.FontFamilyProperty, Value = headFont };
+            var bodyFontSetter = new Setter { Property = Button.FontFamilyProperty, Value = bodyFont };
+            var headFontSetter = new Setter { Property = Button.FontFamilyProperty, Value = headFont };
             var fs2 = new Setter { Property = Button.FontSizeProperty, Value = fontSize2 };
             var fs3 = new Setter { Property = Button.FontSizeProperty, Value = fontSize3 };
             var bld = new Setter { Property = Button.FontAttributesProperty, Value = FontAttributes.Bold };
@@ -707,8 +707,8 @@ namespace Velrivel.Views
 
             var fonts = new Dictionary<string, object>
             {
-                { fnt, head },
-                { fntBig, bd }
+                { fnt, bodyFontSetter },
+                { fntBig, headFontSetter }
             };
 
             // Generation of Styles

@@ -232,12 +232,12 @@ namespace Velrivel.Forms
 
             GetLoginButton.BackgroundColor = model.AppColor5;
 
-            mobileEntry.TextChanged += delegate (object qender, TextChangedEventArgs eq)
+            mobileEntry.TextChanged += delegate (object sender, TextChangedEventArgs e)
             {
-                if (eq.NewTextValue.Length > 16) mobileEntry.Text = eq.OldTextValue;
+                if (e.NewTextValue.Length > 16) mobileEntry.Text = e.OldTextValue;
             };
 
-            addChildButton.Clicked += (xender, ex) =>
+            addChildButton.Clicked += (sender, e) =>
             {
                 Navigation.PushAsync(new NewChildPage(section), true);
             };
@@ -247,32 +247,32 @@ namespace Velrivel.Forms
                 model.EmailText = e.NewTextValue;
             };
 
-            voornaamEntry.TextChanged += (sender2, e2) =>
+            voornaamEntry.TextChanged += (sender, e) =>
             {
-                model.FirstNameText = e2.NewTextValue;
+                model.FirstNameText = e.NewTextValue;
             };
 
-            achternaamEntry.TextChanged += (sender3, e3) =>
+            achternaamEntry.TextChanged += (sender, e) =>
             {
-                model.LastNameText = e3.NewTextValue;
+                model.LastNameText = e.NewTextValue;
             };
 
-            mobileEntry.TextChanged += (sender6, e6) =>
+            mobileEntry.TextChanged += (sender, e) =>
             {
-                model.MobileText = e6.NewTextValue;
+                model.MobileText = e.NewTextValue;
             };
 
-            emailEntry.Completed += delegate (object zender, EventArgs ez)
+            emailEntry.Completed += delegate (object sender, EventArgs e)
             {
                 mobileEntry.Focus();
             };
 
-            voornaamEntry.Completed += delegate (object zender2, EventArgs ez2)
+            voornaamEntry.Completed += delegate (object sender, EventArgs e)
             {
                 emailEntry.Focus();
             };
 
-            achternaamEntry.Completed += delegate (object zender3, EventArgs ez3)
+            achternaamEntry.Completed += delegate (object sender, EventArgs e)
             {
                 emailEntry.Focus();
             };

@@ -95,7 +95,7 @@ namespace Velrivel.Forms
 				studentRelation.SelectedIndex = 0;
 				studentBirth.Date = new DateTime (2009, 1, 1);
 
-				addChildButton.Clicked += (object xender, EventArgs ex) => {
+				addChildButton.Clicked += (object sender, EventArgs e) => {
 					// Null text is treated as empty, so an untouched field fails the length check
 					// instead of throwing.
 					if (bsnEntry.Text == null)
@@ -141,9 +141,9 @@ namespace Velrivel.Forms
 
 				// Typing a fifth character restores the previous text, so the field never holds
 				// more than four characters.
-				bsnEntry.TextChanged += (object wender, TextChangedEventArgs ew) => {
-					if (ew.NewTextValue.Length > 4)
-						bsnEntry.Text = ew.OldTextValue;
+				bsnEntry.TextChanged += (object sender, TextChangedEventArgs e) => {
+					if (e.NewTextValue.Length > 4)
+						bsnEntry.Text = e.OldTextValue;
 
 				};
 		

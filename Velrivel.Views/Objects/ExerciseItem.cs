@@ -3,7 +3,7 @@ using System.Collections.Generic;
 namespace Velrivel.Views.Objects
 {
     /// <summary>
-    /// One gym exercise of the exercise list or of a workout (Check holds the repetitions)
+    /// One gym exercise of the exercise list or of a workout
     /// </summary>
     public class ExerciseItem
     {
@@ -13,7 +13,7 @@ namespace Velrivel.Views.Objects
         public string GroupNameReformed { get; set; }
         public string Name { get; set; }
         public string Description { get; set; }
-        public string Check { get; set; }
+        public string Repetitions { get; set; }
     }
 
     /// <summary>

@@ -37,7 +37,7 @@ namespace Velrivel.AppLogic.Base
                 if (isContainer)
                 {
                     //check if there is an local old app config
-                    if (!CheckApp1Config())
+                    if (!CheckOldAppConfig())
                     {
                         //check if there is an old version from the containerapp dictinaryselection
                         ObjectSerializer serializer = new ObjectSerializer(typeof(List<ContainerApp>));
@@ -45,7 +45,7 @@ namespace Velrivel.AppLogic.Base
                         string jsonString = App.LocalData.GetStringWithoutPrefix("selected_container_apps", "");
                         if (!string.IsNullOrEmpty(jsonString))
                         {
-                            List<ContainerApp> containerApps = (List<ContainerApp>)serializer.DeserializeObject<List<ContainerApp>>(jsonString);
+                            List<ContainerApp> containerApps = serializer.DeserializeObject<List<ContainerApp>>(jsonString);
                             if (containerApps != null && containerApps.Count > 0)
                             {
                                 App.Logic.IsContainer = true;
@@ -62,19 +62,19 @@ namespace Velrivel.AppLogic.Base
             }
         }
 
-        public bool CheckApp1Config()
+        public bool CheckOldAppConfig()
         {
             ConfigLoader configLoader = new ConfigLoader();
 
             if (Views.Interfaces.Interface.File.OldConfigExists())
             {
-                string configStr2 = Views.Interfaces.Interface.File.LoadOldConfig();
+                string oldConfigStr = Views.Interfaces.Interface.File.LoadOldConfig();
 
                 //migration
                 ObjectSerializer serializer = new ObjectSerializer(typeof(AppConfig));
-                AppConfig oldContainerApp = (AppConfig)serializer.DeserializeObject<AppConfig>(configStr2, false);
+                AppConfig oldAppConfig = serializer.DeserializeObject<AppConfig>(oldConfigStr, false);
 
-                App.LocalData.SetIntWithoutPrefix("AppUpgrade", oldContainerApp.AppId);
+                App.LocalData.SetIntWithoutPrefix("AppUpgrade", oldAppConfig.AppId);
 
                 //delete
                 if (Microsoft.Maui.Controls.Device.RuntimePlatform == Microsoft.Maui.Controls.Device.iOS)
@@ -107,9 +107,9 @@ namespace Velrivel.AppLogic.Base
             MenuConfiguration configuration = MenuFactory.Get(null);
             Page retPage = null;
 
-            bool isIntroDone = Core.PCL.UserData.GetInt("onboarding_done", 0) == 0;
+            bool showOnboarding = Core.PCL.UserData.GetInt("onboarding_done", 0) == 0;
 
-            if (App.Logic.GetBoolValue("SkipOnboarding")) isIntroDone = false;
+            if (App.Logic.GetBoolValue("SkipOnboarding")) showOnboarding = false;
 
             bool isContainer = App.Logic.GetBoolValue("IsContainer");
 
@@ -205,7 +205,7 @@ namespace Velrivel.AppLogic.Base
             else
             {
 
-                if (isIntroDone)
+                if (showOnboarding)
                 {
                     if (App.Logic.AppHasBranches())
                     {

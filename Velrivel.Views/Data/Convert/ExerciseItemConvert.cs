@@ -16,7 +16,7 @@ namespace Velrivel.Views.Data.Convert
                 {
                     Val1 = exercise.Id,
                     Title = exercise.Name,
-                    SubTitle = exercise.Check,
+                    SubTitle = exercise.Repetitions,
                     Body = exercise.Description,
                     LargeImage = exercise.ImageNumber,
                 };

@@ -89,7 +89,7 @@ namespace Velrivel.Views.Data.Loader
                          {
 
                              Naam = item.Element("name").Value,
-                             Workouts = from w in item.Descendants("exercise")
+                             Exercises = from w in item.Descendants("exercise")
                                         select new
                                         {
                                             Id = w.Element("id").Value,
@@ -98,16 +98,16 @@ namespace Velrivel.Views.Data.Loader
 
                          };
 
-            foreach (var foo in output)
+            foreach (var workout in output)
             {
                 var newItem = new ExerciseGroupItem();
-                newItem.Name = foo.Naam;
+                newItem.Name = workout.Naam;
                 newItem.Exercises = new List<ExerciseItem>();
-                foreach (var bar in foo.Workouts)
+                foreach (var exercise in workout.Exercises)
                 {
                     var exer = new ExerciseItem();
-                    exer.Id = bar.Id;
-                    exer.Check = bar.Reps;
+                    exer.Id = exercise.Id;
+                    exer.Repetitions = exercise.Reps;
                     newItem.Exercises.Add(exer);
                 }
                 items.Add(newItem);

@@ -32,9 +32,9 @@ namespace Velrivel.Views.Data.Loader
 				}
 				else if (e.Result != null)
 				{
-					var test = (List<AppSection>)ser.DeserializeObject<List<MobileCMS_DTO.Objects.AppSection>>(e.Result.SerializedAppSections);
+					var childSections = ser.DeserializeObject<List<MobileCMS_DTO.Objects.AppSection>>(e.Result.SerializedAppSections);
 					section.IsSubmenu = true;
-					section.ChildSections = test;
+					section.ChildSections = childSections;
 					App.LocalData.SetBool("SubMenuShowNavigationBar", true);
 					var menuConfig = MenuFactory.Get(section);
 

@@ -46,14 +46,14 @@ namespace Velrivel.Views.Models.Generic
                 page.Orientation = PageOrientation.Landscape;
 
             XGraphics gfx = XGraphics.FromPdfPage(page);
-            float num1 = (float) page.Height / (float) image.PointHeight;
-            float num2 = (float) page.Width / (float) image.PointWidth;
-            float num3 = (double) num2 > (double) num1 ? num1 : num2;
+            float heightScale = (float) page.Height / (float) image.PointHeight;
+            float widthScale = (float) page.Width / (float) image.PointWidth;
+            float fitScale = widthScale > heightScale ? heightScale : widthScale;
 
             try
             {
-                double width = image.PointWidth * num3;
-                double height = image.PointHeight * num3;
+                double width = image.PointWidth * fitScale;
+                double height = image.PointHeight * fitScale;
                 gfx.DrawImage(image, new XRect(((double) page.Width - width) / 2, ((double) page.Height - height) / 2,
                                                width, height));
             }

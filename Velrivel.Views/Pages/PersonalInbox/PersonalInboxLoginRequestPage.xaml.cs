@@ -48,20 +48,20 @@ namespace Velrivel.Views.Pages.PersonalInbox
             GetLoginButton.BackgroundColor = _model.Color5;
 
             //Editing the mobile number entry
-            mobileEntry.TextChanged += (qender, eq) => {
+            mobileEntry.TextChanged += (sender, e) => {
                 // prevent entering more than 16 characters
-                if (eq.NewTextValue.Length > 16)
-                    mobileEntry.Text = eq.OldTextValue;
+                if (e.NewTextValue.Length > 16)
+                    mobileEntry.Text = e.OldTextValue;
             };
 
             //overriding the "next" button on the keyboard
-            voornaamEntry.Completed += (zender2, ez2) => {
+            voornaamEntry.Completed += (sender, e) => {
                 achternaamEntry.Focus();
             };
-            achternaamEntry.Completed += (zender3, ez3) => {
+            achternaamEntry.Completed += (sender, e) => {
                 emailEntry.Focus();
             };
-            emailEntry.Completed += (zender, ez) => {
+            emailEntry.Completed += (sender, e) => {
                 mobileEntry.Focus();
             };
 

@@ -109,11 +109,11 @@ namespace Plugin.CurrentActivity
 
     public static class CrossCurrentActivity
     {
-        sealed class Current_ : ICurrentActivity
+        sealed class CurrentActivityImplementation : ICurrentActivity
         {
             public Activity Activity => ActivityHost.Current;
         }
 
-        public static ICurrentActivity Current { get; } = new Current_();
+        public static ICurrentActivity Current { get; } = new CurrentActivityImplementation();
     }
 }

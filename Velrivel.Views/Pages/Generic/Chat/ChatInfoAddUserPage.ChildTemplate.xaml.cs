@@ -29,7 +29,7 @@ namespace Velrivel.Views.Pages.Generic.Chat
                 HorizontalOptions = LayoutOptions.FillAndExpand
             };
             parentsLayout.SetBinding(BindableLayout.ItemsSourceProperty, "Parents");
-            BindableLayout.SetItemTemplate(parentsLayout, new DataTemplate(new xb.xd { parentValues = new object[] { this } }.LoadDataTemplate));
+            BindableLayout.SetItemTemplate(parentsLayout, new DataTemplate(new UserListTemplates.SelectableUserTemplate { parentValues = new object[] { this } }.LoadDataTemplate));
             container.Children.Add(parentsLayout);
 
             return container;

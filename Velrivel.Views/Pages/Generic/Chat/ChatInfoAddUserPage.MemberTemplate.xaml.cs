@@ -6,8 +6,8 @@ using Velrivel.Views.Base;
 
 namespace Velrivel.Views.Pages.Generic.Chat {
 	public partial class ChatInfoAddUserPage : BaseContentPage {
-		private sealed partial class xb {
-			internal sealed partial class xd {
+		private sealed partial class UserListTemplates {
+			internal sealed partial class SelectableUserTemplate {
 				internal object[] parentValues;
 
 				internal object LoadDataTemplate() {

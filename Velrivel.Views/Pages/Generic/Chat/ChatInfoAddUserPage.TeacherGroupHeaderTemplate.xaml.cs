@@ -17,9 +17,9 @@ namespace Velrivel.Views.Pages.Generic.Chat
     [XamlFilePath("Pages/Generic/Chat/ChatInfoAddUserPage.xaml")]
     public partial class ChatInfoAddUserPage : BaseContentPage
     {
-        private sealed partial class xb
+        private sealed partial class UserListTemplates
         {
-            internal sealed partial class xc
+            internal sealed partial class TeacherGroupLabelTemplate
             {
                 internal object[] parentValues;
 
@@ -210,7 +210,7 @@ namespace Velrivel.Views.Pages.Generic.Chat
                     namespaces.Add("controls", "clr-namespace:Velrivel.Views.Controls");
                     namespaces.Add("ext", "clr-namespace:Velrivel.Views.Data.MarkupExtensions");
                     namespaces.Add("ios", "clr-namespace:Microsoft.Maui.Controls.PlatformConfiguration.iOSSpecific;assembly=Microsoft.Maui.Controls");
-                    serviceProvider.Add(typeof(IXamlTypeResolver), new XamlTypeResolver(namespaces, typeof(xc).GetTypeInfo().Assembly));
+                    serviceProvider.Add(typeof(IXamlTypeResolver), new XamlTypeResolver(namespaces, typeof(TeacherGroupLabelTemplate).GetTypeInfo().Assembly));
                     serviceProvider.Add(typeof(IXmlLineInfoProvider), new XmlLineInfoProvider(new XmlLineInfo(line, column)));
                     return serviceProvider;
                 }

@@ -16,7 +16,7 @@ namespace Velrivel.Views.Pages.Generic.Chat
                 var collapseView = new CollapseView { StyleId = "CollapseView" };
                 collapseView.SetBinding(CollapseView.LabelProperty, "GroupName");
                 collapseView.SetBinding(CollapseView.SubLabelProperty, "TeacherCount");
-                collapseView.SetValue(CollapseView.LabelTemplateProperty, new DataTemplate(new xb.xc { parentValues = new object[] { this } }.LoadDataTemplate));
+                collapseView.SetValue(CollapseView.LabelTemplateProperty, new DataTemplate(new UserListTemplates.TeacherGroupLabelTemplate { parentValues = new object[] { this } }.LoadDataTemplate));
 
                 var expandedFrame = new ExFrame
                 {
@@ -28,7 +28,7 @@ namespace Velrivel.Views.Pages.Generic.Chat
 
                 var teachersStack = new StackLayout { Orientation = StackOrientation.Vertical };
                 teachersStack.SetBinding(BindableLayout.ItemsSourceProperty, "Teachers");
-                BindableLayout.SetItemTemplate(teachersStack, new DataTemplate(new xb.xd { parentValues = new object[] { this } }.LoadDataTemplate));
+                BindableLayout.SetItemTemplate(teachersStack, new DataTemplate(new UserListTemplates.SelectableUserTemplate { parentValues = new object[] { this } }.LoadDataTemplate));
 
                 expandedFrame.Content = teachersStack;
                 collapseView.SetValue(CollapseView.ExpandedViewProperty, expandedFrame);

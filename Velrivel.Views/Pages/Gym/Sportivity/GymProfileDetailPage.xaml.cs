@@ -20,17 +20,17 @@ namespace Velrivel.Views.Pages.Gym.Sportivity
             Section = section;
         }
 
-        private void TapGestureRecognizer_Tapped(object sender, EventArgs e)
+        private void OnScheduleTapped(object sender, EventArgs e)
         {
             Navigation.PushAsync(new GymLessonItemsPage(Section, new SportivityLessonItemModel(Section)));
         }
 
-        private void TapGestureRecognizer_Tapped_1(object sender, EventArgs e)
+        private void OnMyProfileTapped(object sender, EventArgs e)
         {
             Navigation.PushAsync(new GymProfileSubscription(Section, new GymPersonalInfoModel(Section)));
         }
 
-        private void TapGestureRecognizer_Tapped_2(object sender, EventArgs e)
+        private void OnMyReservationsTapped(object sender, EventArgs e)
         {
             LoginHelper.NeedsLogin(Section, null, new Action(() =>
             {

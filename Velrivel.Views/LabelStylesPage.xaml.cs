@@ -11,11 +11,11 @@ using Microsoft.Maui.Controls;
 
 namespace Velrivel.Views
 {
-    public partial class Page_ : ContentPage
+    public partial class LabelStylesPage : ContentPage
     {
         ContentItemsModel _model;
 
-        public Page_()
+        public LabelStylesPage()
         {
             
             var resourceDictionary = new ResourceDictionary();
