@@ -15,7 +15,7 @@ namespace Velrivel.Views.Helper
                 MobileCMSServiceClient mcsClient = WcfClient.Get();
                 if (App.Logic.GetBoolValue("IsContainer"))
                 {
-                    return; //issue -> when downloading double registrations!
+                    return; // a container app would register twice
                 }
 
 

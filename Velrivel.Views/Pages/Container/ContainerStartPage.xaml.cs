@@ -39,7 +39,6 @@ namespace Velrivel.Views.Pages.Container
                         // other School app uses the model's WelcomeTitle and WelcomeIntro.
                         if (App.I.Config.AppId == 1731)
                         {
-                            //#3200 use fallback text 
                             labelTitle.Text = m.Translation["welkom_text_inapp_school"];
                             label.Text = m.Translation["welkom_text_inapp_long_school"];
                         }
@@ -62,7 +61,7 @@ namespace Velrivel.Views.Pages.Container
                     }
                 case AppType.Bizz:
                     {
-                        //#3200 use fallback text 
+                        // use fallback text
                         if (App.I.Config.AppId == 1750)
                         {
                             labelTitle.Text = m.Translation["welkom_text_inapp_bizz"];

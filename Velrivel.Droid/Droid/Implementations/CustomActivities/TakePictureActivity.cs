@@ -75,8 +75,7 @@ namespace Velrivel.Droid.Implementations.CustomActivities
 
             if (resultCode == Result.Ok)
             {
-                //*** THIS IS SOOO IMPORTANT!!
-                //fixes issue with waiting for time for the file to be written
+                // gives the file time to be written
                 await Task.Delay(1000);
 
                 Intent mediaScanIntent = new Intent(Intent.ActionMediaScannerScanFile);
