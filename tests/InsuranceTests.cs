@@ -69,7 +69,7 @@ namespace VelrivelTests
             Phone.WaitToSee("Eigen risico");
             Assert.True(Screen.Render().Contains("Volledig casco\n€ 28,10 per maand\nStallingsadres\nDorpsstraat 12\n1234 AB\nVelrivel\nBestuurders\nJeroen Bakker\nRijbewijs sinds\n2003"), Screen.Render());
             // The address's map, from the CMS's static map.
-            Assert.True(Screen.WaitFor(() => ((Velrivel.Views.Models.Insurance.InsurancePolicyDetailModel)Screen.Current.BindingContext).HasMap, TimeSpan.FromSeconds(10)));
+            Assert.True(Screen.WaitFor(() => ((Velrivel.Views.Models.Insurance.InsurancePolicyDetailModel)Screen.Current.BindingContext).HasMap, Timeout));
             Screen.Tap("button \"Polis downloaden\"");
             Assert.True(Handed(Android.Content.Intent.ActionView, i => i.Type == "application/pdf" && i.Data.ToString().EndsWith("polisblad-auto.pdf")), Screen.Render());
             Screen.Back();

@@ -77,14 +77,14 @@ namespace VelrivelTests
             Cms = (Velrivel.Cms.CmsService)Velrivel.Cms.CmsServer.Start(url, data).Services.GetService(typeof(Velrivel.Cms.CmsService));
             CmsFolder = data;
             Environment.SetEnvironmentVariable("VELRIVEL_CMS_URL", url);
-            Environment.SetEnvironmentVariable("VELRIVEL_API_URL", url + "/api");
+            Environment.SetEnvironmentVariable(VelriVelApi.VelriVelApi.UrlSetting, url + "/api");
             Environment.SetEnvironmentVariable("VELRIVEL_BLOB_URL", url + "/storage");
             Environment.SetEnvironmentVariable("VELRIVEL_MILATO_API_URL", url + "/milato/v1/");
             Environment.SetEnvironmentVariable("VELRIVEL_MILATO_TOKEN_URL", url + "/milato/oauth/token");
-            Environment.SetEnvironmentVariable("VELRIVEL_DALTAVO_URL", url + "/daltavo");
+            Environment.SetEnvironmentVariable(Velrivel.Forms.ApiRequest.UrlSetting, url + "/daltavo");
             Environment.SetEnvironmentVariable("VELRIVEL_SYDEDOR_URL", url + "/sydedor");
             Environment.SetEnvironmentVariable("VELRIVEL_CATLOCK_URL", url + "/catlock");
-            Environment.SetEnvironmentVariable("VELRIVEL_PARENTCOM_URL", url + "/parentcom");
+            Environment.SetEnvironmentVariable(ParentCom.Rest.Client.ParentComClient.UrlSetting, url + "/parentcom");
             Environment.SetEnvironmentVariable("VELRIVEL_APPBUILDER_URL", url + "/appbuilder");
         }
 

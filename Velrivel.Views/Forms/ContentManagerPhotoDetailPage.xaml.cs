@@ -187,7 +187,7 @@ namespace Velrivel.Forms
                 {
                     if (branch.Branch != null)
                     {
-                        ContribConnection foundConnection = contentObj.ContribConnections.Find(x => (int)x.ContentType == 490);
+                        ContribConnection foundConnection = contentObj.ContribConnections.Find(x => x.ContentType == ContentType.Branch);
                         //Then we check if the contribconnect1/contribid equals the current id, which means we need to select this index to show it in the picker
 
                         if (foundConnection != null)
@@ -300,7 +300,7 @@ namespace Velrivel.Forms
 
             if (ContentObject != null)
             {
-                DisplayPicturesList = ContentObject.ContribConnections.FindAll(x => !string.IsNullOrEmpty(x.Description) && x.ContentType == (ContentType)120);
+                DisplayPicturesList = ContentObject.ContribConnections.FindAll(x => !string.IsNullOrEmpty(x.Description) && x.ContentType == ContentType.PhotoGallery);
             }
             else
             {
@@ -364,7 +364,7 @@ namespace Velrivel.Forms
                         smallPicture = picture.Description.Insert(indexLast, "/small");
                     else
                     {
-                        var url = ImageHelper.GetImageBasePath((MobileCMSServiceReference.ContentType) 120);
+                        var url = ImageHelper.GetImageBasePath(MobileCMSServiceReference.ContentType.PhotoGallery);
                         smallPicture = url + picture.Description;
                     }
                     var uri = new Uri(smallPicture);
@@ -616,7 +616,7 @@ namespace Velrivel.Forms
             foreach (var image in RotateList)
             {
                 var url = "http://www.photoalbum.example/?";
-                url = Path.Combine(ImageHelper.GetImageBasePath((MobileCMSServiceReference.ContentType)120),
+                url = Path.Combine(ImageHelper.GetImageBasePath(MobileCMSServiceReference.ContentType.PhotoGallery),
                     image.Description);
 
                 if (image.Description.ToLower().StartsWith("http"))

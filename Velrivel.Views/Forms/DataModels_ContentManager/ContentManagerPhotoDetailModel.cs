@@ -198,10 +198,10 @@ namespace Velrivel.Forms
 
 			var connections = new List<ContribConnection>();
 			if (content != null && content.ContribConnections != null)
-				connections.AddRange(content.ContribConnections.FindAll(x => x.ContentType != DtoContentType.PhotoGallery && (int)x.ContentType != 490));
+				connections.AddRange(content.ContribConnections.FindAll(x => x.ContentType != DtoContentType.PhotoGallery && x.ContentType != DtoContentType.Branch));
 			connections.AddRange(pictures);
 			if (BranchId != 999 && BranchId != 0)
-				connections.Add(new ContribConnection(BranchId, (DtoContentType)490));
+				connections.Add(new ContribConnection(BranchId, DtoContentType.Branch));
 			album.ContribConnections = connections;
 
 			if (pictures.Count > 0)

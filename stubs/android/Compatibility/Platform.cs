@@ -49,7 +49,7 @@ namespace Microsoft.Maui.Controls.Compatibility.Platform.Android
         {
             var renderer = GetRenderer(element) ?? CreateRendererWithContext(element, activity);
             if (renderer != null && renderer.View.Parent == null)
-                activity.AddContentView(renderer.View, new global::Android.Views.ViewGroup.LayoutParams(-1, -1));
+                activity.AddContentView(renderer.View, new global::Android.Views.ViewGroup.LayoutParams(global::Android.Views.ViewGroup.LayoutParams.MatchParent, global::Android.Views.ViewGroup.LayoutParams.MatchParent));
             return renderer;
         }
 

@@ -204,7 +204,7 @@ public partial class PaymentPage : BaseContentPage
 
 		double timeStampIntervalInMinutes = endTime.Subtract(fallbackTimeOfday).TotalMinutes;
         var selectDate = new DateTime(fallbackTimeOfday.Ticks);
-        _timeStampCollection = Enumerable.Range(0, (int)timeStampIntervalInMinutes / Increments).Select(i => selectDate.AddMinutes(i * 15).ToString("HH:mm")).ToList();
+        _timeStampCollection = Enumerable.Range(0, (int)timeStampIntervalInMinutes / Increments).Select(i => selectDate.AddMinutes(i * Increments).ToString("HH:mm")).ToList();
 		if (_timeStampCollection.Count > 0)
 		{
 			completeFrame.IsEnabled = true;
