@@ -214,7 +214,7 @@ namespace Velrivel.Forms
             foreach (MobileCMSServiceReference.ContribContent branch in Branches)
             {
                 // Each content item's Object payload is deserialized into a Branch.
-                MobileCMS_DTO.GenericObjects.Branch newBranch = (MobileCMS_DTO.GenericObjects.Branch)DataHelper.DeserializeObject<MobileCMS_DTO.GenericObjects.Branch>(branch.Object);
+                MobileCMS_DTO.GenericObjects.Branch newBranch = DataHelper.DeserializeObject<MobileCMS_DTO.GenericObjects.Branch>(branch.Object);
 
                 list.Add(new BranchListItem()
                 {

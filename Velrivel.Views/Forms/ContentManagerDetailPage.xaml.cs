@@ -240,7 +240,7 @@ namespace Velrivel.Forms
 
 				stream.Seek(0, SeekOrigin.Begin);
 				var bytes = new byte[stream.Length];
-				stream.Read(bytes, 0, (int)bytes.Length);
+				stream.Read(bytes, 0, bytes.Length);
 				stream.Dispose();
 
 				photo.ImageBytes = BlobUploadHelper.ResizeJpeg(bytes);

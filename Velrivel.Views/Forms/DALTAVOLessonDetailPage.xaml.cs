@@ -28,7 +28,7 @@ namespace Velrivel.Forms
 				var value = ImageContainer.Width;
 				if (value > 0)
 				{
-					var ratio = ((double)640/(double)1300);
+					var ratio = (640.0 / 1300);
 					HeaderImage.HeightRequest = value*ratio;
 				}
 			};
@@ -67,7 +67,7 @@ namespace Velrivel.Forms
 				var value = ImageContainer.Width;
 				if (value > 0)
 				{
-					var ratio = ((double)640/(double)1300);
+					var ratio = (640.0 / 1300);
 					HeaderImage.HeightRequest = value*ratio;
 				}
 			};

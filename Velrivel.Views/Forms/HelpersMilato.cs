@@ -71,7 +71,7 @@ namespace Velrivel.Forms
         }
 
         /// <summary>
-        /// Assigning to int forces a run-time conversion. If the lookup or that conversion throws,
+        /// Returning as int forces a run-time conversion. If the lookup or that conversion throws,
         /// for a missing key or a non-numeric value, the result is 0, so 0 also stands for "not
         /// found".
         /// </summary>
@@ -79,9 +79,7 @@ namespace Velrivel.Forms
         {
             try
             {
-                int returnInt = result[key];
-
-                return returnInt;
+                return result[key];
             }
             catch (Exception)
             {
@@ -95,8 +93,7 @@ namespace Velrivel.Forms
             try
             {
                 string jsonString = json.ToString();
-                string baseurl = ApiUrl;
-                string totalUrl = baseurl + addedUrl;
+                string totalUrl = ApiUrl + addedUrl;
 
                 var request = WebRequest.Create(totalUrl);
                 request.ContentType = "application/json";
@@ -127,8 +124,7 @@ namespace Velrivel.Forms
             {
                 using HttpClient client = new HttpClient();
 
-                string baseUrl = ApiUrl;
-                string totalUrl = baseUrl + addedUrl;
+                string totalUrl = ApiUrl + addedUrl;
 
                 var httpRequest = new HttpRequestMessage(new HttpMethod("GET"), totalUrl);
 
@@ -171,8 +167,7 @@ namespace Velrivel.Forms
             {
                 using HttpClient client = new HttpClient();
 
-                string baseUrl = ApiUrl;
-                string totalUrl = baseUrl + addedUrl;
+                string totalUrl = ApiUrl + addedUrl;
 
                 var httpRequest = new HttpRequestMessage(new HttpMethod("GET"), totalUrl);
 

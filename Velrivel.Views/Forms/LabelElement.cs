@@ -28,8 +28,7 @@ namespace Velrivel.Forms
 
         public string GetValue()
         {
-            string returnvalue = "Test";
-            return returnvalue;
+            return "Test";
         }
     }
 }

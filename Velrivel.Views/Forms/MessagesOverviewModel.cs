@@ -208,7 +208,7 @@ namespace Velrivel.Forms
 
                     foreach (var cat in e.Result.Content)
                     {
-                        Category interest = (Category)serializer.DeserializeObject<Category>(cat.Object);
+                        Category interest = serializer.DeserializeObject<Category>(cat.Object);
                         interest.ContribId = cat.Id;
                         InterestCategories.Add(interest);
                     }

@@ -43,7 +43,7 @@ namespace Velrivel.Forms
                 {
                     Device.BeginInvokeOnMainThread(() =>
                     {
-                        Application.Current.MainPage.DisplayAlert("Geen email adres", "Vul een geldig email adres in", (string)model.Translation["pi_ok"]);
+                        Application.Current.MainPage.DisplayAlert("Geen email adres", "Vul een geldig email adres in", model.Translation["pi_ok"]);
                     });
                 }
                 catch (Exception)
@@ -70,7 +70,7 @@ namespace Velrivel.Forms
                 {
                     Device.BeginInvokeOnMainThread(() =>
                     {
-                        Application.Current.MainPage.DisplayAlert("Let op", "Vul alle velden in", (string)model.Translation["pi_ok"]);
+                        Application.Current.MainPage.DisplayAlert("Let op", "Vul alle velden in", model.Translation["pi_ok"]);
                     });
                 }
                 catch (Exception)

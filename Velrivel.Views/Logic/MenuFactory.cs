@@ -16,7 +16,7 @@ namespace Velrivel.Views.Logic
         {
             MenuConfiguration menuConfig = new MenuConfiguration();
 
-            string menuType = AppLogic.Base.App.Logic.GetValue(AppLogic.Base.Settings.MenuTypeSetting) as string;
+            string menuType = AppLogic.Base.App.Logic.GetValue(AppLogic.Base.Settings.MenuTypeSetting);
             
             if (section != null && section.SectionType == ContentType.Link)
             {

@@ -302,7 +302,7 @@ namespace Velrivel.Models
 
 
                         var slidersString = await slidersReq.Content.ReadAsStringAsync();
-                        var branchSliders = (List<MobileAppConfig.BranchSlidersItem>)serializer.DeserializeObjectNoDecompress<List<MobileAppConfig.BranchSlidersItem>>(slidersString);
+                        var branchSliders = serializer.DeserializeObjectNoDecompress<List<MobileAppConfig.BranchSlidersItem>>(slidersString);
 
                         string branchId = App.BranchData.GetSelectedBranchIdStr();
                         var sliders = branchSliders.FirstOrDefault(x => x.BranchId == branchId);

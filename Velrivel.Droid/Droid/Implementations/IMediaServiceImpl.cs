@@ -29,8 +29,7 @@ namespace Velrivel.Droid.Implementations
             using var ms = new MemoryStream();
             bitmap.Compress(Android.Graphics.Bitmap.CompressFormat.Jpeg, 80, ms);
             ms.Seek(0, SeekOrigin.Begin);
-            image = ms.ToArray();
-            return image;
+            return ms.ToArray();
         }
 
         public byte[] GetThumbnail(string video, TimeSpan time)

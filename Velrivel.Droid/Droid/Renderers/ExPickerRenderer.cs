@@ -18,7 +18,7 @@ namespace Velrivel.Droid.Renderers
             
             if (Control != null)
             {
-                ((Android.Widget.TextView)Control).SetTextColor(AppLogic.Base.App.Settings.Color6.ToAndroid());
+                Control.SetTextColor(AppLogic.Base.App.Settings.Color6.ToAndroid());
 
                 if (Element is ExPicker picker)
                 {

@@ -12,10 +12,9 @@ namespace Xamarin.Auth
         public static async Task SaveAsync(Account account, string serviceId)
         {
             var accounts = await FindAccountsForServiceAsync(serviceId);
-            var accountsList = accounts;
-            accountsList.RemoveAll(a => a.Username == account.Username);
-            accountsList.Add(account);
-            var serializedJson = JsonConvert.SerializeObject(accountsList);
+            accounts.RemoveAll(a => a.Username == account.Username);
+            accounts.Add(account);
+            var serializedJson = JsonConvert.SerializeObject(accounts);
             await SecureStorage.SetAsync(serviceId, serializedJson);
         }
 

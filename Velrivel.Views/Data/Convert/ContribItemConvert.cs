@@ -67,7 +67,7 @@ namespace Velrivel.Views.Data.Convert
             List<T> result = new List<T>();
             foreach (var item in items)
             {
-                T newItem = (T)objectSerializer.DeserializeObject<T>(item.Object);
+                T newItem = objectSerializer.DeserializeObject<T>(item.Object);
 
                 // The search for ContribId starts at Category's direct base class (level 1), not
                 // at T. If that class does not declare it, GetProperty keeps walking up the chain.

@@ -56,7 +56,7 @@ namespace Velrivel.Views.Data.Loader
                     foreach (var content in data)
                     {
                         ContentObject obj = null;
-                        obj = (ContentObject)serializer.DeserializeObject<ContentObject>(content.ContentObject);
+                        obj = serializer.DeserializeObject<ContentObject>(content.ContentObject);
                         obj.ContentId = content.Id;
 
                         if (section.SectionType == ContentType.CommentBlog)//blog's add date actually the set published date
@@ -165,7 +165,7 @@ namespace Velrivel.Views.Data.Loader
                     foreach (var content in data)
                     {
                         ContentObject obj = null;
-                        obj = (ContentObject)serializer.DeserializeObject<ContentObject>(content.ContentObject);
+                        obj = serializer.DeserializeObject<ContentObject>(content.ContentObject);
                         obj.ContentId = content.Id;
 
                         var item = new ContentItem(obj, section, content);

@@ -44,7 +44,7 @@ namespace Velrivel.Views.Data.Loader
                 {
                     foreach (Content group in e.Result.Groups)
                     {
-                        Category g = (Category)DataHelper.DeserializeObject<Category>(group.ContentObject);
+                        Category g = DataHelper.DeserializeObject<Category>(group.ContentObject);
                         groups.Add(g);
                     }
                 }

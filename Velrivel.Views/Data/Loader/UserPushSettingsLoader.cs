@@ -121,7 +121,7 @@ namespace Velrivel.Views.Data.Loader
 						App.UserSettings.PushSettings = new UserPushSettings();
 						Type[] extraTypes = { typeof(UserPushSettings) };
 						var ser = new ObjectSerializer(extraTypes);
-						App.UserSettings.PushSettings = (UserPushSettings)ser.DeserializeObject<UserPushSettings>(user.UserSettings);
+						App.UserSettings.PushSettings = ser.DeserializeObject<UserPushSettings>(user.UserSettings);
 					}
 				}
 				else

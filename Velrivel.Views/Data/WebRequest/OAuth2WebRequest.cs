@@ -36,7 +36,6 @@ namespace Velrivel.Views.Data.WebRequest
 
         public virtual async Task<HttpResponseMessage> GetResponseAsync()
         {
-            var client = sharedClient;
             var msg = new HttpRequestMessage(method, url);
 
             // Turns off the "Expect: 100-continue" handshake, so the body goes out with the
@@ -57,8 +56,7 @@ namespace Velrivel.Views.Data.WebRequest
 
             try
             {
-                var resp = await client.SendAsync(msg).ConfigureAwait(false);
-                return resp;
+                return await sharedClient.SendAsync(msg).ConfigureAwait(false);
             }
             finally
             {

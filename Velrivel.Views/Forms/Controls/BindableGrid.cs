@@ -113,7 +113,7 @@ namespace Velrivel.Forms.Controls {
 			// rows, so the requested height is 300. The add-item view counts as a child.
 			double h = w / Columns;
 			if (ItemHeight > 0)
-				h = (double)ItemHeight;
+				h = ItemHeight;
 			var r = (int)Math.Ceiling(Children.Count / (double)Columns) * h;
 			return new SizeRequest(new Size(widthConstraint, r));
 		}
@@ -169,7 +169,7 @@ namespace Velrivel.Forms.Controls {
 			var w = width / Columns;
 			double h = w;
 			if (ItemHeight > 0)
-				h = (double)ItemHeight;
+				h = ItemHeight;
 			// Integer division, so an ItemSpacing of 4 or 5 gives 2. Each cell is ItemSpacing
 			// narrower and shorter and is shifted right by this half. The horizontal gap is split
 			// around the cell, while the whole vertical gap falls below it.
@@ -181,7 +181,7 @@ namespace Velrivel.Forms.Controls {
 				// The running index gives both column and row. Example: width 300, Columns 3,
 				// spacing 4 and x, y at 0 put the fifth child at column 1, row 1, at (102, 100),
 				// 96 by 96.
-				view.Layout(new Rect(new Point(spacing2 + x + ((column % Columns) * w), y + (int)(column / Columns) * h), new Size(w - ItemSpacing, h - ItemSpacing)));
+				view.Layout(new Rect(new Point(spacing2 + x + ((column % Columns) * w), y + column / Columns * h), new Size(w - ItemSpacing, h - ItemSpacing)));
 				column++;
 			}
 		}

@@ -128,7 +128,7 @@ namespace Velrivel.Forms
 				if (bytes == null)
 					continue;
 
-				var upload = await BlobUploadHelper.UploadBlobAsync((DtoContentType)contentType, bytes, Guid.NewGuid().ToString() + ".jpg", "image/jpeg");
+				var upload = await BlobUploadHelper.UploadBlobAsync(contentType, bytes, Guid.NewGuid().ToString() + ".jpg", "image/jpeg");
 				if (WcfClient.HasError(upload.Error) || upload.Result == null)
 				{
 					Loading = false;

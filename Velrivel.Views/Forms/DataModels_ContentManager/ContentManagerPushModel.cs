@@ -232,7 +232,7 @@ namespace Velrivel.Forms.DataModels_ContentManager
 				foreach (ContribContent cat in InterestCat) {
 					// Each content item's Object is deserialized into a Category, whose Name
 					// becomes the shown title.
-					var item = (Category)DataHelper.DeserializeObject<Category> (cat.Object);
+					var item = DataHelper.DeserializeObject<Category> (cat.Object);
 					tempList.Add (new InterestListItem () { Title = item.Name, Category = item });
 				}
 

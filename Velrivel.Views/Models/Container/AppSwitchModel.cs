@@ -37,7 +37,7 @@ namespace Velrivel.Views.Models.Container
             var apps = new List<ContainerApp>();
             if (!string.IsNullOrEmpty(data))
             {
-                apps = (List<ContainerApp>)ser.DeserializeObject<List<ContainerApp>>(data);
+                apps = ser.DeserializeObject<List<ContainerApp>>(data);
             }
 
             var containerApp = apps.FirstOrDefault(x => x.AppId == appid);

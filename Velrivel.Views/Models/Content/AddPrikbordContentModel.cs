@@ -538,8 +538,7 @@ namespace Velrivel.Views.Models.Content
                 return;
             }
             var result = await MauiIntegration.CapturePhotoAsync();
-            var resultCallBack = result;
-            await Task.Run(async () => { await GiveStreamToMethodAsync(resultCallBack); }); // need circumvent to fix Android error...
+            await Task.Run(async () => { await GiveStreamToMethodAsync(result); }); // need circumvent to fix Android error...
         }
 
         private async Task GiveStreamToMethodAsync(Stream photo)

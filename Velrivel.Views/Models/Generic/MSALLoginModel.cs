@@ -388,11 +388,7 @@ public class MSALLoginModel : BaseModel
     /// </summary>
     private async void LogoutApp()
     {
-        var loader = new ConfigLoader();
-        var app = App.I;
-
-        var config = loader.LoadAppConfig();
-        app.Config = config;
+        App.I.Config = new ConfigLoader().LoadAppConfig();
 
         var startLogic = new StartLogic();
         Application.Current.MainPage = startLogic.GetFirstPage();
@@ -570,7 +566,7 @@ public class MSALLoginModel : BaseModel
                 return;
             }
 
-            var result = (AuthenticateAppUserResult)e.Result;
+            var result = e.Result;
 
             // Loggin success
             App.LocalData.SetInt(LocalData.SINGLELOGIN_CLIENTID, result.UserId.Value);

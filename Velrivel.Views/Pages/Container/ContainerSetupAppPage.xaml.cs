@@ -63,7 +63,7 @@ namespace Velrivel.Views.Pages.Container
             // without the key prefix; a null result counts as none installed.
             var savedApps = App.LocalData.GetStringWithoutPrefix("selected_container_apps", string.Empty);
             var deserializer = new ObjectSerializer(typeof(List<ContainerApp>));
-            var selectedApps = (List<ContainerApp>)deserializer.DeserializeObject<List<ContainerApp>>(savedApps);
+            var selectedApps = deserializer.DeserializeObject<List<ContainerApp>>(savedApps);
             // The match uses the derived AppId, so a test build and the live build of one app
             // count as different installs.
             if (selectedApps != null && selectedApps.Any(x => x.AppId == containerApp.AppId))

@@ -111,7 +111,7 @@ namespace Velrivel.Views.Pages.Container
                 string containerAppsJson = App.LocalData.GetStringWithoutPrefix("selected_container_apps", "");
                 if (!String.IsNullOrEmpty(containerAppsJson)) {
                     var obj = new Core.PCL.Serializer.ObjectSerializer(typeof(System.Collections.Generic.List<ContainerApp>));
-                    System.Collections.Generic.List<ContainerApp> apps = (System.Collections.Generic.List<ContainerApp>)obj.DeserializeObject<System.Collections.Generic.List<ContainerApp>>(containerAppsJson);
+                    System.Collections.Generic.List<ContainerApp> apps = obj.DeserializeObject<System.Collections.Generic.List<ContainerApp>>(containerAppsJson);
                     ContainerApp app = apps.Find(x => x.AppId == selection.AppId);
                     // Rebuilds the list with the chosen app first and the rest in their stored
                     // order. For example, [A, B, C] with C picked becomes [C, A, B].

@@ -113,9 +113,7 @@ namespace Velrivel.Droid.Implementations.CustomActivities
 
         Bitmap NGetBitmap(Android.Net.Uri uriImage)
         {
-            Bitmap bitmap = null;
-            bitmap = MediaStore.Images.Media.GetBitmap(this.ContentResolver, uriImage);
-            return bitmap;
+            return MediaStore.Images.Media.GetBitmap(this.ContentResolver, uriImage);
         }
     }
 }

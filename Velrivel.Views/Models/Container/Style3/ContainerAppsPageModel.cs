@@ -64,8 +64,7 @@ namespace Velrivel.Views.Models.Container.Style3
         private async void LoadData()
         {
             IsLoading = true;
-            var data = await DependencyService.Get<ParentCom.Rest.Client.ParentComClient>().ContainerApps_GetContainerAppsAsync(null, DataHelper.GetAppConfigSetting("ContainerFilterOnSetting"));
-            this._allApps = data;
+            this._allApps = await DependencyService.Get<ParentCom.Rest.Client.ParentComClient>().ContainerApps_GetContainerAppsAsync(null, DataHelper.GetAppConfigSetting("ContainerFilterOnSetting"));
             IsLoading = false;
             Filter();
         }

@@ -97,7 +97,7 @@ namespace Velrivel.Views.Models.Custom.PrisatorWebshop
             {
                 get
                 {
-                    return ((MobileCMSServiceReference.BasketItem)Article).Quantity * Article.Article.Price;
+                    return Article.Quantity * Article.Article.Price;
                 }
             }
 
@@ -108,7 +108,7 @@ namespace Velrivel.Views.Models.Custom.PrisatorWebshop
             {
                 get
                 {
-                    return ((MobileCMSServiceReference.BasketItem)Article).Quantity;
+                    return Article.Quantity;
                 }
                 set
                 {
@@ -125,7 +125,7 @@ namespace Velrivel.Views.Models.Custom.PrisatorWebshop
 
             void SetQuantity(int value)
             {
-                ((MobileCMSServiceReference.BasketItem)Article).Quantity = value;
+                Article.Quantity = value;
                 
                 OnPropertyChanged(nameof(Quantity));
                 OnPropertyChanged(nameof(Price));

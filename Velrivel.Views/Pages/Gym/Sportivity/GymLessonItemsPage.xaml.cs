@@ -75,7 +75,7 @@ public partial class GymLessonItemsPage : BaseContentPage
         {
             if (_model != null)
             {
-                ((IFilterable)_model).FilterByDate(obj);
+                _model.FilterByDate(obj);
             }
             await groupedListGrid.ListViewItems.FadeTo(0, 100);
             await groupedListGrid.ListViewItems.FadeTo(1, 250);

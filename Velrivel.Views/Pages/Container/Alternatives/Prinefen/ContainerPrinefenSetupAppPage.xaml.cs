@@ -59,7 +59,7 @@ public partial class ContainerPrinefenSetupAppPage : ContentPage
         if (!string.IsNullOrWhiteSpace(configJson))
         {
             ObjectSerializer os = new ObjectSerializer(typeof(List<MobileCMSServiceReference.ContainerApp>));
-            apps = (List<MobileCMSServiceReference.ContainerApp>?) os.DeserializeObject<List<MobileCMSServiceReference.ContainerApp>>(configJson);
+            apps = os.DeserializeObject<List<MobileCMSServiceReference.ContainerApp>>(configJson);
         }
 
         // Graphics are saved only when this app's id is absent from the stored

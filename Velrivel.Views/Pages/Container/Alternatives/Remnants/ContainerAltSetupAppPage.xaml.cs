@@ -60,7 +60,7 @@ public partial class ContainerAltSetupAppPage : ContentPage
         if (!String.IsNullOrWhiteSpace(_appListFromS))
         {
             ObjectSerializer _serializer = new(typeof(List<ContainerApp>));
-            _appList = (List<ContainerApp>)_serializer.DeserializeObject<List<ContainerApp>>(_appListFromS);
+            _appList = _serializer.DeserializeObject<List<ContainerApp>>(_appListFromS);
         }
 
         // Graphics are saved only when this app id is not yet in the stored

@@ -43,7 +43,7 @@ public partial class ContainerTorterelSetupAppPage : ContentPage
 		if (!string.IsNullOrWhiteSpace(ioApps))
 		{
 			var serializer = new ObjectSerializer(typeof(List<ContainerApp>));
-			ioCApps = (List<ContainerApp>)serializer.DeserializeObject<List<ContainerApp>>(ioApps);
+			ioCApps = serializer.DeserializeObject<List<ContainerApp>>(ioApps);
 		}
 
 		// An app already in the saved selection list reuses its stored graphics, so only a first
