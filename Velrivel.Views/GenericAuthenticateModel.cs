@@ -125,9 +125,9 @@ namespace Velrivel.Views
 
                 BranchId = AppLogic.Base.App.BranchData.GetSelectedBranchIdInt(),
 
-                BirthDay = new DateTime(1976, 12, 22),
+                UserName = UserValue,
 
-                UserName = "00000",
+                Password = PassValue,
 
                 InterfaceType = InterfaceType.Default
 

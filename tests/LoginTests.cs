@@ -84,5 +84,19 @@ namespace VelrivelTests
             Screen.Tap("toolbar \"Persoonlijke Pagina\"");
             Phone.WaitToSee("Lotte de Vries");
         }
+
+        [Fact]
+        public void TheGenericLoginSignsInWithTheTypedCredentials()
+        {
+            Phone.StartWithConfig(c => c);
+            Phone.OpenNews();
+            bool signedIn = false;
+            Screen.Invoke(() =>
+            {
+                var page = (BaseContentPage)Screen.Current;
+                new Velrivel.Views.GenericAuthenticateModel(page.Section, page) { UserValue = "lid@velrivel.example", PassValue = "welkom01" }.DoLogin(() => signedIn = true);
+            });
+            Assert.True(Screen.WaitFor(() => signedIn, Timeout), Screen.Render());
+        }
     }
 }
