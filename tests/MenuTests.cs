@@ -159,5 +159,15 @@ namespace VelrivelTests
                 Phone.WaitToSee("Open dag");
             }
         }
+
+        [Fact]
+        public void ALinkSectionOfMenuType10000KeepsItsOwnTopBarTemplate()
+        {
+            StartWithMenu(1);
+            Phone.WaitFor<BaseMenuPage>();
+            var section = new MobileCMS_DTO.Objects.AppSection { SectionType = MobileCMS_DTO.ContentType.Link, AppSettings = new() { new() { Key = "MenuType", Value = "10000" } } };
+
+            Assert.Equal("MenuControlTemplate1", Screen.Invoke(() => Velrivel.Views.Logic.MenuFactory.Get(section)).ControlTemplateSettings.ControlTemplate);
+        }
     }
 }

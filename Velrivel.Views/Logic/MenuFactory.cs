@@ -89,9 +89,12 @@ namespace Velrivel.Views.Logic
                     throw new NotSupportedException(string.Format("MenuStyle {0} wordt niet ondersteund", menuType));
             }
 
-            if (!show_navigationbar)
-                menuConfig.ControlTemplateSettings = ControlTemplateFactory.Get(false, isMenu: true);
-            else menuConfig.ControlTemplateSettings = ControlTemplateFactory.Get(false, isMenu: false);
+            if (type != 10000)
+            {
+                if (!show_navigationbar)
+                    menuConfig.ControlTemplateSettings = ControlTemplateFactory.Get(false, isMenu: true);
+                else menuConfig.ControlTemplateSettings = ControlTemplateFactory.Get(false, isMenu: false);
+            }
             CurrentMenuSettings = menuConfig;
 
             return menuConfig;
