@@ -95,5 +95,17 @@ namespace VelrivelTests
             Assert.IsAssignableFrom<BaseMenuPage>(Screen.Current);
             Assert.Empty(Screen.Errors);
         }
+
+        [Fact]
+        public void TheNoConnectionPageWritesInAColourThatShowsOnTheSplashBackground()
+        {
+            Phone.NewPastOnboarding();
+            Phone.StartWithConfig(c => c.Replace("<Key>Color3</Key><Value>255,255,255,255</Value>", "<Key>Color3</Key><Value>0,102,153,255</Value></KeyValue><KeyValue><Key>SplashBackgroundColor</Key><Value>255,255,255,255</Value>"));
+            Phone.WaitFor<BaseMenuPage>();
+            var model = (Velrivel.Views.Models.Generic.NoConnectionModel)Screen.Invoke(() => new Velrivel.Views.Pages.Generic.NoConnectionPage()).BindingContext;
+
+            Assert.Equal(Microsoft.Maui.Graphics.Colors.White, model.MainBackgroundColor);
+            Assert.NotEqual(Microsoft.Maui.Graphics.Colors.White, model.TextColor);
+        }
     }
 }

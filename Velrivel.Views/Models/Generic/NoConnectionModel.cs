@@ -91,21 +91,22 @@ namespace Velrivel.Views.Models.Generic
             _navigationRepository = DependencyService.Get<INavigationRepository>();
 
             MainBackgroundColor = App.Settings.Color3;
-            TextColor = Colors.White;
 
-            // On a white background the default white text would be invisible, so Color6 is used
-            // instead.
-            if (MainBackgroundColor == Colors.White)
-            {
-                TextColor = App.Settings.Color6;
-            }
-
-            // A non-empty splash background colour overrides Color3, but the text colour was
-            // already chosen from Color3.
+            // A non-empty splash background colour overrides Color3 before the text colour is
+            // chosen from it.
             string backgroundColor = App.Logic.GetValue("SplashBackgroundColor");
             if (!string.IsNullOrEmpty(backgroundColor))
             {
                 MainBackgroundColor = Velrivel.Core.PCL.ColorHelper.GetColorForString(backgroundColor);
+            }
+
+            TextColor = Colors.White;
+
+            // On a white background the default white text would be invisible, so Color6 is used
+            // instead.
+            if (MainBackgroundColor.Equals(Colors.White))
+            {
+                TextColor = App.Settings.Color6;
             }
 
             Logo = ImageSource.FromFile("logo.png");
