@@ -81,5 +81,17 @@ namespace VelrivelTests
             Phone.WaitToSee("Lunge\n3 x 10 per been\n");
             Phone.WaitToSee("Zet een grote stap naar voren");
         }
+
+        [Fact]
+        public void TheSecondDashboardKeepsThePageBeforeItsLoginThatPoppedItself()
+        {
+            var news = Screen.Current;
+            // The login page has popped itself and pushed the dashboard.
+            Phone.OpenOnSection(p => new GymLifeFitnessPage(p.Section, new LifeFitnessModel(p.Section)));
+            var dashboard = Phone.WaitFor<GymLifeFitnessPage>();
+
+            Screen.Invoke(() => dashboard.SetModel("Sanne", "420"));
+            Assert.True(Screen.Invoke(() => System.Linq.Enumerable.Contains(dashboard.Navigation.NavigationStack, news)), Screen.Render());
+        }
     }
 }

@@ -1,9 +1,10 @@
 /*
  * Shows a fitness overview bound to a LifeFitnessModel, which also gets this page's navigation.
- * Callers push data into the page afterwards. SetModel first drops the page just below this one
- * from the stack, then sets nickname and calories and rebuilds the weekly activity chart. SetGoal
+ * Callers push data into the page afterwards. SetModel first drops the login page from the stack,
+ * then sets nickname and calories and rebuilds the weekly activity chart. SetGoal
  * only updates the goal and rebuilds the chart.
  */
+using System.Linq;
 using Velrivel.Views.Base;
 using Velrivel.Views.Controls;
 using Velrivel.Views.Models.Content;
@@ -28,9 +29,12 @@ namespace Velrivel.Views.Pages.Detail.Gym
 
         public void RemoveLogin()
         {
-            // Removes the second-to-last stack entry, the page just below this one, so the stack
-            // must hold at least two pages.
-            Navigation.RemovePage(Navigation.NavigationStack[Navigation.NavigationStack.Count - 2]);
+            // The login page pops itself before it pushes this page, so it is removed only when it
+            // is still in the stack.
+            GymLifeFitnessLoginPage login = Navigation.NavigationStack.OfType<GymLifeFitnessLoginPage>().FirstOrDefault();
+
+            if (login != null)
+                Navigation.RemovePage(login);
         }
 
         public void SetModel(string nickname, string calories)
