@@ -219,5 +219,25 @@ namespace VelrivelTests
             byte[] png = File.ReadAllBytes(Path.Combine(Phone.CmsFolder, "blobs", signature));
             Assert.Equal(new byte[] { 0x89, (byte)'P', (byte)'N', (byte)'G' }, png.Take(4));
         }
+
+        [Fact]
+        public void ADraggedCornerOfAScanStaysWhereItIsDropped()
+        {
+            Phone.WaitFor<BaseMenuPage>();
+            var layout = Screen.Invoke(() => new Microsoft.Maui.Controls.AbsoluteLayout());
+            var corner = new Velrivel.Views.Pages.Generic.EditDocumentScanPage.DocumentPoint(() => { }, new Velrivel.Scanning.Library.Entities.Point { X = 100, Y = 100 }) { Bounds = new Microsoft.Maui.Graphics.Rect(0, 0, 500, 500) };
+            // The corner's marker and handle join the layout on the UI thread.
+            Screen.Invoke(() => corner.AddToAbsosoluteLayout(layout));
+            var point = Screen.Invoke(() =>
+            {
+                corner.PlaceDocumentPoint();
+                var handle = (Microsoft.Maui.Controls.View)layout.Children[1];
+                var pan = (Microsoft.Maui.Controls.IPanGestureController)handle.GestureRecognizers[0];
+                pan.SendPanStarted(handle, 1);
+                pan.SendPan(handle, 0, 0, 1);
+                return corner.Point;
+            });
+            Assert.Equal(new Microsoft.Maui.Graphics.Point(100, 100), point);
+        }
     }
 }

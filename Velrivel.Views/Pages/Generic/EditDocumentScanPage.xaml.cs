@@ -283,7 +283,7 @@ namespace Velrivel.Views.Pages.Generic
                         _startPoint.Y + e.TotalY + Image.Height / 2 < Bounds.Bottom &&
                         _startPoint.X + e.TotalX < Bounds.Right)
                     {
-                        var newBounds = new Rect(_startPoint.X + e.TotalX, _startPoint.Y + e.TotalY, AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize);
+                        var newBounds = new Rect(_startPoint.X + e.TotalX - Image.Width / 2, _startPoint.Y + e.TotalY - Image.Width / 2, AbsoluteLayout.AutoSize, AbsoluteLayout.AutoSize);
                         AbsoluteLayout.SetLayoutBounds(Image, newBounds);
                     }
                 }
