@@ -44,6 +44,16 @@ namespace VelrivelTests
             Screen.Tap("Rooster");
             Phone.WaitFor<GymLessonItemsPage>();
             Phone.WaitToSee("item: 09:00 - 10:00 | Bodypump | Sportcentrum Velrivel");
+            // The date strip gives each day of the week a row of the same height.
+            var days = Screen.Invoke(() =>
+            {
+                var dates = Screen.Current.FindByName<Velrivel.Views.Controls.GroupedListGrid>("groupedListGrid").GridDates;
+                ((Microsoft.Maui.ICrossPlatformLayout)dates).CrossPlatformMeasure(100, 1000);
+                ((Microsoft.Maui.ICrossPlatformLayout)dates).CrossPlatformArrange(new Microsoft.Maui.Graphics.Rect(0, 0, 100, 1000));
+                return new[] { ((Microsoft.Maui.Controls.View)dates.Children[1]).Height, ((Microsoft.Maui.Controls.View)dates.Children[7]).Height };
+            });
+            Assert.True(days[0] > 0, days[0].ToString());
+            Assert.Equal(days[0], days[1], 3);
 
             TapDay(DayOfWeek.Monday);
             Phone.WaitToSee("item: 12:30 - 13:15 | Pilates");
@@ -54,6 +64,8 @@ namespace VelrivelTests
             Screen.Tap("Yoga");
             Phone.WaitFor<GymLessonDetailPage>();
             Phone.WaitToSee("Yoga voor beginners en gevorderden");
+            // One place of fifteen is taken: the lesson is not full.
+            Assert.Contains("Deelnemers\n" + Velrivel.Views.Helper.TranslationDictionary.Translation["sportivity_lesson_empty"], Screen.Render());
             Screen.Tap("button \"Les reserveren\"");
             Answer("Bevestigen\nWilt u deze les reserveren?", "Ja");
             Answer("Gelukt\nUw reservering is gelukt. Wilt u de les in uw agenda zetten?", "Nee");

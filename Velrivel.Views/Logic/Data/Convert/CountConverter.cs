@@ -29,12 +29,11 @@ namespace Velrivel.Views.Logic.Data.Convert
                     return ReturnFormatedNumbers(free, max);
                 }
                  
-                // With numbers off, anything that is neither full nor completely free also gets
-                // the full label.
+                // With numbers off, only a lesson with no spot free gets the full label.
                 if (max == 0) return TranslationDictionary.Translation["sportivity_lesson_empty"];
                 if(free <= 0) return TranslationDictionary.Translation["sportivity_lesson_full"];
                 if(free == max) return TranslationDictionary.Translation["sportivity_lesson_empty"];
-                return TranslationDictionary.Translation["sportivity_lesson_full"];
+                return TranslationDictionary.Translation["sportivity_lesson_empty"];
             }
             catch (Exception)
             {
