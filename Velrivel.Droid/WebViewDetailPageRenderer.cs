@@ -22,15 +22,15 @@ namespace Velrivel.App.Droid
 {
     public class WebViewDetailPageRenderer : WebViewRenderer
     {
-        static Velrivel.Views.Controls.DetailPageWebView _xwebView;
+        Velrivel.Views.Controls.DetailPageWebView _xwebView;
         public WebViewDetailPageRenderer(Context context) : base(context)
         {
             sContext = context;
         }
 
-        static Context sContext;
-        static Android.Webkit.WebView _webView;
-        private static CustomChromeClient _chromeClient;
+        Context sContext;
+        Android.Webkit.WebView _webView;
+        private CustomChromeClient _chromeClient;
         protected override FormsWebChromeClient GetFormsWebChromeClient()
         {
             return _chromeClient = new CustomChromeClient();
@@ -49,7 +49,7 @@ namespace Velrivel.App.Droid
 
                 _xwebView = customWebView;
                 _webView.SetBackgroundColor(Android.Graphics.Color.Transparent);
-                _webView.SetWebViewClient(new ExtendedWebViewClient());
+                _webView.SetWebViewClient(new ExtendedWebViewClient(this));
                 Control.Settings.JavaScriptEnabled = true;
                 Control.Settings.SetSupportMultipleWindows(false);
                 Control.Settings.TextZoom = 250;
@@ -69,7 +69,7 @@ namespace Velrivel.App.Droid
                 Control.Settings.AllowFileAccessFromFileURLs = false;
                 Control.Picture += (s, ev) =>
                 {
-                    ExtendedWebChromeClient.UpdateHeight((Android.Webkit.WebView)s);
+                    ExtendedWebChromeClient.UpdateHeight((Android.Webkit.WebView)s, _xwebView);
                     _webView = s as Android.Webkit.WebView;
                     if (_webView.ContentHeight > _xwebView.HeightRequest)
                     {
@@ -114,28 +114,35 @@ namespace Velrivel.App.Droid
 
         private class ExtendedWebChromeClient : WebChromeClient
         {
+            readonly DetailPageWebView _xwebView;
+
+            public ExtendedWebChromeClient(DetailPageWebView xwebView)
+            {
+                _xwebView = xwebView;
+            }
+
             public override void OnProgressChanged(Android.Webkit.WebView view, int newProgress)
             {
                 Device.BeginInvokeOnMainThread(() =>
                 {
-                    UpdateHeight(view);
+                    UpdateHeight(view, _xwebView);
                 });
                 base.OnProgressChanged(view, newProgress);
             }
 
-            public static async void UpdateHeight(Android.Webkit.WebView view)
+            public static async void UpdateHeight(Android.Webkit.WebView view, DetailPageWebView xwebView)
             {
-                if (view.ContentHeight > _xwebView.HeightRequest)
+                if (view.ContentHeight > xwebView.HeightRequest)
                 {
                     try
                     {
                         int height = 0;
-                        var clientHeightText = await _xwebView.EvaluateJavaScriptAsync("document.body.clientHeight");
+                        var clientHeightText = await xwebView.EvaluateJavaScriptAsync("document.body.clientHeight");
                         if (int.TryParse(clientHeightText, out height))
                         {
-                            if (_xwebView.Height != height)
+                            if (xwebView.Height != height)
                             {
-                                _xwebView.HeightRequest = height + 20;
+                                xwebView.HeightRequest = height + 20;
                             }
                         }
                     }
@@ -148,9 +155,16 @@ namespace Velrivel.App.Droid
 
         private class ExtendedWebViewClient : WebViewClient
         {
+            readonly WebViewDetailPageRenderer renderer;
+
+            public ExtendedWebViewClient(WebViewDetailPageRenderer renderer)
+            {
+                this.renderer = renderer;
+            }
+
             public override bool ShouldOverrideUrlLoading(Android.Webkit.WebView view, string url)
             {
-                if (_xwebView.OpenInExternalBrowser)
+                if (renderer._xwebView.OpenInExternalBrowser)
                 {
                     DependencyService.Get<IBrowser>().OpenUrl(url);
                     return true;
@@ -160,7 +174,7 @@ namespace Velrivel.App.Droid
                     Intent intent = new Intent(Intent.ActionDial, Android.Net.Uri.Parse(url));
                     try
                     {
-                        sContext.StartActivity(intent);
+                        renderer.sContext.StartActivity(intent);
                     }
                     catch (ActivityNotFoundException)
                     {
@@ -172,7 +186,7 @@ namespace Velrivel.App.Droid
                     Intent intent = new Intent(Intent.ActionSendto, Android.Net.Uri.Parse(url));
                     try
                     {
-                        sContext.StartActivity(intent);
+                        renderer.sContext.StartActivity(intent);
                     }
                     catch (ActivityNotFoundException)
                     {
