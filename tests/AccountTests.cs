@@ -130,5 +130,15 @@ namespace VelrivelTests
             Assert.Null(Screen.Pending);
             Assert.Equal(0, App.LocalData.GetInt(LocalData.SINGLELOGIN_CLIENTID));
         }
+
+        [Fact]
+        public void AnAppWithoutSelfRegistrationOffersNoneBesideThePasswordReset()
+        {
+            Phone.StartWithConfig(c => c);
+            SignIn("tom.bakker@example.com");
+            Phone.WaitToSee("Wachtwoord vergeten?");
+            Assert.DoesNotContain("Vraag een account aan", Screen.Render());
+            Assert.False(Screen.Invoke(() => ((MSALLoginModel)Screen.Current.BindingContext).EnableSelfRegistrationAllowed));
+        }
     }
 }

@@ -52,6 +52,7 @@ public class MSALLoginModel : BaseModel
 
     private bool _isSigningIn;
     private bool _enableSelfRegistrationAllowed;
+    private bool _enableChangePassword;
 
     private string entryPasswordValue = string.Empty;
         
@@ -225,19 +226,15 @@ public class MSALLoginModel : BaseModel
         }
     }
 
-    /// <summary>
-    /// Shares the _enableSelfRegistrationAllowed field with EnableSelfRegistrationAllowed, so
-    /// setting either one changes both.
-    /// </summary>
     public bool EnableChangePassword
     {
         get
         {
-            return _enableSelfRegistrationAllowed;
+            return _enableChangePassword;
         }
         private set
         {
-            Set(ref _enableSelfRegistrationAllowed, value);
+            Set(ref _enableChangePassword, value);
         }
     }
 
