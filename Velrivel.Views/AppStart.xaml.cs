@@ -492,8 +492,8 @@ namespace Velrivel.Views
                         }
                     }
                     configLoader.SetNewAppConfig();
-                    return;
                 });
+                return;
             }
             Base.BaseMenuPage? mainPage = (Application.Current.MainPage as Pages.Base.BaseNavigationPage)?.RootPage as Base.BaseMenuPage;
             mainPage?._menuModel?.ReloadConfig();

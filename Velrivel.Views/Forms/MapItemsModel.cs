@@ -97,7 +97,7 @@ namespace Velrivel.Forms
                     {
                         _MapsPosition = CalcMapSpanFromPins(_Locations);
                     }
-                    else
+                    if (_MapsPosition == null)
                     {
                         // Default position
                         Position Position = new Position(51.55639, 5.005316);
@@ -211,6 +211,10 @@ namespace Velrivel.Forms
                         maxLong = Math.Max(i.Position.Longitude, maxLong);
                     }
                 }
+
+                // No pin with coordinates: the caller falls back to the default position.
+                if (minLat == double.MaxValue)
+                    return null;
 
                 var center = new Position(minLat + (maxLat - minLat) * 0.5, minLong + (maxLong - minLong) * 0.5);
                 double Area = CalcDistance(minLat, minLong, center.Latitude, center.Longitude, 'K');

@@ -299,7 +299,6 @@ namespace Velrivel.Forms
 					}
 					else
 					{
-                        FilterStack.GestureRecognizers.Add(optionsTapped);
 						TopButtonStack.GestureRecognizers.Add(optionsTapped2);
 						FilterStack.IsVisible = true;
 					}

@@ -115,7 +115,8 @@ namespace Velrivel.Views.Repositories.Implements {
                                 var dictionaryOptions = new Dictionary<string, string>();
                                 foreach (var sectionId in resultSectionIds) {
                                     var appSection = App.Logic.GetSection(sectionId);
-                                    dictionaryOptions.Add(appSection.Name, sectionId);
+                                    if (appSection != null)
+                                        dictionaryOptions.TryAdd(appSection.Name, sectionId);
                                 }
 
                                 MainThread.BeginInvokeOnMainThread(async void () => {
