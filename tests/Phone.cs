@@ -216,7 +216,7 @@ namespace VelrivelTests
 
         /// <summary>Waits until the screen shows text.</summary>
         public static void WaitToSee(string text) =>
-            Assert.True(Screen.WaitFor(() => Screen.Render().Contains(text), TimeSpan.FromSeconds(10)), Screen.Render());
+            Assert.True(Screen.WaitFor(() => Screen.Render().Contains(text), Timeout), Screen.Render());
 
         /// <summary>Lets the start's own delayed work (deep links of notifications, the online config and its toast) settle.</summary>
         public static void LetTheStartSettle() => System.Threading.Thread.Sleep(2500);
