@@ -32,7 +32,6 @@ namespace Velrivel.Views.Logic.Data.Convert
                 // With numbers off, only a lesson with no spot free gets the full label.
                 if (max == 0) return TranslationDictionary.Translation["sportivity_lesson_empty"];
                 if(free <= 0) return TranslationDictionary.Translation["sportivity_lesson_full"];
-                if(free == max) return TranslationDictionary.Translation["sportivity_lesson_empty"];
                 return TranslationDictionary.Translation["sportivity_lesson_empty"];
             }
             catch (Exception)
